@@ -1,0 +1,8 @@
+using Telerik.OpenAccess;
+
+namespace ZENVOVIA.Contagem.Estoque.Model
+{
+    public partial class PARAMETRO
+    {
+    }
+}

@@ -1,0 +1,53 @@
+using NHibernate.Mapping.ByCode;
+using NHibernate.Mapping.ByCode.Conformist;
+using NHibernate.Type;
+using FendeVan.Lib.NHibernate.Cfg;
+using System;
+
+namespace FendeVan.ZENVOVIA.Model.Entity
+{
+    /// <summary>
+    /// City keyed by its own code. CodigoIBGE is held apart as a separate string.
+    /// </summary>
+    public class Cidade
+    {
+        #region Propriedades
+
+        public virtual string Codigo { get; set; }
+        public virtual string Nome { get; set; }
+        public virtual string CodigoIBGE { get; set; }
+        public virtual UF UF { get; set; }
+
+        #endregion
+    }
+
+    class CidadeMap : ClassMapping<Cidade>
+    {
+        public CidadeMap()
+        {
+            Table("CIDADES");
+
+            Id(x => x.Codigo, map =>
+            {
+                map.Column("CODCIDADE");
+            });
+
+            Property(x => x.Nome, map =>
+            {
+                map.Column("CIDADE");
+            });
+
+            Property(x => x.CodigoIBGE, map =>
+            {
+                map.Column("CODIGO_IBGE");
+            });
+
+            ManyToOne(x => x.UF, map =>
+            {
+                map.Column("UF");
+                // The UF loads eagerly with the city, so reading it never needs an open session.
+                map.Lazy(LazyRelation.NoLazy);
+            });
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace FendeVan.ZENVOVIA.Model.Entity
+{
+    public class ProdutoEstoque
+    {
+        public string CodigoProduto { get; set; }
+        public decimal EstoqueAtual { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace FendeVan.ZENVOVIA.Model.Enumerated
+{
+    public enum ControleMesaStatus
+    {
+        Aberta = 1, 
+        Fechada = 2
+    }
+}

@@ -1,0 +1,8 @@
+namespace FendeVan.ZENVOVIA.Model.Enumerated
+{
+    public enum ControleMesaTipo
+    {
+        Mesa = 1,
+        ContaCliente = 2
+    }
+}

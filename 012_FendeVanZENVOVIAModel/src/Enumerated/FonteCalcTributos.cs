@@ -1,0 +1,14 @@
+namespace FendeVan.ZENVOVIA.Model.Enumerated
+{
+    public enum FonteCalcTributos
+    {
+        /// <summary>
+        /// Values start at 1, so a zero value is not a defined source.
+        /// </summary>
+        IBPT = 1,
+
+        Propria = 2,
+
+        NaoCalcular = 3
+    }
+}

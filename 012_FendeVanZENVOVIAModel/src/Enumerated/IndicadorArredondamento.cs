@@ -1,0 +1,11 @@
+namespace FendeVan.ZENVOVIA.Model.Enumerated
+{
+    public enum IndicadorArredondamento
+    {
+        /// <summary>
+        /// Values start at 1, so a zero value is neither mode.
+        /// </summary>
+        Trucamento = 1,
+        Arredondamento = 2
+    }
+}

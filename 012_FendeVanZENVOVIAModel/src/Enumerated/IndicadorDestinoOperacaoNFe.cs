@@ -1,0 +1,12 @@
+namespace FendeVan.ZENVOVIA.Model.Enumerated
+{
+    public enum IndicadorDestinoOperacaoNFe
+    {
+        OperacaoInterna = 1,
+
+        OperacaoInterestadual = 2,
+
+        OperacaoExterior = 3
+    }
+
+}

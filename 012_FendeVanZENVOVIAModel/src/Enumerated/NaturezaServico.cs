@@ -1,0 +1,17 @@
+namespace FendeVan.ZENVOVIA.Model.Enumerated
+{
+    public enum NaturezaServico
+    {
+        TriutacaoNoMunicipio = 1,
+
+        TributacaoForaMunicipio = 2,
+
+        Isento = 3,
+
+        Imune = 4,
+
+        SeuspensaDecisaoJudicial = 5,
+
+        Outros = 6
+    }
+}

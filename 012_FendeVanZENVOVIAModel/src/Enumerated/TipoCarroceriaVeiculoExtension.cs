@@ -1,0 +1,13 @@
+/*
+ * Left-pads the enum value's ToString text with zeros to at least two characters.
+ */
+namespace FendeVan.ZENVOVIA.Model.Enumerated
+{
+    public static class TipoCarroceriaVeiculoExtension
+    {
+        public static string Value(this TipoCarroceriaVeiculo e)
+        {
+            return e.ToString().PadLeft(2, '0');
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace FendeVan.ZENVOVIA.Model.Enumerated
+{
+    public enum TipoControleNumeracao
+    {
+        /// <summary>
+        /// 0 is the default, so an unset field reads as system-generated numbering.
+        /// </summary>
+        NumeracaoGeradaPeloSistema = 0,
+
+        NumeracaoGeradaPeloManualmente = 1
+    }
+
+}

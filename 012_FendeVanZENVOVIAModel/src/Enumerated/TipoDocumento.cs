@@ -1,0 +1,17 @@
+namespace FendeVan.ZENVOVIA.Model.Enumerated
+{
+    public enum TipoDocumento
+    {
+        /// <summary>
+        /// 0 is the default, so an unset field reads as Especial.
+        /// </summary>
+        Especial = 0,
+
+        Produtos = 1,
+
+        Servicos = 2,
+
+        Ambos = 3
+    }
+
+}

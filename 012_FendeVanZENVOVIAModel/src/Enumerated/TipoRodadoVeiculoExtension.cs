@@ -1,0 +1,13 @@
+/*
+ * Left-pads a TipoRodadoVeiculo value's ToString text with zeros to at least two characters.
+ */
+namespace FendeVan.ZENVOVIA.Model.Enumerated
+{
+    public static class TipoRodadoVeiculoExtension
+    {
+        public static string Value(this TipoRodadoVeiculo e)
+        {
+            return e.ToString().PadLeft(2, '0');
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace FendeVan.ZENVOVIA.Model.Enumerated
+{
+    public enum TipoTEF
+    {
+        AmexCieloRedecard = 1, 
+        Tecban = 2
+    }
+}

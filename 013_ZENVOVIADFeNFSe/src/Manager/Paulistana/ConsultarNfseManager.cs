@@ -1,0 +1,16 @@
+using PrireFen.UniNFe.Helper;
+using PrireFen.UniNFe.Exceptions;
+using PrireFen.UniNFe.Inteface;
+using PrireFen.UniNFe.Manager;
+using PrireFen.UniNFe.Model;
+using PrireFen.UniNFe.Model.UniNFeMetadata;
+
+namespace ZENVOVIA.DFe.NFSe.Manager.Paulistana
+{
+    /// <summary>
+    /// An empty base, with nothing added to AbstractManager yet.
+    /// </summary>
+    public abstract class ConsultarNfseManager : AbstractManager
+    {
+    }
+}

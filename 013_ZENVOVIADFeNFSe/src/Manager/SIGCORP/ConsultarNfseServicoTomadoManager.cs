@@ -1,0 +1,12 @@
+using PrireFen.UniNFe.Manager;
+
+namespace ZENVOVIA.DFe.NFSe.Manager.SIGCORP
+{
+    /// <summary>
+    /// Declares no members, so every AbstractManager step for this provider runs the base class
+    /// behavior unchanged.
+    /// </summary>
+    class ConsultarNfseServicoTomadoManager : AbstractManager
+    { 
+    }
+}

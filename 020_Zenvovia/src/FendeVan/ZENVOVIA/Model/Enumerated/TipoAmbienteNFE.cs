@@ -1,0 +1,8 @@
+namespace FendeVan.ZENVOVIA.Model.Enumerated
+{
+    public enum TipoAmbienteNFE
+    {
+        producao = 1,
+        homologacao = 2
+    }
+}

@@ -1,0 +1,9 @@
+namespace FendeVan.ZENVOVIA.Servidor.Model
+{
+    /// <summary>
+    /// Establishment entity referenced by Cliente through IdEstabelecimento.
+    /// </summary>
+    public class Estabelecimento
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace FendeVan.ZENVOVIA.Servidor.Model
+{
+    /// <summary>
+    /// Version entity in the server model namespace.
+    /// </summary>
+    public class Versao
+    {
+    }
+}

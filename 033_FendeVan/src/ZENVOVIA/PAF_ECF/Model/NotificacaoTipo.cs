@@ -1,0 +1,7 @@
+namespace FendeVan.ZENVOVIA.PAF_ECF.Model
+{
+    public enum NotificacaoTipo
+    {
+        Informacao, Erro
+    }
+}

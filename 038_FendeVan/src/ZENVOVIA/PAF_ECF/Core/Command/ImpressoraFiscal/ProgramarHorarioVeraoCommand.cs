@@ -1,0 +1,44 @@
+using FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated;
+
+namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal
+{
+    public class ProgramarHorarioVeraoCommand : ImpressoraFiscalCommand<object>
+    {
+        protected override object Processar(object dataObject)
+        {
+            Entidades.ImpressoraFiscal.ProgramarHorarioVerao();
+
+            return null;
+        }
+
+        public override bool ValidaNumeroSerie
+        {
+            get { return false; }
+        }
+
+        public override bool ValidaPermissaoAcesso
+        {
+            get { return false; }
+        }
+
+        public override bool ValidaGrandeTotal
+        {
+            get { return false; }
+        }
+
+        public override bool GravaGrandeTotal
+        {
+            get { return false; }
+        }
+
+        public override PermissaoPerfil? Perfil
+        {
+            get { return null; }
+        }
+
+        public override bool AjustaEstoqueProdutos
+        {
+            get { return true; }
+        }
+    }
+}

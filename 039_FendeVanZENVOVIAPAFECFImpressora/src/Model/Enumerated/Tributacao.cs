@@ -1,0 +1,10 @@
+namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Enumerated
+{
+    public enum Tributacao
+    {
+        Tributado,
+        Isento,
+        SubstituicaoTributaria,
+        NaoTributado
+    }
+}

@@ -1,0 +1,9 @@
+namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Enumerated
+{
+    public enum VariacaoValor
+    {
+        SemVariacao,
+        Desconto,
+        Acrescimo
+    }
+}

@@ -1,0 +1,9 @@
+using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service.Interface;
+
+namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service {
+    /// <summary>
+    /// Implementa impressora virtual
+    /// </summary>
+    public class ContaClienteImpVirtual : Virtual {
+    }
+}

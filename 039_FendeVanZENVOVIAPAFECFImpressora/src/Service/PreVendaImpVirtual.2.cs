@@ -1,0 +1,2 @@
+namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service {
+}

@@ -1,0 +1,8 @@
+namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated
+{
+    public enum IndicadorArredondamento
+    {
+        Trucamento = 1
+        , Arredondamento = 2
+    }
+}

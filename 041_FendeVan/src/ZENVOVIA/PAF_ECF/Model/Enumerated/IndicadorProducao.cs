@@ -1,0 +1,8 @@
+namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated
+{
+    public enum IndicadorProducao
+    {
+        Proprio = 1
+        , Terceiros
+    }
+}
