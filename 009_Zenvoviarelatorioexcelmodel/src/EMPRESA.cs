@@ -303,14 +303,14 @@ namespace Zenvovia.relatorio.excel.model
             {
                 // Reads go through the enhanced getter rather than the field so the persistence
                 // layer can load the value before it is returned.
-                return this.OpenAccessEnhancedGet_nEMPRESA((EMPRESA)this);
+                return OpenAccessEnhancedGet_nEMPRESA((EMPRESA)this);
             }
             set
             {
                 // Writes go through the enhanced setter rather than the field so the change is
                 // recorded; with changed-column concurrency, only recorded changes take part in
                 // the update check.
-                this.OpenAccessEnhancedSet_nEMPRESA((EMPRESA)this, value);
+                OpenAccessEnhancedSet_nEMPRESA((EMPRESA)this, value);
             }
         }
 
@@ -320,11 +320,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_IE((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_IE((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_IE((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_IE((EMPRESA)this, value);
             }
         }
 
@@ -338,11 +338,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_aLIQUOTAISS((EMPRESA)this);
+                return OpenAccessEnhancedGet_aLIQUOTAISS((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_aLIQUOTAISS((EMPRESA)this, value);
+                OpenAccessEnhancedSet_aLIQUOTAISS((EMPRESA)this, value);
             }
         }
 
@@ -355,11 +355,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_RSOCIAL((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_RSOCIAL((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_RSOCIAL((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_RSOCIAL((EMPRESA)this, value);
             }
         }
 
@@ -373,11 +373,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_ENDERECO((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_ENDERECO((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_ENDERECO((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_ENDERECO((EMPRESA)this, value);
             }
         }
 
@@ -391,11 +391,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_NUMERO((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_NUMERO((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_NUMERO((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_NUMERO((EMPRESA)this, value);
             }
         }
 
@@ -405,11 +405,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_COMPLEMENTO((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_COMPLEMENTO((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_COMPLEMENTO((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_COMPLEMENTO((EMPRESA)this, value);
             }
         }
 
@@ -419,11 +419,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_BAIRRO((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_BAIRRO((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_BAIRRO((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_BAIRRO((EMPRESA)this, value);
             }
         }
 
@@ -437,11 +437,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_CEP((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_CEP((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_CEP((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_CEP((EMPRESA)this, value);
             }
         }
 
@@ -454,11 +454,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_CNPJ((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_CNPJ((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_CNPJ((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_CNPJ((EMPRESA)this, value);
             }
         }
 
@@ -472,11 +472,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_TEL1((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_TEL1((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_TEL1((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_TEL1((EMPRESA)this, value);
             }
         }
 
@@ -489,11 +489,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_TEL2((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_TEL2((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_TEL2((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_TEL2((EMPRESA)this, value);
             }
         }
 
@@ -503,11 +503,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_EMAIL((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_EMAIL((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_EMAIL((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_EMAIL((EMPRESA)this, value);
             }
         }
 
@@ -520,11 +520,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_HOMEPAGE((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_HOMEPAGE((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_HOMEPAGE((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_HOMEPAGE((EMPRESA)this, value);
             }
         }
 
@@ -538,11 +538,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_LANCCODFOR((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_LANCCODFOR((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_LANCCODFOR((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_LANCCODFOR((EMPRESA)this, value);
             }
         }
 
@@ -552,11 +552,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_INSCMUNICIPAL((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_INSCMUNICIPAL((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_INSCMUNICIPAL((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_INSCMUNICIPAL((EMPRESA)this, value);
             }
         }
 
@@ -570,11 +570,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_PERCJUROS((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_PERCJUROS((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_PERCJUROS((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_PERCJUROS((EMPRESA)this, value);
             }
         }
 
@@ -588,11 +588,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_PERCMULTA((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_PERCMULTA((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_PERCMULTA((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_PERCMULTA((EMPRESA)this, value);
             }
         }
 
@@ -606,11 +606,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_PERCMAXJUROS((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_PERCMAXJUROS((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_PERCMAXJUROS((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_PERCMAXJUROS((EMPRESA)this, value);
             }
         }
 
@@ -623,11 +623,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_oBSERVACOES((EMPRESA)this);
+                return OpenAccessEnhancedGet_oBSERVACOES((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_oBSERVACOES((EMPRESA)this, value);
+                OpenAccessEnhancedSet_oBSERVACOES((EMPRESA)this, value);
             }
         }
 
@@ -641,11 +641,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_CODCIDADE((EMPRESA)this);
+                return OpenAccessEnhancedGet_f_CODCIDADE((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_CODCIDADE((EMPRESA)this, value);
+                OpenAccessEnhancedSet_f_CODCIDADE((EMPRESA)this, value);
             }
         }
 
@@ -659,11 +659,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tIPODESCNFPROD((EMPRESA)this);
+                return OpenAccessEnhancedGet_tIPODESCNFPROD((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_tIPODESCNFPROD((EMPRESA)this, value);
+                OpenAccessEnhancedSet_tIPODESCNFPROD((EMPRESA)this, value);
             }
         }
 
@@ -676,11 +676,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_aLIQUOTARETFONTE((EMPRESA)this);
+                return OpenAccessEnhancedGet_aLIQUOTARETFONTE((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_aLIQUOTARETFONTE((EMPRESA)this, value);
+                OpenAccessEnhancedSet_aLIQUOTARETFONTE((EMPRESA)this, value);
             }
         }
 
@@ -693,11 +693,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_pERDESCONTO((EMPRESA)this);
+                return OpenAccessEnhancedGet_pERDESCONTO((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_pERDESCONTO((EMPRESA)this, value);
+                OpenAccessEnhancedSet_pERDESCONTO((EMPRESA)this, value);
             }
         }
 
@@ -711,11 +711,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_pERMAXDESCONTO((EMPRESA)this);
+                return OpenAccessEnhancedGet_pERMAXDESCONTO((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_pERMAXDESCONTO((EMPRESA)this, value);
+                OpenAccessEnhancedSet_pERMAXDESCONTO((EMPRESA)this, value);
             }
         }
 
@@ -729,11 +729,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_dIASLIMDESC((EMPRESA)this);
+                return OpenAccessEnhancedGet_dIASLIMDESC((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_dIASLIMDESC((EMPRESA)this, value);
+                OpenAccessEnhancedSet_dIASLIMDESC((EMPRESA)this, value);
             }
         }
 
@@ -746,11 +746,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cODALVARA((EMPRESA)this);
+                return OpenAccessEnhancedGet_cODALVARA((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cODALVARA((EMPRESA)this, value);
+                OpenAccessEnhancedSet_cODALVARA((EMPRESA)this, value);
             }
         }
 
@@ -763,11 +763,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cODREMETENTE((EMPRESA)this);
+                return OpenAccessEnhancedGet_cODREMETENTE((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cODREMETENTE((EMPRESA)this, value);
+                OpenAccessEnhancedSet_cODREMETENTE((EMPRESA)this, value);
             }
         }
 
@@ -780,11 +780,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_gERARBOLETO((EMPRESA)this);
+                return OpenAccessEnhancedGet_gERARBOLETO((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_gERARBOLETO((EMPRESA)this, value);
+                OpenAccessEnhancedSet_gERARBOLETO((EMPRESA)this, value);
             }
         }
 
@@ -797,11 +797,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cBPREFIXO((EMPRESA)this);
+                return OpenAccessEnhancedGet_cBPREFIXO((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cBPREFIXO((EMPRESA)this, value);
+                OpenAccessEnhancedSet_cBPREFIXO((EMPRESA)this, value);
             }
         }
 
@@ -814,11 +814,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cBFABRICANTE((EMPRESA)this);
+                return OpenAccessEnhancedGet_cBFABRICANTE((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cBFABRICANTE((EMPRESA)this, value);
+                OpenAccessEnhancedSet_cBFABRICANTE((EMPRESA)this, value);
             }
         }
 
@@ -832,11 +832,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_mULTLINHADESCPRODNF((EMPRESA)this);
+                return OpenAccessEnhancedGet_mULTLINHADESCPRODNF((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_mULTLINHADESCPRODNF((EMPRESA)this, value);
+                OpenAccessEnhancedSet_mULTLINHADESCPRODNF((EMPRESA)this, value);
             }
         }
 
@@ -850,11 +850,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_nRODIASORC((EMPRESA)this);
+                return OpenAccessEnhancedGet_nRODIASORC((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_nRODIASORC((EMPRESA)this, value);
+                OpenAccessEnhancedSet_nRODIASORC((EMPRESA)this, value);
             }
         }
 
@@ -867,11 +867,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_nRODIASPRODSMOV((EMPRESA)this);
+                return OpenAccessEnhancedGet_nRODIASPRODSMOV((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_nRODIASPRODSMOV((EMPRESA)this, value);
+                OpenAccessEnhancedSet_nRODIASPRODSMOV((EMPRESA)this, value);
             }
         }
 
@@ -885,11 +885,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cTRLESTOQUEZERO((EMPRESA)this);
+                return OpenAccessEnhancedGet_cTRLESTOQUEZERO((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cTRLESTOQUEZERO((EMPRESA)this, value);
+                OpenAccessEnhancedSet_cTRLESTOQUEZERO((EMPRESA)this, value);
             }
         }
 
@@ -902,11 +902,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_nRODIASCARENCIA((EMPRESA)this);
+                return OpenAccessEnhancedGet_nRODIASCARENCIA((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_nRODIASCARENCIA((EMPRESA)this, value);
+                OpenAccessEnhancedSet_nRODIASCARENCIA((EMPRESA)this, value);
             }
         }
 
@@ -919,11 +919,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_eXPCODPRODUTOSLF((EMPRESA)this);
+                return OpenAccessEnhancedGet_eXPCODPRODUTOSLF((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_eXPCODPRODUTOSLF((EMPRESA)this, value);
+                OpenAccessEnhancedSet_eXPCODPRODUTOSLF((EMPRESA)this, value);
             }
         }
 
@@ -936,11 +936,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_dIASGERCONTRATOS((EMPRESA)this);
+                return OpenAccessEnhancedGet_dIASGERCONTRATOS((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_dIASGERCONTRATOS((EMPRESA)this, value);
+                OpenAccessEnhancedSet_dIASGERCONTRATOS((EMPRESA)this, value);
             }
         }
 
@@ -953,11 +953,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lIBERARCODBARRA((EMPRESA)this);
+                return OpenAccessEnhancedGet_lIBERARCODBARRA((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_lIBERARCODBARRA((EMPRESA)this, value);
+                OpenAccessEnhancedSet_lIBERARCODBARRA((EMPRESA)this, value);
             }
         }
 
@@ -970,11 +970,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_uTILIZARCODPRODEXTRA((EMPRESA)this);
+                return OpenAccessEnhancedGet_uTILIZARCODPRODEXTRA((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_uTILIZARCODPRODEXTRA((EMPRESA)this, value);
+                OpenAccessEnhancedSet_uTILIZARCODPRODEXTRA((EMPRESA)this, value);
             }
         }
 
@@ -987,11 +987,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cTRLESTORCSAI((EMPRESA)this);
+                return OpenAccessEnhancedGet_cTRLESTORCSAI((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cTRLESTORCSAI((EMPRESA)this, value);
+                OpenAccessEnhancedSet_cTRLESTORCSAI((EMPRESA)this, value);
             }
         }
 
@@ -1005,11 +1005,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_nDECVRUNITPROD((EMPRESA)this);
+                return OpenAccessEnhancedGet_nDECVRUNITPROD((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_nDECVRUNITPROD((EMPRESA)this, value);
+                OpenAccessEnhancedSet_nDECVRUNITPROD((EMPRESA)this, value);
             }
         }
 
@@ -1023,11 +1023,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_nDECVRTOTALPROD((EMPRESA)this);
+                return OpenAccessEnhancedGet_nDECVRTOTALPROD((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_nDECVRTOTALPROD((EMPRESA)this, value);
+                OpenAccessEnhancedSet_nDECVRTOTALPROD((EMPRESA)this, value);
             }
         }
 
@@ -1041,11 +1041,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_nDECVRUNITSERV((EMPRESA)this);
+                return OpenAccessEnhancedGet_nDECVRUNITSERV((EMPRESA)this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_nDECVRUNITSERV((EMPRESA)this, value);
+                OpenAccessEnhancedSet_nDECVRUNITSERV((EMPRESA)this, value);
             }
         }
     }

@@ -24,11 +24,11 @@ namespace Zenvovia.relatorio.excel.model
             // OpenAccess can load the value lazily and record the change. A plain backing field
             // would bypass change tracking, so edits would not be saved or checked under the
             // class's "Changed" concurrency strategy.
-            get { return this.OpenAccessEnhancedGet_eNT_COMPLEMENTO(this); }
+            get { return OpenAccessEnhancedGet_eNT_COMPLEMENTO(this); }
             // Under the "Changed" optimistic concurrency strategy, only columns set through this
             // path take part in the update's conflict check. Writing the same value again still
             // passes through here.
-            set { this.OpenAccessEnhancedSet_eNT_COMPLEMENTO(this, value); }
+            set { OpenAccessEnhancedSet_eNT_COMPLEMENTO(this, value); }
         }
 
         /// <summary>
@@ -39,8 +39,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string ENT_BAIRRO
         {
             // ENT_BAIRRO allows up to 30 characters.
-            get { return this.OpenAccessEnhancedGet_eNT_BAIRRO(this); }
-            set { this.OpenAccessEnhancedSet_eNT_BAIRRO(this, value); }
+            get { return OpenAccessEnhancedGet_eNT_BAIRRO(this); }
+            set { OpenAccessEnhancedSet_eNT_BAIRRO(this, value); }
         }
 
         /// <summary>
@@ -52,8 +52,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // ENT_CEP is limited to 8 characters, which fits the digits of a CEP. The hyphenated
             // form, as in 00000-000, is 9 characters and does not fit.
-            get { return this.OpenAccessEnhancedGet_eNT_CEP(this); }
-            set { this.OpenAccessEnhancedSet_eNT_CEP(this, value); }
+            get { return OpenAccessEnhancedGet_eNT_CEP(this); }
+            set { OpenAccessEnhancedSet_eNT_CEP(this, value); }
         }
 
         /// <summary>
@@ -64,8 +64,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string ENT_TEL
         {
             // ENT_TEL allows up to 11 characters, so punctuated phone formats may not fit.
-            get { return this.OpenAccessEnhancedGet_eNT_TEL(this); }
-            set { this.OpenAccessEnhancedSet_eNT_TEL(this, value); }
+            get { return OpenAccessEnhancedGet_eNT_TEL(this); }
+            set { OpenAccessEnhancedSet_eNT_TEL(this, value); }
         }
 
         /// <summary>
@@ -76,8 +76,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string ENT_CODCIDADE
         {
             // ENT_CODCIDADE is stored as text of up to 6 characters, not as a number.
-            get { return this.OpenAccessEnhancedGet_eNT_CODCIDADE(this); }
-            set { this.OpenAccessEnhancedSet_eNT_CODCIDADE(this, value); }
+            get { return OpenAccessEnhancedGet_eNT_CODCIDADE(this); }
+            set { OpenAccessEnhancedSet_eNT_CODCIDADE(this, value); }
         }
 
         /// <summary>
@@ -88,8 +88,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual System.Nullable<int> NRODIASCARENCIA
         {
             // NRODIASCARENCIA is a nullable INTEGER. Null is distinct from 0 days.
-            get { return this.OpenAccessEnhancedGet_nRODIASCARENCIA(this); }
-            set { this.OpenAccessEnhancedSet_nRODIASCARENCIA(this, value); }
+            get { return OpenAccessEnhancedGet_nRODIASCARENCIA(this); }
+            set { OpenAccessEnhancedSet_nRODIASCARENCIA(this, value); }
         }
 
         /// <summary>
@@ -102,8 +102,8 @@ namespace Zenvovia.relatorio.excel.model
             // TRAVARFORCLI is a non-nullable VARCHAR(1) mapped to char, unlike the Nullable<char>
             // flags further down. A new instance holds '\0' until it is set, and a database null
             // has no char to map to.
-            get { return this.OpenAccessEnhancedGet_tRAVARFORCLI(this); }
-            set { this.OpenAccessEnhancedSet_tRAVARFORCLI(this, value); }
+            get { return OpenAccessEnhancedGet_tRAVARFORCLI(this); }
+            set { OpenAccessEnhancedSet_tRAVARFORCLI(this, value); }
         }
 
         /// <summary>
@@ -114,8 +114,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual System.Nullable<int> ID_PORTADOR
         {
             // ID_PORTADOR is a nullable INTEGER. Null means no value is stored.
-            get { return this.OpenAccessEnhancedGet_iD_PORTADOR(this); }
-            set { this.OpenAccessEnhancedSet_iD_PORTADOR(this, value); }
+            get { return OpenAccessEnhancedGet_iD_PORTADOR(this); }
+            set { OpenAccessEnhancedSet_iD_PORTADOR(this, value); }
         }
 
         /// <summary>
@@ -127,8 +127,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // RETEMISS is a non-nullable one-character flag. A new instance holds '\0' until
             // assigned, and that value is persisted as is unless it is set first.
-            get { return this.OpenAccessEnhancedGet_rETEMISS(this); }
-            set { this.OpenAccessEnhancedSet_rETEMISS(this, value); }
+            get { return OpenAccessEnhancedGet_rETEMISS(this); }
+            set { OpenAccessEnhancedSet_rETEMISS(this, value); }
         }
 
         /// <summary>
@@ -141,8 +141,8 @@ namespace Zenvovia.relatorio.excel.model
             // PERCCOMIS is NUMERIC(5,2), which allows at most three integer digits and two
             // decimals: 999.99 fits, but 1000.00 does not. The column is non-nullable, so a new
             // instance holds 0m.
-            get { return this.OpenAccessEnhancedGet_pERCCOMIS(this); }
-            set { this.OpenAccessEnhancedSet_pERCCOMIS(this, value); }
+            get { return OpenAccessEnhancedGet_pERCCOMIS(this); }
+            set { OpenAccessEnhancedSet_pERCCOMIS(this, value); }
         }
 
         /// <summary>
@@ -153,8 +153,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual System.Nullable<int> ID_GRUPO
         {
             // ID_GRUPO is a nullable INTEGER, and null means no group value is stored.
-            get { return this.OpenAccessEnhancedGet_iD_GRUPO(this); }
-            set { this.OpenAccessEnhancedSet_iD_GRUPO(this, value); }
+            get { return OpenAccessEnhancedGet_iD_GRUPO(this); }
+            set { OpenAccessEnhancedSet_iD_GRUPO(this, value); }
         }
 
         /// <summary>
@@ -166,8 +166,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // CALCIPIPROD is a non-nullable one-character flag, so it must be given a value before
             // saving. An unset char is '\0'.
-            get { return this.OpenAccessEnhancedGet_cALCIPIPROD(this); }
-            set { this.OpenAccessEnhancedSet_cALCIPIPROD(this, value); }
+            get { return OpenAccessEnhancedGet_cALCIPIPROD(this); }
+            set { OpenAccessEnhancedSet_cALCIPIPROD(this, value); }
         }
 
         /// <summary>
@@ -178,8 +178,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual System.Nullable<System.DateTime> DTEXPORTACAO
         {
             // DTEXPORTACAO is a nullable DATE, so any time part of the DateTime is not stored.
-            get { return this.OpenAccessEnhancedGet_dTEXPORTACAO(this); }
-            set { this.OpenAccessEnhancedSet_dTEXPORTACAO(this, value); }
+            get { return OpenAccessEnhancedGet_dTEXPORTACAO(this); }
+            set { OpenAccessEnhancedSet_dTEXPORTACAO(this, value); }
         }
 
         /// <summary>
@@ -191,8 +191,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // ADCIPIBASEICMS is a non-nullable one-character flag. It defaults to '\0' on a new
             // instance, like the other plain char columns.
-            get { return this.OpenAccessEnhancedGet_aDCIPIBASEICMS(this); }
-            set { this.OpenAccessEnhancedSet_aDCIPIBASEICMS(this, value); }
+            get { return OpenAccessEnhancedGet_aDCIPIBASEICMS(this); }
+            set { OpenAccessEnhancedSet_aDCIPIBASEICMS(this, value); }
         }
 
         /// <summary>
@@ -203,8 +203,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string CODAUXILIAR
         {
             // CODAUXILIAR allows up to 20 characters.
-            get { return this.OpenAccessEnhancedGet_cODAUXILIAR(this); }
-            set { this.OpenAccessEnhancedSet_cODAUXILIAR(this, value); }
+            get { return OpenAccessEnhancedGet_cODAUXILIAR(this); }
+            set { OpenAccessEnhancedSet_cODAUXILIAR(this, value); }
         }
 
         /// <summary>
@@ -215,8 +215,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string ALIQZEROICMSSAIDAS
         {
             // ALIQZEROICMSSAIDAS is text of up to 10 characters, not a numeric column.
-            get { return this.OpenAccessEnhancedGet_aLIQZEROICMSSAIDAS(this); }
-            set { this.OpenAccessEnhancedSet_aLIQZEROICMSSAIDAS(this, value); }
+            get { return OpenAccessEnhancedGet_aLIQZEROICMSSAIDAS(this); }
+            set { OpenAccessEnhancedSet_aLIQZEROICMSSAIDAS(this, value); }
         }
 
         /// <summary>
@@ -227,8 +227,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string TARE
         {
             // TARE allows up to 200 characters.
-            get { return this.OpenAccessEnhancedGet_tARE(this); }
-            set { this.OpenAccessEnhancedSet_tARE(this, value); }
+            get { return OpenAccessEnhancedGet_tARE(this); }
+            set { OpenAccessEnhancedSet_tARE(this, value); }
         }
 
         /// <summary>
@@ -239,8 +239,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string NOME_FANTASIA
         {
             // NOME_FANTASIA allows up to 60 characters.
-            get { return this.OpenAccessEnhancedGet_nOME_FANTASIA(this); }
-            set { this.OpenAccessEnhancedSet_nOME_FANTASIA(this, value); }
+            get { return OpenAccessEnhancedGet_nOME_FANTASIA(this); }
+            set { OpenAccessEnhancedSet_nOME_FANTASIA(this, value); }
         }
 
         /// <summary>
@@ -251,8 +251,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string RG
         {
             // RG allows up to 20 characters.
-            get { return this.OpenAccessEnhancedGet_rG(this); }
-            set { this.OpenAccessEnhancedSet_rG(this, value); }
+            get { return OpenAccessEnhancedGet_rG(this); }
+            set { OpenAccessEnhancedSet_rG(this, value); }
         }
 
         /// <summary>
@@ -263,8 +263,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string RGORGAOEXP
         {
             // RGORGAOEXP allows up to 10 characters.
-            get { return this.OpenAccessEnhancedGet_rGORGAOEXP(this); }
-            set { this.OpenAccessEnhancedSet_rGORGAOEXP(this, value); }
+            get { return OpenAccessEnhancedGet_rGORGAOEXP(this); }
+            set { OpenAccessEnhancedSet_rGORGAOEXP(this, value); }
         }
 
         /// <summary>
@@ -275,8 +275,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string INSCMUNICIPAL
         {
             // INSCMUNICIPAL allows up to 14 characters.
-            get { return this.OpenAccessEnhancedGet_iNSCMUNICIPAL(this); }
-            set { this.OpenAccessEnhancedSet_iNSCMUNICIPAL(this, value); }
+            get { return OpenAccessEnhancedGet_iNSCMUNICIPAL(this); }
+            set { OpenAccessEnhancedSet_iNSCMUNICIPAL(this, value); }
         }
 
         /// <summary>
@@ -287,8 +287,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string CRF
         {
             // CRF allows up to 30 characters.
-            get { return this.OpenAccessEnhancedGet_cRF(this); }
-            set { this.OpenAccessEnhancedSet_cRF(this, value); }
+            get { return OpenAccessEnhancedGet_cRF(this); }
+            set { OpenAccessEnhancedSet_cRF(this, value); }
         }
 
         /// <summary>
@@ -299,8 +299,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual System.Nullable<System.DateTime> VALIDADECRF
         {
             // VALIDADECRF is a nullable DATE that holds only the date part.
-            get { return this.OpenAccessEnhancedGet_vALIDADECRF(this); }
-            set { this.OpenAccessEnhancedSet_vALIDADECRF(this, value); }
+            get { return OpenAccessEnhancedGet_vALIDADECRF(this); }
+            set { OpenAccessEnhancedSet_vALIDADECRF(this, value); }
         }
 
         /// <summary>
@@ -311,8 +311,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string IESUBSTITUTOTRIB
         {
             // IESUBSTITUTOTRIB allows up to 14 characters.
-            get { return this.OpenAccessEnhancedGet_iESUBSTITUTOTRIB(this); }
-            set { this.OpenAccessEnhancedSet_iESUBSTITUTOTRIB(this, value); }
+            get { return OpenAccessEnhancedGet_iESUBSTITUTOTRIB(this); }
+            set { OpenAccessEnhancedSet_iESUBSTITUTOTRIB(this, value); }
         }
 
         /// <summary>
@@ -324,8 +324,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // LIMITEDECREDITO is NUMERIC(15,2), which allows 13 integer digits and 2 decimals, up
             // to 9999999999999.99. Null means no limit is stored, which is distinct from 0.
-            get { return this.OpenAccessEnhancedGet_lIMITEDECREDITO(this); }
-            set { this.OpenAccessEnhancedSet_lIMITEDECREDITO(this, value); }
+            get { return OpenAccessEnhancedGet_lIMITEDECREDITO(this); }
+            set { OpenAccessEnhancedSet_lIMITEDECREDITO(this, value); }
         }
 
         /// <summary>
@@ -336,8 +336,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string NUMLICENCAANVISA
         {
             // NUMLICENCAANVISA allows up to 30 characters.
-            get { return this.OpenAccessEnhancedGet_nUMLICENCAANVISA(this); }
-            set { this.OpenAccessEnhancedSet_nUMLICENCAANVISA(this, value); }
+            get { return OpenAccessEnhancedGet_nUMLICENCAANVISA(this); }
+            set { OpenAccessEnhancedSet_nUMLICENCAANVISA(this, value); }
         }
 
         /// <summary>
@@ -348,8 +348,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual System.Nullable<System.DateTime> VALIDADEANVISA
         {
             // VALIDADEANVISA is a nullable DATE that holds only the date part.
-            get { return this.OpenAccessEnhancedGet_vALIDADEANVISA(this); }
-            set { this.OpenAccessEnhancedSet_vALIDADEANVISA(this, value); }
+            get { return OpenAccessEnhancedGet_vALIDADEANVISA(this); }
+            set { OpenAccessEnhancedSet_vALIDADEANVISA(this, value); }
         }
 
         /// <summary>
@@ -360,8 +360,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual System.Nullable<int> SEQROTA
         {
             // SEQROTA is a nullable INTEGER.
-            get { return this.OpenAccessEnhancedGet_sEQROTA(this); }
-            set { this.OpenAccessEnhancedSet_sEQROTA(this, value); }
+            get { return OpenAccessEnhancedGet_sEQROTA(this); }
+            set { OpenAccessEnhancedSet_sEQROTA(this, value); }
         }
 
         /// <summary>
@@ -372,8 +372,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual System.Nullable<System.DateTime> DTTRAVAFORCLI
         {
             // DTTRAVAFORCLI is a nullable DATE, stored without its time part.
-            get { return this.OpenAccessEnhancedGet_dTTRAVAFORCLI(this); }
-            set { this.OpenAccessEnhancedSet_dTTRAVAFORCLI(this, value); }
+            get { return OpenAccessEnhancedGet_dTTRAVAFORCLI(this); }
+            set { OpenAccessEnhancedSet_dTTRAVAFORCLI(this, value); }
         }
 
         /// <summary>
@@ -384,8 +384,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string ENDERECODEREFERENCIA
         {
             // ENDERECODEREFERENCIA allows up to 60 characters.
-            get { return this.OpenAccessEnhancedGet_eNDERECODEREFERENCIA(this); }
-            set { this.OpenAccessEnhancedSet_eNDERECODEREFERENCIA(this, value); }
+            get { return OpenAccessEnhancedGet_eNDERECODEREFERENCIA(this); }
+            set { OpenAccessEnhancedSet_eNDERECODEREFERENCIA(this, value); }
         }
 
         /// <summary>
@@ -397,8 +397,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // NAOEXIBIRINFOFINANCEIRA is a non-nullable one-character flag with a char default of
             // '\0'.
-            get { return this.OpenAccessEnhancedGet_nAOEXIBIRINFOFINANCEIRA(this); }
-            set { this.OpenAccessEnhancedSet_nAOEXIBIRINFOFINANCEIRA(this, value); }
+            get { return OpenAccessEnhancedGet_nAOEXIBIRINFOFINANCEIRA(this); }
+            set { OpenAccessEnhancedSet_nAOEXIBIRINFOFINANCEIRA(this, value); }
         }
 
         /// <summary>
@@ -410,8 +410,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // This is a nullable one-character flag. Null means no value was stored, which is
             // distinct from any char, so reports must handle HasValue being false.
-            get { return this.OpenAccessEnhancedGet_iMPRIMIRENDENTOBSCOMPNOTA(this); }
-            set { this.OpenAccessEnhancedSet_iMPRIMIRENDENTOBSCOMPNOTA(this, value); }
+            get { return OpenAccessEnhancedGet_iMPRIMIRENDENTOBSCOMPNOTA(this); }
+            set { OpenAccessEnhancedSet_iMPRIMIRENDENTOBSCOMPNOTA(this, value); }
         }
 
         /// <summary>
@@ -423,8 +423,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // This nullable one-character flag is treated the same way as
             // IMPRIMIRENDENTOBSCOMPNOTA: null is a valid stored state.
-            get { return this.OpenAccessEnhancedGet_iMPRIMIRENDCOBOBSCOMPNOTA(this); }
-            set { this.OpenAccessEnhancedSet_iMPRIMIRENDCOBOBSCOMPNOTA(this, value); }
+            get { return OpenAccessEnhancedGet_iMPRIMIRENDCOBOBSCOMPNOTA(this); }
+            set { OpenAccessEnhancedSet_iMPRIMIRENDCOBOBSCOMPNOTA(this, value); }
         }
 
         /// <summary>
@@ -436,8 +436,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // ID is a non-nullable BIGINT mapped to long. A new instance holds 0 until it is
             // assigned.
-            get { return this.OpenAccessEnhancedGet_iD(this); }
-            set { this.OpenAccessEnhancedSet_iD(this, value); }
+            get { return OpenAccessEnhancedGet_iD(this); }
+            set { OpenAccessEnhancedSet_iD(this, value); }
         }
 
         /// <summary>
@@ -449,8 +449,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // NSEQTRANSPORTADORAS is a nullable INTEGER. It is a separate column from
             // F_NSEQTRANSPORTADORAS.
-            get { return this.OpenAccessEnhancedGet_nSEQTRANSPORTADORAS(this); }
-            set { this.OpenAccessEnhancedSet_nSEQTRANSPORTADORAS(this, value); }
+            get { return OpenAccessEnhancedGet_nSEQTRANSPORTADORAS(this); }
+            set { OpenAccessEnhancedSet_nSEQTRANSPORTADORAS(this, value); }
         }
 
         /// <summary>
@@ -461,8 +461,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual System.Nullable<char> RESERVAUTDAV
         {
             // RESERVAUTDAV is a nullable one-character flag, so null is a valid stored state.
-            get { return this.OpenAccessEnhancedGet_rESERVAUTDAV(this); }
-            set { this.OpenAccessEnhancedSet_rESERVAUTDAV(this, value); }
+            get { return OpenAccessEnhancedGet_rESERVAUTDAV(this); }
+            set { OpenAccessEnhancedSet_rESERVAUTDAV(this, value); }
         }
 
         /// <summary>
@@ -473,8 +473,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string MD5CAMPOSALTERADOS
         {
             // An MD5 digest written as hex is 32 characters, and the column allows 33.
-            get { return this.OpenAccessEnhancedGet_mD5CAMPOSALTERADOS(this); }
-            set { this.OpenAccessEnhancedSet_mD5CAMPOSALTERADOS(this, value); }
+            get { return OpenAccessEnhancedGet_mD5CAMPOSALTERADOS(this); }
+            set { OpenAccessEnhancedSet_mD5CAMPOSALTERADOS(this, value); }
         }
 
         /// <summary>
@@ -487,8 +487,8 @@ namespace Zenvovia.relatorio.excel.model
             // DTALTERACAO is a non-nullable DATE, so the time part of the DateTime is not kept and
             // a new instance holds DateTime.MinValue until it is set. The time of the change lives
             // in HORAALTERACAO.
-            get { return this.OpenAccessEnhancedGet_dTALTERACAO(this); }
-            set { this.OpenAccessEnhancedSet_dTALTERACAO(this, value); }
+            get { return OpenAccessEnhancedGet_dTALTERACAO(this); }
+            set { OpenAccessEnhancedSet_dTALTERACAO(this, value); }
         }
 
         /// <summary>
@@ -500,8 +500,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // F_NSEQTRANSPORTADORAS is a nullable INTEGER and is independent of
             // NSEQTRANSPORTADORAS.
-            get { return this.OpenAccessEnhancedGet_f_NSEQTRANSPORTADORAS(this); }
-            set { this.OpenAccessEnhancedSet_f_NSEQTRANSPORTADORAS(this, value); }
+            get { return OpenAccessEnhancedGet_f_NSEQTRANSPORTADORAS(this); }
+            set { OpenAccessEnhancedSet_f_NSEQTRANSPORTADORAS(this, value); }
         }
 
         /// <summary>
@@ -513,8 +513,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // F_PLACAVEIC1 is limited to 7 characters, which fits a plate written without a
             // separator.
-            get { return this.OpenAccessEnhancedGet_f_PLACAVEIC1(this); }
-            set { this.OpenAccessEnhancedSet_f_PLACAVEIC1(this, value); }
+            get { return OpenAccessEnhancedGet_f_PLACAVEIC1(this); }
+            set { OpenAccessEnhancedSet_f_PLACAVEIC1(this, value); }
         }
 
         /// <summary>
@@ -525,8 +525,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string F_PLACAVEIC2
         {
             // F_PLACAVEIC2 has the same 7-character limit as F_PLACAVEIC1.
-            get { return this.OpenAccessEnhancedGet_f_PLACAVEIC2(this); }
-            set { this.OpenAccessEnhancedSet_f_PLACAVEIC2(this, value); }
+            get { return OpenAccessEnhancedGet_f_PLACAVEIC2(this); }
+            set { OpenAccessEnhancedSet_f_PLACAVEIC2(this, value); }
         }
 
         /// <summary>
@@ -538,8 +538,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // F_IDMOTORISTA is a nullable BIGINT mapped to long?, wider than the int-based
             // references.
-            get { return this.OpenAccessEnhancedGet_f_IDMOTORISTA(this); }
-            set { this.OpenAccessEnhancedSet_f_IDMOTORISTA(this, value); }
+            get { return OpenAccessEnhancedGet_f_IDMOTORISTA(this); }
+            set { OpenAccessEnhancedSet_f_IDMOTORISTA(this, value); }
         }
 
         /// <summary>
@@ -550,8 +550,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual System.Nullable<int> ID_CRECEBERCONDRECPADRAO
         {
             // ID_CRECEBERCONDRECPADRAO is a nullable INTEGER.
-            get { return this.OpenAccessEnhancedGet_iD_CRECEBERCONDRECPADRAO(this); }
-            set { this.OpenAccessEnhancedSet_iD_CRECEBERCONDRECPADRAO(this, value); }
+            get { return OpenAccessEnhancedGet_iD_CRECEBERCONDRECPADRAO(this); }
+            set { OpenAccessEnhancedSet_iD_CRECEBERCONDRECPADRAO(this, value); }
         }
 
         /// <summary>
@@ -564,8 +564,8 @@ namespace Zenvovia.relatorio.excel.model
             // HORAALTERACAO maps a TIME column onto a DateTime, so only the time of day matters.
             // The date part read back is not meaningful, and the column is non-nullable, so a new
             // instance holds DateTime.MinValue.
-            get { return this.OpenAccessEnhancedGet_hORAALTERACAO(this); }
-            set { this.OpenAccessEnhancedSet_hORAALTERACAO(this, value); }
+            get { return OpenAccessEnhancedGet_hORAALTERACAO(this); }
+            set { OpenAccessEnhancedSet_hORAALTERACAO(this, value); }
         }
 
         /// <summary>
@@ -577,8 +577,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // ENVIARDANFENFE is a non-nullable one-character flag, so it has no null state, unlike
             // the Nullable<char> retention flags.
-            get { return this.OpenAccessEnhancedGet_eNVIARDANFENFE(this); }
-            set { this.OpenAccessEnhancedSet_eNVIARDANFENFE(this, value); }
+            get { return OpenAccessEnhancedGet_eNVIARDANFENFE(this); }
+            set { OpenAccessEnhancedSet_eNVIARDANFENFE(this, value); }
         }
 
         /// <summary>
@@ -590,8 +590,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // RETEMIMPOSTOSSERVICOS is a nullable one-character flag. Check HasValue before
             // reading Value, or it throws InvalidOperationException.
-            get { return this.OpenAccessEnhancedGet_rETEMIMPOSTOSSERVICOS(this); }
-            set { this.OpenAccessEnhancedSet_rETEMIMPOSTOSSERVICOS(this, value); }
+            get { return OpenAccessEnhancedGet_rETEMIMPOSTOSSERVICOS(this); }
+            set { OpenAccessEnhancedSet_rETEMIMPOSTOSSERVICOS(this, value); }
         }
 
         /// <summary>
@@ -602,8 +602,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string TEL0800
         {
             // TEL0800 allows up to 13 characters.
-            get { return this.OpenAccessEnhancedGet_tEL0800(this); }
-            set { this.OpenAccessEnhancedSet_tEL0800(this, value); }
+            get { return OpenAccessEnhancedGet_tEL0800(this); }
+            set { OpenAccessEnhancedSet_tEL0800(this, value); }
         }
 
         /// <summary>
@@ -614,8 +614,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual System.Nullable<long> ID_CONVENIO
         {
             // ID_CONVENIO is a nullable BIGINT mapped to long?.
-            get { return this.OpenAccessEnhancedGet_iD_CONVENIO(this); }
-            set { this.OpenAccessEnhancedSet_iD_CONVENIO(this, value); }
+            get { return OpenAccessEnhancedGet_iD_CONVENIO(this); }
+            set { OpenAccessEnhancedSet_iD_CONVENIO(this, value); }
         }
 
         /// <summary>
@@ -627,8 +627,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // EMAIL_ENVIO_DFE allows up to 1000 characters, longer than any other text column
             // here.
-            get { return this.OpenAccessEnhancedGet_eMAIL_ENVIO_DFE(this); }
-            set { this.OpenAccessEnhancedSet_eMAIL_ENVIO_DFE(this, value); }
+            get { return OpenAccessEnhancedGet_eMAIL_ENVIO_DFE(this); }
+            set { OpenAccessEnhancedSet_eMAIL_ENVIO_DFE(this, value); }
         }
 
         /// <summary>
@@ -639,8 +639,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual string IDENTIFICACAO_ESTRANGEIRO
         {
             // IDENTIFICACAO_ESTRANGEIRO allows up to 20 characters.
-            get { return this.OpenAccessEnhancedGet_iDENTIFICACAO_ESTRANGEIRO(this); }
-            set { this.OpenAccessEnhancedSet_iDENTIFICACAO_ESTRANGEIRO(this, value); }
+            get { return OpenAccessEnhancedGet_iDENTIFICACAO_ESTRANGEIRO(this); }
+            set { OpenAccessEnhancedSet_iDENTIFICACAO_ESTRANGEIRO(this, value); }
         }
 
         /// <summary>
@@ -651,8 +651,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual System.Nullable<int> ID_ROTA
         {
             // ID_ROTA is a nullable INTEGER. It is separate from SEQROTA.
-            get { return this.OpenAccessEnhancedGet_iD_ROTA(this); }
-            set { this.OpenAccessEnhancedSet_iD_ROTA(this, value); }
+            get { return OpenAccessEnhancedGet_iD_ROTA(this); }
+            set { OpenAccessEnhancedSet_iD_ROTA(this, value); }
         }
 
         /// <summary>
@@ -663,8 +663,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual System.Nullable<char> RETEMIRRF
         {
             // RETEMIRRF is a nullable one-character flag. Reading Value when it is null throws.
-            get { return this.OpenAccessEnhancedGet_rETEMIRRF(this); }
-            set { this.OpenAccessEnhancedSet_rETEMIRRF(this, value); }
+            get { return OpenAccessEnhancedGet_rETEMIRRF(this); }
+            set { OpenAccessEnhancedSet_rETEMIRRF(this, value); }
         }
 
         /// <summary>
@@ -675,8 +675,8 @@ namespace Zenvovia.relatorio.excel.model
         public virtual System.Nullable<char> RETEMINSS
         {
             // RETEMINSS is a nullable one-character flag. Reading Value when it is null throws.
-            get { return this.OpenAccessEnhancedGet_rETEMINSS(this); }
-            set { this.OpenAccessEnhancedSet_rETEMINSS(this, value); }
+            get { return OpenAccessEnhancedGet_rETEMINSS(this); }
+            set { OpenAccessEnhancedSet_rETEMINSS(this, value); }
         }
 
         /// <summary>
@@ -688,8 +688,8 @@ namespace Zenvovia.relatorio.excel.model
         {
             // A CNPJ formatted with punctuation, as in 00.000.000/0000-00, is exactly 18
             // characters, which matches the column length. Unformatted digits take 14.
-            get { return this.OpenAccessEnhancedGet_eNT_CNPJ(this); }
-            set { this.OpenAccessEnhancedSet_eNT_CNPJ(this, value); }
+            get { return OpenAccessEnhancedGet_eNT_CNPJ(this); }
+            set { OpenAccessEnhancedSet_eNT_CNPJ(this, value); }
         }
     }
 }

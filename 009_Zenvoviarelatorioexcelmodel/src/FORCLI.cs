@@ -353,11 +353,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nEMPRESA(this);
+				return OpenAccessEnhancedGet_nEMPRESA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nEMPRESA(this, value);
+				OpenAccessEnhancedSet_nEMPRESA(this, value);
 			}
 		}
 		
@@ -371,11 +371,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nFORCLI(this);
+				return OpenAccessEnhancedGet_nFORCLI(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nFORCLI(this, value);
+				OpenAccessEnhancedSet_nFORCLI(this, value);
 			}
 		}
 		
@@ -389,11 +389,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_rSOCIAL(this);
+				return OpenAccessEnhancedGet_rSOCIAL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_rSOCIAL(this, value);
+				OpenAccessEnhancedSet_rSOCIAL(this, value);
 			}
 		}
 		
@@ -408,11 +408,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_tIPO(this);
+				return OpenAccessEnhancedGet_tIPO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tIPO(this, value);
+				OpenAccessEnhancedSet_tIPO(this, value);
 			}
 		}
 		
@@ -425,11 +425,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_iE(this);
+				return OpenAccessEnhancedGet_iE(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_iE(this, value);
+				OpenAccessEnhancedSet_iE(this, value);
 			}
 		}
 		
@@ -439,11 +439,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_eNDERECO(this);
+				return OpenAccessEnhancedGet_eNDERECO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_eNDERECO(this, value);
+				OpenAccessEnhancedSet_eNDERECO(this, value);
 			}
 		}
 		
@@ -457,11 +457,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nUMERO(this);
+				return OpenAccessEnhancedGet_nUMERO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nUMERO(this, value);
+				OpenAccessEnhancedSet_nUMERO(this, value);
 			}
 		}
 		
@@ -471,11 +471,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOMPLEMENTO(this);
+				return OpenAccessEnhancedGet_cOMPLEMENTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOMPLEMENTO(this, value);
+				OpenAccessEnhancedSet_cOMPLEMENTO(this, value);
 			}
 		}
 		
@@ -485,11 +485,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_bAIRRO(this);
+				return OpenAccessEnhancedGet_bAIRRO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_bAIRRO(this, value);
+				OpenAccessEnhancedSet_bAIRRO(this, value);
 			}
 		}
 		
@@ -503,11 +503,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cEP(this);
+				return OpenAccessEnhancedGet_cEP(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cEP(this, value);
+				OpenAccessEnhancedSet_cEP(this, value);
 			}
 		}
 		
@@ -521,11 +521,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_tEL1(this);
+				return OpenAccessEnhancedGet_tEL1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tEL1(this, value);
+				OpenAccessEnhancedSet_tEL1(this, value);
 			}
 		}
 		
@@ -535,11 +535,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_tEL2(this);
+				return OpenAccessEnhancedGet_tEL2(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tEL2(this, value);
+				OpenAccessEnhancedSet_tEL2(this, value);
 			}
 		}
 		
@@ -549,11 +549,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cELULAR(this);
+				return OpenAccessEnhancedGet_cELULAR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cELULAR(this, value);
+				OpenAccessEnhancedSet_cELULAR(this, value);
 			}
 		}
 		
@@ -563,11 +563,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_fAX(this);
+				return OpenAccessEnhancedGet_fAX(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_fAX(this, value);
+				OpenAccessEnhancedSet_fAX(this, value);
 			}
 		}
 		
@@ -577,11 +577,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_hOMEPAGE(this);
+				return OpenAccessEnhancedGet_hOMEPAGE(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_hOMEPAGE(this, value);
+				OpenAccessEnhancedSet_hOMEPAGE(this, value);
 			}
 		}
 		
@@ -595,11 +595,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_eMAIL(this);
+				return OpenAccessEnhancedGet_eMAIL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_eMAIL(this, value);
+				OpenAccessEnhancedSet_eMAIL(this, value);
 			}
 		}
 		
@@ -609,11 +609,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cONTATO(this);
+				return OpenAccessEnhancedGet_cONTATO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cONTATO(this, value);
+				OpenAccessEnhancedSet_cONTATO(this, value);
 			}
 		}
 		
@@ -627,11 +627,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cNPJ(this);
+				return OpenAccessEnhancedGet_cNPJ(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cNPJ(this, value);
+				OpenAccessEnhancedSet_cNPJ(this, value);
 			}
 		}
 		
@@ -641,11 +641,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_f_NOMEPAI(this);
+				return OpenAccessEnhancedGet_f_NOMEPAI(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_f_NOMEPAI(this, value);
+				OpenAccessEnhancedSet_f_NOMEPAI(this, value);
 			}
 		}
 		
@@ -655,11 +655,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_f_NOMEMAE(this);
+				return OpenAccessEnhancedGet_f_NOMEMAE(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_f_NOMEMAE(this, value);
+				OpenAccessEnhancedSet_f_NOMEMAE(this, value);
 			}
 		}
 		
@@ -669,11 +669,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_f_CONJUGE(this);
+				return OpenAccessEnhancedGet_f_CONJUGE(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_f_CONJUGE(this, value);
+				OpenAccessEnhancedSet_f_CONJUGE(this, value);
 			}
 		}
 		
@@ -683,11 +683,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_f_PROFISSAO(this);
+				return OpenAccessEnhancedGet_f_PROFISSAO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_f_PROFISSAO(this, value);
+				OpenAccessEnhancedSet_f_PROFISSAO(this, value);
 			}
 		}
 		
@@ -697,11 +697,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_f_NATURALIDADE(this);
+				return OpenAccessEnhancedGet_f_NATURALIDADE(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_f_NATURALIDADE(this, value);
+				OpenAccessEnhancedSet_f_NATURALIDADE(this, value);
 			}
 		}
 		
@@ -715,11 +715,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_f_DTNASCIMENTO(this);
+				return OpenAccessEnhancedGet_f_DTNASCIMENTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_f_DTNASCIMENTO(this, value);
+				OpenAccessEnhancedSet_f_DTNASCIMENTO(this, value);
 			}
 		}
 		
@@ -732,11 +732,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_f_DTCADASTRO(this);
+				return OpenAccessEnhancedGet_f_DTCADASTRO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_f_DTCADASTRO(this, value);
+				OpenAccessEnhancedSet_f_DTCADASTRO(this, value);
 			}
 		}
 		
@@ -749,11 +749,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_f_OBSERVACOES(this);
+				return OpenAccessEnhancedGet_f_OBSERVACOES(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_f_OBSERVACOES(this, value);
+				OpenAccessEnhancedSet_f_OBSERVACOES(this, value);
 			}
 		}
 		
@@ -768,11 +768,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODCIDADE(this);
+				return OpenAccessEnhancedGet_cODCIDADE(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cODCIDADE(this, value);
+				OpenAccessEnhancedSet_cODCIDADE(this, value);
 			}
 		}
 		
@@ -786,11 +786,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_oPTSIMPLES(this);
+				return OpenAccessEnhancedGet_oPTSIMPLES(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_oPTSIMPLES(this, value);
+				OpenAccessEnhancedSet_oPTSIMPLES(this, value);
 			}
 		}
 		
@@ -804,11 +804,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_uTILIZARPRODFORNEC(this);
+				return OpenAccessEnhancedGet_uTILIZARPRODFORNEC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_uTILIZARPRODFORNEC(this, value);
+				OpenAccessEnhancedSet_uTILIZARPRODFORNEC(this, value);
 			}
 		}
 		
@@ -823,11 +823,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qTDPADCOMPRA(this);
+				return OpenAccessEnhancedGet_qTDPADCOMPRA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qTDPADCOMPRA(this, value);
+				OpenAccessEnhancedSet_qTDPADCOMPRA(this, value);
 			}
 		}
 		
@@ -841,11 +841,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qTDPADVENDA(this);
+				return OpenAccessEnhancedGet_qTDPADVENDA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qTDPADVENDA(this, value);
+				OpenAccessEnhancedSet_qTDPADVENDA(this, value);
 			}
 		}
 		
@@ -855,11 +855,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODALVARA(this);
+				return OpenAccessEnhancedGet_cODALVARA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cODALVARA(this, value);
+				OpenAccessEnhancedSet_cODALVARA(this, value);
 			}
 		}
 		
@@ -873,11 +873,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_gERACREDICMS(this);
+				return OpenAccessEnhancedGet_gERACREDICMS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_gERACREDICMS(this, value);
+				OpenAccessEnhancedSet_gERACREDICMS(this, value);
 			}
 		}
 		
@@ -887,11 +887,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODSUFRAMA(this);
+				return OpenAccessEnhancedGet_cODSUFRAMA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cODSUFRAMA(this, value);
+				OpenAccessEnhancedSet_cODSUFRAMA(this, value);
 			}
 		}
 		
@@ -904,11 +904,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_dTALVARA(this);
+				return OpenAccessEnhancedGet_dTALVARA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_dTALVARA(this, value);
+				OpenAccessEnhancedSet_dTALVARA(this, value);
 			}
 		}
 		
@@ -922,11 +922,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nDIASPARCELA(this);
+				return OpenAccessEnhancedGet_nDIASPARCELA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nDIASPARCELA(this, value);
+				OpenAccessEnhancedSet_nDIASPARCELA(this, value);
 			}
 		}
 		
@@ -939,11 +939,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nRODIASORC(this);
+				return OpenAccessEnhancedGet_nRODIASORC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nRODIASORC(this, value);
+				OpenAccessEnhancedSet_nRODIASORC(this, value);
 			}
 		}
 		
@@ -953,11 +953,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nCONTAEXPCLI(this);
+				return OpenAccessEnhancedGet_nCONTAEXPCLI(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nCONTAEXPCLI(this, value);
+				OpenAccessEnhancedSet_nCONTAEXPCLI(this, value);
 			}
 		}
 		
@@ -967,11 +967,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nCONTAEXPFOR(this);
+				return OpenAccessEnhancedGet_nCONTAEXPFOR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nCONTAEXPFOR(this, value);
+				OpenAccessEnhancedSet_nCONTAEXPFOR(this, value);
 			}
 		}
 		
@@ -981,11 +981,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOBR_ENDERECO(this);
+				return OpenAccessEnhancedGet_cOBR_ENDERECO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOBR_ENDERECO(this, value);
+				OpenAccessEnhancedSet_cOBR_ENDERECO(this, value);
 			}
 		}
 		
@@ -999,11 +999,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOBR_NUMERO(this);
+				return OpenAccessEnhancedGet_cOBR_NUMERO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOBR_NUMERO(this, value);
+				OpenAccessEnhancedSet_cOBR_NUMERO(this, value);
 			}
 		}
 		
@@ -1016,11 +1016,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOBR_COMPLEMENTO(this);
+				return OpenAccessEnhancedGet_cOBR_COMPLEMENTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOBR_COMPLEMENTO(this, value);
+				OpenAccessEnhancedSet_cOBR_COMPLEMENTO(this, value);
 			}
 		}
 		
@@ -1033,11 +1033,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOBR_BAIRRO(this);
+				return OpenAccessEnhancedGet_cOBR_BAIRRO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOBR_BAIRRO(this, value);
+				OpenAccessEnhancedSet_cOBR_BAIRRO(this, value);
 			}
 		}
 		
@@ -1050,11 +1050,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOBR_CEP(this);
+				return OpenAccessEnhancedGet_cOBR_CEP(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOBR_CEP(this, value);
+				OpenAccessEnhancedSet_cOBR_CEP(this, value);
 			}
 		}
 		
@@ -1064,11 +1064,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOBR_TEL(this);
+				return OpenAccessEnhancedGet_cOBR_TEL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOBR_TEL(this, value);
+				OpenAccessEnhancedSet_cOBR_TEL(this, value);
 			}
 		}
 		
@@ -1082,11 +1082,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOBR_CODCIDADE(this);
+				return OpenAccessEnhancedGet_cOBR_CODCIDADE(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOBR_CODCIDADE(this, value);
+				OpenAccessEnhancedSet_cOBR_CODCIDADE(this, value);
 			}
 		}
 		
@@ -1096,11 +1096,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_eNT_ENDERECO(this);
+				return OpenAccessEnhancedGet_eNT_ENDERECO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_eNT_ENDERECO(this, value);
+				OpenAccessEnhancedSet_eNT_ENDERECO(this, value);
 			}
 		}
 		
@@ -1113,11 +1113,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_eNT_NUMERO(this);
+				return OpenAccessEnhancedGet_eNT_NUMERO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_eNT_NUMERO(this, value);
+				OpenAccessEnhancedSet_eNT_NUMERO(this, value);
 			}
 		}
 		#region OpenAccess

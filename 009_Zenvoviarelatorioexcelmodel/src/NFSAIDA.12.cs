@@ -25,7 +25,7 @@ namespace Zenvovia.relatorio.excel.model
             // slot number must match the position the state manager holds for that field. Adding,
             // removing or renaming a mapped field, or reordering the cases, shifts every later
             // slot. A reload would then put values into the wrong members, or fail on a type cast.
-            switch (((fieldNumber - this.OpenAccessEnhancedInheritedFieldCount)))
+            switch (((fieldNumber - OpenAccessEnhancedInheritedFieldCount)))
             {
                 // The case labels run without gaps from 0 to 179. A gap would send that slot to
                 // the default branch and throw during a reload.

@@ -25,13 +25,13 @@ namespace Zenvovia.relatorio.excel.model
 			// Reading the backing field directly would skip that.
 			get
             {
-				return this.OpenAccessEnhancedGet_f_VOLMARCA(this);
+				return OpenAccessEnhancedGet_f_VOLMARCA(this);
 			}
 			// Setters also go through the enhanced accessor so OpenAccess marks the object dirty.
 			// The column is VARCHAR(20), so text longer than 20 characters cannot be stored as is.
 			set
             {
-				this.OpenAccessEnhancedSet_f_VOLMARCA(this, value);
+				OpenAccessEnhancedSet_f_VOLMARCA(this, value);
 			}
             
 		}
@@ -48,13 +48,13 @@ namespace Zenvovia.relatorio.excel.model
 			// null before using string members.
 			get
             {
-				return this.OpenAccessEnhancedGet_f_VOLNUMERO(this);
+				return OpenAccessEnhancedGet_f_VOLNUMERO(this);
 			}
 			// Values longer than 20 characters do not fit the column. Digits are held as text, so
 			// leading zeros survive but numeric ordering does not apply.
 			set
             {
-				this.OpenAccessEnhancedSet_f_VOLNUMERO(this, value);
+				OpenAccessEnhancedSet_f_VOLNUMERO(this, value);
 			}
             
 		}
@@ -72,13 +72,13 @@ namespace Zenvovia.relatorio.excel.model
 			// as a value, not null.
 			get
             {
-				return this.OpenAccessEnhancedGet_f_VOLPESOBRUTO(this);
+				return OpenAccessEnhancedGet_f_VOLPESOBRUTO(this);
 			}
 			// Any fourth decimal place does not fit the scale. For example, 12.3456 is held with
 			// only three decimals.
 			set
             {
-				this.OpenAccessEnhancedSet_f_VOLPESOBRUTO(this, value);
+				OpenAccessEnhancedSet_f_VOLPESOBRUTO(this, value);
 			}
             
 		}
@@ -95,13 +95,13 @@ namespace Zenvovia.relatorio.excel.model
 			// no larger than F_VOLPESOBRUTO.
 			get
             {
-				return this.OpenAccessEnhancedGet_f_VOLPESOLIQUIDO(this);
+				return OpenAccessEnhancedGet_f_VOLPESOLIQUIDO(this);
 			}
 			// Written through the enhanced setter so the change is tracked. Precision beyond 3
 			// decimals is not kept by the column.
 			set
             {
-				this.OpenAccessEnhancedSet_f_VOLPESOLIQUIDO(this, value);
+				OpenAccessEnhancedSet_f_VOLPESOLIQUIDO(this, value);
 			}
             
 		}
@@ -118,12 +118,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Report code should handle null and very long text.
 			get
             {
-				return this.OpenAccessEnhancedGet_oBS(this);
+				return OpenAccessEnhancedGet_oBS(this);
 			}
 			// Up to 5000 characters fit. Longer notes exceed the declared column length.
 			set
             {
-				this.OpenAccessEnhancedSet_oBS(this, value);
+				OpenAccessEnhancedSet_oBS(this, value);
 			}
             
 		}
@@ -140,12 +140,12 @@ namespace Zenvovia.relatorio.excel.model
 			// needs a number must use GetValueOrDefault or check HasValue.
 			get
             {
-				return this.OpenAccessEnhancedGet_nROMAQ(this);
+				return OpenAccessEnhancedGet_nROMAQ(this);
 			}
 			// Assigning null stores SQL NULL, which is different from storing 0.
 			set
             {
-				this.OpenAccessEnhancedSet_nROMAQ(this, value);
+				OpenAccessEnhancedSet_nROMAQ(this, value);
 			}
             
 		}
@@ -163,13 +163,13 @@ namespace Zenvovia.relatorio.excel.model
 			// need no null handling at the C# level.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRPDVDINHEIRO(this);
+				return OpenAccessEnhancedGet_vRPDVDINHEIRO(this);
 			}
 			// Cents beyond two places do not fit the scale. For example, 10.005 is held at two
 			// decimals.
 			set
             {
-				this.OpenAccessEnhancedSet_vRPDVDINHEIRO(this, value);
+				OpenAccessEnhancedSet_vRPDVDINHEIRO(this, value);
 			}
             
 		}
@@ -186,13 +186,13 @@ namespace Zenvovia.relatorio.excel.model
 			// the other payment columns.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRPDVCHEQUE(this);
+				return OpenAccessEnhancedGet_vRPDVCHEQUE(this);
 			}
 			// Change tracking depends on going through the enhanced setter. Keep this pattern if
 			// the property is rewritten.
 			set
             {
-				this.OpenAccessEnhancedSet_vRPDVCHEQUE(this, value);
+				OpenAccessEnhancedSet_vRPDVCHEQUE(this, value);
 			}
             
 		}
@@ -209,12 +209,12 @@ namespace Zenvovia.relatorio.excel.model
 			// that totals card payments must decide whether to add both.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRPDVCARTAO(this);
+				return OpenAccessEnhancedGet_vRPDVCARTAO(this);
 			}
 			// Two-decimal money value, written through the tracked setter.
 			set
             {
-				this.OpenAccessEnhancedSet_vRPDVCARTAO(this, value);
+				OpenAccessEnhancedSet_vRPDVCARTAO(this, value);
 			}
             
 		}
@@ -230,12 +230,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Non-nullable NUMERIC(15,2) payment total, same range as the other VRPDV columns.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRPDVAPRAZO(this);
+				return OpenAccessEnhancedGet_vRPDVAPRAZO(this);
 			}
 			// Stored at two decimals.
 			set
             {
-				this.OpenAccessEnhancedSet_vRPDVAPRAZO(this, value);
+				OpenAccessEnhancedSet_vRPDVAPRAZO(this, value);
 			}
             
 		}
@@ -252,12 +252,12 @@ namespace Zenvovia.relatorio.excel.model
 			// is a choice the caller makes.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRPDVCARTAOTEF(this);
+				return OpenAccessEnhancedGet_vRPDVCARTAOTEF(this);
 			}
 			// Two-decimal value, written through the tracked setter.
 			set
             {
-				this.OpenAccessEnhancedSet_vRPDVCARTAOTEF(this, value);
+				OpenAccessEnhancedSet_vRPDVCARTAOTEF(this, value);
 			}
             
 		}
@@ -275,12 +275,12 @@ namespace Zenvovia.relatorio.excel.model
 			// nullable, so a row without this date yields null.
 			get
             {
-				return this.OpenAccessEnhancedGet_dTIMPRESSAO(this);
+				return OpenAccessEnhancedGet_dTIMPRESSAO(this);
 			}
 			// Assign null to clear the date. Only the date part of the value persists.
 			set
             {
-				this.OpenAccessEnhancedSet_dTIMPRESSAO(this, value);
+				OpenAccessEnhancedSet_dTIMPRESSAO(this, value);
 			}
             
 		}
@@ -297,12 +297,12 @@ namespace Zenvovia.relatorio.excel.model
 			// keeps the two in step.
 			get
             {
-				return this.OpenAccessEnhancedGet_rEFIMPRESSAO(this);
+				return OpenAccessEnhancedGet_rEFIMPRESSAO(this);
 			}
 			// At most 6 characters fit.
 			set
             {
-				this.OpenAccessEnhancedSet_rEFIMPRESSAO(this, value);
+				OpenAccessEnhancedSet_rEFIMPRESSAO(this, value);
 			}
             
 		}
@@ -318,12 +318,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Nullable VARCHAR(300), like most of the OBS and HISTORICO text columns.
 			get
             {
-				return this.OpenAccessEnhancedGet_hISTORICOPDV(this);
+				return OpenAccessEnhancedGet_hISTORICOPDV(this);
 			}
 			// Text longer than 300 characters exceeds the column.
 			set
             {
-				this.OpenAccessEnhancedSet_hISTORICOPDV(this, value);
+				OpenAccessEnhancedSet_hISTORICOPDV(this, value);
 			}
             
 		}
@@ -341,12 +341,12 @@ namespace Zenvovia.relatorio.excel.model
 			// representation here.
 			get
             {
-				return this.OpenAccessEnhancedGet_tIPOCONTROLE(this);
+				return OpenAccessEnhancedGet_tIPOCONTROLE(this);
 			}
 			// Only a single char can be assigned. default(char) is '\0', not a blank.
 			set
             {
-				this.OpenAccessEnhancedSet_tIPOCONTROLE(this, value);
+				OpenAccessEnhancedSet_tIPOCONTROLE(this, value);
 			}
             
 		}
@@ -362,12 +362,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Nullable VARCHAR(300), like HISTORICOPDV.
 			get
             {
-				return this.OpenAccessEnhancedGet_hISTORICORETFONTE(this);
+				return OpenAccessEnhancedGet_hISTORICORETFONTE(this);
 			}
 			// Limited to 300 characters.
 			set
             {
-				this.OpenAccessEnhancedSet_hISTORICORETFONTE(this, value);
+				OpenAccessEnhancedSet_hISTORICORETFONTE(this, value);
 			}
             
 		}
@@ -384,12 +384,12 @@ namespace Zenvovia.relatorio.excel.model
 			// here subtracts it from them.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRPDVDESCGERAL(this);
+				return OpenAccessEnhancedGet_vRPDVDESCGERAL(this);
 			}
 			// Two-decimal value, written through the tracked setter.
 			set
             {
-				this.OpenAccessEnhancedSet_vRPDVDESCGERAL(this, value);
+				OpenAccessEnhancedSet_vRPDVDESCGERAL(this, value);
 			}
             
 		}
@@ -405,12 +405,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Same NUMERIC(15,2) shape as VRPDVCHEQUE, held in its own column.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRPDVCHEQUETECBAN(this);
+				return OpenAccessEnhancedGet_vRPDVCHEQUETECBAN(this);
 			}
 			// Two decimals kept.
 			set
             {
-				this.OpenAccessEnhancedSet_vRPDVCHEQUETECBAN(this, value);
+				OpenAccessEnhancedSet_vRPDVCHEQUETECBAN(this, value);
 			}
             
 		}
@@ -427,12 +427,12 @@ namespace Zenvovia.relatorio.excel.model
 			// No code here computes one from the other.
 			get
             {
-				return this.OpenAccessEnhancedGet_bASEREPICMS(this);
+				return OpenAccessEnhancedGet_bASEREPICMS(this);
 			}
 			// Two decimals kept.
 			set
             {
-				this.OpenAccessEnhancedSet_bASEREPICMS(this, value);
+				OpenAccessEnhancedSet_bASEREPICMS(this, value);
 			}
             
 		}
@@ -449,12 +449,12 @@ namespace Zenvovia.relatorio.excel.model
 			// depends on whatever writes them.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRREPICMS(this);
+				return OpenAccessEnhancedGet_vRREPICMS(this);
 			}
 			// Two decimals kept.
 			set
             {
-				this.OpenAccessEnhancedSet_vRREPICMS(this, value);
+				OpenAccessEnhancedSet_vRREPICMS(this, value);
 			}
             
 		}
@@ -470,12 +470,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Base for the VRREDICMS pair, NUMERIC(15,2).
 			get
             {
-				return this.OpenAccessEnhancedGet_bASEREDICMS(this);
+				return OpenAccessEnhancedGet_bASEREDICMS(this);
 			}
 			// Two decimals kept.
 			set
             {
-				this.OpenAccessEnhancedSet_bASEREDICMS(this, value);
+				OpenAccessEnhancedSet_bASEREDICMS(this, value);
 			}
             
 		}
@@ -491,12 +491,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Pairs with BASEREDICMS.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRREDICMS(this);
+				return OpenAccessEnhancedGet_vRREDICMS(this);
 			}
 			// Two decimals kept.
 			set
             {
-				this.OpenAccessEnhancedSet_vRREDICMS(this, value);
+				OpenAccessEnhancedSet_vRREDICMS(this, value);
 			}
             
 		}
@@ -512,12 +512,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Base for the VRCREDICMS pair, NUMERIC(15,2).
 			get
             {
-				return this.OpenAccessEnhancedGet_bASECREDICMS(this);
+				return OpenAccessEnhancedGet_bASECREDICMS(this);
 			}
 			// Two decimals kept.
 			set
             {
-				this.OpenAccessEnhancedSet_bASECREDICMS(this, value);
+				OpenAccessEnhancedSet_bASECREDICMS(this, value);
 			}
             
 		}
@@ -533,12 +533,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Pairs with BASECREDICMS.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRCREDICMS(this);
+				return OpenAccessEnhancedGet_vRCREDICMS(this);
 			}
 			// Two decimals kept.
 			set
             {
-				this.OpenAccessEnhancedSet_vRCREDICMS(this, value);
+				OpenAccessEnhancedSet_vRCREDICMS(this, value);
 			}
             
 		}
@@ -555,12 +555,12 @@ namespace Zenvovia.relatorio.excel.model
 			// beside one of the three ICMS base/value pairs above.
 			get
             {
-				return this.OpenAccessEnhancedGet_oBSREDUCAOICMS(this);
+				return OpenAccessEnhancedGet_oBSREDUCAOICMS(this);
 			}
 			// Limited to 300 characters.
 			set
             {
-				this.OpenAccessEnhancedSet_oBSREDUCAOICMS(this, value);
+				OpenAccessEnhancedSet_oBSREDUCAOICMS(this, value);
 			}
             
 		}
@@ -576,12 +576,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Nullable VARCHAR(300).
 			get
             {
-				return this.OpenAccessEnhancedGet_oBSREPASSEICMS(this);
+				return OpenAccessEnhancedGet_oBSREPASSEICMS(this);
 			}
 			// Limited to 300 characters.
 			set
             {
-				this.OpenAccessEnhancedSet_oBSREPASSEICMS(this, value);
+				OpenAccessEnhancedSet_oBSREPASSEICMS(this, value);
 			}
             
 		}
@@ -597,12 +597,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Nullable VARCHAR(300).
 			get
             {
-				return this.OpenAccessEnhancedGet_oBSCREDITOICMS(this);
+				return OpenAccessEnhancedGet_oBSCREDITOICMS(this);
 			}
 			// Limited to 300 characters.
 			set
             {
-				this.OpenAccessEnhancedSet_oBSCREDITOICMS(this, value);
+				OpenAccessEnhancedSet_oBSCREDITOICMS(this, value);
 			}
             
 		}
@@ -618,12 +618,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Nullable VARCHAR(300).
 			get
             {
-				return this.OpenAccessEnhancedGet_oBSMATPRIMAAPLICPROD(this);
+				return OpenAccessEnhancedGet_oBSMATPRIMAAPLICPROD(this);
 			}
 			// Limited to 300 characters.
 			set
             {
-				this.OpenAccessEnhancedSet_oBSMATPRIMAAPLICPROD(this, value);
+				OpenAccessEnhancedSet_oBSMATPRIMAAPLICPROD(this, value);
 			}
             
 		}
@@ -639,12 +639,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Nullable VARCHAR(300).
 			get
             {
-				return this.OpenAccessEnhancedGet_oBSST(this);
+				return OpenAccessEnhancedGet_oBSST(this);
 			}
 			// Limited to 300 characters.
 			set
             {
-				this.OpenAccessEnhancedSet_oBSST(this, value);
+				OpenAccessEnhancedSet_oBSST(this, value);
 			}
             
 		}
@@ -661,12 +661,12 @@ namespace Zenvovia.relatorio.excel.model
 			// nullable.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRIPIISENTO(this);
+				return OpenAccessEnhancedGet_vRIPIISENTO(this);
 			}
 			// Two decimals kept.
 			set
             {
-				this.OpenAccessEnhancedSet_vRIPIISENTO(this, value);
+				OpenAccessEnhancedSet_vRIPIISENTO(this, value);
 			}
             
 		}
@@ -682,12 +682,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Non-nullable NUMERIC(15,2).
 			get
             {
-				return this.OpenAccessEnhancedGet_vRIPIOUTRAS(this);
+				return OpenAccessEnhancedGet_vRIPIOUTRAS(this);
 			}
 			// Two decimals kept.
 			set
             {
-				this.OpenAccessEnhancedSet_vRIPIOUTRAS(this, value);
+				OpenAccessEnhancedSet_vRIPIOUTRAS(this, value);
 			}
             
 		}
@@ -703,12 +703,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Non-nullable NUMERIC(15,2).
 			get
             {
-				return this.OpenAccessEnhancedGet_vRICMSISENTO(this);
+				return OpenAccessEnhancedGet_vRICMSISENTO(this);
 			}
 			// Two decimals kept.
 			set
             {
-				this.OpenAccessEnhancedSet_vRICMSISENTO(this, value);
+				OpenAccessEnhancedSet_vRICMSISENTO(this, value);
 			}
             
 		}
@@ -724,12 +724,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Non-nullable NUMERIC(15,2).
 			get
             {
-				return this.OpenAccessEnhancedGet_vRICMSOUTRAS(this);
+				return OpenAccessEnhancedGet_vRICMSOUTRAS(this);
 			}
 			// Two decimals kept.
 			set
             {
-				this.OpenAccessEnhancedSet_vRICMSOUTRAS(this, value);
+				OpenAccessEnhancedSet_vRICMSOUTRAS(this, value);
 			}
             
 		}
@@ -746,12 +746,12 @@ namespace Zenvovia.relatorio.excel.model
 			// entered.
 			get
             {
-				return this.OpenAccessEnhancedGet_cODFISCALSERV(this);
+				return OpenAccessEnhancedGet_cODFISCALSERV(this);
 			}
 			// At most 5 characters fit.
 			set
             {
-				this.OpenAccessEnhancedSet_cODFISCALSERV(this, value);
+				OpenAccessEnhancedSet_cODFISCALSERV(this, value);
 			}
             
 		}
@@ -768,12 +768,12 @@ namespace Zenvovia.relatorio.excel.model
 			// value reads as null, not 0, so summing it needs null handling.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRSECURIDADE(this);
+				return OpenAccessEnhancedGet_vRSECURIDADE(this);
 			}
 			// Assigning null stores SQL NULL.
 			set
             {
-				this.OpenAccessEnhancedSet_vRSECURIDADE(this, value);
+				OpenAccessEnhancedSet_vRSECURIDADE(this, value);
 			}
             
 		}
@@ -789,12 +789,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Nullable INTEGER. Null means no value is stored, not sequence 0.
 			get
             {
-				return this.OpenAccessEnhancedGet_nSEQTRANSPREDESPACHO(this);
+				return OpenAccessEnhancedGet_nSEQTRANSPREDESPACHO(this);
 			}
 			// Assign null to clear the value.
 			set
             {
-				this.OpenAccessEnhancedSet_nSEQTRANSPREDESPACHO(this, value);
+				OpenAccessEnhancedSet_nSEQTRANSPREDESPACHO(this, value);
 			}
             
 		}
@@ -810,12 +810,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Nullable VARCHAR(300).
 			get
             {
-				return this.OpenAccessEnhancedGet_oBSISENTOICMS(this);
+				return OpenAccessEnhancedGet_oBSISENTOICMS(this);
 			}
 			// Limited to 300 characters.
 			set
             {
-				this.OpenAccessEnhancedSet_oBSISENTOICMS(this, value);
+				OpenAccessEnhancedSet_oBSISENTOICMS(this, value);
 			}
             
 		}
@@ -831,12 +831,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Nullable VARCHAR(300).
 			get
             {
-				return this.OpenAccessEnhancedGet_oBSISENTOIPI(this);
+				return OpenAccessEnhancedGet_oBSISENTOIPI(this);
 			}
 			// Limited to 300 characters.
 			set
             {
-				this.OpenAccessEnhancedSet_oBSISENTOIPI(this, value);
+				OpenAccessEnhancedSet_oBSISENTOIPI(this, value);
 			}
             
 		}
@@ -853,12 +853,12 @@ namespace Zenvovia.relatorio.excel.model
 			// another table, so editing them affects only this row.
 			get
             {
-				return this.OpenAccessEnhancedGet_tRANSP_RSOCIAL(this);
+				return OpenAccessEnhancedGet_tRANSP_RSOCIAL(this);
 			}
 			// Up to 60 characters.
 			set
             {
-				this.OpenAccessEnhancedSet_tRANSP_RSOCIAL(this, value);
+				OpenAccessEnhancedSet_tRANSP_RSOCIAL(this, value);
 			}
             
 		}
@@ -875,12 +875,12 @@ namespace Zenvovia.relatorio.excel.model
 			// 00.000.000/0000-00, is 18 characters and does not fit.
 			get
             {
-				return this.OpenAccessEnhancedGet_tRANSP_CNPJ(this);
+				return OpenAccessEnhancedGet_tRANSP_CNPJ(this);
 			}
 			// Longer than 14 characters exceeds the column.
 			set
             {
-				this.OpenAccessEnhancedSet_tRANSP_CNPJ(this, value);
+				OpenAccessEnhancedSet_tRANSP_CNPJ(this, value);
 			}
             
 		}
@@ -896,12 +896,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Nullable VARCHAR(100).
 			get
             {
-				return this.OpenAccessEnhancedGet_tRANSP_ENDERECO(this);
+				return OpenAccessEnhancedGet_tRANSP_ENDERECO(this);
 			}
 			// Up to 100 characters.
 			set
             {
-				this.OpenAccessEnhancedSet_tRANSP_ENDERECO(this, value);
+				OpenAccessEnhancedSet_tRANSP_ENDERECO(this, value);
 			}
             
 		}
@@ -917,12 +917,12 @@ namespace Zenvovia.relatorio.excel.model
 			// VARCHAR(6) text, so leading zeros of a code are kept.
 			get
             {
-				return this.OpenAccessEnhancedGet_tRANSP_CODCIDADE(this);
+				return OpenAccessEnhancedGet_tRANSP_CODCIDADE(this);
 			}
 			// Up to 6 characters.
 			set
             {
-				this.OpenAccessEnhancedSet_tRANSP_CODCIDADE(this, value);
+				OpenAccessEnhancedSet_tRANSP_CODCIDADE(this, value);
 			}
             
 		}
@@ -938,12 +938,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Nullable VARCHAR(200).
 			get
             {
-				return this.OpenAccessEnhancedGet_tRANSP_VEICULO(this);
+				return OpenAccessEnhancedGet_tRANSP_VEICULO(this);
 			}
 			// Up to 200 characters.
 			set
             {
-				this.OpenAccessEnhancedSet_tRANSP_VEICULO(this, value);
+				OpenAccessEnhancedSet_tRANSP_VEICULO(this, value);
 			}
             
 		}
@@ -961,12 +961,12 @@ namespace Zenvovia.relatorio.excel.model
 			// cents is left to the reader.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRACRESCIMOSGERAL(this);
+				return OpenAccessEnhancedGet_vRACRESCIMOSGERAL(this);
 			}
 			// Up to five decimals kept. For example, 1.234567 is held with five decimals.
 			set
             {
-				this.OpenAccessEnhancedSet_vRACRESCIMOSGERAL(this, value);
+				OpenAccessEnhancedSet_vRACRESCIMOSGERAL(this, value);
 			}
             
 		}
@@ -982,12 +982,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Same NUMERIC(15,5) shape as VRACRESCIMOSGERAL, held in its own column.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRACRESCIMOS(this);
+				return OpenAccessEnhancedGet_vRACRESCIMOS(this);
 			}
 			// Up to five decimals kept.
 			set
             {
-				this.OpenAccessEnhancedSet_vRACRESCIMOS(this, value);
+				OpenAccessEnhancedSet_vRACRESCIMOS(this, value);
 			}
             
 		}
@@ -1003,12 +1003,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Non-nullable NUMERIC(15,2) payment total, like the other VRPDV columns.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRPDVTROCA(this);
+				return OpenAccessEnhancedGet_vRPDVTROCA(this);
 			}
 			// Two decimals kept.
 			set
             {
-				this.OpenAccessEnhancedSet_vRPDVTROCA(this, value);
+				OpenAccessEnhancedSet_vRPDVTROCA(this, value);
 			}
             
 		}
@@ -1024,12 +1024,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Non-nullable NUMERIC(15,2).
 			get
             {
-				return this.OpenAccessEnhancedGet_vRICMSNTRIB(this);
+				return OpenAccessEnhancedGet_vRICMSNTRIB(this);
 			}
 			// Two decimals kept.
 			set
             {
-				this.OpenAccessEnhancedSet_vRICMSNTRIB(this, value);
+				OpenAccessEnhancedSet_vRICMSNTRIB(this, value);
 			}
             
 		}
@@ -1045,12 +1045,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Nullable VARCHAR(400), separate from the 5000-character OBS.
 			get
             {
-				return this.OpenAccessEnhancedGet_oBSAUX(this);
+				return OpenAccessEnhancedGet_oBSAUX(this);
 			}
 			// Up to 400 characters.
 			set
             {
-				this.OpenAccessEnhancedSet_oBSAUX(this, value);
+				OpenAccessEnhancedSet_oBSAUX(this, value);
 			}
             
 		}
@@ -1067,12 +1067,12 @@ namespace Zenvovia.relatorio.excel.model
 			// null.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRMATPRIMAAPLIC(this);
+				return OpenAccessEnhancedGet_vRMATPRIMAAPLIC(this);
 			}
 			// Null stores SQL NULL, and up to five decimals are kept.
 			set
             {
-				this.OpenAccessEnhancedSet_vRMATPRIMAAPLIC(this, value);
+				OpenAccessEnhancedSet_vRMATPRIMAAPLIC(this, value);
 			}
             
 		}
@@ -1089,12 +1089,12 @@ namespace Zenvovia.relatorio.excel.model
 			// no value is stored, so totals that add them must treat null explicitly.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRTOTALPIS(this);
+				return OpenAccessEnhancedGet_vRTOTALPIS(this);
 			}
 			// Assigning null stores SQL NULL.
 			set
             {
-				this.OpenAccessEnhancedSet_vRTOTALPIS(this, value);
+				OpenAccessEnhancedSet_vRTOTALPIS(this, value);
 			}
             
 		}
@@ -1110,12 +1110,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Nullable NUMERIC(15,2), like VRTOTALPIS.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRTOTALCOFINS(this);
+				return OpenAccessEnhancedGet_vRTOTALCOFINS(this);
 			}
 			// Assigning null stores SQL NULL.
 			set
             {
-				this.OpenAccessEnhancedSet_vRTOTALCOFINS(this, value);
+				OpenAccessEnhancedSet_vRTOTALCOFINS(this, value);
 			}
             
 		}
@@ -1131,12 +1131,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Nullable NUMERIC(15,2).
 			get
             {
-				return this.OpenAccessEnhancedGet_vRTOTALPISSERVICOS(this);
+				return OpenAccessEnhancedGet_vRTOTALPISSERVICOS(this);
 			}
 			// Assigning null stores SQL NULL.
 			set
             {
-				this.OpenAccessEnhancedSet_vRTOTALPISSERVICOS(this, value);
+				OpenAccessEnhancedSet_vRTOTALPISSERVICOS(this, value);
 			}
             
 		}
@@ -1152,12 +1152,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Nullable NUMERIC(15,2).
 			get
             {
-				return this.OpenAccessEnhancedGet_vRTOTALCOFINSSERVICOS(this);
+				return OpenAccessEnhancedGet_vRTOTALCOFINSSERVICOS(this);
 			}
 			// Assigning null stores SQL NULL.
 			set
             {
-				this.OpenAccessEnhancedSet_vRTOTALCOFINSSERVICOS(this, value);
+				OpenAccessEnhancedSet_vRTOTALCOFINSSERVICOS(this, value);
 			}
             
 		}
@@ -1173,12 +1173,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Nullable VARCHAR(500).
 			get
             {
-				return this.OpenAccessEnhancedGet_oBSSISTEMA(this);
+				return OpenAccessEnhancedGet_oBSSISTEMA(this);
 			}
 			// Up to 500 characters.
 			set
             {
-				this.OpenAccessEnhancedSet_oBSSISTEMA(this, value);
+				OpenAccessEnhancedSet_oBSSISTEMA(this, value);
 			}
             
 		}
@@ -1195,12 +1195,12 @@ namespace Zenvovia.relatorio.excel.model
 			// Code combining them must handle null for this one only.
 			get
             {
-				return this.OpenAccessEnhancedGet_vRREPREDICMS(this);
+				return OpenAccessEnhancedGet_vRREPREDICMS(this);
 			}
 			// Assigning null stores SQL NULL.
 			set
             {
-				this.OpenAccessEnhancedSet_vRREPREDICMS(this, value);
+				OpenAccessEnhancedSet_vRREPREDICMS(this, value);
 			}
             
 		}       

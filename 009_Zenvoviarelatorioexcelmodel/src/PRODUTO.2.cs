@@ -11,7 +11,6 @@ namespace Zenvovia.relatorio.excel.model {
 		/// field. Code outside them should not touch the field directly, or the ORM will not see
 		/// the change.
 		/// </summary>
-		private char _sELTIPOPRECOLANC;
 
 		/// <summary>
 		/// The Storage name must match the backing field name exactly. Renaming either one alone
@@ -23,10 +22,10 @@ namespace Zenvovia.relatorio.excel.model {
 			// Every getter and setter goes through the enhanced accessor so the ORM can load the
 			// field on demand and track changes. Keep that pattern when adding members.
 			get {
-                return this.OpenAccessEnhancedGet_sELTIPOPRECOLANC(this);
+                return OpenAccessEnhancedGet_sELTIPOPRECOLANC(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_sELTIPOPRECOLANC(this, value);
+                OpenAccessEnhancedSet_sELTIPOPRECOLANC(this, value);
 			}
 		}
 		
@@ -34,16 +33,15 @@ namespace Zenvovia.relatorio.excel.model {
 		/// This is a non-nullable char mapped to a one-character VARCHAR. A new instance holds '\0'
 		/// until it is set, and that value is what gets written if nothing assigns it.
 		/// </summary>
-		private char _aTUPCCUSTOMEDIA;
 
 		[Telerik.OpenAccess.Storage("_aTUPCCUSTOMEDIA")]
 		[Telerik.OpenAccess.Column("ATUPCCUSTOMEDIA", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char ATUPCCUSTOMEDIA {
 			get {
-                return this.OpenAccessEnhancedGet_aTUPCCUSTOMEDIA(this);
+                return OpenAccessEnhancedGet_aTUPCCUSTOMEDIA(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_aTUPCCUSTOMEDIA(this, value);
+                OpenAccessEnhancedSet_aTUPCCUSTOMEDIA(this, value);
 			}
 		}
 		
@@ -51,42 +49,39 @@ namespace Zenvovia.relatorio.excel.model {
 		/// The database column is nullable, so null means no value is stored. It is not the same as
 		/// zero days.
 		/// </summary>
-		private System.Nullable<int> _nRODIASPRODSMOV;
 
 		[Telerik.OpenAccess.Storage("_nRODIASPRODSMOV")]
         [Telerik.OpenAccess.Column("NRODIASPRODSMOV", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, Length = 0, Scale = 0, SqlType = "INTEGER")]
 		public virtual System.Nullable<int> NRODIASPRODSMOV {
 			get {
-                return this.OpenAccessEnhancedGet_nRODIASPRODSMOV(this);
+                return OpenAccessEnhancedGet_nRODIASPRODSMOV(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_nRODIASPRODSMOV(this, value);
+                OpenAccessEnhancedSet_nRODIASPRODSMOV(this, value);
 			}
 		}
 		
-		private System.Nullable<int> _nRODIASPRAZOENTREGAPC;
 
 		[Telerik.OpenAccess.Storage("_nRODIASPRAZOENTREGAPC")]
         [Telerik.OpenAccess.Column("NRODIASPRAZOENTREGAPC", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, Length = 0, Scale = 0, SqlType = "INTEGER")]
 		public virtual System.Nullable<int> NRODIASPRAZOENTREGAPC {
 			get {
-                return this.OpenAccessEnhancedGet_nRODIASPRAZOENTREGAPC(this);
+                return OpenAccessEnhancedGet_nRODIASPRAZOENTREGAPC(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_nRODIASPRAZOENTREGAPC(this, value);
+                OpenAccessEnhancedSet_nRODIASPRAZOENTREGAPC(this, value);
 			}
 		}
 		
-		private System.Nullable<int> _nRODIASPRAZOENTREGASO;
 
 		[Telerik.OpenAccess.Storage("_nRODIASPRAZOENTREGASO")]
         [Telerik.OpenAccess.Column("NRODIASPRAZOENTREGASO", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, Length = 0, Scale = 0, SqlType = "INTEGER")]
 		public virtual System.Nullable<int> NRODIASPRAZOENTREGASO {
 			get {
-                return this.OpenAccessEnhancedGet_nRODIASPRAZOENTREGASO(this);
+                return OpenAccessEnhancedGet_nRODIASPRAZOENTREGASO(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_nRODIASPRAZOENTREGASO(this, value);
+                OpenAccessEnhancedSet_nRODIASPRAZOENTREGASO(this, value);
 			}
 		}
 		
@@ -94,45 +89,42 @@ namespace Zenvovia.relatorio.excel.model {
 		/// This is a nullable char, unlike the plain char flags above. Null maps to a NULL column,
 		/// which is distinct from any one-character value.
 		/// </summary>
-		private System.Nullable<char> _tRABIPIENTRADA;
 
 		[Telerik.OpenAccess.Storage("_tRABIPIENTRADA")]
         [Telerik.OpenAccess.Column("TRABIPIENTRADA", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, IsNullable = true, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual System.Nullable<char> TRABIPIENTRADA {
 			get {
-                return this.OpenAccessEnhancedGet_tRABIPIENTRADA(this);
+                return OpenAccessEnhancedGet_tRABIPIENTRADA(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_tRABIPIENTRADA(this, value);
+                OpenAccessEnhancedSet_tRABIPIENTRADA(this, value);
 			}
 		}
 		
-		private System.Nullable<char> _tRABIPISAIDA;
 
 		[Telerik.OpenAccess.Storage("_tRABIPISAIDA")]
 		[Telerik.OpenAccess.Column("TRABIPISAIDA", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, IsNullable = true, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual System.Nullable<char> TRABIPISAIDA {
 			get {
-                return this.OpenAccessEnhancedGet_tRABIPISAIDA(this);
+                return OpenAccessEnhancedGet_tRABIPISAIDA(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_tRABIPISAIDA(this, value);
+                OpenAccessEnhancedSet_tRABIPISAIDA(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// This is a nullable one-character flag. Null and '\0' are different states here.
 		/// </summary>
-		private System.Nullable<char> _aLIQZEROCOFINS;
 
 		[Telerik.OpenAccess.Storage("_aLIQZEROCOFINS")]
         [Telerik.OpenAccess.Column("ALIQZEROCOFINS", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, IsNullable = true, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual System.Nullable<char> ALIQZEROCOFINS {
 			get {
-                return this.OpenAccessEnhancedGet_aLIQZEROCOFINS(this);
+                return OpenAccessEnhancedGet_aLIQZEROCOFINS(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_aLIQZEROCOFINS(this, value);
+                OpenAccessEnhancedSet_aLIQZEROCOFINS(this, value);
 			}
 		}
 		
@@ -140,129 +132,120 @@ namespace Zenvovia.relatorio.excel.model {
 		/// This is a non-nullable one-character column. Changing it to char? would make the
 		/// database allow NULLs that the mapping does not expect.
 		/// </summary>
-		private char _sUBSTITUTOTRIBUTARIO;
 
 		[Telerik.OpenAccess.Storage("_sUBSTITUTOTRIBUTARIO")]
 		[Telerik.OpenAccess.Column("SUBSTITUTOTRIBUTARIO", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char SUBSTITUTOTRIBUTARIO {
 			get {
-                return this.OpenAccessEnhancedGet_sUBSTITUTOTRIBUTARIO(this);
+                return OpenAccessEnhancedGet_sUBSTITUTOTRIBUTARIO(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_sUBSTITUTOTRIBUTARIO(this, value);
+                OpenAccessEnhancedSet_sUBSTITUTOTRIBUTARIO(this, value);
 			}
 		}
 		
-		private char _oBRIGLANCGRADE;
 
 		[Telerik.OpenAccess.Storage("_oBRIGLANCGRADE")]
 		[Telerik.OpenAccess.Column("OBRIGLANCGRADE", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char OBRIGLANCGRADE {
 			get {
-                return this.OpenAccessEnhancedGet_oBRIGLANCGRADE(this);
+                return OpenAccessEnhancedGet_oBRIGLANCGRADE(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_oBRIGLANCGRADE(this, value);
+                OpenAccessEnhancedSet_oBRIGLANCGRADE(this, value);
 			}
 		}
 		
-		private char _aTUPCVENDAALTPCCUSTO;
 
 		[Telerik.OpenAccess.Storage("_aTUPCVENDAALTPCCUSTO")]
 		[Telerik.OpenAccess.Column("ATUPCVENDAALTPCCUSTO", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char ATUPCVENDAALTPCCUSTO {
 			get {
-                return this.OpenAccessEnhancedGet_aTUPCVENDAALTPCCUSTO(this);
+                return OpenAccessEnhancedGet_aTUPCVENDAALTPCCUSTO(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_aTUPCVENDAALTPCCUSTO(this, value);
+                OpenAccessEnhancedSet_aTUPCVENDAALTPCCUSTO(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// This is a nullable integer column. Null is stored as NULL rather than 0.
 		/// </summary>
-		private System.Nullable<int> _nSEQPRODUTOSPRECOSTIPOSCOMIS;
 
 		[Telerik.OpenAccess.Storage("_nSEQPRODUTOSPRECOSTIPOSCOMIS")]
         [Telerik.OpenAccess.Column("NSEQPRODUTOSPRECOSTIPOSCOMIS", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, Length = 0, Scale = 0, SqlType = "INTEGER")]
 		public virtual System.Nullable<int> NSEQPRODUTOSPRECOSTIPOSCOMIS {
 			get {
-                return this.OpenAccessEnhancedGet_nSEQPRODUTOSPRECOSTIPOSCOMIS(this);
+                return OpenAccessEnhancedGet_nSEQPRODUTOSPRECOSTIPOSCOMIS(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_nSEQPRODUTOSPRECOSTIPOSCOMIS(this, value);
+                OpenAccessEnhancedSet_nSEQPRODUTOSPRECOSTIPOSCOMIS(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// The column is VARCHAR(3), so values longer than three characters do not fit the column.
 		/// </summary>
-		private string _cODORIMERCSIMPREM;
 
 		[Telerik.OpenAccess.Storage("_cODORIMERCSIMPREM")]
         [Telerik.OpenAccess.Column("CODORIMERCSIMPREM", OpenAccessType = Telerik.OpenAccess.OpenAccessType.String, IsNullable = true, Length = 3, Scale = 0, SqlType = "VARCHAR")]
 		public virtual string CODORIMERCSIMPREM {
 			get {
-                return this.OpenAccessEnhancedGet_cODORIMERCSIMPREM(this);
+                return OpenAccessEnhancedGet_cODORIMERCSIMPREM(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_cODORIMERCSIMPREM(this, value);
+                OpenAccessEnhancedSet_cODORIMERCSIMPREM(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// This has the same three-character limit as the column above.
 		/// </summary>
-		private string _cODTRIBICMSSIMPREM;
 
 		[Telerik.OpenAccess.Storage("_cODTRIBICMSSIMPREM")]
 		[Telerik.OpenAccess.Column("CODTRIBICMSSIMPREM", OpenAccessType = Telerik.OpenAccess.OpenAccessType.String, IsNullable = true, Length = 3, Scale = 0, SqlType = "VARCHAR")]
 		public virtual string CODTRIBICMSSIMPREM {
 			get {
-                return this.OpenAccessEnhancedGet_cODTRIBICMSSIMPREM(this);
+                return OpenAccessEnhancedGet_cODTRIBICMSSIMPREM(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_cODTRIBICMSSIMPREM(this, value);
+                OpenAccessEnhancedSet_cODTRIBICMSSIMPREM(this, value);
 			}
 		}
 		
-		private char _aDCVRFRETEPCCUSTO;
 
 		[Telerik.OpenAccess.Storage("_aDCVRFRETEPCCUSTO")]
 		[Telerik.OpenAccess.Column("ADCVRFRETEPCCUSTO", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char ADCVRFRETEPCCUSTO {
 			get {
-                return this.OpenAccessEnhancedGet_aDCVRFRETEPCCUSTO(this);
+                return OpenAccessEnhancedGet_aDCVRFRETEPCCUSTO(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_aDCVRFRETEPCCUSTO(this, value);
+                OpenAccessEnhancedSet_aDCVRFRETEPCCUSTO(this, value);
 			}
 		}
 		
-		private char _lANCQTDEAGREG;
 
 		[Telerik.OpenAccess.Storage("_lANCQTDEAGREG")]
 		[Telerik.OpenAccess.Column("LANCQTDEAGREG", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char LANCQTDEAGREG {
 			get {
-                return this.OpenAccessEnhancedGet_lANCQTDEAGREG(this);
+                return OpenAccessEnhancedGet_lANCQTDEAGREG(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_lANCQTDEAGREG(this, value);
+                OpenAccessEnhancedSet_lANCQTDEAGREG(this, value);
 			}
 		}
 		
-		private char _sELTIPOPRECOLANCPDV;
 
 		[Telerik.OpenAccess.Storage("_sELTIPOPRECOLANCPDV")]
         [Telerik.OpenAccess.Column("SELTIPOPRECOLANCPDV", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char SELTIPOPRECOLANCPDV {
 			get {
-                return this.OpenAccessEnhancedGet_sELTIPOPRECOLANCPDV(this);
+                return OpenAccessEnhancedGet_sELTIPOPRECOLANCPDV(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_sELTIPOPRECOLANCPDV(this, value);
+                OpenAccessEnhancedSet_sELTIPOPRECOLANCPDV(this, value);
 			}
 		}
 		
@@ -271,16 +254,15 @@ namespace Zenvovia.relatorio.excel.model {
 		/// 99999999.9999999. A decimal with more than 7 fractional digits is beyond the column's
 		/// scale.
 		/// </summary>
-		private decimal _vRPRECOVENDA;
 
 		[Telerik.OpenAccess.Storage("_vRPRECOVENDA")]
 		[Telerik.OpenAccess.Column("VRPRECOVENDA", OpenAccessType = Telerik.OpenAccess.OpenAccessType.BigDecimal, Length = 15, Scale = 7, SqlType = "NUMERIC")]
 		public virtual decimal VRPRECOVENDA {
 			get {
-                return this.OpenAccessEnhancedGet_vRPRECOVENDA(this);
+                return OpenAccessEnhancedGet_vRPRECOVENDA(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_vRPRECOVENDA(this, value);
+                OpenAccessEnhancedSet_vRPRECOVENDA(this, value);
 			}
 		}
 		
@@ -288,32 +270,30 @@ namespace Zenvovia.relatorio.excel.model {
 		/// NUMERIC(15,2) leaves 13 integer digits and two decimals. For example, 35.125 carries
 		/// more decimals than the column holds.
 		/// </summary>
-		private decimal _mARGEMLUCRO;
 
 		[Telerik.OpenAccess.Storage("_mARGEMLUCRO")]
 		[Telerik.OpenAccess.Column("MARGEMLUCRO", OpenAccessType = Telerik.OpenAccess.OpenAccessType.BigDecimal, Length = 15, Scale = 2, SqlType = "NUMERIC")]
 		public virtual decimal MARGEMLUCRO {
 			get {
-                return this.OpenAccessEnhancedGet_mARGEMLUCRO(this);
+                return OpenAccessEnhancedGet_mARGEMLUCRO(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_mARGEMLUCRO(this, value);
+                OpenAccessEnhancedSet_mARGEMLUCRO(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// This is nullable. Null means no value is stored.
 		/// </summary>
-		private System.Nullable<int> _cODSLF;
 
 		[Telerik.OpenAccess.Storage("_cODSLF")]
         [Telerik.OpenAccess.Column("CODSLF", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, Length = 0, Scale = 0, SqlType = "INTEGER")]
 		public virtual System.Nullable<int> CODSLF {
 			get {
-                return this.OpenAccessEnhancedGet_cODSLF(this);
+                return OpenAccessEnhancedGet_cODSLF(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_cODSLF(this, value);
+                OpenAccessEnhancedSet_cODSLF(this, value);
 			}
 		}
 		
@@ -321,61 +301,57 @@ namespace Zenvovia.relatorio.excel.model {
 		/// This is mapped as a DATE column, so any time-of-day part of the DateTime is outside what
 		/// the column type holds. Null is stored as NULL.
 		/// </summary>
-		private System.Nullable<System.DateTime> _dTEXPORTACAO;
 
 		[Telerik.OpenAccess.Storage("_dTEXPORTACAO")]
 		[Telerik.OpenAccess.Column("DTEXPORTACAO", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Date, IsNullable = true, Length = 0, Scale = 0, SqlType = "DATE")]
 		public virtual System.Nullable<System.DateTime> DTEXPORTACAO {
 			get {
-                return this.OpenAccessEnhancedGet_dTEXPORTACAO(this);
+                return OpenAccessEnhancedGet_dTEXPORTACAO(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_dTEXPORTACAO(this, value);
+                OpenAccessEnhancedSet_dTEXPORTACAO(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// This is a nullable integer column.
 		/// </summary>
-		private System.Nullable<int> _iD_COR;
 
         [Telerik.OpenAccess.Storage("_iD_COR")]
 		[Telerik.OpenAccess.Column("ID_COR", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, IsNullable = true, Length = 0, Scale = 0, SqlType = "INTEGER")]
 		public virtual System.Nullable<int> ID_COR {
 			get {
-                return this.OpenAccessEnhancedGet_iD_COR(this);
+                return OpenAccessEnhancedGet_iD_COR(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_iD_COR(this, value);
+                OpenAccessEnhancedSet_iD_COR(this, value);
 			}
 		}
 		
-		private char _sUBVRICMSPRCUSTO;
 
 		[Telerik.OpenAccess.Storage("_sUBVRICMSPRCUSTO")]
 		[Telerik.OpenAccess.Column("SUBVRICMSPRCUSTO", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char SUBVRICMSPRCUSTO {
 			get {
-                return this.OpenAccessEnhancedGet_sUBVRICMSPRCUSTO(this);
+                return OpenAccessEnhancedGet_sUBVRICMSPRCUSTO(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_sUBVRICMSPRCUSTO(this, value);
+                OpenAccessEnhancedSet_sUBVRICMSPRCUSTO(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// VARCHAR(5), nullable.
 		/// </summary>
-		private string _cODUNDMEDIDAREL;
 
 		[Telerik.OpenAccess.Storage("_cODUNDMEDIDAREL")]
         [Telerik.OpenAccess.Column("CODUNDMEDIDAREL", OpenAccessType = Telerik.OpenAccess.OpenAccessType.String, IsNullable = true, Length = 5, Scale = 0, SqlType = "VARCHAR")]
 		public virtual string CODUNDMEDIDAREL {
 			get {
-                return this.OpenAccessEnhancedGet_cODUNDMEDIDAREL(this);
+                return OpenAccessEnhancedGet_cODUNDMEDIDAREL(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_cODUNDMEDIDAREL(this, value);
+                OpenAccessEnhancedSet_cODUNDMEDIDAREL(this, value);
 			}
 		}
 		
@@ -383,93 +359,87 @@ namespace Zenvovia.relatorio.excel.model {
 		/// NUMERIC(15,3) leaves 12 integer digits and three decimals. For example, 1.5 or 0.125
 		/// fit, while 0.0625 exceeds the scale. Null is stored as NULL, not 0.
 		/// </summary>
-		private System.Nullable<decimal> _qTDUNDMEDIDAREL;
 
 		[Telerik.OpenAccess.Storage("_qTDUNDMEDIDAREL")]
         [Telerik.OpenAccess.Column("QTDUNDMEDIDAREL", OpenAccessType = Telerik.OpenAccess.OpenAccessType.BigDecimal, IsNullable = true, Length = 15, Scale = 3, SqlType = "NUMERIC")]
 		public virtual System.Nullable<decimal> QTDUNDMEDIDAREL {
 			get {
-                return this.OpenAccessEnhancedGet_qTDUNDMEDIDAREL(this);
+                return OpenAccessEnhancedGet_qTDUNDMEDIDAREL(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_qTDUNDMEDIDAREL(this, value);
+                OpenAccessEnhancedSet_qTDUNDMEDIDAREL(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// This has the same NUMERIC(15,3) range as the field above and is also nullable.
 		/// </summary>
-		private System.Nullable<decimal> _qTDUNDMEDIDAATUAL;
 
 		[Telerik.OpenAccess.Storage("_qTDUNDMEDIDAATUAL")]
         [Telerik.OpenAccess.Column("QTDUNDMEDIDAATUAL", OpenAccessType = Telerik.OpenAccess.OpenAccessType.BigDecimal, IsNullable = true, Length = 15, Scale = 3, SqlType = "NUMERIC")]
 		public virtual System.Nullable<decimal> QTDUNDMEDIDAATUAL {
 			get {
-                return this.OpenAccessEnhancedGet_qTDUNDMEDIDAATUAL(this);
+                return OpenAccessEnhancedGet_qTDUNDMEDIDAATUAL(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_qTDUNDMEDIDAATUAL(this, value);
+                OpenAccessEnhancedSet_qTDUNDMEDIDAATUAL(this, value);
 			}
 		}
 		
-		private char _lANCAGREGITENS;
 
 		[Telerik.OpenAccess.Storage("_lANCAGREGITENS")]
 		[Telerik.OpenAccess.Column("LANCAGREGITENS", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char LANCAGREGITENS {
 			get {
-                return this.OpenAccessEnhancedGet_lANCAGREGITENS(this);
+                return OpenAccessEnhancedGet_lANCAGREGITENS(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_lANCAGREGITENS(this, value);
+                OpenAccessEnhancedSet_lANCAGREGITENS(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// VARCHAR(5), nullable.
 		/// </summary>
-		private string _cODFISCALMESMOESTADO;
 
 		[Telerik.OpenAccess.Storage("_cODFISCALMESMOESTADO")]
 		[Telerik.OpenAccess.Column("CODFISCALMESMOESTADO", OpenAccessType = Telerik.OpenAccess.OpenAccessType.String, IsNullable = true, Length = 5, Scale = 0, SqlType = "VARCHAR")]
 		public virtual string CODFISCALMESMOESTADO {
 			get {
-                return this.OpenAccessEnhancedGet_cODFISCALMESMOESTADO(this);
+                return OpenAccessEnhancedGet_cODFISCALMESMOESTADO(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_cODFISCALMESMOESTADO(this, value);
+                OpenAccessEnhancedSet_cODFISCALMESMOESTADO(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// VARCHAR(5), nullable.
 		/// </summary>
-		private string _cODFISCALOUTROSESTADOS;
 
 		[Telerik.OpenAccess.Storage("_cODFISCALOUTROSESTADOS")]
         [Telerik.OpenAccess.Column("CODFISCALOUTROSESTADOS", OpenAccessType = Telerik.OpenAccess.OpenAccessType.String, IsNullable = true, Length = 5, Scale = 0, SqlType = "VARCHAR")]
 		public virtual string CODFISCALOUTROSESTADOS {
 			get {
-                return this.OpenAccessEnhancedGet_cODFISCALOUTROSESTADOS(this);
+                return OpenAccessEnhancedGet_cODFISCALOUTROSESTADOS(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_cODFISCALOUTROSESTADOS(this, value);
+                OpenAccessEnhancedSet_cODFISCALOUTROSESTADOS(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// VARCHAR(5), nullable.
 		/// </summary>
-		private string _cODFISCALEXTERIOR;
 
 		[Telerik.OpenAccess.Storage("_cODFISCALEXTERIOR")]
 		[Telerik.OpenAccess.Column("CODFISCALEXTERIOR", OpenAccessType = Telerik.OpenAccess.OpenAccessType.String, IsNullable = true, Length = 5, Scale = 0, SqlType = "VARCHAR")]
 		public virtual string CODFISCALEXTERIOR {
 			get {
-                return this.OpenAccessEnhancedGet_cODFISCALEXTERIOR(this);
+                return OpenAccessEnhancedGet_cODFISCALEXTERIOR(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_cODFISCALEXTERIOR(this, value);
+                OpenAccessEnhancedSet_cODFISCALEXTERIOR(this, value);
 			}
 		}
 		
@@ -477,132 +447,123 @@ namespace Zenvovia.relatorio.excel.model {
 		/// NUMERIC(5,2) leaves only three integer digits. The largest value is 999.99, so 1000 or
 		/// more does not fit. The column is non-nullable, and a new instance holds 0 until set.
 		/// </summary>
-		private decimal _lIMITEDESC;
 
 		[Telerik.OpenAccess.Storage("_lIMITEDESC")]
 		[Telerik.OpenAccess.Column("LIMITEDESC", OpenAccessType = Telerik.OpenAccess.OpenAccessType.BigDecimal, Length = 5, Scale = 2, SqlType = "NUMERIC")]
 		public virtual decimal LIMITEDESC {
 			get {
-                return this.OpenAccessEnhancedGet_lIMITEDESC(this);
+                return OpenAccessEnhancedGet_lIMITEDESC(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_lIMITEDESC(this, value);
+                OpenAccessEnhancedSet_lIMITEDESC(this, value);
 			}
 		}
 		
-		private char _sUBDESCPCUSTO;
 
 		[Telerik.OpenAccess.Storage("_sUBDESCPCUSTO")]
 		[Telerik.OpenAccess.Column("SUBDESCPCUSTO", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char SUBDESCPCUSTO {
 			get {
-                return this.OpenAccessEnhancedGet_sUBDESCPCUSTO(this);
+                return OpenAccessEnhancedGet_sUBDESCPCUSTO(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_sUBDESCPCUSTO(this, value);
+                OpenAccessEnhancedSet_sUBDESCPCUSTO(this, value);
 			}
 		}
 		
-		private char _aDCVRDIFALIQPCCUSTO;
 
 		[Telerik.OpenAccess.Storage("_aDCVRDIFALIQPCCUSTO")]
 		[Telerik.OpenAccess.Column("ADCVRDIFALIQPCCUSTO", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char ADCVRDIFALIQPCCUSTO {
 			get {
-                return this.OpenAccessEnhancedGet_aDCVRDIFALIQPCCUSTO(this);
+                return OpenAccessEnhancedGet_aDCVRDIFALIQPCCUSTO(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_aDCVRDIFALIQPCCUSTO(this, value);
+                OpenAccessEnhancedSet_aDCVRDIFALIQPCCUSTO(this, value);
 			}
 		}
 		
-		private char _aDCVRICMSPCCUSTO;
 
 		[Telerik.OpenAccess.Storage("_aDCVRICMSPCCUSTO")]
 		[Telerik.OpenAccess.Column("ADCVRICMSPCCUSTO", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char ADCVRICMSPCCUSTO {
 			get {
-                return this.OpenAccessEnhancedGet_aDCVRICMSPCCUSTO(this);
+                return OpenAccessEnhancedGet_aDCVRICMSPCCUSTO(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_aDCVRICMSPCCUSTO(this, value);
+                OpenAccessEnhancedSet_aDCVRICMSPCCUSTO(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// VARCHAR(2), nullable. Values longer than two characters do not fit.
 		/// </summary>
-		private string _cSTIPI;
 
 		[Telerik.OpenAccess.Storage("_cSTIPI")]
 		[Telerik.OpenAccess.Column("CSTIPI", OpenAccessType = Telerik.OpenAccess.OpenAccessType.String, IsNullable = true, Length = 2, Scale = 0, SqlType = "VARCHAR")]
 		public virtual string CSTIPI {
 			get {
-                return this.OpenAccessEnhancedGet_cSTIPI(this);
+                return OpenAccessEnhancedGet_cSTIPI(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_cSTIPI(this, value);
+                OpenAccessEnhancedSet_cSTIPI(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// This has the same two-character nullable limit as the field above.
 		/// </summary>
-		private string _cSTIPIENTRADA;
 
 		[Telerik.OpenAccess.Storage("_cSTIPIENTRADA")]
 		[Telerik.OpenAccess.Column("CSTIPIENTRADA", OpenAccessType = Telerik.OpenAccess.OpenAccessType.String, IsNullable = true, Length = 2, Scale = 0, SqlType = "VARCHAR")]
 		public virtual string CSTIPIENTRADA {
 			get {
-                return this.OpenAccessEnhancedGet_cSTIPIENTRADA(this);
+                return OpenAccessEnhancedGet_cSTIPIENTRADA(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_cSTIPIENTRADA(this, value);
+                OpenAccessEnhancedSet_cSTIPIENTRADA(this, value);
 			}
 		}
 		
-		private char _aBATERVRDESCONTOST;
 
 		[Telerik.OpenAccess.Storage("_aBATERVRDESCONTOST")]
 		[Telerik.OpenAccess.Column("ABATERVRDESCONTOST", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char ABATERVRDESCONTOST {
 			get {
-                return this.OpenAccessEnhancedGet_aBATERVRDESCONTOST(this);
+                return OpenAccessEnhancedGet_aBATERVRDESCONTOST(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_aBATERVRDESCONTOST(this, value);
+                OpenAccessEnhancedSet_aBATERVRDESCONTOST(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// VARCHAR(500), nullable. This is the longest text column in this record.
 		/// </summary>
-		private string _oBSNF;
 
 		[Telerik.OpenAccess.Storage("_oBSNF")]
 		[Telerik.OpenAccess.Column("OBSNF", OpenAccessType = Telerik.OpenAccess.OpenAccessType.String, IsNullable = true, Length = 500, Scale = 0, SqlType = "VARCHAR")]
 		public virtual string OBSNF {
 			get {
-                return this.OpenAccessEnhancedGet_oBSNF(this);
+                return OpenAccessEnhancedGet_oBSNF(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_oBSNF(this, value);
+                OpenAccessEnhancedSet_oBSNF(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// VARCHAR(2), nullable.
 		/// </summary>
-		private string _pISCST;
 
         [Telerik.OpenAccess.Storage("_pISCST")]
         [Telerik.OpenAccess.Column("PISCST", OpenAccessType = Telerik.OpenAccess.OpenAccessType.String, IsNullable = true, Length = 2, Scale = 0, SqlType = "VARCHAR")]
 		public virtual string PISCST {
 			get {
-                return this.OpenAccessEnhancedGet_pISCST(this);
+                return OpenAccessEnhancedGet_pISCST(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_pISCST(this, value);
+                OpenAccessEnhancedSet_pISCST(this, value);
 			}
 		}
 		
@@ -610,225 +571,210 @@ namespace Zenvovia.relatorio.excel.model {
 		/// NUMERIC(5,2), nullable. The range is up to 999.99 with two decimals, so 1.65 fits and
 		/// 1.655 exceeds the scale.
 		/// </summary>
-		private System.Nullable<decimal> _pISALIQUOTA;
 
 		[Telerik.OpenAccess.Storage("_pISALIQUOTA")]
         [Telerik.OpenAccess.Column("PISALIQUOTA", OpenAccessType = Telerik.OpenAccess.OpenAccessType.BigDecimal, IsNullable = true, Length = 5, Scale = 2, SqlType = "NUMERIC")]
 		public virtual System.Nullable<decimal> PISALIQUOTA {
 			get {
-                return this.OpenAccessEnhancedGet_pISALIQUOTA(this);
+                return OpenAccessEnhancedGet_pISALIQUOTA(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_pISALIQUOTA(this, value);
+                OpenAccessEnhancedSet_pISALIQUOTA(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// This is a non-nullable one-character column.
 		/// </summary>
-		private char _pISST;
 
 		[Telerik.OpenAccess.Storage("_pISST")]
 		[Telerik.OpenAccess.Column("PISST", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char PISST {
 			get {
-                return this.OpenAccessEnhancedGet_pISST(this);
+                return OpenAccessEnhancedGet_pISST(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_pISST(this, value);
+                OpenAccessEnhancedSet_pISST(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// VARCHAR(2), nullable.
 		/// </summary>
-		private string _cOFINSCST;
 
 		[Telerik.OpenAccess.Storage("_cOFINSCST")]
         [Telerik.OpenAccess.Column("COFINSCST", OpenAccessType = Telerik.OpenAccess.OpenAccessType.String, IsNullable = true, Length = 2, Scale = 0, SqlType = "VARCHAR")]
 		public virtual string COFINSCST {
 			get {
-                return this.OpenAccessEnhancedGet_cOFINSCST(this);
+                return OpenAccessEnhancedGet_cOFINSCST(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_cOFINSCST(this, value);
+                OpenAccessEnhancedSet_cOFINSCST(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// NUMERIC(5,2), nullable. The largest value is 999.99.
 		/// </summary>
-		private System.Nullable<decimal> _cOFINSALIQUOTA;
 
 		[Telerik.OpenAccess.Storage("_cOFINSALIQUOTA")]
         [Telerik.OpenAccess.Column("COFINSALIQUOTA", OpenAccessType = Telerik.OpenAccess.OpenAccessType.BigDecimal, IsNullable = true, Length = 5, Scale = 2, SqlType = "NUMERIC")]
 		public virtual System.Nullable<decimal> COFINSALIQUOTA {
 			get {
-                return this.OpenAccessEnhancedGet_cOFINSALIQUOTA(this);
+                return OpenAccessEnhancedGet_cOFINSALIQUOTA(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_cOFINSALIQUOTA(this, value);
+                OpenAccessEnhancedSet_cOFINSALIQUOTA(this, value);
 			}
 		}
 		
-		private char _cOFINSST;
 
 		[Telerik.OpenAccess.Storage("_cOFINSST")]
 		[Telerik.OpenAccess.Column("COFINSST", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char COFINSST {
 			get {
-                return this.OpenAccessEnhancedGet_cOFINSST(this);
+                return OpenAccessEnhancedGet_cOFINSST(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_cOFINSST(this, value);
+                OpenAccessEnhancedSet_cOFINSST(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// NUMERIC(5,2), nullable. Null is distinct from a stored 0.
 		/// </summary>
-		private System.Nullable<decimal> _pISSTALIQUOTA;
 
 		[Telerik.OpenAccess.Storage("_pISSTALIQUOTA")]
         [Telerik.OpenAccess.Column("PISSTALIQUOTA", OpenAccessType = Telerik.OpenAccess.OpenAccessType.BigDecimal, IsNullable = true, Length = 5, Scale = 2, SqlType = "NUMERIC")]
 		public virtual System.Nullable<decimal> PISSTALIQUOTA {
 			get {
-                return this.OpenAccessEnhancedGet_pISSTALIQUOTA(this);
+                return OpenAccessEnhancedGet_pISSTALIQUOTA(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_pISSTALIQUOTA(this, value);
+                OpenAccessEnhancedSet_pISSTALIQUOTA(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// NUMERIC(5,2), nullable. Null is distinct from a stored 0.
 		/// </summary>
-		private System.Nullable<decimal> _cOFINSSTALIQUOTA;
 
 		[Telerik.OpenAccess.Storage("_cOFINSSTALIQUOTA")]
         [Telerik.OpenAccess.Column("COFINSSTALIQUOTA", OpenAccessType = Telerik.OpenAccess.OpenAccessType.BigDecimal, IsNullable = true, Length = 5, Scale = 2, SqlType = "NUMERIC")]
 		public virtual System.Nullable<decimal> COFINSSTALIQUOTA {
 			get {
-                return this.OpenAccessEnhancedGet_cOFINSSTALIQUOTA(this);
+                return OpenAccessEnhancedGet_cOFINSSTALIQUOTA(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_cOFINSSTALIQUOTA(this, value);
+                OpenAccessEnhancedSet_cOFINSSTALIQUOTA(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// This is a non-nullable one-character column.
 		/// </summary>
-		private char _pISCOFINSDIF;
 
 		[Telerik.OpenAccess.Storage("_pISCOFINSDIF")]
 		[Telerik.OpenAccess.Column("PISCOFINSDIF", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char PISCOFINSDIF {
 			get {
-                return this.OpenAccessEnhancedGet_pISCOFINSDIF(this);
+                return OpenAccessEnhancedGet_pISCOFINSDIF(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_pISCOFINSDIF(this, value);
+                OpenAccessEnhancedSet_pISCOFINSDIF(this, value);
 			}
 		}
 		
-		private char _aDSEGODFRETEIPI;
 
 		[Telerik.OpenAccess.Storage("_aDSEGODFRETEIPI")]
 		[Telerik.OpenAccess.Column("ADSEGODFRETEIPI", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char ADSEGODFRETEIPI {
 			get {
-                return this.OpenAccessEnhancedGet_aDSEGODFRETEIPI(this);
+                return OpenAccessEnhancedGet_aDSEGODFRETEIPI(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_aDSEGODFRETEIPI(this, value);
+                OpenAccessEnhancedSet_aDSEGODFRETEIPI(this, value);
 			}
 		}
 		
-		private char _aDSEGODFRETEICMS;
 
         [Telerik.OpenAccess.Storage("_aDSEGODFRETEICMS")]
 		[Telerik.OpenAccess.Column("ADSEGODFRETEICMS", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char ADSEGODFRETEICMS {
 			get {
-                return this.OpenAccessEnhancedGet_aDSEGODFRETEICMS(this);
+                return OpenAccessEnhancedGet_aDSEGODFRETEICMS(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_aDSEGODFRETEICMS(this, value);
+                OpenAccessEnhancedSet_aDSEGODFRETEICMS(this, value);
 			}
 		}
 		
-		private char _aDCVRSTPCCUSTO;
 
         [Telerik.OpenAccess.Storage("_aDCVRSTPCCUSTO")]
 		[Telerik.OpenAccess.Column("ADCVRSTPCCUSTO", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char ADCVRSTPCCUSTO {
 			get {
-                return this.OpenAccessEnhancedGet_aDCVRSTPCCUSTO(this);
+                return OpenAccessEnhancedGet_aDCVRSTPCCUSTO(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_aDCVRSTPCCUSTO(this, value);
+                OpenAccessEnhancedSet_aDCVRSTPCCUSTO(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// VARCHAR(20), nullable.
 		/// </summary>
-		private string _nROCADMS;
 
 		[Telerik.OpenAccess.Storage("_nROCADMS")]
         [Telerik.OpenAccess.Column("NROCADMS", OpenAccessType = Telerik.OpenAccess.OpenAccessType.String, IsNullable = true, Length = 20, Scale = 0, SqlType = "VARCHAR")]
 		public virtual string NROCADMS {
 			get {
-                return this.OpenAccessEnhancedGet_nROCADMS(this);
+                return OpenAccessEnhancedGet_nROCADMS(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_nROCADMS(this, value);
+                OpenAccessEnhancedSet_nROCADMS(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// This is a non-nullable one-character column. A new instance holds '\0' until assigned.
 		/// </summary>
-		private char _tRAVAVENDAFRACIONADA;
 
 		[Telerik.OpenAccess.Storage("_tRAVAVENDAFRACIONADA")]
 		[Telerik.OpenAccess.Column("TRAVAVENDAFRACIONADA", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char TRAVAVENDAFRACIONADA {
 			get {
-                return this.OpenAccessEnhancedGet_tRAVAVENDAFRACIONADA(this);
+                return OpenAccessEnhancedGet_tRAVAVENDAFRACIONADA(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_tRAVAVENDAFRACIONADA(this, value);
+                OpenAccessEnhancedSet_tRAVAVENDAFRACIONADA(this, value);
 			}
 		}
 		
-		private char _dIFERIDOICMS;
 
 		[Telerik.OpenAccess.Storage("_dIFERIDOICMS")]
         [Telerik.OpenAccess.Column("DIFERIDOICMS", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char DIFERIDOICMS {
 			get {
-                return this.OpenAccessEnhancedGet_dIFERIDOICMS(this);
+                return OpenAccessEnhancedGet_dIFERIDOICMS(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_dIFERIDOICMS(this, value);
+                OpenAccessEnhancedSet_dIFERIDOICMS(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// This is a non-nullable one-character column.
 		/// </summary>
-		private char _sUSPENSAOICMS;
 
 		[Telerik.OpenAccess.Storage("_sUSPENSAOICMS")]
         [Telerik.OpenAccess.Column("SUSPENSAOICMS", OpenAccessType = Telerik.OpenAccess.OpenAccessType.Char, Length = 1, Scale = 0, SqlType = "VARCHAR")]
 		public virtual char SUSPENSAOICMS {
 			get {
-                return this.OpenAccessEnhancedGet_sUSPENSAOICMS(this);
+                return OpenAccessEnhancedGet_sUSPENSAOICMS(this);
 			}
 			set {
-                this.OpenAccessEnhancedSet_sUSPENSAOICMS(this, value);
+                OpenAccessEnhancedSet_sUSPENSAOICMS(this, value);
 			}
 		}
 		#endregion

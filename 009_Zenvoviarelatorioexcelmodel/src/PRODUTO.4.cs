@@ -26,11 +26,11 @@ public virtual decimal VRPRECOCUSTO
     {
         get
         {
-            return this.OpenAccessEnhancedGet_vRPRECOCUSTO((PRODUTO)this);
+            return OpenAccessEnhancedGet_vRPRECOCUSTO((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_vRPRECOCUSTO((PRODUTO)this, value);
+            OpenAccessEnhancedSet_vRPRECOCUSTO((PRODUTO)this, value);
         }
     }
 
@@ -44,11 +44,11 @@ public virtual System.Nullable<System.DateTime> DTVALIDADEMANUTENCAO
     {
         get
         {
-            return this.OpenAccessEnhancedGet_dTVALIDADEMANUTENCAO((PRODUTO)this);
+            return OpenAccessEnhancedGet_dTVALIDADEMANUTENCAO((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_dTVALIDADEMANUTENCAO((PRODUTO)this, value);
+            OpenAccessEnhancedSet_dTVALIDADEMANUTENCAO((PRODUTO)this, value);
         }
     }
         
@@ -61,11 +61,11 @@ public virtual string CEST_CODIGO
     {
         get
         {
-            return this.OpenAccessEnhancedGet_cEST_CODIGO((PRODUTO)this);
+            return OpenAccessEnhancedGet_cEST_CODIGO((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_cEST_CODIGO((PRODUTO)this, value);
+            OpenAccessEnhancedSet_cEST_CODIGO((PRODUTO)this, value);
         }
     }
         
@@ -78,11 +78,11 @@ public virtual string ENQUADRAMENTO_IPI_SAIDA
     {
         get
         {
-            return this.OpenAccessEnhancedGet_eNQUADRAMENTO_IPI_SAIDA((PRODUTO)this);
+            return OpenAccessEnhancedGet_eNQUADRAMENTO_IPI_SAIDA((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_eNQUADRAMENTO_IPI_SAIDA((PRODUTO)this, value);
+            OpenAccessEnhancedSet_eNQUADRAMENTO_IPI_SAIDA((PRODUTO)this, value);
         }
     }
         
@@ -92,11 +92,11 @@ public virtual string ENQUADRAMENTO_IPI_ENTRADA
     {
         get
         {
-            return this.OpenAccessEnhancedGet_eNQUADRAMENTO_IPI_ENTRADA((PRODUTO)this);
+            return OpenAccessEnhancedGet_eNQUADRAMENTO_IPI_ENTRADA((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_eNQUADRAMENTO_IPI_ENTRADA((PRODUTO)this, value);
+            OpenAccessEnhancedSet_eNQUADRAMENTO_IPI_ENTRADA((PRODUTO)this, value);
         }
     }
         
@@ -109,11 +109,11 @@ public virtual System.Nullable<int> NSEQCENTROCUSTO
     {
         get
         {
-            return this.OpenAccessEnhancedGet_nSEQCENTROCUSTO((PRODUTO)this);
+            return OpenAccessEnhancedGet_nSEQCENTROCUSTO((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_nSEQCENTROCUSTO((PRODUTO)this, value);
+            OpenAccessEnhancedSet_nSEQCENTROCUSTO((PRODUTO)this, value);
         }
     }
         
@@ -126,11 +126,11 @@ public virtual System.Nullable<int> NSEQCENTROLUCRO
     {
         get
         {
-            return this.OpenAccessEnhancedGet_nSEQCENTROLUCRO((PRODUTO)this);
+            return OpenAccessEnhancedGet_nSEQCENTROLUCRO((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_nSEQCENTROLUCRO((PRODUTO)this, value);
+            OpenAccessEnhancedSet_nSEQCENTROLUCRO((PRODUTO)this, value);
         }
     }
         
@@ -143,11 +143,11 @@ public virtual System.Nullable<char> INDICADOR_ESCALA
     {
         get
         {
-            return this.OpenAccessEnhancedGet_iNDICADOR_ESCALA((PRODUTO)this);
+            return OpenAccessEnhancedGet_iNDICADOR_ESCALA((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_iNDICADOR_ESCALA((PRODUTO)this, value);
+            OpenAccessEnhancedSet_iNDICADOR_ESCALA((PRODUTO)this, value);
         }
     }
         
@@ -160,11 +160,11 @@ public virtual string CNPJ_FABRICANTE
     {
         get
         {
-            return this.OpenAccessEnhancedGet_cNPJ_FABRICANTE((PRODUTO)this);
+            return OpenAccessEnhancedGet_cNPJ_FABRICANTE((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_cNPJ_FABRICANTE((PRODUTO)this, value);
+            OpenAccessEnhancedSet_cNPJ_FABRICANTE((PRODUTO)this, value);
         }
     }
         
@@ -177,11 +177,11 @@ public virtual string COD_BENEFICIO_FISCAL
     {
         get
         {
-            return this.OpenAccessEnhancedGet_cOD_BENEFICIO_FISCAL((PRODUTO)this);
+            return OpenAccessEnhancedGet_cOD_BENEFICIO_FISCAL((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_cOD_BENEFICIO_FISCAL((PRODUTO)this, value);
+            OpenAccessEnhancedSet_cOD_BENEFICIO_FISCAL((PRODUTO)this, value);
         }
     }
         
@@ -194,11 +194,11 @@ public virtual System.Nullable<int> ID_PLANO_CONTA_DET
     {
         get
         {
-            return this.OpenAccessEnhancedGet_iD_PLANO_CONTA_DET((PRODUTO)this);
+            return OpenAccessEnhancedGet_iD_PLANO_CONTA_DET((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_iD_PLANO_CONTA_DET((PRODUTO)this, value);
+            OpenAccessEnhancedSet_iD_PLANO_CONTA_DET((PRODUTO)this, value);
         }
     }
         
@@ -212,11 +212,11 @@ public virtual TIPOSPRODUTO TIPOSPRODUTO
     {
         get
         {
-            return this.OpenAccessEnhancedGet_tIPOSPRODUTO((PRODUTO)this);
+            return OpenAccessEnhancedGet_tIPOSPRODUTO((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_tIPOSPRODUTO((PRODUTO)this, value);
+            OpenAccessEnhancedSet_tIPOSPRODUTO((PRODUTO)this, value);
         }
     }
         
@@ -229,11 +229,11 @@ public virtual EMPRESA EMPRESA
     {
         get
         {
-            return this.OpenAccessEnhancedGet_eMPRESA((PRODUTO)this);
+            return OpenAccessEnhancedGet_eMPRESA((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_eMPRESA((PRODUTO)this, value);
+            OpenAccessEnhancedSet_eMPRESA((PRODUTO)this, value);
         }
     }
         
@@ -247,11 +247,11 @@ public virtual UF UF
     {
         get
         {
-            return this.OpenAccessEnhancedGet_uF((PRODUTO)this);
+            return OpenAccessEnhancedGet_uF((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_uF((PRODUTO)this, value);
+            OpenAccessEnhancedSet_uF((PRODUTO)this, value);
         }
     }
         
@@ -267,11 +267,11 @@ public virtual CFOP CFOP
     {
         get
         {
-            return this.OpenAccessEnhancedGet_cFOP((PRODUTO)this);
+            return OpenAccessEnhancedGet_cFOP((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_cFOP((PRODUTO)this, value);
+            OpenAccessEnhancedSet_cFOP((PRODUTO)this, value);
         }
     }
         
@@ -285,11 +285,11 @@ public virtual CFOP CFOP1
     {
         get
         {
-            return this.OpenAccessEnhancedGet_cFOP1((PRODUTO)this);
+            return OpenAccessEnhancedGet_cFOP1((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_cFOP1((PRODUTO)this, value);
+            OpenAccessEnhancedSet_cFOP1((PRODUTO)this, value);
         }
     }
         
@@ -302,11 +302,11 @@ public virtual CFOP CFOP2
     {
         get
         {
-            return this.OpenAccessEnhancedGet_cFOP2((PRODUTO)this);
+            return OpenAccessEnhancedGet_cFOP2((PRODUTO)this);
         }
         set
         {
-            this.OpenAccessEnhancedSet_cFOP2((PRODUTO)this, value);
+            OpenAccessEnhancedSet_cFOP2((PRODUTO)this, value);
         }
     }
         
@@ -321,7 +321,7 @@ public virtual IList<VENDASPRODUTO> VENDASPRODUTOs
         // There is no setter, so callers modify the list in place and never replace it.
         get
         {
-            return this.OpenAccessEnhancedGet_vENDASPRODUTOs((PRODUTO)this);
+            return OpenAccessEnhancedGet_vENDASPRODUTOs((PRODUTO)this);
         }
     }
 

@@ -460,13 +460,13 @@ namespace Zenvovia.relatorio.excel.model
             // instance to the persistence layer.
             get
             {
-                return this.OpenAccessEnhancedGet_nEMPRESA(this);
+                return OpenAccessEnhancedGet_nEMPRESA(this);
             }
             // The value is handed to the accessor instead of being stored here. This keeps the
             // assignment within the change tracking that the persistence layer manages.
             set
             {
-                this.OpenAccessEnhancedSet_nEMPRESA(this, value);
+                OpenAccessEnhancedSet_nEMPRESA(this, value);
             }
         }
         
@@ -480,13 +480,13 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cODPRODUTO(this);
+                return OpenAccessEnhancedGet_cODPRODUTO(this);
             }
             // Setting this property is how the product-code part of the key is changed; the setter
             // goes through the same accessor path as every other column.
             set
             {
-                this.OpenAccessEnhancedSet_cODPRODUTO(this, value);
+                OpenAccessEnhancedSet_cODPRODUTO(this, value);
             }
         }
         
@@ -500,11 +500,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_CODBARRA(this);
+                return OpenAccessEnhancedGet_f_CODBARRA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_CODBARRA(this, value);
+                OpenAccessEnhancedSet_f_CODBARRA(this, value);
             }
         }
         
@@ -518,11 +518,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_nSEQPRODUTOSGRUPOS(this);
+                return OpenAccessEnhancedGet_nSEQPRODUTOSGRUPOS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_nSEQPRODUTOSGRUPOS(this, value);
+                OpenAccessEnhancedSet_nSEQPRODUTOSGRUPOS(this, value);
             }
         }
         
@@ -535,11 +535,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cODNCM(this);
+                return OpenAccessEnhancedGet_cODNCM(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cODNCM(this, value);
+                OpenAccessEnhancedSet_cODNCM(this, value);
             }
         }
         
@@ -552,11 +552,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cODUNDMEDIDA(this);
+                return OpenAccessEnhancedGet_cODUNDMEDIDA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cODUNDMEDIDA(this, value);
+                OpenAccessEnhancedSet_cODUNDMEDIDA(this, value);
             }
         }
         
@@ -566,11 +566,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cODORIMERC(this);
+                return OpenAccessEnhancedGet_cODORIMERC(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cODORIMERC(this, value);
+                OpenAccessEnhancedSet_cODORIMERC(this, value);
             }
         }
         
@@ -584,11 +584,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_dESCRICAO(this);
+                return OpenAccessEnhancedGet_dESCRICAO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_dESCRICAO(this, value);
+                OpenAccessEnhancedSet_dESCRICAO(this, value);
             }
         }
         
@@ -598,11 +598,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cODTRIBICMS(this);
+                return OpenAccessEnhancedGet_cODTRIBICMS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cODTRIBICMS(this, value);
+                OpenAccessEnhancedSet_cODTRIBICMS(this, value);
             }
         }
         
@@ -616,11 +616,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cODTIPOPRODUTO(this);
+                return OpenAccessEnhancedGet_cODTIPOPRODUTO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cODTIPOPRODUTO(this, value);
+                OpenAccessEnhancedSet_cODTIPOPRODUTO(this, value);
             }
         }
         
@@ -636,11 +636,11 @@ namespace Zenvovia.relatorio.excel.model
             // checking HasValue throws InvalidOperationException.
             get
             {
-                return this.OpenAccessEnhancedGet_aLIQZEROPIS(this);
+                return OpenAccessEnhancedGet_aLIQZEROPIS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_aLIQZEROPIS(this, value);
+                OpenAccessEnhancedSet_aLIQZEROPIS(this, value);
             }
         }
         
@@ -655,11 +655,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_ESTOQUEMED(this);
+                return OpenAccessEnhancedGet_f_ESTOQUEMED(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_ESTOQUEMED(this, value);
+                OpenAccessEnhancedSet_f_ESTOQUEMED(this, value);
             }
         }
         
@@ -673,11 +673,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_ESTOQUEMIN(this);
+                return OpenAccessEnhancedGet_f_ESTOQUEMIN(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_ESTOQUEMIN(this, value);
+                OpenAccessEnhancedSet_f_ESTOQUEMIN(this, value);
             }
         }
         
@@ -687,11 +687,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_ESTOQUEMAX(this);
+                return OpenAccessEnhancedGet_f_ESTOQUEMAX(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_ESTOQUEMAX(this, value);
+                OpenAccessEnhancedSet_f_ESTOQUEMAX(this, value);
             }
         }
         
@@ -704,11 +704,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_OBSERVACOES(this);
+                return OpenAccessEnhancedGet_f_OBSERVACOES(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_OBSERVACOES(this, value);
+                OpenAccessEnhancedSet_f_OBSERVACOES(this, value);
             }
         }
         
@@ -718,11 +718,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_LOCALIZACAO(this);
+                return OpenAccessEnhancedGet_f_LOCALIZACAO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_LOCALIZACAO(this, value);
+                OpenAccessEnhancedSet_f_LOCALIZACAO(this, value);
             }
         }
         
@@ -732,11 +732,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_NSEQMARCAS(this);
+                return OpenAccessEnhancedGet_f_NSEQMARCAS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_NSEQMARCAS(this, value);
+                OpenAccessEnhancedSet_f_NSEQMARCAS(this, value);
             }
         }
         
@@ -750,11 +750,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_ISENTOICMS(this);
+                return OpenAccessEnhancedGet_f_ISENTOICMS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_ISENTOICMS(this, value);
+                OpenAccessEnhancedSet_f_ISENTOICMS(this, value);
             }
         }
         
@@ -764,11 +764,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_ISENTOIPI(this);
+                return OpenAccessEnhancedGet_f_ISENTOIPI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_ISENTOIPI(this, value);
+                OpenAccessEnhancedSet_f_ISENTOIPI(this, value);
             }
         }
         
@@ -782,11 +782,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_DTESTINICIAL(this);
+                return OpenAccessEnhancedGet_f_DTESTINICIAL(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_DTESTINICIAL(this, value);
+                OpenAccessEnhancedSet_f_DTESTINICIAL(this, value);
             }
         }
         
@@ -799,11 +799,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_QTDESTINICIAL(this);
+                return OpenAccessEnhancedGet_f_QTDESTINICIAL(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_QTDESTINICIAL(this, value);
+                OpenAccessEnhancedSet_f_QTDESTINICIAL(this, value);
             }
         }
         
@@ -817,11 +817,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_aLIQIPI(this);
+                return OpenAccessEnhancedGet_aLIQIPI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_aLIQIPI(this, value);
+                OpenAccessEnhancedSet_aLIQIPI(this, value);
             }
         }
         
@@ -835,11 +835,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_PESOLIQUIDO(this);
+                return OpenAccessEnhancedGet_f_PESOLIQUIDO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_PESOLIQUIDO(this, value);
+                OpenAccessEnhancedSet_f_PESOLIQUIDO(this, value);
             }
         }
         
@@ -849,11 +849,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_f_PESOBRUTO(this);
+                return OpenAccessEnhancedGet_f_PESOBRUTO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_f_PESOBRUTO(this, value);
+                OpenAccessEnhancedSet_f_PESOBRUTO(this, value);
             }
         }
         
@@ -867,11 +867,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cTRLESTOQUE(this);
+                return OpenAccessEnhancedGet_cTRLESTOQUE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cTRLESTOQUE(this, value);
+                OpenAccessEnhancedSet_cTRLESTOQUE(this, value);
             }
         }
         
@@ -881,11 +881,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cTRLESTENTRADAAGREG(this);
+                return OpenAccessEnhancedGet_cTRLESTENTRADAAGREG(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cTRLESTENTRADAAGREG(this, value);
+                OpenAccessEnhancedSet_cTRLESTENTRADAAGREG(this, value);
             }
         }
         
@@ -895,11 +895,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cTRLESTSAIDAAGREG(this);
+                return OpenAccessEnhancedGet_cTRLESTSAIDAAGREG(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cTRLESTSAIDAAGREG(this, value);
+                OpenAccessEnhancedSet_cTRLESTSAIDAAGREG(this, value);
             }
         }
         
@@ -913,11 +913,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_qTDCOMPRA(this);
+                return OpenAccessEnhancedGet_qTDCOMPRA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_qTDCOMPRA(this, value);
+                OpenAccessEnhancedSet_qTDCOMPRA(this, value);
             }
         }
         
@@ -931,11 +931,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_dTINATIVO(this);
+                return OpenAccessEnhancedGet_dTINATIVO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_dTINATIVO(this, value);
+                OpenAccessEnhancedSet_dTINATIVO(this, value);
             }
         }
         
@@ -948,11 +948,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_aGREGCLI(this);
+                return OpenAccessEnhancedGet_aGREGCLI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_aGREGCLI(this, value);
+                OpenAccessEnhancedSet_aGREGCLI(this, value);
             }
         }
         
@@ -966,11 +966,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_dESCRICAOSAIDA(this);
+                return OpenAccessEnhancedGet_dESCRICAOSAIDA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_dESCRICAOSAIDA(this, value);
+                OpenAccessEnhancedSet_dESCRICAOSAIDA(this, value);
             }
         }
         
@@ -984,11 +984,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_qTDCAIXA(this);
+                return OpenAccessEnhancedGet_qTDCAIXA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_qTDCAIXA(this, value);
+                OpenAccessEnhancedSet_qTDCAIXA(this, value);
             }
         }
         
@@ -998,11 +998,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cTRLLOTE(this);
+                return OpenAccessEnhancedGet_cTRLLOTE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cTRLLOTE(this, value);
+                OpenAccessEnhancedSet_cTRLLOTE(this, value);
             }
         }
         
@@ -1016,11 +1016,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_aLIQIPIENTRADA(this);
+                return OpenAccessEnhancedGet_aLIQIPIENTRADA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_aLIQIPIENTRADA(this, value);
+                OpenAccessEnhancedSet_aLIQIPIENTRADA(this, value);
             }
         }
         
@@ -1034,11 +1034,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_iSENTOIPIENTRADA(this);
+                return OpenAccessEnhancedGet_iSENTOIPIENTRADA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_iSENTOIPIENTRADA(this, value);
+                OpenAccessEnhancedSet_iSENTOIPIENTRADA(this, value);
             }
         }
         
@@ -1048,11 +1048,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_aTUALIQIPIENTRADA(this);
+                return OpenAccessEnhancedGet_aTUALIQIPIENTRADA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_aTUALIQIPIENTRADA(this, value);
+                OpenAccessEnhancedSet_aTUALIQIPIENTRADA(this, value);
             }
         }
         
@@ -1066,11 +1066,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_iNCIPIENTPCUSTO(this);
+                return OpenAccessEnhancedGet_iNCIPIENTPCUSTO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_iNCIPIENTPCUSTO(this, value);
+                OpenAccessEnhancedSet_iNCIPIENTPCUSTO(this, value);
             }
         }
         
@@ -1080,11 +1080,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_aTUPCUSTOENTRADA(this);
+                return OpenAccessEnhancedGet_aTUPCUSTOENTRADA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_aTUPCUSTOENTRADA(this, value);
+                OpenAccessEnhancedSet_aTUPCUSTOENTRADA(this, value);
             }
         }
         
@@ -1100,13 +1100,13 @@ namespace Zenvovia.relatorio.excel.model
             // instance's persistence state.
             get
             {
-                return this.OpenAccessEnhancedGet_nSEQPRODUTOSPRECOSTIPOS(this);
+                return OpenAccessEnhancedGet_nSEQPRODUTOSPRECOSTIPOS(this);
             }
             // The value, including null, goes to the accessor unchanged, and no range or existence
             // check is made here.
             set
             {
-                this.OpenAccessEnhancedSet_nSEQPRODUTOSPRECOSTIPOS(this, value);
+                OpenAccessEnhancedSet_nSEQPRODUTOSPRECOSTIPOS(this, value);
             }
         }
     }

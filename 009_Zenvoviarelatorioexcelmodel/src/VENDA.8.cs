@@ -8,7 +8,7 @@ namespace Zenvovia.relatorio.excel.model {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedReplaceField(int fieldNumber)
 		{
-			switch (fieldNumber - this.OpenAccessEnhancedInheritedFieldCount)
+			switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
 			{
 				case 0: _aDFRETEFOBTOTNOTA = OpenAccessEnhancedStateManager.ReplacingNullableField<char>(this, fieldNumber); return;
 				case 1: _aGUA_USADA = OpenAccessEnhancedStateManager.ReplacingNullableField<decimal>(this, fieldNumber); return;

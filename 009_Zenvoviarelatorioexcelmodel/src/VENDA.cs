@@ -206,10 +206,10 @@ namespace Zenvovia.relatorio.excel.model {
             // backing field. This lets lazy loading and change tracking work; reading or writing
             // the private field directly would skip both.
             get {
-                return this.OpenAccessEnhancedGet_nEMPRESA(this);
+                return OpenAccessEnhancedGet_nEMPRESA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_nEMPRESA(this, value);
+                OpenAccessEnhancedSet_nEMPRESA(this, value);
              }
         }
         /// <summary>
@@ -219,10 +219,10 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_rEFERENCIA")]
         public virtual string REFERENCIA {
             get {
-                return this.OpenAccessEnhancedGet_rEFERENCIA(this);
+                return OpenAccessEnhancedGet_rEFERENCIA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_rEFERENCIA(this, value);
+                OpenAccessEnhancedSet_rEFERENCIA(this, value);
              }
         }
         /// <summary>
@@ -233,10 +233,10 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_dATA")]
         public virtual System.DateTime DATA {
             get {
-                return this.OpenAccessEnhancedGet_dATA(this);
+                return OpenAccessEnhancedGet_dATA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dATA(this, value);
+                OpenAccessEnhancedSet_dATA(this, value);
              }
         }
         /// <summary>
@@ -247,40 +247,40 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_nSEQVENDAS")]
         public virtual int NSEQVENDAS {
             get {
-                return this.OpenAccessEnhancedGet_nSEQVENDAS(this);
+                return OpenAccessEnhancedGet_nSEQVENDAS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_nSEQVENDAS(this, value);
+                OpenAccessEnhancedSet_nSEQVENDAS(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("CODVENDA", IsNullable=true, Length=0, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.BigInt, SqlType="BIGINT")]
         [Telerik.OpenAccess.StorageAttribute("_cODVENDA")]
         public virtual System.Nullable<long> CODVENDA {
             get {
-                return this.OpenAccessEnhancedGet_cODVENDA(this);
+                return OpenAccessEnhancedGet_cODVENDA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cODVENDA(this, value);
+                OpenAccessEnhancedSet_cODVENDA(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("CODORC", IsNullable=true, Length=0, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.BigInt, SqlType="BIGINT")]
         [Telerik.OpenAccess.StorageAttribute("_cODORC")]
         public virtual System.Nullable<long> CODORC {
             get {
-                return this.OpenAccessEnhancedGet_cODORC(this);
+                return OpenAccessEnhancedGet_cODORC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cODORC(this, value);
+                OpenAccessEnhancedSet_cODORC(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("NFORCLI", IsNullable=true, Length=0, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.Integer, SqlType="INTEGER")]
         [Telerik.OpenAccess.StorageAttribute("_nFORCLI")]
         public virtual System.Nullable<int> NFORCLI {
             get {
-                return this.OpenAccessEnhancedGet_nFORCLI(this);
+                return OpenAccessEnhancedGet_nFORCLI(this);
             }
             set {
-                this.OpenAccessEnhancedSet_nFORCLI(this, value);
+                OpenAccessEnhancedSet_nFORCLI(this, value);
              }
         }
         /// <summary>
@@ -291,10 +291,10 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_f_ORCAMENTO")]
         public virtual char F_ORCAMENTO {
             get {
-                return this.OpenAccessEnhancedGet_f_ORCAMENTO(this);
+                return OpenAccessEnhancedGet_f_ORCAMENTO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_f_ORCAMENTO(this, value);
+                OpenAccessEnhancedSet_f_ORCAMENTO(this, value);
              }
         }
         /// <summary>
@@ -304,30 +304,30 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_dTVALIDADEORC")]
         public virtual System.Nullable<System.DateTime> DTVALIDADEORC {
             get {
-                return this.OpenAccessEnhancedGet_dTVALIDADEORC(this);
+                return OpenAccessEnhancedGet_dTVALIDADEORC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dTVALIDADEORC(this, value);
+                OpenAccessEnhancedSet_dTVALIDADEORC(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("SISTEMAPDV", Length=1, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.Char, SqlType="VARCHAR")]
         [Telerik.OpenAccess.StorageAttribute("_sISTEMAPDV")]
         public virtual char SISTEMAPDV {
             get {
-                return this.OpenAccessEnhancedGet_sISTEMAPDV(this);
+                return OpenAccessEnhancedGet_sISTEMAPDV(this);
             }
             set {
-                this.OpenAccessEnhancedSet_sISTEMAPDV(this, value);
+                OpenAccessEnhancedSet_sISTEMAPDV(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("TIPODESCNFPROD", Length=1, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.Char, SqlType="VARCHAR")]
         [Telerik.OpenAccess.StorageAttribute("_tIPODESCNFPROD")]
         public virtual char TIPODESCNFPROD {
             get {
-                return this.OpenAccessEnhancedGet_tIPODESCNFPROD(this);
+                return OpenAccessEnhancedGet_tIPODESCNFPROD(this);
             }
             set {
-                this.OpenAccessEnhancedSet_tIPODESCNFPROD(this, value);
+                OpenAccessEnhancedSet_tIPODESCNFPROD(this, value);
              }
         }
         /// <summary>
@@ -337,50 +337,50 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_oBSERVACOES")]
         public virtual string OBSERVACOES {
             get {
-                return this.OpenAccessEnhancedGet_oBSERVACOES(this);
+                return OpenAccessEnhancedGet_oBSERVACOES(this);
             }
             set {
-                this.OpenAccessEnhancedSet_oBSERVACOES(this, value);
+                OpenAccessEnhancedSet_oBSERVACOES(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("CODCOMIS", IsNullable=true, Length=5, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.StringVariableLength, SqlType="VARCHAR")]
         [Telerik.OpenAccess.StorageAttribute("_cODCOMIS")]
         public virtual string CODCOMIS {
             get {
-                return this.OpenAccessEnhancedGet_cODCOMIS(this);
+                return OpenAccessEnhancedGet_cODCOMIS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cODCOMIS(this, value);
+                OpenAccessEnhancedSet_cODCOMIS(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("GERACREDICMS", Length=1, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.Char, SqlType="VARCHAR")]
         [Telerik.OpenAccess.StorageAttribute("_gERACREDICMS")]
         public virtual char GERACREDICMS {
             get {
-                return this.OpenAccessEnhancedGet_gERACREDICMS(this);
+                return OpenAccessEnhancedGet_gERACREDICMS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_gERACREDICMS(this, value);
+                OpenAccessEnhancedSet_gERACREDICMS(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("VALMANUAL", Length=1, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.Char, SqlType="VARCHAR")]
         [Telerik.OpenAccess.StorageAttribute("_vALMANUAL")]
         public virtual char VALMANUAL {
             get {
-                return this.OpenAccessEnhancedGet_vALMANUAL(this);
+                return OpenAccessEnhancedGet_vALMANUAL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vALMANUAL(this, value);
+                OpenAccessEnhancedSet_vALMANUAL(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("RSOCIALFORCLI", IsNullable=true, Length=60, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.StringVariableLength, SqlType="VARCHAR")]
         [Telerik.OpenAccess.StorageAttribute("_rSOCIALFORCLI")]
         public virtual string RSOCIALFORCLI {
             get {
-                return this.OpenAccessEnhancedGet_rSOCIALFORCLI(this);
+                return OpenAccessEnhancedGet_rSOCIALFORCLI(this);
             }
             set {
-                this.OpenAccessEnhancedSet_rSOCIALFORCLI(this, value);
+                OpenAccessEnhancedSet_rSOCIALFORCLI(this, value);
              }
         }
         /// <summary>
@@ -391,20 +391,20 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_cNPJFORCLI")]
         public virtual string CNPJFORCLI {
             get {
-                return this.OpenAccessEnhancedGet_cNPJFORCLI(this);
+                return OpenAccessEnhancedGet_cNPJFORCLI(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cNPJFORCLI(this, value);
+                OpenAccessEnhancedSet_cNPJFORCLI(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("NSEQORDEMSERVICOS", IsNullable=true, Length=0, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.Integer, SqlType="INTEGER")]
         [Telerik.OpenAccess.StorageAttribute("_nSEQORDEMSERVICOS")]
         public virtual System.Nullable<int> NSEQORDEMSERVICOS {
             get {
-                return this.OpenAccessEnhancedGet_nSEQORDEMSERVICOS(this);
+                return OpenAccessEnhancedGet_nSEQORDEMSERVICOS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_nSEQORDEMSERVICOS(this, value);
+                OpenAccessEnhancedSet_nSEQORDEMSERVICOS(this, value);
              }
         }
         /// <summary>
@@ -416,40 +416,40 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_rEFERENCIAORDEMSERVICOS")]
         public virtual string REFERENCIAORDEMSERVICOS {
             get {
-                return this.OpenAccessEnhancedGet_rEFERENCIAORDEMSERVICOS(this);
+                return OpenAccessEnhancedGet_rEFERENCIAORDEMSERVICOS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_rEFERENCIAORDEMSERVICOS(this, value);
+                OpenAccessEnhancedSet_rEFERENCIAORDEMSERVICOS(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("DATAORDEMSERVICOS", IsNullable=true, Length=0, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.Date, SqlType="DATE")]
         [Telerik.OpenAccess.StorageAttribute("_dATAORDEMSERVICOS")]
         public virtual System.Nullable<System.DateTime> DATAORDEMSERVICOS {
             get {
-                return this.OpenAccessEnhancedGet_dATAORDEMSERVICOS(this);
+                return OpenAccessEnhancedGet_dATAORDEMSERVICOS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dATAORDEMSERVICOS(this, value);
+                OpenAccessEnhancedSet_dATAORDEMSERVICOS(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("TIPOFRETE", IsNullable=true, Length=1, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.Char, SqlType="VARCHAR")]
         [Telerik.OpenAccess.StorageAttribute("_tIPOFRETE")]
         public virtual System.Nullable<char> TIPOFRETE {
             get {
-                return this.OpenAccessEnhancedGet_tIPOFRETE(this);
+                return OpenAccessEnhancedGet_tIPOFRETE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_tIPOFRETE(this, value);
+                OpenAccessEnhancedSet_tIPOFRETE(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("TITULO", IsNullable=true, Length=100, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.StringVariableLength, SqlType="VARCHAR")]
         [Telerik.OpenAccess.StorageAttribute("_tITULO")]
         public virtual string TITULO {
             get {
-                return this.OpenAccessEnhancedGet_tITULO(this);
+                return OpenAccessEnhancedGet_tITULO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_tITULO(this, value);
+                OpenAccessEnhancedSet_tITULO(this, value);
              }
         }
         /// <summary>
@@ -460,20 +460,20 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_dIASPRAZO")]
         public virtual string DIASPRAZO {
             get {
-                return this.OpenAccessEnhancedGet_dIASPRAZO(this);
+                return OpenAccessEnhancedGet_dIASPRAZO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dIASPRAZO(this, value);
+                OpenAccessEnhancedSet_dIASPRAZO(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("NSEQTRANSPORTADORAS", IsNullable=true, Length=0, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.Integer, SqlType="INTEGER")]
         [Telerik.OpenAccess.StorageAttribute("_nSEQTRANSPORTADORAS")]
         public virtual System.Nullable<int> NSEQTRANSPORTADORAS {
             get {
-                return this.OpenAccessEnhancedGet_nSEQTRANSPORTADORAS(this);
+                return OpenAccessEnhancedGet_nSEQTRANSPORTADORAS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_nSEQTRANSPORTADORAS(this, value);
+                OpenAccessEnhancedSet_nSEQTRANSPORTADORAS(this, value);
              }
         }
         /// <summary>
@@ -484,10 +484,10 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_eNT_ENDERECO")]
         public virtual string ENT_ENDERECO {
             get {
-                return this.OpenAccessEnhancedGet_eNT_ENDERECO(this);
+                return OpenAccessEnhancedGet_eNT_ENDERECO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eNT_ENDERECO(this, value);
+                OpenAccessEnhancedSet_eNT_ENDERECO(this, value);
              }
         }
         /// <summary>
@@ -498,30 +498,30 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_eNT_NUMERO")]
         public virtual string ENT_NUMERO {
             get {
-                return this.OpenAccessEnhancedGet_eNT_NUMERO(this);
+                return OpenAccessEnhancedGet_eNT_NUMERO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eNT_NUMERO(this, value);
+                OpenAccessEnhancedSet_eNT_NUMERO(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("ENT_COMPLEMENTO", IsNullable=true, Length=30, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.StringVariableLength, SqlType="VARCHAR")]
         [Telerik.OpenAccess.StorageAttribute("_eNT_COMPLEMENTO")]
         public virtual string ENT_COMPLEMENTO {
             get {
-                return this.OpenAccessEnhancedGet_eNT_COMPLEMENTO(this);
+                return OpenAccessEnhancedGet_eNT_COMPLEMENTO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eNT_COMPLEMENTO(this, value);
+                OpenAccessEnhancedSet_eNT_COMPLEMENTO(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("ENT_BAIRRO", IsNullable=true, Length=30, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.StringVariableLength, SqlType="VARCHAR")]
         [Telerik.OpenAccess.StorageAttribute("_eNT_BAIRRO")]
         public virtual string ENT_BAIRRO {
             get {
-                return this.OpenAccessEnhancedGet_eNT_BAIRRO(this);
+                return OpenAccessEnhancedGet_eNT_BAIRRO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eNT_BAIRRO(this, value);
+                OpenAccessEnhancedSet_eNT_BAIRRO(this, value);
              }
         }
         /// <summary>
@@ -532,10 +532,10 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_eNT_CEP")]
         public virtual string ENT_CEP {
             get {
-                return this.OpenAccessEnhancedGet_eNT_CEP(this);
+                return OpenAccessEnhancedGet_eNT_CEP(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eNT_CEP(this, value);
+                OpenAccessEnhancedSet_eNT_CEP(this, value);
              }
         }
         /// <summary>
@@ -546,10 +546,10 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_eNT_TEL")]
         public virtual string ENT_TEL {
             get {
-                return this.OpenAccessEnhancedGet_eNT_TEL(this);
+                return OpenAccessEnhancedGet_eNT_TEL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eNT_TEL(this, value);
+                OpenAccessEnhancedSet_eNT_TEL(this, value);
              }
         }
         /// <summary>
@@ -559,20 +559,20 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_eNT_CODCIDADE")]
         public virtual string ENT_CODCIDADE {
             get {
-                return this.OpenAccessEnhancedGet_eNT_CODCIDADE(this);
+                return OpenAccessEnhancedGet_eNT_CODCIDADE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eNT_CODCIDADE(this, value);
+                OpenAccessEnhancedSet_eNT_CODCIDADE(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("DTALTERACAO", IsNullable=true, Length=0, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.Date, SqlType="DATE")]
         [Telerik.OpenAccess.StorageAttribute("_dTALTERACAO")]
         public virtual System.Nullable<System.DateTime> DTALTERACAO {
             get {
-                return this.OpenAccessEnhancedGet_dTALTERACAO(this);
+                return OpenAccessEnhancedGet_dTALTERACAO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dTALTERACAO(this, value);
+                OpenAccessEnhancedSet_dTALTERACAO(this, value);
              }
         }
         /// <summary>
@@ -583,10 +583,10 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_hSALTERACAO")]
         public virtual System.Nullable<System.DateTime> HSALTERACAO {
             get {
-                return this.OpenAccessEnhancedGet_hSALTERACAO(this);
+                return OpenAccessEnhancedGet_hSALTERACAO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_hSALTERACAO(this, value);
+                OpenAccessEnhancedSet_hSALTERACAO(this, value);
              }
         }
         /// <summary>
@@ -596,40 +596,40 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_cODFISCALPADPROD")]
         public virtual string CODFISCALPADPROD {
             get {
-                return this.OpenAccessEnhancedGet_cODFISCALPADPROD(this);
+                return OpenAccessEnhancedGet_cODFISCALPADPROD(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cODFISCALPADPROD(this, value);
+                OpenAccessEnhancedSet_cODFISCALPADPROD(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("CODFISCALPADSERV", IsNullable=true, Length=5, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.StringVariableLength, SqlType="VARCHAR")]
         [Telerik.OpenAccess.StorageAttribute("_cODFISCALPADSERV")]
         public virtual string CODFISCALPADSERV {
             get {
-                return this.OpenAccessEnhancedGet_cODFISCALPADSERV(this);
+                return OpenAccessEnhancedGet_cODFISCALPADSERV(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cODFISCALPADSERV(this, value);
+                OpenAccessEnhancedSet_cODFISCALPADSERV(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("NROCONTROLE", IsNullable=true, Length=10, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.StringVariableLength, SqlType="VARCHAR")]
         [Telerik.OpenAccess.StorageAttribute("_nROCONTROLE")]
         public virtual string NROCONTROLE {
             get {
-                return this.OpenAccessEnhancedGet_nROCONTROLE(this);
+                return OpenAccessEnhancedGet_nROCONTROLE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_nROCONTROLE(this, value);
+                OpenAccessEnhancedSet_nROCONTROLE(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("ID_CONTRATOS", IsNullable=true, Length=0, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.BigInt, SqlType="BIGINT")]
         [Telerik.OpenAccess.StorageAttribute("_iD_CONTRATOS")]
         public virtual System.Nullable<long> ID_CONTRATOS {
             get {
-                return this.OpenAccessEnhancedGet_iD_CONTRATOS(this);
+                return OpenAccessEnhancedGet_iD_CONTRATOS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_iD_CONTRATOS(this, value);
+                OpenAccessEnhancedSet_iD_CONTRATOS(this, value);
              }
         }
         /// <summary>
@@ -639,40 +639,40 @@ namespace Zenvovia.relatorio.excel.model {
         [Telerik.OpenAccess.StorageAttribute("_uSER_NAME")]
         public virtual string USER_NAME {
             get {
-                return this.OpenAccessEnhancedGet_uSER_NAME(this);
+                return OpenAccessEnhancedGet_uSER_NAME(this);
             }
             set {
-                this.OpenAccessEnhancedSet_uSER_NAME(this, value);
+                OpenAccessEnhancedSet_uSER_NAME(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("ROMANEIO", IsNullable=true, Length=35, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.StringVariableLength, SqlType="VARCHAR")]
         [Telerik.OpenAccess.StorageAttribute("_rOMANEIO")]
         public virtual string ROMANEIO {
             get {
-                return this.OpenAccessEnhancedGet_rOMANEIO(this);
+                return OpenAccessEnhancedGet_rOMANEIO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_rOMANEIO(this, value);
+                OpenAccessEnhancedSet_rOMANEIO(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("PEDIDO", IsNullable=true, Length=15, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.StringVariableLength, SqlType="VARCHAR")]
         [Telerik.OpenAccess.StorageAttribute("_pEDIDO")]
         public virtual string PEDIDO {
             get {
-                return this.OpenAccessEnhancedGet_pEDIDO(this);
+                return OpenAccessEnhancedGet_pEDIDO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_pEDIDO(this, value);
+                OpenAccessEnhancedSet_pEDIDO(this, value);
              }
         }
         [Telerik.OpenAccess.ColumnAttribute("PEDIDOCOND", IsNullable=true, Length=20, Scale=0, OpenAccessType=Telerik.OpenAccess.OpenAccessType.StringVariableLength, SqlType="VARCHAR")]
         [Telerik.OpenAccess.StorageAttribute("_pEDIDOCOND")]
         public virtual string PEDIDOCOND {
             get {
-                return this.OpenAccessEnhancedGet_pEDIDOCOND(this);
+                return OpenAccessEnhancedGet_pEDIDOCOND(this);
             }
             set {
-                this.OpenAccessEnhancedSet_pEDIDOCOND(this, value);
+                OpenAccessEnhancedSet_pEDIDOCOND(this, value);
              }
         }
     }

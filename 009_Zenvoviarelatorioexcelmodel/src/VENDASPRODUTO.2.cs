@@ -742,267 +742,214 @@ namespace Zenvovia.relatorio.excel.model
         /// <summary>
         /// Storage field for VRICMSNTRIB backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRICMSNTRIB;
 
         /// <summary>
         /// Storage field for VRICMSISENTO backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRICMSISENTO;
 
         /// <summary>
         /// Storage field for VRICMSOUTRAS backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRICMSOUTRAS;
 
         /// <summary>
         /// Storage field for VRIPIISENTO backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRIPIISENTO;
 
         /// <summary>
         /// Storage field for VRIPIOUTRAS backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRIPIOUTRAS;
 
         /// <summary>
         /// Storage field for DIFERIDOICMS backing up NULL values.
         /// </summary>
-        internal System.Nullable<Char> _dIFERIDOICMS;
 
         /// <summary>
         /// Storage field for SUSPENSAOICMS backing up NULL values.
         /// </summary>
-        internal System.Nullable<Char> _sUSPENSAOICMS;
 
         /// <summary>
         /// Storage field for VRDIFERIDOICMS backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRDIFERIDOICMS;
 
         /// <summary>
         /// Storage field for VRSUSPENSAOICMS backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRSUSPENSAOICMS;
 
         /// <summary>
         /// Storage field for ID_DIVISOESESTOQUE backing up NULL values.
         /// </summary>
-        internal System.Nullable<Int64> _iD_DIVISOESESTOQUE;
 
         /// <summary>
         /// Storage field for ID_MOEDAS backing up NULL values.
         /// </summary>
-        internal System.Nullable<Int64> _iD_MOEDAS;
 
         /// <summary>
         /// Storage field for VRCOTACAO backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRCOTACAO;
 
         /// <summary>
         /// Storage field for VRUNITMOEDA backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRUNITMOEDA;
 
         /// <summary>
         /// Storage field for VRTOTALMOEDA backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRTOTALMOEDA;
 
         /// <summary>
         /// Storage field for TIPOCALCREDICMSST backing up NULL values.
         /// </summary>
-        internal System.Nullable<Int16> _tIPOCALCREDICMSST;
 
         /// <summary>
         /// Storage field for VRBASESTANTERIOR backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRBASESTANTERIOR;
 
         /// <summary>
         /// Storage field for VRSTANTERIOR backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRSTANTERIOR;
 
         /// <summary>
         /// Storage field for PRODUTORESERVADO backing up NULL values.
         /// </summary>
-        internal System.Nullable<Char> _pRODUTORESERVADO;
 
         /// <summary>
         /// Storage field for VRFRETEST backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRFRETEST;
 
         /// <summary>
         /// Storage field for PERCREDBASEST backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _pERCREDBASEST;
 
         /// <summary>
         /// Storage field for INCIPINAAPURACAOVRFINALST backing up NULL values.
         /// </summary>
-        internal System.Nullable<Char> _iNCIPINAAPURACAOVRFINALST;
 
         /// <summary>
         /// Storage field for VRTOTALMANUAL backing up NULL values.
         /// </summary>
-        internal System.Nullable<Char> _vRTOTALMANUAL;
 
         /// <summary>
         /// Storage field for F_ORCAMENTO backing up NULL values.
         /// </summary>
-        internal System.Nullable<Char> _f_ORCAMENTO;
 
         /// <summary>
         /// Storage field for ADCFRETESEGODCALCREDICMS backing up NULL values.
         /// </summary>
-        internal System.Nullable<Char> _aDCFRETESEGODCALCREDICMS;
 
         /// <summary>
         /// Storage field for ID_PRODUTO backing up NULL values.
         /// </summary>
-        internal System.Nullable<Int64> _iD_PRODUTO;
 
         /// <summary>
         /// Storage field for NRO_ITEM_CUPOM backing up NULL values.
         /// </summary>
-        internal System.Nullable<Int32> _nRO_ITEM_CUPOM;
 
         /// <summary>
         /// Storage field for IMPSINTEGRA backing up NULL values.
         /// </summary>
-        internal System.Nullable<Char> _iMPSINTEGRA;
 
         /// <summary>
         /// Storage field for VRDESCONTOORIG backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRDESCONTOORIG;
 
         /// <summary>
         /// Storage field for VRACRESCIMOORIG backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRACRESCIMOORIG;
 
         /// <summary>
         /// Storage field for VRTOTALORIG backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRTOTALORIG;
 
         /// <summary>
         /// Storage field for INDICE_ALIQUOTA backing up NULL values.
         /// </summary>
-        internal System.Nullable<Int32> _iNDICE_ALIQUOTA;
 
         /// <summary>
         /// Storage field for CODCSOSN backing up NULL values.
         /// </summary>
-        internal String _cODCSOSN;
 
         /// <summary>
         /// Storage field for CODCSOSNSIMPREM backing up NULL values.
         /// </summary>
-        internal String _cODCSOSNSIMPREM;
 
         /// <summary>
         /// Storage field for MD5CAMPOSALTERADOS backing up NULL values.
         /// </summary>
-        internal String _mD5CAMPOSALTERADOS;
 
         /// <summary>
         /// Storage field for ISENTOISSQN backing up NULL values.
         /// </summary>
-        internal System.Nullable<Char> _iSENTOISSQN;
 
         /// <summary>
         /// Storage field for ALIQISSQN backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _aLIQISSQN;
 
         /// <summary>
         /// Storage field for VRBASEISS backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRBASEISS;
 
         /// <summary>
         /// Storage field for VRISS backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRISS;
 
         /// <summary>
         /// Storage field for CSTIPI backing up NULL values.
         /// </summary>
-        internal String _cSTIPI;
 
         /// <summary>
         /// Storage field for ID_DIVISOESESTOQUEDESTINO backing up NULL values.
         /// </summary>
-        internal System.Nullable<Int64> _iD_DIVISOESESTOQUEDESTINO;
 
         /// <summary>
         /// Storage field for CANCELADO backing up NULL values.
         /// </summary>
-        internal System.Nullable<Char> _cANCELADO;
 
         /// <summary>
         /// Storage field for ID_PISCOFINSPROD backing up NULL values.
         /// </summary>
-        internal System.Nullable<Int64> _iD_PISCOFINSPROD;
 
         /// <summary>
         /// Storage field for NATRECEITAPIS backing up NULL values.
         /// </summary>
-        internal String _nATRECEITAPIS;
 
         /// <summary>
         /// Storage field for NATRECEITACOFINS backing up NULL values.
         /// </summary>
-        internal String _nATRECEITACOFINS;
 
         /// <summary>
         /// Storage field for CODUNDMEDIDAORC backing up NULL values.
         /// </summary>
-        internal String _cODUNDMEDIDAORC;
 
         /// <summary>
         /// Storage field for ID_NATRECEITAPIS backing up NULL values.
         /// </summary>
-        internal System.Nullable<Int64> _iD_NATRECEITAPIS;
 
         /// <summary>
         /// Storage field for ID_NATRECEITACOFINS backing up NULL values.
         /// </summary>
-        internal System.Nullable<Int64> _iD_NATRECEITACOFINS;
 
         /// <summary>
         /// Storage field for VRPAUTA backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vRPAUTA;
 
         /// <summary>
         /// Storage field for ALIQICMSST backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _aLIQICMSST;
 
         /// <summary>
         /// Storage field for PERCENTUALMVA backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _pERCENTUALMVA;
 
         /// <summary>
         /// Storage field for ALIQUOTA_TRIBUTOS backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _aLIQUOTA_TRIBUTOS;
 
         /// <summary>
         /// Storage field for VALOR_TRIBUTOS backing up NULL values.
         /// </summary>
-        internal System.Nullable<Decimal> _vALOR_TRIBUTOS;
 
         /// <summary>
         /// Storage field for FICHA_IMPORTACAO backing up NULL values.
         /// </summary>
-        internal String _fICHA_IMPORTACAO;
         #endregion
     }
 }

@@ -24,12 +24,12 @@ namespace Zenvovia.relatorio.excel.model
             get {
                 // Keep the getter going through the enhanced accessor so that lazy loading and
                 // change tracking still apply when a report reads the row.
-                return this.OpenAccessEnhancedGet_aBATERVRDESCONTOVALORST(this);
+                return OpenAccessEnhancedGet_aBATERVRDESCONTOVALORST(this);
             }
             set {
                 // The enhanced setter records the column as changed. The Changed concurrency check
                 // and the update statement rely on that record.
-                this.OpenAccessEnhancedSet_aBATERVRDESCONTOVALORST(this, value);
+                OpenAccessEnhancedSet_aBATERVRDESCONTOVALORST(this, value);
             }
         }
         
@@ -42,10 +42,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_vRUNITARIO")]
         public virtual System.Nullable<decimal> VRUNITARIO {
             get {
-                return this.OpenAccessEnhancedGet_vRUNITARIO(this);
+                return OpenAccessEnhancedGet_vRUNITARIO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vRUNITARIO(this, value);
+                OpenAccessEnhancedSet_vRUNITARIO(this, value);
             }
         }
         
@@ -57,10 +57,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("VRUNITARIOORIG", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Numeric, Length=15, Scale=7, SqlType="NUMERIC", IsNullable=true)]
         public virtual System.Nullable<decimal> VRUNITARIOORIG {
             get {
-                return this.OpenAccessEnhancedGet_vRUNITARIOORIG(this);
+                return OpenAccessEnhancedGet_vRUNITARIOORIG(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vRUNITARIOORIG(this, value);
+                OpenAccessEnhancedSet_vRUNITARIOORIG(this, value);
             }
         }
         
@@ -71,10 +71,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("PARTICIPA_CONVENIO", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Char, Length=1, Scale=0, SqlType="VARCHAR", IsNullable=true)]
         public virtual System.Nullable<char> PARTICIPA_CONVENIO {
             get {
-                return this.OpenAccessEnhancedGet_pARTICIPA_CONVENIO(this);
+                return OpenAccessEnhancedGet_pARTICIPA_CONVENIO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_pARTICIPA_CONVENIO(this, value);
+                OpenAccessEnhancedSet_pARTICIPA_CONVENIO(this, value);
             }
         }
         
@@ -86,10 +86,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("PERCARGATRIBMEDIA", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Numeric, Length=5, Scale=2, SqlType="NUMERIC", IsNullable=true)]
         public virtual System.Nullable<decimal> PERCARGATRIBMEDIA {
             get {
-                return this.OpenAccessEnhancedGet_pERCARGATRIBMEDIA(this);
+                return OpenAccessEnhancedGet_pERCARGATRIBMEDIA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_pERCARGATRIBMEDIA(this, value);
+                OpenAccessEnhancedSet_pERCARGATRIBMEDIA(this, value);
             }
         }
         
@@ -101,10 +101,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_fONTE_CALC_TRIBUTOS")]
         public virtual System.Nullable<int> FONTE_CALC_TRIBUTOS {
             get {
-                return this.OpenAccessEnhancedGet_fONTE_CALC_TRIBUTOS(this);
+                return OpenAccessEnhancedGet_fONTE_CALC_TRIBUTOS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_fONTE_CALC_TRIBUTOS(this, value);
+                OpenAccessEnhancedSet_fONTE_CALC_TRIBUTOS(this, value);
             }
         }
         
@@ -115,10 +115,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ID_CODIGO_DCTF_PIS", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Int64, Length=0, Scale=0, SqlType="BIGINT", IsNullable=true)]
         public virtual System.Nullable<long> ID_CODIGO_DCTF_PIS {
             get {
-                return this.OpenAccessEnhancedGet_iD_CODIGO_DCTF_PIS(this);
+                return OpenAccessEnhancedGet_iD_CODIGO_DCTF_PIS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_iD_CODIGO_DCTF_PIS(this, value);
+                OpenAccessEnhancedSet_iD_CODIGO_DCTF_PIS(this, value);
             }
         }
         
@@ -129,10 +129,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ID_CODIGO_DCTF_COFINS", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Int64, Length=0, Scale=0, SqlType="BIGINT", IsNullable=true)]
         public virtual System.Nullable<long> ID_CODIGO_DCTF_COFINS {
             get {
-                return this.OpenAccessEnhancedGet_iD_CODIGO_DCTF_COFINS(this);
+                return OpenAccessEnhancedGet_iD_CODIGO_DCTF_COFINS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_iD_CODIGO_DCTF_COFINS(this, value);
+                OpenAccessEnhancedSet_iD_CODIGO_DCTF_COFINS(this, value);
             }
         }
         
@@ -143,10 +143,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ESPECIFICO_TIPO", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Int32, Length=0, Scale=0, SqlType="INTEGER", IsNullable=true)]
         public virtual System.Nullable<int> ESPECIFICO_TIPO {
             get {
-                return this.OpenAccessEnhancedGet_eSPECIFICO_TIPO(this);
+                return OpenAccessEnhancedGet_eSPECIFICO_TIPO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eSPECIFICO_TIPO(this, value);
+                OpenAccessEnhancedSet_eSPECIFICO_TIPO(this, value);
             }
         }
         
@@ -158,10 +158,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ESPECIFICO_COMB_CODANP", OpenAccessType=Telerik.OpenAccess.OpenAccessType.StringVariableLength, Length=9, Scale=0, SqlType="VARCHAR", IsNullable=true)]
         public virtual string ESPECIFICO_COMB_CODANP {
             get {
-                return this.OpenAccessEnhancedGet_eSPECIFICO_COMB_CODANP(this);
+                return OpenAccessEnhancedGet_eSPECIFICO_COMB_CODANP(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eSPECIFICO_COMB_CODANP(this, value);
+                OpenAccessEnhancedSet_eSPECIFICO_COMB_CODANP(this, value);
             }
         }
         
@@ -172,10 +172,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_eSPECIFICO_COMB_PERCMISTURAGN")]
         public virtual System.Nullable<decimal> ESPECIFICO_COMB_PERCMISTURAGN {
             get {
-                return this.OpenAccessEnhancedGet_eSPECIFICO_COMB_PERCMISTURAGN(this);
+                return OpenAccessEnhancedGet_eSPECIFICO_COMB_PERCMISTURAGN(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eSPECIFICO_COMB_PERCMISTURAGN(this, value);
+                OpenAccessEnhancedSet_eSPECIFICO_COMB_PERCMISTURAGN(this, value);
             }
         }
         
@@ -186,10 +186,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ESPECIFICO_COMB_CODIF", OpenAccessType=Telerik.OpenAccess.OpenAccessType.StringVariableLength, Length=21, Scale=0, SqlType="VARCHAR", IsNullable=true)]
         public virtual string ESPECIFICO_COMB_CODIF {
             get {
-                return this.OpenAccessEnhancedGet_eSPECIFICO_COMB_CODIF(this);
+                return OpenAccessEnhancedGet_eSPECIFICO_COMB_CODIF(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eSPECIFICO_COMB_CODIF(this, value);
+                OpenAccessEnhancedSet_eSPECIFICO_COMB_CODIF(this, value);
             }
         }
         
@@ -201,10 +201,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_eSPECIFICO_COMB_QNTDEFATURADA")]
         public virtual System.Nullable<decimal> ESPECIFICO_COMB_QNTDEFATURADA {
             get {
-                return this.OpenAccessEnhancedGet_eSPECIFICO_COMB_QNTDEFATURADA(this);
+                return OpenAccessEnhancedGet_eSPECIFICO_COMB_QNTDEFATURADA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eSPECIFICO_COMB_QNTDEFATURADA(this, value);
+                OpenAccessEnhancedSet_eSPECIFICO_COMB_QNTDEFATURADA(this, value);
             }
         }
         
@@ -215,10 +215,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_eSPECIFICO_COMB_UFCONSUMO")]
         public virtual string ESPECIFICO_COMB_UFCONSUMO {
             get {
-                return this.OpenAccessEnhancedGet_eSPECIFICO_COMB_UFCONSUMO(this);
+                return OpenAccessEnhancedGet_eSPECIFICO_COMB_UFCONSUMO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eSPECIFICO_COMB_UFCONSUMO(this, value);
+                OpenAccessEnhancedSet_eSPECIFICO_COMB_UFCONSUMO(this, value);
             }
         }
         
@@ -229,10 +229,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_eSPECIFICO_COMB_BASECIDE")]
         public virtual System.Nullable<decimal> ESPECIFICO_COMB_BASECIDE {
             get {
-                return this.OpenAccessEnhancedGet_eSPECIFICO_COMB_BASECIDE(this);
+                return OpenAccessEnhancedGet_eSPECIFICO_COMB_BASECIDE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eSPECIFICO_COMB_BASECIDE(this, value);
+                OpenAccessEnhancedSet_eSPECIFICO_COMB_BASECIDE(this, value);
             }
         }
         
@@ -244,10 +244,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_eSPECIFICO_COMB_ALIQUOTACIDE")]
         public virtual System.Nullable<decimal> ESPECIFICO_COMB_ALIQUOTACIDE {
             get {
-                return this.OpenAccessEnhancedGet_eSPECIFICO_COMB_ALIQUOTACIDE(this);
+                return OpenAccessEnhancedGet_eSPECIFICO_COMB_ALIQUOTACIDE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eSPECIFICO_COMB_ALIQUOTACIDE(this, value);
+                OpenAccessEnhancedSet_eSPECIFICO_COMB_ALIQUOTACIDE(this, value);
             }
         }
         
@@ -259,10 +259,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ESPECIFICO_COMB_VALORCIDE", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Numeric, Length=15, Scale=2, SqlType="NUMERIC", IsNullable=true)]
         public virtual System.Nullable<decimal> ESPECIFICO_COMB_VALORCIDE {
             get {
-                return this.OpenAccessEnhancedGet_eSPECIFICO_COMB_VALORCIDE(this);
+                return OpenAccessEnhancedGet_eSPECIFICO_COMB_VALORCIDE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eSPECIFICO_COMB_VALORCIDE(this, value);
+                OpenAccessEnhancedSet_eSPECIFICO_COMB_VALORCIDE(this, value);
             }
         }
         
@@ -273,10 +273,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_pERC_ICMS_DIFERIMENTO")]
         public virtual System.Nullable<decimal> PERC_ICMS_DIFERIMENTO {
             get {
-                return this.OpenAccessEnhancedGet_pERC_ICMS_DIFERIMENTO(this);
+                return OpenAccessEnhancedGet_pERC_ICMS_DIFERIMENTO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_pERC_ICMS_DIFERIMENTO(this, value);
+                OpenAccessEnhancedSet_pERC_ICMS_DIFERIMENTO(this, value);
             }
         }
         
@@ -284,10 +284,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_vR_ICMS_DEVIDO")]
         public virtual System.Nullable<decimal> VR_ICMS_DEVIDO {
             get {
-                return this.OpenAccessEnhancedGet_vR_ICMS_DEVIDO(this);
+                return OpenAccessEnhancedGet_vR_ICMS_DEVIDO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vR_ICMS_DEVIDO(this, value);
+                OpenAccessEnhancedSet_vR_ICMS_DEVIDO(this, value);
             }
         }
         
@@ -298,10 +298,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_aLIQUOTA_TRIBUTOS_ESTADUAL")]
         public virtual System.Nullable<decimal> ALIQUOTA_TRIBUTOS_ESTADUAL {
             get {
-                return this.OpenAccessEnhancedGet_aLIQUOTA_TRIBUTOS_ESTADUAL(this);
+                return OpenAccessEnhancedGet_aLIQUOTA_TRIBUTOS_ESTADUAL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aLIQUOTA_TRIBUTOS_ESTADUAL(this, value);
+                OpenAccessEnhancedSet_aLIQUOTA_TRIBUTOS_ESTADUAL(this, value);
             }
         }
         
@@ -312,10 +312,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("VALOR_TRIBUTOS_ESTADUAL", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Numeric, Length=15, Scale=2, SqlType="NUMERIC", IsNullable=true)]
         public virtual System.Nullable<decimal> VALOR_TRIBUTOS_ESTADUAL {
             get {
-                return this.OpenAccessEnhancedGet_vALOR_TRIBUTOS_ESTADUAL(this);
+                return OpenAccessEnhancedGet_vALOR_TRIBUTOS_ESTADUAL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vALOR_TRIBUTOS_ESTADUAL(this, value);
+                OpenAccessEnhancedSet_vALOR_TRIBUTOS_ESTADUAL(this, value);
             }
         }
         
@@ -326,10 +326,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ALIQUOTA_TRIBUTOS_MUNICIPAL", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Numeric, Length=5, Scale=2, SqlType="NUMERIC", IsNullable=true)]
         public virtual System.Nullable<decimal> ALIQUOTA_TRIBUTOS_MUNICIPAL {
             get {
-                return this.OpenAccessEnhancedGet_aLIQUOTA_TRIBUTOS_MUNICIPAL(this);
+                return OpenAccessEnhancedGet_aLIQUOTA_TRIBUTOS_MUNICIPAL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aLIQUOTA_TRIBUTOS_MUNICIPAL(this, value);
+                OpenAccessEnhancedSet_aLIQUOTA_TRIBUTOS_MUNICIPAL(this, value);
             }
         }
         
@@ -340,10 +340,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_vALOR_TRIBUTOS_MUNICIPAL")]
         public virtual System.Nullable<decimal> VALOR_TRIBUTOS_MUNICIPAL {
             get {
-                return this.OpenAccessEnhancedGet_vALOR_TRIBUTOS_MUNICIPAL(this);
+                return OpenAccessEnhancedGet_vALOR_TRIBUTOS_MUNICIPAL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vALOR_TRIBUTOS_MUNICIPAL(this, value);
+                OpenAccessEnhancedSet_vALOR_TRIBUTOS_MUNICIPAL(this, value);
             }
         }
         
@@ -354,10 +354,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ID_PRODUTOS_HISTORICO", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Int64, Length=0, Scale=0, SqlType="BIGINT", IsNullable=true)]
         public virtual System.Nullable<long> ID_PRODUTOS_HISTORICO {
             get {
-                return this.OpenAccessEnhancedGet_iD_PRODUTOS_HISTORICO(this);
+                return OpenAccessEnhancedGet_iD_PRODUTOS_HISTORICO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_iD_PRODUTOS_HISTORICO(this, value);
+                OpenAccessEnhancedSet_iD_PRODUTOS_HISTORICO(this, value);
             }
         }
         
@@ -368,10 +368,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ICMS_INTER_VRBASEICMS", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Numeric, Length=15, Scale=2, SqlType="NUMERIC", IsNullable=true)]
         public virtual System.Nullable<decimal> ICMS_INTER_VRBASEICMS {
             get {
-                return this.OpenAccessEnhancedGet_iCMS_INTER_VRBASEICMS(this);
+                return OpenAccessEnhancedGet_iCMS_INTER_VRBASEICMS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_iCMS_INTER_VRBASEICMS(this, value);
+                OpenAccessEnhancedSet_iCMS_INTER_VRBASEICMS(this, value);
             }
         }
         
@@ -382,10 +382,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_iCMS_INTER_ALIQICMS_DESTINO")]
         public virtual System.Nullable<decimal> ICMS_INTER_ALIQICMS_DESTINO {
             get {
-                return this.OpenAccessEnhancedGet_iCMS_INTER_ALIQICMS_DESTINO(this);
+                return OpenAccessEnhancedGet_iCMS_INTER_ALIQICMS_DESTINO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_iCMS_INTER_ALIQICMS_DESTINO(this, value);
+                OpenAccessEnhancedSet_iCMS_INTER_ALIQICMS_DESTINO(this, value);
             }
         }
         
@@ -396,10 +396,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ICMS_INTER_ALIQICMS_INTEREST", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Numeric, Length=5, Scale=2, SqlType="NUMERIC", IsNullable=true)]
         public virtual System.Nullable<decimal> ICMS_INTER_ALIQICMS_INTEREST {
             get {
-                return this.OpenAccessEnhancedGet_iCMS_INTER_ALIQICMS_INTEREST(this);
+                return OpenAccessEnhancedGet_iCMS_INTER_ALIQICMS_INTEREST(this);
             }
             set {
-                this.OpenAccessEnhancedSet_iCMS_INTER_ALIQICMS_INTEREST(this, value);
+                OpenAccessEnhancedSet_iCMS_INTER_ALIQICMS_INTEREST(this, value);
             }
         }
         
@@ -410,10 +410,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ICMS_INTER_PERC_PARTILHA", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Numeric, Length=5, Scale=2, SqlType="NUMERIC", IsNullable=true)]
         public virtual System.Nullable<decimal> ICMS_INTER_PERC_PARTILHA {
             get {
-                return this.OpenAccessEnhancedGet_iCMS_INTER_PERC_PARTILHA(this);
+                return OpenAccessEnhancedGet_iCMS_INTER_PERC_PARTILHA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_iCMS_INTER_PERC_PARTILHA(this, value);
+                OpenAccessEnhancedSet_iCMS_INTER_PERC_PARTILHA(this, value);
             }
         }
         
@@ -424,10 +424,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ICMS_INTER_PERC_FCP", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Numeric, Length=5, Scale=2, SqlType="NUMERIC", IsNullable=true)]
         public virtual System.Nullable<decimal> ICMS_INTER_PERC_FCP {
             get {
-                return this.OpenAccessEnhancedGet_iCMS_INTER_PERC_FCP(this);
+                return OpenAccessEnhancedGet_iCMS_INTER_PERC_FCP(this);
             }
             set {
-                this.OpenAccessEnhancedSet_iCMS_INTER_PERC_FCP(this, value);
+                OpenAccessEnhancedSet_iCMS_INTER_PERC_FCP(this, value);
             }
         }
         
@@ -439,10 +439,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_iCMS_INTER_VRICMS_DESTINO")]
         public virtual System.Nullable<decimal> ICMS_INTER_VRICMS_DESTINO {
             get {
-                return this.OpenAccessEnhancedGet_iCMS_INTER_VRICMS_DESTINO(this);
+                return OpenAccessEnhancedGet_iCMS_INTER_VRICMS_DESTINO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_iCMS_INTER_VRICMS_DESTINO(this, value);
+                OpenAccessEnhancedSet_iCMS_INTER_VRICMS_DESTINO(this, value);
             }
         }
         
@@ -453,10 +453,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_iCMS_INTER_VRICMS_ORIGEM")]
         public virtual System.Nullable<decimal> ICMS_INTER_VRICMS_ORIGEM {
             get {
-                return this.OpenAccessEnhancedGet_iCMS_INTER_VRICMS_ORIGEM(this);
+                return OpenAccessEnhancedGet_iCMS_INTER_VRICMS_ORIGEM(this);
             }
             set {
-                this.OpenAccessEnhancedSet_iCMS_INTER_VRICMS_ORIGEM(this, value);
+                OpenAccessEnhancedSet_iCMS_INTER_VRICMS_ORIGEM(this, value);
             }
         }
         
@@ -467,10 +467,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ICMS_INTER_VRICMS_FCP", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Numeric, Length=15, Scale=2, SqlType="NUMERIC", IsNullable=true)]
         public virtual System.Nullable<decimal> ICMS_INTER_VRICMS_FCP {
             get {
-                return this.OpenAccessEnhancedGet_iCMS_INTER_VRICMS_FCP(this);
+                return OpenAccessEnhancedGet_iCMS_INTER_VRICMS_FCP(this);
             }
             set {
-                this.OpenAccessEnhancedSet_iCMS_INTER_VRICMS_FCP(this, value);
+                OpenAccessEnhancedSet_iCMS_INTER_VRICMS_FCP(this, value);
             }
         }
         
@@ -481,10 +481,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ICMS_INTER_VRDEVIDO_DESTINO", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Numeric, Length=15, Scale=2, SqlType="NUMERIC", IsNullable=true)]
         public virtual System.Nullable<decimal> ICMS_INTER_VRDEVIDO_DESTINO {
             get {
-                return this.OpenAccessEnhancedGet_iCMS_INTER_VRDEVIDO_DESTINO(this);
+                return OpenAccessEnhancedGet_iCMS_INTER_VRDEVIDO_DESTINO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_iCMS_INTER_VRDEVIDO_DESTINO(this, value);
+                OpenAccessEnhancedSet_iCMS_INTER_VRDEVIDO_DESTINO(this, value);
             }
         }
         
@@ -495,10 +495,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_zERAR_ICMS_INTERESTADUAL")]
         public virtual System.Nullable<char> ZERAR_ICMS_INTERESTADUAL {
             get {
-                return this.OpenAccessEnhancedGet_zERAR_ICMS_INTERESTADUAL(this);
+                return OpenAccessEnhancedGet_zERAR_ICMS_INTERESTADUAL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_zERAR_ICMS_INTERESTADUAL(this, value);
+                OpenAccessEnhancedSet_zERAR_ICMS_INTERESTADUAL(this, value);
             }
         }
         
@@ -509,10 +509,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("PERC_PARTILHA_ICMS", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Numeric, Length=5, Scale=2, SqlType="NUMERIC", IsNullable=true)]
         public virtual System.Nullable<decimal> PERC_PARTILHA_ICMS {
             get {
-                return this.OpenAccessEnhancedGet_pERC_PARTILHA_ICMS(this);
+                return OpenAccessEnhancedGet_pERC_PARTILHA_ICMS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_pERC_PARTILHA_ICMS(this, value);
+                OpenAccessEnhancedSet_pERC_PARTILHA_ICMS(this, value);
             }
         }
         
@@ -523,10 +523,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("NSEQCENTROLUCRO", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Int32, Length=0, Scale=0, SqlType="INTEGER", IsNullable=true)]
         public virtual System.Nullable<int> NSEQCENTROLUCRO {
             get {
-                return this.OpenAccessEnhancedGet_nSEQCENTROLUCRO(this);
+                return OpenAccessEnhancedGet_nSEQCENTROLUCRO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_nSEQCENTROLUCRO(this, value);
+                OpenAccessEnhancedSet_nSEQCENTROLUCRO(this, value);
             }
         }
         
@@ -537,10 +537,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ID_OBS_PADRAO_AJUSTE", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Int32, Length=0, Scale=0, SqlType="INTEGER", IsNullable=true)]
         public virtual System.Nullable<int> ID_OBS_PADRAO_AJUSTE {
             get {
-                return this.OpenAccessEnhancedGet_iD_OBS_PADRAO_AJUSTE(this);
+                return OpenAccessEnhancedGet_iD_OBS_PADRAO_AJUSTE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_iD_OBS_PADRAO_AJUSTE(this, value);
+                OpenAccessEnhancedSet_iD_OBS_PADRAO_AJUSTE(this, value);
             }
         }
         
@@ -551,10 +551,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("VRBASEICMS_AJUSTE", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Numeric, Length=15, Scale=2, SqlType="NUMERIC", IsNullable=true)]
         public virtual System.Nullable<decimal> VRBASEICMS_AJUSTE {
             get {
-                return this.OpenAccessEnhancedGet_vRBASEICMS_AJUSTE(this);
+                return OpenAccessEnhancedGet_vRBASEICMS_AJUSTE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vRBASEICMS_AJUSTE(this, value);
+                OpenAccessEnhancedSet_vRBASEICMS_AJUSTE(this, value);
             }
         }
         
@@ -565,10 +565,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_aLIQICMS_AJUSTE")]
         public virtual System.Nullable<decimal> ALIQICMS_AJUSTE {
             get {
-                return this.OpenAccessEnhancedGet_aLIQICMS_AJUSTE(this);
+                return OpenAccessEnhancedGet_aLIQICMS_AJUSTE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aLIQICMS_AJUSTE(this, value);
+                OpenAccessEnhancedSet_aLIQICMS_AJUSTE(this, value);
             }
         }
         
@@ -579,10 +579,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("VRICMS_AJUSTE", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Numeric, Length=15, Scale=2, SqlType="NUMERIC", IsNullable=true)]
         public virtual System.Nullable<decimal> VRICMS_AJUSTE {
             get {
-                return this.OpenAccessEnhancedGet_vRICMS_AJUSTE(this);
+                return OpenAccessEnhancedGet_vRICMS_AJUSTE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vRICMS_AJUSTE(this, value);
+                OpenAccessEnhancedSet_vRICMS_AJUSTE(this, value);
             }
         }
         
@@ -593,10 +593,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_vRICMSOUTRAS_AJUSTE")]
         public virtual System.Nullable<decimal> VRICMSOUTRAS_AJUSTE {
             get {
-                return this.OpenAccessEnhancedGet_vRICMSOUTRAS_AJUSTE(this);
+                return OpenAccessEnhancedGet_vRICMSOUTRAS_AJUSTE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vRICMSOUTRAS_AJUSTE(this, value);
+                OpenAccessEnhancedSet_vRICMSOUTRAS_AJUSTE(this, value);
             }
         }
         
@@ -607,10 +607,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("PREENCHER_VALORES_AJUSTE", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Char, Length=1, Scale=0, SqlType="VARCHAR", IsNullable=true)]
         public virtual System.Nullable<char> PREENCHER_VALORES_AJUSTE {
             get {
-                return this.OpenAccessEnhancedGet_pREENCHER_VALORES_AJUSTE(this);
+                return OpenAccessEnhancedGet_pREENCHER_VALORES_AJUSTE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_pREENCHER_VALORES_AJUSTE(this, value);
+                OpenAccessEnhancedSet_pREENCHER_VALORES_AJUSTE(this, value);
             }
         }
         
@@ -621,10 +621,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ESPECIFICO_COMB_DESCANP", OpenAccessType=Telerik.OpenAccess.OpenAccessType.StringVariableLength, Length=95, Scale=0, SqlType="VARCHAR", IsNullable=true)]
         public virtual string ESPECIFICO_COMB_DESCANP {
             get {
-                return this.OpenAccessEnhancedGet_eSPECIFICO_COMB_DESCANP(this);
+                return OpenAccessEnhancedGet_eSPECIFICO_COMB_DESCANP(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eSPECIFICO_COMB_DESCANP(this, value);
+                OpenAccessEnhancedSet_eSPECIFICO_COMB_DESCANP(this, value);
             }
         }
         
@@ -635,10 +635,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_eSPECIFICO_COMB_PERC_GLP")]
         public virtual System.Nullable<decimal> ESPECIFICO_COMB_PERC_GLP {
             get {
-                return this.OpenAccessEnhancedGet_eSPECIFICO_COMB_PERC_GLP(this);
+                return OpenAccessEnhancedGet_eSPECIFICO_COMB_PERC_GLP(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eSPECIFICO_COMB_PERC_GLP(this, value);
+                OpenAccessEnhancedSet_eSPECIFICO_COMB_PERC_GLP(this, value);
             }
         }
         
@@ -649,10 +649,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.StorageAttribute("_eSPECIFICO_COMB_PERC_GLGNN")]
         public virtual System.Nullable<decimal> ESPECIFICO_COMB_PERC_GLGNN {
             get {
-                return this.OpenAccessEnhancedGet_eSPECIFICO_COMB_PERC_GLGNN(this);
+                return OpenAccessEnhancedGet_eSPECIFICO_COMB_PERC_GLGNN(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eSPECIFICO_COMB_PERC_GLGNN(this, value);
+                OpenAccessEnhancedSet_eSPECIFICO_COMB_PERC_GLGNN(this, value);
             }
         }
         
@@ -663,10 +663,10 @@ namespace Zenvovia.relatorio.excel.model
         [Telerik.OpenAccess.ColumnAttribute("ESPECIFICO_COMB_PERC_GLGNI", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Numeric, Length=15, Scale=4, SqlType="NUMERIC", IsNullable=true)]
         public virtual System.Nullable<decimal> ESPECIFICO_COMB_PERC_GLGNI {
             get {
-                return this.OpenAccessEnhancedGet_eSPECIFICO_COMB_PERC_GLGNI(this);
+                return OpenAccessEnhancedGet_eSPECIFICO_COMB_PERC_GLGNI(this);
             }
             set {
-                this.OpenAccessEnhancedSet_eSPECIFICO_COMB_PERC_GLGNI(this, value);
+                OpenAccessEnhancedSet_eSPECIFICO_COMB_PERC_GLGNI(this, value);
             }
         }
     }

@@ -242,14 +242,14 @@ namespace Zenvovia.relatorio.excel.model
             // return a value that was never loaded.
             get
             {
-                return this.OpenAccessEnhancedGet_nEMPRESA(this);
+                return OpenAccessEnhancedGet_nEMPRESA(this);
             }
             // Writes must also go through the accessor. Assigning the field directly skips change
             // tracking, so the value is never saved and is left out of the Changed concurrency
             // check.
             set
             {
-                this.OpenAccessEnhancedSet_nEMPRESA(this, value);
+                OpenAccessEnhancedSet_nEMPRESA(this, value);
             }
         }
     
@@ -265,11 +265,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_rEFERENCIA(this);
+                return OpenAccessEnhancedGet_rEFERENCIA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_rEFERENCIA(this, value);
+                OpenAccessEnhancedSet_rEFERENCIA(this, value);
             }
         }
     
@@ -286,11 +286,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_dATA(this);
+                return OpenAccessEnhancedGet_dATA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_dATA(this, value);
+                OpenAccessEnhancedSet_dATA(this, value);
             }
         }
     
@@ -306,11 +306,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_nSEQVENDAS(this);
+                return OpenAccessEnhancedGet_nSEQVENDAS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_nSEQVENDAS(this, value);
+                OpenAccessEnhancedSet_nSEQVENDAS(this, value);
             }
         }
     
@@ -327,11 +327,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_nSEQVENDASPRODUTOS(this);
+                return OpenAccessEnhancedGet_nSEQVENDASPRODUTOS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_nSEQVENDASPRODUTOS(this, value);
+                OpenAccessEnhancedSet_nSEQVENDASPRODUTOS(this, value);
             }
         }
     
@@ -347,11 +347,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cODPRODUTO(this);
+                return OpenAccessEnhancedGet_cODPRODUTO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cODPRODUTO(this, value);
+                OpenAccessEnhancedSet_cODPRODUTO(this, value);
             }
         }
     
@@ -368,11 +368,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_qUANTIDADE(this);
+                return OpenAccessEnhancedGet_qUANTIDADE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_qUANTIDADE(this, value);
+                OpenAccessEnhancedSet_qUANTIDADE(this, value);
             }
         }
     
@@ -389,11 +389,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_aLIQICMS(this);
+                return OpenAccessEnhancedGet_aLIQICMS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_aLIQICMS(this, value);
+                OpenAccessEnhancedSet_aLIQICMS(this, value);
             }
         }
     
@@ -410,11 +410,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_vRDESCONTO(this);
+                return OpenAccessEnhancedGet_vRDESCONTO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_vRDESCONTO(this, value);
+                OpenAccessEnhancedSet_vRDESCONTO(this, value);
             }
         }
     
@@ -429,11 +429,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_aLIQIPI(this);
+                return OpenAccessEnhancedGet_aLIQIPI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_aLIQIPI(this, value);
+                OpenAccessEnhancedSet_aLIQIPI(this, value);
             }
         }
     
@@ -449,11 +449,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_vRBASEIPI(this);
+                return OpenAccessEnhancedGet_vRBASEIPI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_vRBASEIPI(this, value);
+                OpenAccessEnhancedSet_vRBASEIPI(this, value);
             }
         }
     
@@ -465,11 +465,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_vRBASEST(this);
+                return OpenAccessEnhancedGet_vRBASEST(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_vRBASEST(this, value);
+                OpenAccessEnhancedSet_vRBASEST(this, value);
             }
         }
     
@@ -481,11 +481,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_vRIPI(this);
+                return OpenAccessEnhancedGet_vRIPI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_vRIPI(this, value);
+                OpenAccessEnhancedSet_vRIPI(this, value);
             }
         }
     
@@ -497,11 +497,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_vRST(this);
+                return OpenAccessEnhancedGet_vRST(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_vRST(this, value);
+                OpenAccessEnhancedSet_vRST(this, value);
             }
         }
     
@@ -513,11 +513,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_vRBASEICMS(this);
+                return OpenAccessEnhancedGet_vRBASEICMS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_vRBASEICMS(this, value);
+                OpenAccessEnhancedSet_vRBASEICMS(this, value);
             }
         }
     
@@ -529,11 +529,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_vRICMS(this);
+                return OpenAccessEnhancedGet_vRICMS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_vRICMS(this, value);
+                OpenAccessEnhancedSet_vRICMS(this, value);
             }
         }
     
@@ -549,11 +549,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_nSEQVENDASPRODUTOSEXC(this);
+                return OpenAccessEnhancedGet_nSEQVENDASPRODUTOSEXC(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_nSEQVENDASPRODUTOSEXC(this, value);
+                OpenAccessEnhancedSet_nSEQVENDASPRODUTOSEXC(this, value);
             }
         }
     
@@ -569,11 +569,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cTRLESTOQUE(this);
+                return OpenAccessEnhancedGet_cTRLESTOQUE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cTRLESTOQUE(this, value);
+                OpenAccessEnhancedSet_cTRLESTOQUE(this, value);
             }
         }
     
@@ -588,11 +588,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cOMISSAO(this);
+                return OpenAccessEnhancedGet_cOMISSAO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_cOMISSAO(this, value);
+                OpenAccessEnhancedSet_cOMISSAO(this, value);
             }
         }
     
@@ -604,11 +604,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_bASEREPICMS(this);
+                return OpenAccessEnhancedGet_bASEREPICMS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_bASEREPICMS(this, value);
+                OpenAccessEnhancedSet_bASEREPICMS(this, value);
             }
         }
     
@@ -624,11 +624,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_pERREPICMS(this);
+                return OpenAccessEnhancedGet_pERREPICMS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_pERREPICMS(this, value);
+                OpenAccessEnhancedSet_pERREPICMS(this, value);
             }
         }
     
@@ -640,11 +640,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_vRREPICMS(this);
+                return OpenAccessEnhancedGet_vRREPICMS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_vRREPICMS(this, value);
+                OpenAccessEnhancedSet_vRREPICMS(this, value);
             }
         }
     
@@ -656,11 +656,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_bASEREDICMS(this);
+                return OpenAccessEnhancedGet_bASEREDICMS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_bASEREDICMS(this, value);
+                OpenAccessEnhancedSet_bASEREDICMS(this, value);
             }
         }
     
@@ -676,11 +676,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_pERREDICMS(this);
+                return OpenAccessEnhancedGet_pERREDICMS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_pERREDICMS(this, value);
+                OpenAccessEnhancedSet_pERREDICMS(this, value);
             }
         }
     
@@ -692,11 +692,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_vRREDICMS(this);
+                return OpenAccessEnhancedGet_vRREDICMS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_vRREDICMS(this, value);
+                OpenAccessEnhancedSet_vRREDICMS(this, value);
             }
         }
     
@@ -711,11 +711,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_pERMARGAGREG(this);
+                return OpenAccessEnhancedGet_pERMARGAGREG(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_pERMARGAGREG(this, value);
+                OpenAccessEnhancedSet_pERMARGAGREG(this, value);
             }
         }
     
@@ -727,11 +727,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_bASECREDICMS(this);
+                return OpenAccessEnhancedGet_bASECREDICMS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_bASECREDICMS(this, value);
+                OpenAccessEnhancedSet_bASECREDICMS(this, value);
             }
         }
     
@@ -746,11 +746,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_pERCREDICMS(this);
+                return OpenAccessEnhancedGet_pERCREDICMS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_pERCREDICMS(this, value);
+                OpenAccessEnhancedSet_pERCREDICMS(this, value);
             }
         }
     
@@ -762,11 +762,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_vRCREDICMS(this);
+                return OpenAccessEnhancedGet_vRCREDICMS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_vRCREDICMS(this, value);
+                OpenAccessEnhancedSet_vRCREDICMS(this, value);
             }
         }
     
@@ -782,11 +782,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_iSENTOICMS(this);
+                return OpenAccessEnhancedGet_iSENTOICMS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_iSENTOICMS(this, value);
+                OpenAccessEnhancedSet_iSENTOICMS(this, value);
             }
         }
     
@@ -801,11 +801,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_iSENTOIPI(this);
+                return OpenAccessEnhancedGet_iSENTOIPI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_iSENTOIPI(this, value);
+                OpenAccessEnhancedSet_iSENTOIPI(this, value);
             }
         }
     
@@ -820,11 +820,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_pERDESCONTO(this);
+                return OpenAccessEnhancedGet_pERDESCONTO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_pERDESCONTO(this, value);
+                OpenAccessEnhancedSet_pERDESCONTO(this, value);
             }
         }
     
@@ -840,11 +840,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_iNCESTOQUE(this);
+                return OpenAccessEnhancedGet_iNCESTOQUE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_iNCESTOQUE(this, value);
+                OpenAccessEnhancedSet_iNCESTOQUE(this, value);
             }
         }
     
@@ -860,11 +860,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_pRAZOENTREGA(this);
+                return OpenAccessEnhancedGet_pRAZOENTREGA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_pRAZOENTREGA(this, value);
+                OpenAccessEnhancedSet_pRAZOENTREGA(this, value);
             }
         }
     
@@ -879,11 +879,11 @@ namespace Zenvovia.relatorio.excel.model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tRABIPI(this);
+                return OpenAccessEnhancedGet_tRABIPI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSet_tRABIPI(this, value);
+                OpenAccessEnhancedSet_tRABIPI(this, value);
             }
         }
     }

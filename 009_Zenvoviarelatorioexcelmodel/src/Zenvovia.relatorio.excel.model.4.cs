@@ -19,13 +19,13 @@ namespace Zenvovia.relatorio.excel.model
 			// "_aLIQZEROPIS" named in StorageAttribute should not be read directly.
 			get
 			{
-				return this.OpenAccessEnhancedGet_aLIQZEROPIS(this);
+				return OpenAccessEnhancedGet_aLIQZEROPIS(this);
 			}
 			set
 			{
 				// Setting through the enhanced setter lets the ORM see the change. Writing the
 				// storage field directly would bypass that, and the change might not be saved.
-				this.OpenAccessEnhancedSet_aLIQZEROPIS(this, value);
+				OpenAccessEnhancedSet_aLIQZEROPIS(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("ALIQZEROCOFINS", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.String, Length = 1, IsNullable = true, Scale=0, SqlType = "VARCHAR")]
@@ -34,11 +34,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aLIQZEROCOFINS(this);
+				return OpenAccessEnhancedGet_aLIQZEROCOFINS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aLIQZEROCOFINS(this, value);
+				OpenAccessEnhancedSet_aLIQZEROCOFINS(this, value);
 			}
 		}
 		/// <summary>
@@ -53,11 +53,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vRTOTAL(this);
+				return OpenAccessEnhancedGet_vRTOTAL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vRTOTAL(this, value);
+				OpenAccessEnhancedSet_vRTOTAL(this, value);
 			}
 		}
 		/// <summary>
@@ -70,11 +70,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vRUNITCOMIS(this);
+				return OpenAccessEnhancedGet_vRUNITCOMIS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vRUNITCOMIS(this, value);
+				OpenAccessEnhancedSet_vRUNITCOMIS(this, value);
 			}
 		}
 		/// <summary>
@@ -88,11 +88,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_sUBSTITUTOTRIBUTARIO(this);
+				return OpenAccessEnhancedGet_sUBSTITUTOTRIBUTARIO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_sUBSTITUTOTRIBUTARIO(this, value);
+				OpenAccessEnhancedSet_sUBSTITUTOTRIBUTARIO(this, value);
 			}
 		}
 		/// <summary>
@@ -106,11 +106,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vRPRECOMAXIMO(this);
+				return OpenAccessEnhancedGet_vRPRECOMAXIMO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vRPRECOMAXIMO(this, value);
+				OpenAccessEnhancedSet_vRPRECOMAXIMO(this, value);
 			}
 		}
 		/// <summary>
@@ -123,11 +123,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODFISCALPROD(this);
+				return OpenAccessEnhancedGet_cODFISCALPROD(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cODFISCALPROD(this, value);
+				OpenAccessEnhancedSet_cODFISCALPROD(this, value);
 			}
 		}
 		/// <summary>
@@ -139,11 +139,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_dESCRICAO(this);
+				return OpenAccessEnhancedGet_dESCRICAO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_dESCRICAO(this, value);
+				OpenAccessEnhancedSet_dESCRICAO(this, value);
 			}
 		}
 		/// <summary>
@@ -156,11 +156,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODORIMERC(this);
+				return OpenAccessEnhancedGet_cODORIMERC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cODORIMERC(this, value);
+				OpenAccessEnhancedSet_cODORIMERC(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("CODTRIBICMS", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.StringVariableLength, Length = 3, IsNullable = true, Scale=0, SqlType = "VARCHAR")]
@@ -169,11 +169,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODTRIBICMS(this);
+				return OpenAccessEnhancedGet_cODTRIBICMS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cODTRIBICMS(this, value);
+				OpenAccessEnhancedSet_cODTRIBICMS(this, value);
 			}
 		}
 		/// <summary>
@@ -187,11 +187,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODORIMERCSIMPREM(this);
+				return OpenAccessEnhancedGet_cODORIMERCSIMPREM(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cODORIMERCSIMPREM(this, value);
+				OpenAccessEnhancedSet_cODORIMERCSIMPREM(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("CODTRIBICMSSIMPREM", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.StringVariableLength, Length = 3, IsNullable = true, Scale=0, SqlType = "VARCHAR")]
@@ -200,11 +200,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODTRIBICMSSIMPREM(this);
+				return OpenAccessEnhancedGet_cODTRIBICMSSIMPREM(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cODTRIBICMSSIMPREM(this, value);
+				OpenAccessEnhancedSet_cODTRIBICMSSIMPREM(this, value);
 			}
 		}
 		/// <summary>
@@ -216,11 +216,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vRACRESCIMO(this);
+				return OpenAccessEnhancedGet_vRACRESCIMO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vRACRESCIMO(this, value);
+				OpenAccessEnhancedSet_vRACRESCIMO(this, value);
 			}
 		}
 		/// <summary>
@@ -233,11 +233,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pERACRESCIMO(this);
+				return OpenAccessEnhancedGet_pERACRESCIMO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pERACRESCIMO(this, value);
+				OpenAccessEnhancedSet_pERACRESCIMO(this, value);
 			}
 		}
 		/// <summary>
@@ -250,11 +250,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vRACRESCAUX(this);
+				return OpenAccessEnhancedGet_vRACRESCAUX(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vRACRESCAUX(this, value);
+				OpenAccessEnhancedSet_vRACRESCAUX(this, value);
 			}
 		}
 		/// <summary>
@@ -267,11 +267,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_iCMSNTRIB(this);
+				return OpenAccessEnhancedGet_iCMSNTRIB(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_iCMSNTRIB(this, value);
+				OpenAccessEnhancedSet_iCMSNTRIB(this, value);
 			}
 		}
 		/// <summary>
@@ -284,11 +284,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aDCIPIBASEICMS(this);
+				return OpenAccessEnhancedGet_aDCIPIBASEICMS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aDCIPIBASEICMS(this, value);
+				OpenAccessEnhancedSet_aDCIPIBASEICMS(this, value);
 			}
 		}
 		/// <summary>
@@ -300,11 +300,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vRDESCONTOESP(this);
+				return OpenAccessEnhancedGet_vRDESCONTOESP(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vRDESCONTOESP(this, value);
+				OpenAccessEnhancedSet_vRDESCONTOESP(this, value);
 			}
 		}
 		/// <summary>
@@ -316,11 +316,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vRUNITAOAPLICMATPRIMA(this);
+				return OpenAccessEnhancedGet_vRUNITAOAPLICMATPRIMA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vRUNITAOAPLICMATPRIMA(this, value);
+				OpenAccessEnhancedSet_vRUNITAOAPLICMATPRIMA(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("VRMATPRIMAAPLIC", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Decimal, Length = 15, IsNullable = true, Scale=5, SqlType = "NUMERIC")]
@@ -329,11 +329,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vRMATPRIMAAPLIC(this);
+				return OpenAccessEnhancedGet_vRMATPRIMAAPLIC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vRMATPRIMAAPLIC(this, value);
+				OpenAccessEnhancedSet_vRMATPRIMAAPLIC(this, value);
 			}
 		}
 		/// <summary>
@@ -345,11 +345,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pERCMATPRIMAAPLIC(this);
+				return OpenAccessEnhancedGet_pERCMATPRIMAAPLIC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pERCMATPRIMAAPLIC(this, value);
+				OpenAccessEnhancedSet_pERCMATPRIMAAPLIC(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("FORCLIALIQZEROICMS", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.String, Length = 1, IsNullable = true, Scale=0, SqlType = "VARCHAR")]
@@ -358,11 +358,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_fORCLIALIQZEROICMS(this);
+				return OpenAccessEnhancedGet_fORCLIALIQZEROICMS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_fORCLIALIQZEROICMS(this, value);
+				OpenAccessEnhancedSet_fORCLIALIQZEROICMS(this, value);
 			}
 		}
 		/// <summary>
@@ -376,11 +376,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vRFRETE(this);
+				return OpenAccessEnhancedGet_vRFRETE(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vRFRETE(this, value);
+				OpenAccessEnhancedSet_vRFRETE(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("VRSEGURO", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Decimal, Length = 15, IsNullable = true, Scale=2, SqlType = "NUMERIC")]
@@ -389,11 +389,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vRSEGURO(this);
+				return OpenAccessEnhancedGet_vRSEGURO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vRSEGURO(this, value);
+				OpenAccessEnhancedSet_vRSEGURO(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("VROUTRASDESPAC", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Decimal, Length = 15, IsNullable = true, Scale=2, SqlType = "NUMERIC")]
@@ -402,11 +402,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vROUTRASDESPAC(this);
+				return OpenAccessEnhancedGet_vROUTRASDESPAC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vROUTRASDESPAC(this, value);
+				OpenAccessEnhancedSet_vROUTRASDESPAC(this, value);
 			}
 		}
 		/// <summary>
@@ -419,11 +419,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aLIQICMSINTERNA(this);
+				return OpenAccessEnhancedGet_aLIQICMSINTERNA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aLIQICMSINTERNA(this, value);
+				OpenAccessEnhancedSet_aLIQICMSINTERNA(this, value);
 			}
 		}
 		/// <summary>
@@ -436,11 +436,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISCST(this);
+				return OpenAccessEnhancedGet_pISCST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pISCST(this, value);
+				OpenAccessEnhancedSet_pISCST(this, value);
 			}
 		}
 		/// <summary>
@@ -452,11 +452,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISALIQUOTA(this);
+				return OpenAccessEnhancedGet_pISALIQUOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pISALIQUOTA(this, value);
+				OpenAccessEnhancedSet_pISALIQUOTA(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("PISST", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.String, Length = 1, IsNullable = true, Scale=0, SqlType = "VARCHAR")]
@@ -465,11 +465,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISST(this);
+				return OpenAccessEnhancedGet_pISST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pISST(this, value);
+				OpenAccessEnhancedSet_pISST(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("PISSTALIQUOTA", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Decimal, Length = 5, IsNullable = true, Scale=2, SqlType = "NUMERIC")]
@@ -478,11 +478,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISSTALIQUOTA(this);
+				return OpenAccessEnhancedGet_pISSTALIQUOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pISSTALIQUOTA(this, value);
+				OpenAccessEnhancedSet_pISSTALIQUOTA(this, value);
 			}
 		}
 		/// <summary>
@@ -496,11 +496,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISVR(this);
+				return OpenAccessEnhancedGet_pISVR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pISVR(this, value);
+				OpenAccessEnhancedSet_pISVR(this, value);
 			}
 		}
 		/// <summary>
@@ -513,11 +513,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOFINSCST(this);
+				return OpenAccessEnhancedGet_cOFINSCST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOFINSCST(this, value);
+				OpenAccessEnhancedSet_cOFINSCST(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("COFINSALIQUOTA", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Decimal, Length = 5, IsNullable = true, Scale=2, SqlType = "NUMERIC")]
@@ -526,11 +526,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOFINSALIQUOTA(this);
+				return OpenAccessEnhancedGet_cOFINSALIQUOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOFINSALIQUOTA(this, value);
+				OpenAccessEnhancedSet_cOFINSALIQUOTA(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("COFINSST", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.String, Length = 1, IsNullable = true, Scale=0, SqlType = "VARCHAR")]
@@ -539,11 +539,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOFINSST(this);
+				return OpenAccessEnhancedGet_cOFINSST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOFINSST(this, value);
+				OpenAccessEnhancedSet_cOFINSST(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("COFINSSTALIQUOTA", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Decimal, Length = 5, IsNullable = true, Scale=2, SqlType = "NUMERIC")]
@@ -552,11 +552,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOFINSSTALIQUOTA(this);
+				return OpenAccessEnhancedGet_cOFINSSTALIQUOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOFINSSTALIQUOTA(this, value);
+				OpenAccessEnhancedSet_cOFINSSTALIQUOTA(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("COFINSVR", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Decimal, Length = 17, IsNullable = true, Scale=3, SqlType = "NUMERIC")]
@@ -565,11 +565,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOFINSVR(this);
+				return OpenAccessEnhancedGet_cOFINSVR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOFINSVR(this, value);
+				OpenAccessEnhancedSet_cOFINSVR(this, value);
 			}
 		}
 		/// <summary>
@@ -581,11 +581,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISSTVR(this);
+				return OpenAccessEnhancedGet_pISSTVR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pISSTVR(this, value);
+				OpenAccessEnhancedSet_pISSTVR(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("COFINSSTVR", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Decimal, Length = 15, IsNullable = true, Scale=2, SqlType = "NUMERIC")]
@@ -594,11 +594,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOFINSSTVR(this);
+				return OpenAccessEnhancedGet_cOFINSSTVR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOFINSSTVR(this, value);
+				OpenAccessEnhancedSet_cOFINSSTVR(this, value);
 			}
 		}
 		/// <summary>
@@ -611,11 +611,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISBASEVR(this);
+				return OpenAccessEnhancedGet_pISBASEVR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pISBASEVR(this, value);
+				OpenAccessEnhancedSet_pISBASEVR(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("PISSTBASEVR", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Decimal, Length = 15, IsNullable = true, Scale=2, SqlType = "NUMERIC")]
@@ -624,11 +624,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISSTBASEVR(this);
+				return OpenAccessEnhancedGet_pISSTBASEVR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pISSTBASEVR(this, value);
+				OpenAccessEnhancedSet_pISSTBASEVR(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("COFINSBASEVR", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Decimal, Length = 15, IsNullable = true, Scale=2, SqlType = "NUMERIC")]
@@ -637,11 +637,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOFINSBASEVR(this);
+				return OpenAccessEnhancedGet_cOFINSBASEVR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOFINSBASEVR(this, value);
+				OpenAccessEnhancedSet_cOFINSBASEVR(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("COFINSSTBASEVR", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Decimal, Length = 15, IsNullable = true, Scale=2, SqlType = "NUMERIC")]
@@ -650,11 +650,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOFINSSTBASEVR(this);
+				return OpenAccessEnhancedGet_cOFINSSTBASEVR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOFINSSTBASEVR(this, value);
+				OpenAccessEnhancedSet_cOFINSSTBASEVR(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("ABATERVRDESCONTOST", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.String, Length = 1, IsNullable = true, Scale=0, SqlType = "VARCHAR")]
@@ -663,11 +663,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aBATERVRDESCONTOST(this);
+				return OpenAccessEnhancedGet_aBATERVRDESCONTOST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aBATERVRDESCONTOST(this, value);
+				OpenAccessEnhancedSet_aBATERVRDESCONTOST(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("SIMPLESREMESSA", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.String, Length = 1, IsNullable = true, Scale=0, SqlType = "VARCHAR")]
@@ -676,11 +676,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_sIMPLESREMESSA(this);
+				return OpenAccessEnhancedGet_sIMPLESREMESSA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_sIMPLESREMESSA(this, value);
+				OpenAccessEnhancedSet_sIMPLESREMESSA(this, value);
 			}
 		}
 		/// <summary>
@@ -693,11 +693,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pRECOMAXCONSUMIDOR(this);
+				return OpenAccessEnhancedGet_pRECOMAXCONSUMIDOR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pRECOMAXCONSUMIDOR(this, value);
+				OpenAccessEnhancedSet_pRECOMAXCONSUMIDOR(this, value);
 			}
 		}
 		/// <summary>
@@ -709,11 +709,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_oBS(this);
+				return OpenAccessEnhancedGet_oBS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_oBS(this, value);
+				OpenAccessEnhancedSet_oBS(this, value);
 			}
 		}
 		/// <summary>
@@ -726,11 +726,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aDSEGODFRETEIPI(this);
+				return OpenAccessEnhancedGet_aDSEGODFRETEIPI(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aDSEGODFRETEIPI(this, value);
+				OpenAccessEnhancedSet_aDSEGODFRETEIPI(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("ADSEGODFRETEICMS", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.String, Length = 1, IsNullable = true, Scale=0, SqlType = "VARCHAR")]
@@ -739,11 +739,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aDSEGODFRETEICMS(this);
+				return OpenAccessEnhancedGet_aDSEGODFRETEICMS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aDSEGODFRETEICMS(this, value);
+				OpenAccessEnhancedSet_aDSEGODFRETEICMS(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("ALIQICMSEXTERNA", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.Decimal, Length = 5, IsNullable = true, Scale=2, SqlType = "NUMERIC")]
@@ -752,11 +752,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aLIQICMSEXTERNA(this);
+				return OpenAccessEnhancedGet_aLIQICMSEXTERNA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aLIQICMSEXTERNA(this, value);
+				OpenAccessEnhancedSet_aLIQICMSEXTERNA(this, value);
 			}
 		}
 		/// <summary>
@@ -768,11 +768,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vRREPREDICMS(this);
+				return OpenAccessEnhancedGet_vRREPREDICMS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vRREPREDICMS(this, value);
+				OpenAccessEnhancedSet_vRREPREDICMS(this, value);
 			}
 		}
 		[global::Telerik.OpenAccess.ColumnAttribute("REPDIFREDICMSDESC", OpenAccessType = global::Telerik.OpenAccess.OpenAccessType.String, Length = 1, IsNullable = true, Scale=0, SqlType = "VARCHAR")]
@@ -781,11 +781,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_rEPDIFREDICMSDESC(this);
+				return OpenAccessEnhancedGet_rEPDIFREDICMSDESC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_rEPDIFREDICMSDESC(this, value);
+				OpenAccessEnhancedSet_rEPDIFREDICMSDESC(this, value);
 			}
 		}
 		/// <summary>
@@ -797,11 +797,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cHASSI(this);
+				return OpenAccessEnhancedGet_cHASSI(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cHASSI(this, value);
+				OpenAccessEnhancedSet_cHASSI(this, value);
 			}
 		}
 		/// <summary>
@@ -814,11 +814,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cNPJCONCESSIONARIA(this);
+				return OpenAccessEnhancedGet_cNPJCONCESSIONARIA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cNPJCONCESSIONARIA(this, value);
+				OpenAccessEnhancedSet_cNPJCONCESSIONARIA(this, value);
 			}
 		}
 		/// <summary>
@@ -830,11 +830,11 @@ namespace Zenvovia.relatorio.excel.model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_tIPOOPMONTADORACONC(this);
+				return OpenAccessEnhancedGet_tIPOOPMONTADORACONC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tIPOOPMONTADORACONC(this, value);
+				OpenAccessEnhancedSet_tIPOOPMONTADORACONC(this, value);
 			}
 		}
 	}

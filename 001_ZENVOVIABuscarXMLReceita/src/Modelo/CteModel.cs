@@ -967,7 +967,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     UFFim = UFFim,
                     xMunFim = frsqFim,
                     cMunFim = cte.CTe.infCte.dest.enderDest.cMun,
-                    cCT = cte.protCTe.infProt.chCTe.Substring(34, 8),//cCT
+                    cCT = cte.protCTe.infProt.chCTe.Substring(35, 8),//cCT
                     cDV = cte.protCTe.infProt.chCTe.Substring(43), //digito verificador
                     nCT = nCT,
                     serie = serie,

@@ -331,8 +331,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         case "7":
                             origemImposto = Torig.Item7;
                             break;
-                        // Page code "9" maps to Torig.Item8.
-                        case "9":
+                        case "8":
                             origemImposto = Torig.Item8;
                             break;
                     }
@@ -1388,7 +1387,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 var str1 = StringUtils.GetContentString(html, "\">", "</div>").Trim();
                 TNFeInfNFeTranspModFrete modFrete = TNFeInfNFeTranspModFrete.Item0;
                 var parts1 = str1.Split(new char[] { '-' });
-                // Page code "9" maps to Item3. Any unmatched code keeps Item0.
+                // Any unmatched code keeps Item0.
                 if (parts1.Count() >= 2)
                 {
                     if (parts1[0].Trim() == "0.00")
@@ -1398,7 +1397,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     else if (parts1[0].Trim() == "2")
                         modFrete = TNFeInfNFeTranspModFrete.Item2;
                     else if (parts1[0].Trim() == "9")
-                        modFrete = TNFeInfNFeTranspModFrete.Item3;
+                        modFrete = TNFeInfNFeTranspModFrete.Item9;
                 }
                  
                 return new TNFeInfNFeTransp

@@ -6,7 +6,6 @@ using System.Text;
 using System.Web;
 using ZENVOVIA.BuscarXMLReceita.Utils;
 using Zenvovia.NFe.Entity.TresUmZero;
-using Zenvovia.NFe.Entity.TresUmZero.Utils;
 
 namespace ZENVOVIA.BuscarXMLReceita.Modelo
 {
@@ -171,7 +170,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
 
                     // indTot defaults to 1. It only becomes 0 when the origem cell reads like "0 -
                     // …", meaning a code, a dash and a description.
-                    var totalIndicator = TNFeInfNFeDetProdIndTot._1;
+                    var totalIndicator = TNFeInfNFeDetProdIndTot.Item1;
 
                     {
                         // Coded cells on the page take the form "code - description". Splitting on
@@ -181,7 +180,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
 
                         if (temp.Count() >= 2)
                         {
-                            totalIndicator = temp[0].Trim() == "0" ? TNFeInfNFeDetProdIndTot._0 : TNFeInfNFeDetProdIndTot._1;
+                            totalIndicator = temp[0].Trim() == "0" ? TNFeInfNFeDetProdIndTot.Item0 : TNFeInfNFeDetProdIndTot.Item1;
                         }
                     }
                     
@@ -324,7 +323,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
 
                 string sOrig = StringUtils.GetContentString(icms[0], "<span>", "</span>").Trim();
                 // orig defaults to 0 when the cell is empty or has no "code - description" form.
-                var orig = Torig._0;
+                var orig = Torig.Item0;
 
                 string[] origs = sOrig.Split('-');
 
@@ -333,31 +332,31 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     switch (origs[0].Trim())
                     {
                         case "0":
-                            orig = Torig._0;
+                            orig = Torig.Item0;
                             break;
                         case "1":
-                            orig = Torig._1;
+                            orig = Torig.Item1;
                             break;
                         case "2":
-                            orig = Torig._2;
+                            orig = Torig.Item2;
                             break;
                         case "3":
-                            orig = Torig._3;
+                            orig = Torig.Item3;
                             break;
                         case "4":
-                            orig = Torig._4;
+                            orig = Torig.Item4;
                             break;
                         case "5":
-                            orig = Torig._5;
+                            orig = Torig.Item5;
                             break;
                         case "6":
-                            orig = Torig._6;
+                            orig = Torig.Item6;
                             break;
                         case "7":
-                            orig = Torig._7;
+                            orig = Torig.Item7;
                             break;
-                        case "9":
-                            orig = Torig._8;
+                        case "8":
+                            orig = Torig.Item8;
                             break;
                     }
                 }
@@ -389,30 +388,30 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                             // text. It stays at 0 unless a code from 0 to 3 is found.
                             string[] temp = vBC2.Split('-');
 
-                            var modBC = TNFeInfNFeDetImpostoICMSICMS00ModBC._0;
+                            var modBC = TNFeInfNFeDetImpostoICMSICMS00ModBC.Item0;
 
                             if (temp.Count() >= 2)
                             {
                                 switch (temp[0].Trim())
                                 {
                                     case "0":
-                                        modBC = TNFeInfNFeDetImpostoICMSICMS00ModBC._0;
+                                        modBC = TNFeInfNFeDetImpostoICMSICMS00ModBC.Item0;
                                         break;
                                     case "1":
-                                        modBC = TNFeInfNFeDetImpostoICMSICMS00ModBC._1;
+                                        modBC = TNFeInfNFeDetImpostoICMSICMS00ModBC.Item1;
                                         break;
                                     case "2":
-                                        modBC = TNFeInfNFeDetImpostoICMSICMS00ModBC._2;
+                                        modBC = TNFeInfNFeDetImpostoICMSICMS00ModBC.Item2;
                                         break;
                                     case "3":
-                                        modBC = TNFeInfNFeDetImpostoICMSICMS00ModBC._3;
+                                        modBC = TNFeInfNFeDetImpostoICMSICMS00ModBC.Item3;
                                         break;
                                 }
                             }
 
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMS00()
                             {
-                                CST = TNFeInfNFeDetImpostoICMSICMS00CST._00,
+                                CST = TNFeInfNFeDetImpostoICMSICMS00CST.Item00,
                                 orig = orig,
                                 modBC = modBC,
                                 vICMS = vIcms,
@@ -440,23 +439,23 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
 
                             string[] temp = modBCStr.Split('-');
 
-                            var modBC = TNFeInfNFeDetImpostoICMSICMS10ModBC._0;
+                            var modBC = TNFeInfNFeDetImpostoICMSICMS10ModBC.Item0;
 
                             if (temp.Count() >= 2)
                             {
                                 switch (temp[0].Trim())
                                 {
                                     case "0":
-                                        modBC = TNFeInfNFeDetImpostoICMSICMS10ModBC._0;
+                                        modBC = TNFeInfNFeDetImpostoICMSICMS10ModBC.Item0;
                                         break;
                                     case "1":
-                                        modBC = TNFeInfNFeDetImpostoICMSICMS10ModBC._1;
+                                        modBC = TNFeInfNFeDetImpostoICMSICMS10ModBC.Item1;
                                         break;
                                     case "2":
-                                        modBC = TNFeInfNFeDetImpostoICMSICMS10ModBC._2;
+                                        modBC = TNFeInfNFeDetImpostoICMSICMS10ModBC.Item2;
                                         break;
                                     case "3":
-                                        modBC = TNFeInfNFeDetImpostoICMSICMS10ModBC._3;
+                                        modBC = TNFeInfNFeDetImpostoICMSICMS10ModBC.Item3;
                                         break;
                                 }
                             }
@@ -465,36 +464,36 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
 
                             // The ST base mode accepts codes 0 to 5, a wider range than the
                             // own-ICMS base mode.
-                            var modBCST = TNFeInfNFeDetImpostoICMSICMS10ModBCST._0;
+                            var modBCST = TNFeInfNFeDetImpostoICMSICMS10ModBCST.Item0;
 
                             if (temp2.Count() >= 2)
                             {
                                 switch (temp2[0].Trim())
                                 {
                                     case "0":
-                                        modBCST = TNFeInfNFeDetImpostoICMSICMS10ModBCST._0;
+                                        modBCST = TNFeInfNFeDetImpostoICMSICMS10ModBCST.Item0;
                                         break;
                                     case "1":
-                                        modBCST = TNFeInfNFeDetImpostoICMSICMS10ModBCST._1;
+                                        modBCST = TNFeInfNFeDetImpostoICMSICMS10ModBCST.Item1;
                                         break;
                                     case "2":
-                                        modBCST = TNFeInfNFeDetImpostoICMSICMS10ModBCST._2;
+                                        modBCST = TNFeInfNFeDetImpostoICMSICMS10ModBCST.Item2;
                                         break;
                                     case "3":
-                                        modBCST = TNFeInfNFeDetImpostoICMSICMS10ModBCST._3;
+                                        modBCST = TNFeInfNFeDetImpostoICMSICMS10ModBCST.Item3;
                                         break;
                                     case "4":
-                                        modBCST = TNFeInfNFeDetImpostoICMSICMS10ModBCST._4;
+                                        modBCST = TNFeInfNFeDetImpostoICMSICMS10ModBCST.Item4;
                                         break;
                                     case "5":
-                                        modBCST = TNFeInfNFeDetImpostoICMSICMS10ModBCST._5;
+                                        modBCST = TNFeInfNFeDetImpostoICMSICMS10ModBCST.Item5;
                                         break;
                                 }
                             }
 
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMS10()
                             {
-                                CST = TNFeInfNFeDetImpostoICMSICMS10CST._10,
+                                CST = TNFeInfNFeDetImpostoICMSICMS10CST.Item10,
                                 orig = orig,
                                 vBC = vBC,
                                 vBCST = vBCST,
@@ -515,7 +514,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         case "20":
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMS20()
                             {
-                                CST = TNFeInfNFeDetImpostoICMSICMS20CST._20,
+                                CST = TNFeInfNFeDetImpostoICMSICMS20CST.Item20,
                                 orig = orig
                             };
                             break;
@@ -523,7 +522,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         case "30":
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMS30()
                             {
-                                CST = TNFeInfNFeDetImpostoICMSICMS30CST._30,
+                                CST = TNFeInfNFeDetImpostoICMSICMS30CST.Item30,
                                 orig = orig
                             };
                             break;
@@ -531,7 +530,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         case "40":
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMS40()
                             {
-                                CST = TNFeInfNFeDetImpostoICMSICMS40CST._40,
+                                CST = TNFeInfNFeDetImpostoICMSICMS40CST.Item40,
                                 orig = orig
                             };
                             break;
@@ -543,7 +542,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                             string vIcmsDesom = StringUtils.GetContentString(icms[2], "<span>", "</span>").Replace(".", "").Replace(",", ".").Trim();
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMS40()
                             {
-                                CST = TNFeInfNFeDetImpostoICMSICMS40CST._41,
+                                CST = TNFeInfNFeDetImpostoICMSICMS40CST.Item41,
                                 orig = orig,
                                 vICMSDeson = vIcmsDesom
                             };
@@ -553,7 +552,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         case "50":
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMS40()
                             {
-                                CST = TNFeInfNFeDetImpostoICMSICMS40CST._50,
+                                CST = TNFeInfNFeDetImpostoICMSICMS40CST.Item50,
                                 orig = orig
                             };
                             break;
@@ -561,7 +560,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         case "51":
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMS51()
                             {
-                                CST = TNFeInfNFeDetImpostoICMSICMS51CST._51,
+                                CST = TNFeInfNFeDetImpostoICMSICMS51CST.Item51,
                                 orig = orig
                             };
                             break;
@@ -574,7 +573,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                             string vICMSSTRet = StringUtils.GetContentString(icms[3], "<span>", "</span>").Replace(".", "").Replace(",", ".").Trim();
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMS60()
                             {
-                                CST = TNFeInfNFeDetImpostoICMSICMS60CST._60,
+                                CST = TNFeInfNFeDetImpostoICMSICMS60CST.Item60,
                                 orig = orig,
                                 vBCSTRet = vBCSTRet,
                                 vICMSSTRet = vICMSSTRet
@@ -585,7 +584,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         case "90":
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMS90()
                             {
-                                CST = TNFeInfNFeDetImpostoICMSICMS90CST._90,
+                                CST = TNFeInfNFeDetImpostoICMSICMS90CST.Item90,
                                 orig = orig
                             };
                             break;
@@ -593,7 +592,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         case "101":
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMSSN101()
                             {
-                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN101CSOSN._101,
+                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN101CSOSN.Item101,
                                 orig = orig
                             };
                             break;
@@ -601,7 +600,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         case "102":
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMSSN102()
                             {
-                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN102CSOSN._102,
+                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN102CSOSN.Item102,
                                 orig = orig
                             };
                             break;
@@ -611,7 +610,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         case "103":
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMSSN102()
                             {
-                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN102CSOSN._103,
+                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN102CSOSN.Item103,
                                 orig = orig
                             };
                             break;
@@ -619,7 +618,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         case "300":
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMSSN102()
                             {
-                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN102CSOSN._300,
+                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN102CSOSN.Item300,
                                 orig = orig
                             };
                             break;
@@ -627,21 +626,21 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         case "400":
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMSSN102()
                             {
-                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN102CSOSN._400,
+                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN102CSOSN.Item400,
                                 orig = orig
                             };
                             break;
                         case "201":
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMSSN201()
                             {
-                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN201CSOSN._201,
+                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN201CSOSN.Item201,
                                 orig = orig
                             };
                             break;
                         case "202":
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMSSN202()
                             {
-                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN202CSOSN._202,
+                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN202CSOSN.Item202,
                                 orig = orig
                             };
                             break;
@@ -649,14 +648,14 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                             // CSOSN 203 shares the 202 class.
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMSSN202()
                             {
-                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN202CSOSN._203,
+                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN202CSOSN.Item203,
                                 orig = orig
                             };
                             break;
                         case "500":
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMSSN500()
                             {
-                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN500CSOSN._500,
+                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN500CSOSN.Item500,
                                 orig = orig
                             };
                             break;
@@ -682,52 +681,52 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
 
                             string[] temp = modBCStr.Split('-');
 
-                            var modBC = TNFeInfNFeDetImpostoICMSICMS70ModBC._0;
+                            var modBC = TNFeInfNFeDetImpostoICMSICMS70ModBC.Item0;
 
                             if (temp.Count() >= 2)
                             {
                                 switch (temp[0].Trim())
                                 {
                                     case "0":
-                                        modBC = TNFeInfNFeDetImpostoICMSICMS70ModBC._0;
+                                        modBC = TNFeInfNFeDetImpostoICMSICMS70ModBC.Item0;
                                         break;
                                     case "1":
-                                        modBC = TNFeInfNFeDetImpostoICMSICMS70ModBC._1;
+                                        modBC = TNFeInfNFeDetImpostoICMSICMS70ModBC.Item1;
                                         break;
                                     case "2":
-                                        modBC = TNFeInfNFeDetImpostoICMSICMS70ModBC._2;
+                                        modBC = TNFeInfNFeDetImpostoICMSICMS70ModBC.Item2;
                                         break;
                                     case "3":
-                                        modBC = TNFeInfNFeDetImpostoICMSICMS70ModBC._3;
+                                        modBC = TNFeInfNFeDetImpostoICMSICMS70ModBC.Item3;
                                         break;
                                 }
                             }
 
                             string[] temp2 = modBCStStr.Split('-');
 
-                            var modBCST = TNFeInfNFeDetImpostoICMSICMS70ModBCST._0;
+                            var modBCST = TNFeInfNFeDetImpostoICMSICMS70ModBCST.Item0;
 
                             if (temp2.Count() >= 2)
                             {
                                 switch (temp2[0].Trim())
                                 {
                                     case "0":
-                                        modBCST = TNFeInfNFeDetImpostoICMSICMS70ModBCST._0;
+                                        modBCST = TNFeInfNFeDetImpostoICMSICMS70ModBCST.Item0;
                                         break;
                                     case "1":
-                                        modBCST = TNFeInfNFeDetImpostoICMSICMS70ModBCST._1;
+                                        modBCST = TNFeInfNFeDetImpostoICMSICMS70ModBCST.Item1;
                                         break;
                                     case "2":
-                                        modBCST = TNFeInfNFeDetImpostoICMSICMS70ModBCST._2;
+                                        modBCST = TNFeInfNFeDetImpostoICMSICMS70ModBCST.Item2;
                                         break;
                                     case "3":
-                                        modBCST = TNFeInfNFeDetImpostoICMSICMS70ModBCST._3;
+                                        modBCST = TNFeInfNFeDetImpostoICMSICMS70ModBCST.Item3;
                                         break;
                                     case "4":
-                                        modBCST = TNFeInfNFeDetImpostoICMSICMS70ModBCST._4;
+                                        modBCST = TNFeInfNFeDetImpostoICMSICMS70ModBCST.Item4;
                                         break;
                                     case "5":
-                                        modBCST = TNFeInfNFeDetImpostoICMSICMS70ModBCST._5;
+                                        modBCST = TNFeInfNFeDetImpostoICMSICMS70ModBCST.Item5;
                                         break;
                                 }
                             }
@@ -736,27 +735,27 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
 
                             // The relief reason defaults to 12 when the cell is empty. Only codes
                             // 3, 9 and 12 are recognised.
-                            var motDesICMS = TNFeInfNFeDetImpostoICMSICMS70MotDesICMS._12;
+                            var motDesICMS = TNFeInfNFeDetImpostoICMSICMS70MotDesICMS.Item12;
 
                             if (temp3.Count() >= 2)
                             {
                                 switch (temp3[0].Trim())
                                 {
                                     case "3":
-                                        motDesICMS = TNFeInfNFeDetImpostoICMSICMS70MotDesICMS._3;
+                                        motDesICMS = TNFeInfNFeDetImpostoICMSICMS70MotDesICMS.Item3;
                                         break;
                                     case "9":
-                                        motDesICMS = TNFeInfNFeDetImpostoICMSICMS70MotDesICMS._9;
+                                        motDesICMS = TNFeInfNFeDetImpostoICMSICMS70MotDesICMS.Item9;
                                         break;
                                     case "12":
-                                        motDesICMS = TNFeInfNFeDetImpostoICMSICMS70MotDesICMS._12;
+                                        motDesICMS = TNFeInfNFeDetImpostoICMSICMS70MotDesICMS.Item12;
                                         break;
                                 }
                             }
 
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMS70()
                             {
-                                CST = TNFeInfNFeDetImpostoICMSICMS70CST._70,
+                                CST = TNFeInfNFeDetImpostoICMSICMS70CST.Item70,
                                 orig = orig,
                                 modBC = modBC,
                                 modBCST = modBCST,
@@ -779,7 +778,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         case "900":
                             icmsTmp = new TNFeInfNFeDetImpostoICMSICMSSN900()
                             {
-                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN900CSOSN._900,
+                                CSOSN = TNFeInfNFeDetImpostoICMSICMSSN900CSOSN.Item900,
                                 orig = orig
                             };
                             break;
@@ -832,7 +831,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 string pIpi = StringUtils.GetContentString(tds[10], "<span>", "</span>").Replace(".", "").Replace(",", ".").Trim();
 
                 // The IPI CST defaults to 00. Only 00, 49, 50 and 99 are recognised.
-                var cstTipo = TIpiIPITribCST._00;
+                var cstTipo = TIpiIPITribCST.Item00;
                 
                 {
                     var temp = cst.Split('-');
@@ -842,16 +841,16 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         switch (temp[0].Trim())
                         {
                             case "00":
-                                cstTipo = TIpiIPITribCST._00;
+                                cstTipo = TIpiIPITribCST.Item00;
                                 break;
                             case "49":
-                                cstTipo = TIpiIPITribCST._49;
+                                cstTipo = TIpiIPITribCST.Item49;
                                 break;
                             case "50":
-                                cstTipo = TIpiIPITribCST._50;
+                                cstTipo = TIpiIPITribCST.Item50;
                                 break;
                             case "99":
-                                cstTipo = TIpiIPITribCST._99;
+                                cstTipo = TIpiIPITribCST.Item99;
                                 break;
                         }
                     }
@@ -870,7 +869,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                                     CST = cstTipo,
                                     vIPI = vIpi,
                                     Items = new[] {vBC, qUnid, vUnid, pIpi},
-                                    ItemsElementName = new[] {ItemsChoiceType.qUnid, ItemsChoiceType.vUnid, ItemsChoiceType.vBC, ItemsChoiceType.pIPI},
+                                    ItemsElementName = new[] {ItemsChoiceType.vBC, ItemsChoiceType.qUnid, ItemsChoiceType.vUnid, ItemsChoiceType.pIPI},
                                 }
                     };
 
@@ -910,7 +909,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         vBCUFDest = vBCUFDest,
                         pFCPUFDest = pFCPUFDest,
                         pICMSUFDest = pICMSUFDest,
-                        pICMSInter = TNFeInfNFeDetImpostoICMSUFDestPICMSInter._10,
+                        pICMSInter = TNFeInfNFeDetImpostoICMSUFDestPICMSInter.Item400,
                         pICMSInterPart = pICMSInterPart,
                         vFCPUFDest = vFCPUFDest,
                         vICMSUFDest = vICMSUFDest,
@@ -949,110 +948,110 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     switch (csts[0].Trim())
                     {
                         case "01":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISAliq() {CST = TNFeInfNFeDetImpostoPISPISAliqCST._01};
+                            pisItem = new TNFeInfNFeDetImpostoPISPISAliq() {CST = TNFeInfNFeDetImpostoPISPISAliqCST.Item01};
                             break;
 
                         case "02":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISAliq() {CST = TNFeInfNFeDetImpostoPISPISAliqCST._02};
+                            pisItem = new TNFeInfNFeDetImpostoPISPISAliq() {CST = TNFeInfNFeDetImpostoPISPISAliqCST.Item02};
                             break;
 
                         case "03":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISQtde() {CST = TNFeInfNFeDetImpostoPISPISQtdeCST._03};
+                            pisItem = new TNFeInfNFeDetImpostoPISPISQtde() {CST = TNFeInfNFeDetImpostoPISPISQtdeCST.Item03};
                             break;
 
                         case "04":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISNT() {CST = TNFeInfNFeDetImpostoPISPISNTCST._04};
+                            pisItem = new TNFeInfNFeDetImpostoPISPISNT() {CST = TNFeInfNFeDetImpostoPISPISNTCST.Item04};
                             break;
 
                         case "05":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISNT() {CST = TNFeInfNFeDetImpostoPISPISNTCST._05};
+                            pisItem = new TNFeInfNFeDetImpostoPISPISNT() {CST = TNFeInfNFeDetImpostoPISPISNTCST.Item05};
                             break;
 
                         case "06":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISNT() {CST = TNFeInfNFeDetImpostoPISPISNTCST._06};
+                            pisItem = new TNFeInfNFeDetImpostoPISPISNT() {CST = TNFeInfNFeDetImpostoPISPISNTCST.Item06};
                             break;
 
                         case "07":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISNT() { CST = TNFeInfNFeDetImpostoPISPISNTCST._07 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISNT() { CST = TNFeInfNFeDetImpostoPISPISNTCST.Item07 };
                             break;
                         case "08":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISNT() { CST = TNFeInfNFeDetImpostoPISPISNTCST._08 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISNT() { CST = TNFeInfNFeDetImpostoPISPISNTCST.Item08 };
                             break;
                         case "09":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISNT() { CST = TNFeInfNFeDetImpostoPISPISNTCST._09 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISNT() { CST = TNFeInfNFeDetImpostoPISPISNTCST.Item09 };
                             break;
                         case "49":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() {CST = TNFeInfNFeDetImpostoPISPISOutrCST._49};
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() {CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item49};
                             break;
 
                         case "50":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() {CST = TNFeInfNFeDetImpostoPISPISOutrCST._50};
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() {CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item50};
                             break;
                         case "51":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._51 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item51 };
                             break;
                         case "52":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._52 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item52 };
                             break;
                         case "53":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._53 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item53 };
                             break;
                         case "54":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._54 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item54 };
                             break;
                         case "55":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._55 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item55 };
                             break;
                         case "56":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._56 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item56 };
                             break;
                         case "60":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._60 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item60 };
                             break;
                         case "61":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._61 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item61 };
                             break;
                         case "62":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._62 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item62 };
                             break;
                         case "63":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._63 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item63 };
                             break;
                         case "64":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._64 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item64 };
                             break;
                         case "65":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._65 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item65 };
                             break;
                         case "66":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._66 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item66 };
                             break;
                         case "67":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._67 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item67 };
                             break;
                         case "74":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._74 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item74 };
                             break;
                         case "70":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._70 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item70 };
                             break;
                         case "71":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._71 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item71 };
                             break;
                         case "72":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._72 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item72 };
                             break;
                         case "73":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._73 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item73 };
                             break;
                         case "75":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._75 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item75 };
                             break;
                         case "98":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST._98 };
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() { CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item98 };
                             break;
                         case "99":
-                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() {CST = TNFeInfNFeDetImpostoPISPISOutrCST._99};
+                            pisItem = new TNFeInfNFeDetImpostoPISPISOutr() {CST = TNFeInfNFeDetImpostoPISPISOutrCST.Item99};
                             break;
                     }
                 }
@@ -1132,137 +1131,137 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         case "01":
                             cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSAliq()
                             {
-                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSAliqCST._01
+                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSAliqCST.Item01
                             };
                             break;
 
                         case "02":
                             cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSAliq()
                             {
-                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSAliqCST._02
+                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSAliqCST.Item02
                             };
                             break;
 
                         case "03":
                             cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSQtde()
                             {
-                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSQtdeCST._03
+                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSQtdeCST.Item03
                             };
                             break;
 
                         case "04":
                             cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSNT()
                             {
-                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSNTCST._04
+                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSNTCST.Item04
                             };
                             break;
 
                         case "05":
                             cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSNT()
                             {
-                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSNTCST._05
+                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSNTCST.Item05
                             };
                             break;
 
                         case "06":
                             cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSNT()
                             {
-                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSNTCST._06
+                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSNTCST.Item06
                             };
                             break;
 
                         case "07":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSNT() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSNTCST._07 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSNT() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSNTCST.Item07 };
                             break;
 
                         case "08":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSNT() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSNTCST._08 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSNT() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSNTCST.Item08 };
                             break;
 
                         case "09":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSNT() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSNTCST._09 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSNT() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSNTCST.Item09 };
                             break;
 
                         case "49":
                             cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr()
                             {
-                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._49
+                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item49
                             };
                             break;
 
                         case "50":
                             cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr()
                             {
-                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._50
+                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item50
                             };
                             break;
                         case "51":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._51 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item51 };
                             break;
                         case "52":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._52 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item52 };
                             break;
                         case "53":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._53 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item53 };
                             break;
                         case "54":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._54 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item54 };
                             break;
                         case "55":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._55 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item55 };
                             break;
                         case "56":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._56 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item56 };
                             break;
                         case "60":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._60 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item60 };
                             break;
                         case "61":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._61 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item61 };
                             break;
                         case "62":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._62 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item62 };
                             break;
                         case "63":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._63 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item63 };
                             break;
                         case "64":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._64 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item64 };
                             break;
                         case "65":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._65 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item65 };
                             break;
                         case "66":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._66 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item66 };
                             break;
                         case "67":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._67 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item67 };
                             break;
                         case "74":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._74 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item74 };
                             break;
                         case "70":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._70 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item70 };
                             break;
                         case "71":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._71 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item71 };
                             break;
                         case "72":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._72 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item72 };
                             break;
                         case "73":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._73 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item73 };
                             break;
                         case "75":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._75 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item75 };
                             break;
                         case "98":
-                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._98 };
+                            cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr() { CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item98 };
                             break;
                         case "99":
                             cofinsItem = new TNFeInfNFeDetImpostoCOFINSCOFINSOutr()
                             {
-                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST._99
+                                CST = TNFeInfNFeDetImpostoCOFINSCOFINSOutrCST.Item99
                             };
                             break;
                     }
@@ -1486,20 +1485,20 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 string mFrete = StringUtils.GetContentString(html, "<span>", "</span>").Trim();
                 // The freight mode defaults to 0. Only the "code - description" forms listed below
                 // are mapped.
-                TNFeInfNFeTranspModFrete frete = TNFeInfNFeTranspModFrete._0;
+                TNFeInfNFeTranspModFrete frete = TNFeInfNFeTranspModFrete.Item0;
 
                 string[] ffs = mFrete.Split('-');
 
                 if (ffs.Count() >= 2)
                 {
                     if (ffs[0].Trim() == "0.00")
-                        frete = TNFeInfNFeTranspModFrete._0;
+                        frete = TNFeInfNFeTranspModFrete.Item0;
                     else if (ffs[0].Trim() == "1")
-                        frete = TNFeInfNFeTranspModFrete._1;
+                        frete = TNFeInfNFeTranspModFrete.Item1;
                     else if (ffs[0].Trim() == "2")
-                        frete = TNFeInfNFeTranspModFrete._2;
+                        frete = TNFeInfNFeTranspModFrete.Item2;
                     else if (ffs[0].Trim() == "9")
-                        frete = TNFeInfNFeTranspModFrete._9;
+                        frete = TNFeInfNFeTranspModFrete.Item9;
                 }
 
                 var volumes = new List<TNFeInfNFeTranspVol>();
@@ -1752,15 +1751,15 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 ItemChoiceType2 itemElementName = cpfCnpj.Length == 11 ? ItemChoiceType2.CPF : ItemChoiceType2.CNPJ;
                 // CRT defaults to 3. Part [0] is compared even when the cell has no dash, so a
                 // bare "1" still maps to 1.
-                var ccrt = TNFeInfNFeEmitCRT._3;
+                var ccrt = TNFeInfNFeEmitCRT.Item3;
                 {
                     var temp2 = crt.Split('-');
                     if (temp2[0].Trim() == "3")
-                        ccrt = TNFeInfNFeEmitCRT._3;
+                        ccrt = TNFeInfNFeEmitCRT.Item3;
                     else if (temp2[0].Trim() == "1")
-                        ccrt = TNFeInfNFeEmitCRT._1;
+                        ccrt = TNFeInfNFeEmitCRT.Item1;
                     else if (temp2[0].Trim() == "2")
-                        ccrt = TNFeInfNFeEmitCRT._2;
+                        ccrt = TNFeInfNFeEmitCRT.Item2;
                 }
                 // When the UF cell is empty the state defaults to MG. An unknown value falls to
                 // default(TUfEmi).
@@ -1782,7 +1781,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     IM = Im,
                     CNAE = Cnae,
                     CRT = ccrt,
-                    enderEmit = new TEnderEmi { CEP = cep, cMun = cMun, xMun = xMun, xLgr = xLgr, fone = fone, xBairro = xBairro, UF = uF, cPais = TEnderEmiCPais._1058, xPais = TEnderEmiXPais.BRASIL}
+                    enderEmit = new TEnderEmi { CEP = cep, cMun = cMun, xMun = xMun, xLgr = xLgr, fone = fone, xBairro = xBairro, UF = uF, cPais = TEnderEmiCPais.Item1058, xPais = TEnderEmiXPais.BRASIL}
                 };
 
                 return emit;
@@ -1828,85 +1827,85 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 string tipo = StringUtils.GetContentString(tds[5], "<span>", "</span>").Replace("  ", " ").Trim();
                 string pagto = StringUtils.GetContentString(tds[6], "<span>", "</span>").Replace("  ", " ").Trim();
      
-                var emisType = TNFeInfNFeIdeTpEmis._1;
+                var emisType = TNFeInfNFeIdeTpEmis.Item1;
                 {
                     var temp = tpEmis.Split('-');
 
                     if (temp.Count() >= 2)
                     {
                         if (temp[0].Trim() == "1")
-                            emisType = TNFeInfNFeIdeTpEmis._1;
+                            emisType = TNFeInfNFeIdeTpEmis.Item1;
                         else if (temp[0].Trim() == "2")
-                            emisType = TNFeInfNFeIdeTpEmis._2;
+                            emisType = TNFeInfNFeIdeTpEmis.Item2;
                         else if (temp[0].Trim() == "3")
-                            emisType = TNFeInfNFeIdeTpEmis._3;
+                            emisType = TNFeInfNFeIdeTpEmis.Item3;
                         else if (temp[0].Trim() == "4")
-                            emisType = TNFeInfNFeIdeTpEmis._4;
+                            emisType = TNFeInfNFeIdeTpEmis.Item4;
                         else if (temp[0].Trim() == "5")
-                            emisType = TNFeInfNFeIdeTpEmis._5;
+                            emisType = TNFeInfNFeIdeTpEmis.Item5;
                     }
                 }
 
-                var indPag = TNFeInfNFeIdeIndPag._0;
+                var indPag = TNFeInfNFeIdeIndPag.Item0;
                 {
                     var temp = pagto.Split('-');
 
                     if (temp.Count() >= 2)
                     {
                         if (temp[0].Trim() == "0.00")
-                            indPag = TNFeInfNFeIdeIndPag._0;
+                            indPag = TNFeInfNFeIdeIndPag.Item0;
                         else if (temp[0].Trim() == "1")
-                            indPag = TNFeInfNFeIdeIndPag._1;
+                            indPag = TNFeInfNFeIdeIndPag.Item1;
                         else if (temp[0].Trim() == "2")
-                            indPag = TNFeInfNFeIdeIndPag._2;
+                            indPag = TNFeInfNFeIdeIndPag.Item2;
                     }
                 }
 
-                var finCodes = TFinNFe._1;
+                var finCodes = TFinNFe.Item1;
                 {
                     var temp = finNFe.Split('-');
 
                     if (temp.Count() >= 2)
                     {
                         if (temp[0].Trim() == "1")
-                            finCodes = TFinNFe._1;
+                            finCodes = TFinNFe.Item1;
                         else if (temp[0].Trim() == "2")
-                            finCodes = TFinNFe._1;
+                            finCodes = TFinNFe.Item1;
                         else if (temp[0].Trim() == "31")
-                            finCodes = TFinNFe._1;
+                            finCodes = TFinNFe.Item1;
                     }
                 }
                 
-                var tpNF = TNFeInfNFeIdeTpNF._0;
+                var tpNF = TNFeInfNFeIdeTpNF.Item0;
                 {
                     var temp = tipo.Split('-');
                     
                     if (temp.Count() >= 2)
                     {
                         if (temp[0].Trim() == "0.00")
-                            tpNF = TNFeInfNFeIdeTpNF._0;
+                            tpNF = TNFeInfNFeIdeTpNF.Item0;
                         else if (temp[0].Trim() == "1")
-                            tpNF = TNFeInfNFeIdeTpNF._1;
+                            tpNF = TNFeInfNFeIdeTpNF.Item1;
                     }
                 }
 
                 var ide = new TNFeInfNFeIde
                 {
-                    cUF = TCodUfIBGE._31,
+                    cUF = TCodUfIBGE.Item31,
                     cNF = nfeProc.protNFe.infProt.chNFe.Substring(35, 8),
                     natOp = natOp,
                     indPag = indPag,
-                    mod = TMod._55,
+                    mod = TMod.Item55,
                     serie = serie,
                     nNF = nItem,
                     tpNF = tpNF,
                     dhEmi = DateTime.Parse(dEmissao).ToString(),
-                    tpImp = TNFeInfNFeIdeTpImp._1,
+                    tpImp = TNFeInfNFeIdeTpImp.Item1,
                     tpEmis = emisType,
                     cDV = nfeProc.protNFe.infProt.chNFe.Substring(nfeProc.protNFe.infProt.chNFe.Length - 1, 1),
-                    tpAmb = TAmb._1,
+                    tpAmb = TAmb.Item1,
                     finNFe = finCodes,
-                    procEmi = TProcEmi._0,
+                    procEmi = TProcEmi.Item0,
                     verProc = verProc,
                     cMunFG = ""
                 };
@@ -1959,7 +1958,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                             digVal = Encoding.UTF8.GetBytes(digest),
                             Id = "NFe" + protocolo,
                             nProt = protocolo,
-                            tpAmb = TAmb._1,
+                            tpAmb = TAmb.Item1,
                             verAplic = "14_0_8",
                             xMotivo = "Autorizado o uso da NF-e"
                         }

@@ -34,5 +34,14 @@ namespace PrireFen.UniNFe.Enumerated
 
             throw new System.Exception(string.Format("Dicionário do enumerado \"{0}\" incompleto", e.GetType().ToString()));
         }
+
+        /// <summary>
+        /// The UniNFe application that serves the document: NFS-e has its own, NF-e, CT-e and MDF-e
+        /// are served by the NF-e one.
+        /// </summary>
+        public static NFe.Components.TipoAplicativo TipoAplicativoUniNFe(this TipoAplicativoDFe e)
+        {
+            return e == TipoAplicativoDFe.NFSe ? NFe.Components.TipoAplicativo.Nfse : NFe.Components.TipoAplicativo.Nfe;
+        }
     }
 }

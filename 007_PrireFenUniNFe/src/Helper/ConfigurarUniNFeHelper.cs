@@ -25,7 +25,7 @@ namespace PrireFen.UniNFe.Helper
         /// </summary>
         public void SetarConfiguracoes(TipoAplicativoDFe aplicativoDFe, ConfiguracaoEmpresaUniNFe configuracaoEmpresaUniNFe)
         {
-            NFe.Components.Propriedade.TipoAplicativo = aplicativoDFe;
+            NFe.Components.Propriedade.TipoAplicativo = aplicativoDFe.TipoAplicativoUniNFe();
              // A new company is appended each call, but only index 0 is filled in, so repeated
              // calls leave extra empty entries behind.
              NFe.Settings.Empresas.Configuracoes.Add(new NFe.Settings.Empresa());

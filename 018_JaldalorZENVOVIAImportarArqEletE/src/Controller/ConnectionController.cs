@@ -810,9 +810,6 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller
             command.Parameters.Add("@VRPRECOMAXIMO", decimalZero);
             command.Parameters.Add("@PERACRESCIMO", decimalZero);
             command.Parameters.Add("@VRACRESCAUX", decimalZero);
-            command.Parameters.Add("@VRICMSNTRIB", decimalZero);
-            command.Parameters.Add("@VRICMSISENTO", decimalZero);
-            command.Parameters.Add("@VRICMSOUTRAS", decimalZero);
             command.Parameters.Add("@ISENTOIPI", "T");
             command.Parameters.Add("@TRABIPI", "F");
             command.Parameters.Add("@ALIQZEROPIS", "F");

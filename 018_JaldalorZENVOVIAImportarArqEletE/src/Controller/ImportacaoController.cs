@@ -138,8 +138,10 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller {
                 DoLogWorker();
                 DoLogWorker("Conectando ao banco de dados...");
 
-                connectionController = new ConnectionController();
-                connectionController.AbrirConexao();
+                // Kept only once open, so DoFinzalido doesn't switch triggers on a connection that failed.
+                var conexao = new ConnectionController();
+                conexao.AbrirConexao();
+                connectionController = conexao;
 
                 DoLogWorker("\tConectado.");
             } catch (Exception ex) {
@@ -286,6 +288,7 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller {
             if (connectionController != null) {
                 connectionController.HabilitarTrigger(true);
                 connectionController.FecharConexao();
+                connectionController = null;
             }
 
             if (FinalizadoHandler != null) { FinalizadoHandler(); }

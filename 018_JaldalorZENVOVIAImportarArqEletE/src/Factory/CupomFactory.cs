@@ -15,7 +15,7 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Factory {
             try {
                 string nome = linha.Substring(137, 40).Trim();
                 if (nome == "") { nome = null; }
-                string cpfCnpj = linha.Substring(176, 14).Trim();
+                string cpfCnpj = linha.Substring(177, 14).Trim();
                 // An empty or non-numeric field makes Int64.Parse throw, failing the whole record;
                 // an all-zero document is stored as null.
                 if (Int64.Parse(cpfCnpj) == 0) { cpfCnpj = null; }

@@ -15,6 +15,6 @@ namespace zenvovia.boletos.Processamento
         /// <summary>
         /// Hits the database on every access; a null or empty NEmpresa, or no match, gives null.
         /// </summary>
-        public static model.EMPRESA Empresa => string.IsNullOrEmpty(NEmpresa) ? null : ZENVOVIAConnection.Model.EMPRESAs.FirstOrDefault(f => f.NEMPRESA == NEmpresa);
+        public static Zenvovia.Model.EMPRESA Empresa => string.IsNullOrEmpty(NEmpresa) ? null : ZENVOVIAConnection.Model.EMPRESAs.FirstOrDefault(f => f.NEMPRESA == NEmpresa);
     }
 }

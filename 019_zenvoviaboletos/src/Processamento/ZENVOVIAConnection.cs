@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using zenvovia.boletos.model;
+using Zenvovia.Model;
 
 namespace zenvovia.boletos.Processamento
 {

@@ -13,7 +13,7 @@ using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Interface;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service.Interface;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Exceptions;
 
-using ModelReducaoZ = FendeVan.NORVALIX.PAF_ECF.ImpressoraFiscal.Model;
+using ModelReducaoZ = FendeVan.SATIS.PAF_ECF.ImpressoraFiscal.Model;
 
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service

@@ -8,7 +8,6 @@ using Telerik.OpenAccess;
 
 namespace Zenvovia.Model
 {
-    [Serializable]
     [Telerik.OpenAccess.TableAttribute("EMPRESAS")]
     [Telerik.OpenAccess.ConcurrencyControlAttribute(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed)]
     public partial class EMPRESA

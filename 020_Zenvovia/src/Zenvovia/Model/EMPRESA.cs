@@ -10,7 +10,6 @@ namespace Zenvovia.Model
     /// </remarks>
     [Telerik.OpenAccess.ConcurrencyControlAttribute(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed)]
     [Telerik.OpenAccess.TableAttribute("EMPRESAS")]
-    [System.Serializable]
     public partial class EMPRESA : System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, System.Runtime.Serialization.ISerializable, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>
@@ -60,7 +59,6 @@ namespace Zenvovia.Model
         private char _eXPCODPRODUTOSLF;
         private System.Nullable<int> _dIASGERCONTRATOS;
         private char _lIBERARCODBARRA;
-        private char _uTILIZARCODPRODEXTRA;
         private char _cTRLESTORCSAI;
         private System.Nullable<char> _nDECVRUNITPROD;
         private System.Nullable<char> _nDECVRTOTALPROD;
@@ -71,7 +69,6 @@ namespace Zenvovia.Model
         private char _fORCLIMANUTOTIMIZADO;
         private char _fORCLICONOTIMIZADO;
         private char _pRODCONMOSTRARPC;
-        private char _uTILIZARFORCLICOMIS;
         private char _eXPSLFSERVICO;
         private char _eXPSLFPRODUTO;
         private char _eXPORTARINVOIC;
@@ -83,14 +80,11 @@ namespace Zenvovia.Model
         private string _iESUBSTITUTOTRIB;
         private string _cNAEFISCAL;
         private char _tRAB_DIVISAO_ESTOQUE;
-        private char _uSARIMPCOMPLETOPDVSIMPLESNAC;
         private char _aDFRETEFOBTOTNOTA;
         private System.Nullable<char> _eSTARQECFCOMERCIALIZADO;
         private System.Nullable<char> _tIPOINFARQECFCOMERCIALIZADO;
-        private char _vINCULARTRANSPFORNEC;
         private string _cODSUFRAMA;
         private string _mD5CAMPOSALTERADOS;
-        private System.Nullable<char> _tRANSF_DIV_EST_OTIMIZADO;
         private System.Nullable<char> _pERFILSPEDFISCAL;
         private System.Nullable<char> _iNCENTIVADORCULTURAL;
         private System.Nullable<int> _tIPOTRIBACORDO;
@@ -118,7 +112,6 @@ namespace Zenvovia.Model
         private System.Nullable<long> _iD_PISCOFINS_PRODENT;
         private System.Nullable<long> _iD_PISCOFINS_SERVENT;
         private System.Nullable<char> _rEPASSECREDICMSCOMODESCONTO;
-        private System.Nullable<char> _tRAVARFORCLICNPJEMBRANCO;
         private System.Nullable<int> _tIPODATANFSE_SPED;
         private System.Nullable<char> _hABILITAR_VENCIMENTO_CONTRATOS;
         private string _iDENTIFICACAO_PED_VENDA;
@@ -143,72 +136,10 @@ namespace Zenvovia.Model
         private System.ComponentModel.PropertyChangingEventHandler propertyChanging;
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
-        /// <summary>
-        /// Public parameterless constructor. It sets no field, so every value type starts at its
-        /// default: decimals at 0, chars at '\0', nullables at null.
-        /// </summary>
-        public EMPRESA()
-        {
-        }
         
-        /// <summary>
-        /// Protected so that only the serialization machinery and subclasses can call it.
-        /// ISerializable needs this constructor signature to rebuild the object.
-        /// </summary>
-        protected EMPRESA(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
-        {
-            // Rebuilds the whole object from the single "Binary_0" byte array written by
-            // GetObjectData. The key name must match on both sides, or deserialization fails to
-            // find the value.
-            this.OpenAccessSetBytes(((byte[])(info.GetValue("Binary_0", typeof(byte[])))));
-        }
         
-        /// <summary>
-        /// Implemented explicitly, so it is reachable only through the ISerializable interface and
-        /// not as a public method on EMPRESA.
-        /// </summary>
-        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
-        {
-            // All state goes out as one opaque byte array under "Binary_0" rather than field by
-            // field. Renaming the key breaks reading any stream written before the change.
-            info.AddValue("Binary_0", this.OpenAccessGetBytes());
-        }
         
-        /// <summary>
-        /// Raised before a value changes, so listeners can still read the old value through the
-        /// property.
-        /// </summary>
-        public event System.ComponentModel.PropertyChangingEventHandler PropertyChanging
-        {
-            add
-            {
-                // Delegate.Combine returns a new delegate and does not change the old one, so the
-                // field must be reassigned. Adding the same handler twice makes it run twice per
-                // change.
-                this.propertyChanging = ((System.ComponentModel.PropertyChangingEventHandler)(System.Delegate.Combine(this.propertyChanging, value)));
-            }
-            remove
-            {
-                // Delegate.Remove takes out only the last matching handler. Removing a handler
-                // that was never added leaves the list as it is.
-                this.propertyChanging = ((System.ComponentModel.PropertyChangingEventHandler)(System.Delegate.Remove(this.propertyChanging, value)));
-            }
-        }
         
-        /// <summary>
-        /// Raised after the new value is stored, so listeners see the updated value.
-        /// </summary>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
-        {
-            add
-            {
-                this.propertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChanged, value)));
-            }
-            remove
-            {
-                this.propertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChanged, value)));
-            }
-        }
         
         /// <summary>
         /// There are no comments for NEMPRESA in the schema.

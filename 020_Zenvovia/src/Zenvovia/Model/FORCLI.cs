@@ -7,7 +7,6 @@ namespace Zenvovia.Model
     using Telerik.OpenAccess;
     
     
-    [Serializable()]
     [Table("FORCLI")]
     [ConcurrencyControl(OptimisticConcurrencyControlStrategy.Changed)]
     public partial class FORCLI : INotifyPropertyChanging, INotifyPropertyChanged, ISerializable
@@ -126,28 +125,8 @@ namespace Zenvovia.Model
 #pragma warning restore
         #endregion
         #region INotifyPropertyChanging Members
-        /// <summary>
-        /// Subscribers are kept in the private propertyChanging delegate, and the setters below
-        /// raise this event before a value is stored.
-        /// </summary>
-        public event PropertyChangingEventHandler PropertyChanging
-        {
-            // Adding the same handler twice makes it run twice for each change. Removing a handler
-            // that was never added leaves the list as it was.
-            add { propertyChanging += value; }
-            remove { propertyChanging -= value; }
-        }
         #endregion
         #region INotifyPropertyChanged Members
-        /// <summary>
-        /// Subscribers are kept in the private propertyChanged delegate, and the setters raise this
-        /// event after the new value is stored.
-        /// </summary>
-        public event PropertyChangedEventHandler PropertyChanged
-        {
-            add { propertyChanged += value; }
-            remove { propertyChanged -= value; }
-        }
         #endregion
         #region Open Access Inheritance Metadata
 #pragma warning disable

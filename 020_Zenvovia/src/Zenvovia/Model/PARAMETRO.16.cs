@@ -6,7 +6,6 @@ using Telerik.OpenAccess.RT;
 using Telerik.OpenAccess.RT.OID;
 using Telerik.OpenAccess.Data.Common;
 namespace Zenvovia.Model {
-[global::System.Serializable]
 [Telerik.OpenAccess.ConcurrencyControl(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.MetadataBased)]
 [Telerik.OpenAccess.Table("PARAMETROS")]
 public partial class PARAMETRO : global::System.ComponentModel.INotifyPropertyChanging, global::System.ComponentModel.INotifyPropertyChanged, global::System.Runtime.Serialization.ISerializable, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {

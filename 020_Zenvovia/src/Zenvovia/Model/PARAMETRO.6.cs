@@ -7,7 +7,6 @@ namespace Zenvovia.Model
 {
 	[global::Telerik.OpenAccess.TableAttribute("PARAMETROS")]
 	[global::Telerik.OpenAccess.ConcurrencyControlAttribute(global::Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed)]
-	[Serializable()]
 	public partial class PARAMETRO : System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, ISerializable, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
         

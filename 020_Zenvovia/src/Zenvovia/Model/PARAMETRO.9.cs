@@ -13,7 +13,6 @@ namespace Zenvovia.Model
 	/// <summary>
 	/// O objeto PARAMETRO representa uma linha de uma tabela no armazenamento de dados subjacente. As propriedades em O objeto PARAMETRO correspondem às colunas da tabela PARAMETROS no armazenamento de dados.
 	/// </summary>
-	[Serializable()]
 	[ConcurrencyControlAttribute(OptimisticConcurrencyControlStrategy.Changed)]
 	[TableAttribute("PARAMETROS")]
 	public  partial class PARAMETRO : INotifyPropertyChanging, INotifyPropertyChanged, ISerializable

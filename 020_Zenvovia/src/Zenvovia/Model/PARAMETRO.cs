@@ -6,7 +6,6 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Zenvovia.Model
 {
-	[Serializable]
 	[Telerik.OpenAccess.TableAttribute("PARAMETROS")]
 	[Telerik.OpenAccess.ConcurrencyControlAttribute(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed)]
 	public partial class PARAMETRO : INotifyPropertyChanging, INotifyPropertyChanged, ISerializable, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
@@ -24,43 +23,30 @@ namespace Zenvovia.Model
 		private string _dETALHEPROXY;
 		private string _iNISINFCOMP;
 		private System.Nullable<char> _aTUALIZAPRODFORNEC;
-		private System.Nullable<short> _cONNCM;
 		private System.Nullable<short> _cONEMPRESAS;
-		private System.Nullable<short> _cONMAQREG;
 		private System.Nullable<short> _cONFORCLI;
-		private System.Nullable<short> _cONINVENTARIO;
-		private System.Nullable<short> _cONPRODUTOS;
 		private System.Nullable<short> _cONTRANSPORTADORAS;
-		private System.Nullable<short> _cONSERVICOS;
 		private System.Nullable<short> _cONESPRODUTOS;
 		private System.Nullable<short> _cONCONTAS;
 		private System.Nullable<short> _cONHISTORICOS;
 		private System.Nullable<short> _cONCPAGAR;
 		private System.Nullable<short> _cONENTRADAS;
-		private System.Nullable<short> _cONSAIDAS;
 		private System.Nullable<short> _cONCONSULTANF;
 		private System.Nullable<short> _cONCONSULTAES;
-		private System.Nullable<short> _cONORCAMENTOS;
 		private System.Nullable<short> _cONCONSULTACARTOES;
-		private System.Nullable<short> _cONPEDIDOSCOMPRA;
 		private System.Nullable<short> _cONUNDMEDIDAS;
-		private System.Nullable<short> _cONMARCAS;
 		private System.Nullable<short> _cONTIPOSPRODUTO;
-		private System.Nullable<short> _cONPRODUTOSGRUPOS;
-		private System.Nullable<short> _cONPRODUTOSCONJUNTO;
 		private System.Nullable<short> _cONCPAGARFATURA;
 		private System.Nullable<short> _cONCONSULTARFATURA;
 		private System.Nullable<short> _cONCRECEBER;
 		private System.Nullable<short> _cONBAIXASCONTAS;
 		private System.Nullable<short> _cONFLUXOCONTAS;
 		private System.Nullable<short> _cONCOMISSIONADOS;
-		private System.Nullable<short> _cONMVCONTAS;
 		private System.Nullable<short> _cONVENDASSIMP;
 		private string _gERFLUXOCONTAS;
 		private System.Nullable<char> _tIPOCHARCASE;
 		private System.Nullable<char> _cTRLSENHA;
 		private System.Nullable<char> _iNFOSENHA;
-		private string _cONORDEMSERVICO;
 		private string _cTRLCAMPOS_GERPRODUTOS;
 		private string _cTRLCAMPOS_GERPRODUTOS_C;
 		private string _cTRLCAMPOS_GERCPAGRECPARC;
@@ -85,7 +71,6 @@ namespace Zenvovia.Model
 		private string _cTRLCAMPOS_GERCENTROCUSTO;
 		private string _cTRLCAMPOS_GERCENTROCUSTO_C;
 		private System.Nullable<short> _cONCTRANSP;
-		private string _cONPRODAPTOT;
 		private string _cTRLCAMPOS_GERCHEQUES;
 		private string _cTRLCAMPOS_GERCHEQUES_C;
 		private string _cTRLCAMPOS_GERCHEQUESDET;
@@ -127,18 +112,13 @@ namespace Zenvovia.Model
 		private System.Nullable<char> _uTILIZARNOVOGR;
 		private System.Nullable<char> _pDVCOMPPGTOIMPAPOSVENDA;
 		private System.Nullable<short> _cONVENDASPADROES;
-		private System.Nullable<short> _cONMOTORISTAS;
 		private string _iNINFECOMP;
 		private string _iNINFECOMPADV;
-		private System.Nullable<short> _cONREQCOMPRA;
-		private System.Nullable<short> _cONREDUCAOZ;
 		private System.Nullable<short> _cONEXPORTACOES;
-		private System.Nullable<short> _cONREQUISICAOCOMPRA;
 		private System.DateTime _dATAATUVERSAOSINTEGRA;
 		private System.Nullable<short> _cONDIVESTOQUE;
 		private System.Nullable<short> _cONTRANFESTOQUE;
 		private System.Nullable<short> _cONCOTACOES;
-		private System.Nullable<short> _cONNFEGER;
 		private string _cTRLCAMPOS_CONTRANSPORTADORA;
 		private string _cTRLCAMPOS_CONTRANSPORTADORA_C;
 		private string _cONFORCLIDADOSEXTRAS;

@@ -5,7 +5,6 @@ namespace Zenvovia.Model
 	/// <summary>
 	/// Virtual class for entity 'PRODUTO'.
 	/// </summary>
-	[global::System.Serializable()]
 	[global::Telerik.OpenAccess.TableAttribute("PRODUTOS")]
 	[global::Telerik.OpenAccess.ConcurrencyControlAttribute(global::Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed)]
 	public  partial class PRODUTO : global::System.ComponentModel.INotifyPropertyChanging, global::System.ComponentModel.INotifyPropertyChanged

@@ -24,7 +24,6 @@ using Telerik.OpenAccess.SPI.dataobjects;
 
 namespace Zenvovia.Model
 {
-    [Serializable]
 	[Telerik.OpenAccess.TableAttribute("PRODUTOS")]
 	[Telerik.OpenAccess.ConcurrencyControlAttribute((Telerik.OpenAccess.OptimisticConcurrencyControlStrategy)4)]
 	public partial class PRODUTO : INotifyPropertyChanging, INotifyPropertyChanged, ISerializable, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable

@@ -8,7 +8,6 @@ namespace Zenvovia.Model {
 
     [global::Telerik.OpenAccess.ConcurrencyControlAttribute(global::Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed)]
     [global::Telerik.OpenAccess.TableAttribute("PRODUTOS")]
-    [global::System.Serializable()]
     public  partial class PRODUTO : global::System.ComponentModel.INotifyPropertyChanging, global::System.ComponentModel.INotifyPropertyChanged, global::System.Runtime.Serialization.ISerializable, global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable{
         /// <summary>
         /// Excluded from binary serialization, so a deserialized copy starts with no state manager

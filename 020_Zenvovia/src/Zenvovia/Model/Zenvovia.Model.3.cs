@@ -12,105 +12,27 @@ using Zenvovia.Model;
 
 namespace Zenvovia.Model
 {
-	[System.SerializableAttribute()]
 	[Telerik.OpenAccess.ConcurrencyControlAttribute(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed)]
 	[Telerik.OpenAccess.TableAttribute(@"PARAMETROS")]
 	public partial class PARAMETRO : System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, System.Runtime.Serialization.ISerializable, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
-		/// <summary>
-		/// The only int field. Its getter never consults the manager, and its setter checks for an
-		/// attached manager but not the flags. Its offset is 137.
-		/// </summary>
-		private int _nSEQPARAMETROS;
 		
-		/// <summary>
-		/// String reached at offset 138. The offsets follow the ordinal order of the field names,
-		/// not the order the fields are declared in here.
-		/// </summary>
-		private string _pATHBKP;
 		
-		/// <summary>
-		/// String reached at offset 136.
-		/// </summary>
-		private string _nARQBKP;
 		
-		/// <summary>
-		/// String reached at offset 129.
-		/// </summary>
-		private string _iNISINFCOMP;
 		
-		/// <summary>
-		/// Nullable char reached at offset 123, the lowest offset in the class. Null is a state
-		/// distinct from every character, and GetNullableField and SetNullableField carry it
-		/// through.
-		/// </summary>
-		private System.Nullable<System.Char> _iNFOSENHA;
 		
-		/// <summary>
-		/// String reached at offset 140, the highest offset in the class.
-		/// </summary>
-		private string _rEFULTLEITURAMFISCAL;
 		
-		/// <summary>
-		/// String reached at offset 130.
-		/// </summary>
-		private string _iNISINFCOMPADV;
 		
-		/// <summary>
-		/// String reached at offset 132.
-		/// </summary>
-		private string _iNISINFPDVCOMPADV;
 		
-		/// <summary>
-		/// String reached at offset 131.
-		/// </summary>
-		private string _iNISINFPDVCOMP;
 		
-		/// <summary>
-		/// Nullable char reached at offset 139.
-		/// </summary>
-		private System.Nullable<System.Char> _pDVCOMPPGTOIMPAPOSVENDA;
 		
-		/// <summary>
-		/// String reached at offset 125.
-		/// </summary>
-		private string _iNINFECOMP;
 		
-		/// <summary>
-		/// String reached at offset 126.
-		/// </summary>
-		private string _iNINFECOMPADV;
 		
-		/// <summary>
-		/// Nullable char reached at offset 124. Ordinally, "_iNFOSENHA" sorts before
-		/// "_iNFO_ALTER_TRANSPORTADORA" because 'S' precedes '_'.
-		/// </summary>
-		private System.Nullable<System.Char> _iNFO_ALTER_TRANSPORTADORA;
 		
-		/// <summary>
-		/// String reached at offset 128.
-		/// </summary>
-		private string _iNINFSECOMPADV;
 		
-		/// <summary>
-		/// String reached at offset 127.
-		/// </summary>
-		private string _iNINFSECOMP;
 		
-		/// <summary>
-		/// Nullable char reached at offset 133.
-		/// </summary>
-		private System.Nullable<System.Char> _mARGEM_LUCRO_ATUAL_PRODUTO;
 		
-		/// <summary>
-		/// Nullable char reached at offset 134.
-		/// </summary>
-		private System.Nullable<System.Char> _nAO_APRESENTAR_CEST;
 		
-		/// <summary>
-		/// Nullable char reached at offset 135.
-		/// </summary>
-		private System.Nullable<System.Char> _nAO_APRESENTAR_ICMS_INTE;
 		
 		/// <summary>
 		/// Base added to every offset from 123 to 140. Because it is static readonly, it is fixed
@@ -119,20 +41,7 @@ namespace Zenvovia.Model
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private static readonly int OpenAccessEnhancedInheritedFieldCount;
 		
-		/// <summary>
-		/// When this is null, every accessor falls through to plain reads and writes of the field.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[System.NonSerialized()]
-		protected Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManager;
 		
-		/// <summary>
-		/// Getters use the manager only when this is above zero, while setters use it whenever this
-		/// is nonzero. A negative value therefore sends writes, but not reads, through the manager.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[System.NonSerialized()]
-		protected short OpenAccessEnhancedFlags;
 		
 		/// <summary>
 		/// Reads _iNFOSENHA for owner. A null owner throws NullReferenceException at the first

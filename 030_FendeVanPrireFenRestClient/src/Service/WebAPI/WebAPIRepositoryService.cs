@@ -29,7 +29,7 @@ namespace FendeVan.PrireFen.RestClient.Service.WebAPI
                 }
                 baseURL = value;
                 Client = new RestSharp.RestClient();
-                Client.BaseUrl = value;
+                Client.BaseUrl = new Uri(value);
             }
         }
 
@@ -173,8 +173,8 @@ namespace FendeVan.PrireFen.RestClient.Service.WebAPI
         /// null, so callers must also check Data.
         /// </summary>
         protected Exception CreateResponseException(IRestResponse response) {
-            // IsEmpty is RestSharp's string extension, true for null or empty, so a response
-            // without a message skips this branch.
+            // IsEmpty is FendeVan.Lib.Commons' string extension, true for null, empty or blank, so a
+            // response without a message skips this branch.
             if(!response.ErrorMessage.IsEmpty()) {
                 return new Exception(response.ErrorMessage, response.ErrorException);
             }

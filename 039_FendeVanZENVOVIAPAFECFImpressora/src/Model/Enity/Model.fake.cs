@@ -147,7 +147,7 @@ namespace FendeVan.SATIS.PAF_ECF.ImpressoraFiscal.Model.Enumerated
        };
         public static string Description(this ReducaoZModo e) { if (values.ContainsKey(e)) { return values[e]; } else throw new System.Exception(string.Format("Dicionário do enumerado \"{0}\" incompleto", e.GetType().ToString())); }
         public static int Value(this ReducaoZModo e) { return (int)e; }
-        public static ReducaoZModo EnumByDescricao(string modelo) { if (values.ContainsValue(modelo)) { return values.Where(p => p.Value == modelo).Select(p => p.Key).FirstOrDefault(); } else throw new System.Exception(string.Format("Dicionário do enumerado \"{0}\" incompleto", modelo.GetType().ToString())); }
+        public static ReducaoZModo EnumByDescricao(this string modelo) { if (values.ContainsValue(modelo)) { return values.Where(p => p.Value == modelo).Select(p => p.Key).FirstOrDefault(); } else throw new System.Exception(string.Format("Dicionário do enumerado \"{0}\" incompleto", modelo.GetType().ToString())); }
     }
 }
 

@@ -3,6 +3,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Enumerated
     public enum TipoLeituraMemoriaFiscal
     {
         Completa,
-        Simplificada
+        Simplificada,
+        Analitica = Completa
     }
 }

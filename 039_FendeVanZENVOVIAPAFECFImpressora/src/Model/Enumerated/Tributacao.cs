@@ -5,6 +5,11 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Enumerated
         Tributado,
         Isento,
         SubstituicaoTributaria,
-        NaoTributado
+        NaoTributado,
+        // Nomes usados pelo ItemCupomAdapter (038) a partir do CST: 040 isento, 041 não tributado, 060 substituição, demais alíquota
+        Aliquota = Tributado,
+        ISS = Isento,
+        ISSRetencao = NaoTributado,
+        SubstituicaoTributario = SubstituicaoTributaria
     }
 }

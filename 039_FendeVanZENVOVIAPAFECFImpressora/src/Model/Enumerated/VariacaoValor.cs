@@ -4,6 +4,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Enumerated
     {
         SemVariacao,
         Desconto,
-        Acrescimo
+        Acrescimo,
+        None = SemVariacao,
+        Nenhum = SemVariacao
     }
 }

@@ -8,7 +8,6 @@
 using System;
 using System.IO;
 using System.Text;
-using FendeVan.Commons;
 using FendeVan.SATIS.PAF_ECF.Leiaute.TabIndiceTecnico.Model;
 using FendeVan.SATIS.PAF_ECF.Leiaute.TabIndiceTecnico.Model.Registro;
 using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Entity;

@@ -14,7 +14,6 @@ using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido.Model.Registro;
 using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido.Extension;
 using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Entity;
-using FendeVan.Commons.Util;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido
 {

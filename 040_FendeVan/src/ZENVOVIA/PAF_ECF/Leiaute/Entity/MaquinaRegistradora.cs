@@ -1,5 +1,4 @@
 using System;
-using FendeVan.PrireFen.Commons.Collections;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Entity {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FendeVan.PrireFen.Commons.Collections;
 using FendeVan.SATIS.PAF_ECF.Leiaute.Entity;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Entity

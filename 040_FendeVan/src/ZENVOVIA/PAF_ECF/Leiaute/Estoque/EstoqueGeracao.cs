@@ -8,7 +8,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using PrireFen.Commons.Extension;
 using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Entity;
 using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Estoque.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Estoque.Model.Registro;

@@ -7,7 +7,6 @@
  */
 using System;
 using System.Globalization;
-using FendeVan.Commons.Util;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido.Extension
 {

@@ -5,7 +5,6 @@
  */
 using System;
 using System.Collections.Generic;
-using FendeVan.Commons.Util;
 using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Entity;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido.Model

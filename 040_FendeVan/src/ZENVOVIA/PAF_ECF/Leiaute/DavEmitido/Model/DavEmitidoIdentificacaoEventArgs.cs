@@ -4,7 +4,6 @@
  * record is built.
  */
 using System;
-using FendeVan.Commons.Util;
 using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Entity;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido.Model

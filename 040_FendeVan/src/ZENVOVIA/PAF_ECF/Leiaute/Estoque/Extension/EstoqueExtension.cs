@@ -4,7 +4,6 @@
  */
 using System;
 using System.Globalization;
-using PrireFen.Commons.Extension;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Estoque.Extension
 {

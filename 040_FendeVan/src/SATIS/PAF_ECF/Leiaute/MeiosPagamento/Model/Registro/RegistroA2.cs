@@ -41,7 +41,7 @@ namespace FendeVan.SATIS.PAF_ECF.Leiaute.MeiosPagamento.Model.Registro
             // For an altered record, every space of the 25-character name becomes '?', so
             // "Dinheiro" turns into "Dinheiro" followed by 17 '?'.
             builder.Append(this.TotalDiarioMeiosPagamento.MeioPagamento.Format(25, this.TotalDiarioMeiosPagamento.CadastroAlterado));
-            builder.Append(this.TotalDiarioMeiosPagamento.TipoDocumento.ToString().Format(1));
+            builder.Append(((int)this.TotalDiarioMeiosPagamento.TipoDocumento).ToString().Format(1));
             builder.Append(DecimalExtension.Format(this.TotalDiarioMeiosPagamento.Valor, 12, 2));
             return (builder.ToString());
         }

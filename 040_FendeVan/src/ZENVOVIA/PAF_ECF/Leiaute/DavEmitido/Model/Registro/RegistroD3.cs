@@ -8,7 +8,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using FendeVan.Commons.Util;
 using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido.Extension;
 using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Entity;
 

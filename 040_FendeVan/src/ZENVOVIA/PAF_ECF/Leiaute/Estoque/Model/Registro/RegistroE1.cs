@@ -5,7 +5,6 @@
  */
 using System;
 using System.Text;
-using PrireFen.Commons.Extension;
 using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Entity;
 using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Estoque.Extension;
 

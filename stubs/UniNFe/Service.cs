@@ -1,0 +1,246 @@
+// Stand-in for UniNFe's NFe.Service. Processar stands for the government web services (a host): it
+// answers a request file of the company's Envio folder with the return file the caller reads, built
+// from the request (its key or number, a protocol number, the status of its kind), or with an error
+// file when the request can't be read, fails its schema or its signature. GerarXML builds the lot.
+using NFe.Components;
+using NFe.Settings;
+using NFe.Validate;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography.Xml;
+using System.Threading;
+using System.Xml;
+using System.Xml.Linq;
+
+namespace NFe.Service
+{
+    public class Processar
+    {
+        private static int sequencia;
+
+        /// <summary>Request end, return end and the answer built for each kind of request.</summary>
+        private static readonly Dictionary<string, Tuple<string, Func<Empresa, XElement, XElement>>> servicos = new Dictionary<string, Tuple<string, Func<Empresa, XElement, XElement>>>
+        {
+            { Propriedade.ExtEnvio.PedSta, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.Sta_XML, (e, r) => RetornoSefaz(e, r, "107", "Serviço em Operação", false)) },
+            { Propriedade.ExtEnvio.MDFe, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.ProRec_XML, (e, r) => RetornoSefaz(e, r, "100", "Autorizado o uso do MDF-e", true)) },
+            { Propriedade.ExtEnvio.EnvLot, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.ProRec_XML, (e, r) => RetornoSefaz(e, r, "100", "Autorizado o uso do MDF-e", true)) },
+            { Propriedade.ExtEnvio.PedRec, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.ProRec_XML, (e, r) => RetornoSefaz(e, r, "104", "Lote processado", true)) },
+            { Propriedade.ExtEnvio.PedSit, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.Sit_XML, (e, r) => RetornoSefaz(e, r, "100", "Autorizado o uso do documento", true)) },
+            { Propriedade.ExtEnvio.PedEve, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.Eve, RetornoEvento) },
+            { Propriedade.ExtEnvio.EnvLoteRps, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.RetEnvLoteRps, RetornoNFSe) },
+            { Propriedade.ExtEnvio.PedSitLoteRps, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.SitLoteRps, RetornoNFSe) },
+            { Propriedade.ExtEnvio.PedSitNfse, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.SitNfse, RetornoNFSe) },
+            { Propriedade.ExtEnvio.PedSitNfseRps, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.SitNfseRps, RetornoNFSe) },
+            { Propriedade.ExtEnvio.PedCanNfse, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.CanNfse, RetornoNFSe) },
+        };
+
+        public void ProcessaArquivo(int emp, string arquivo)
+        {
+            Empresa empresa = Empresas.Configuracoes[emp];
+            string nome = Functions.ExtrairNomeArq(arquivo, null);
+            var servico = servicos.FirstOrDefault(s => nome.EndsWith(s.Key, StringComparison.OrdinalIgnoreCase));
+            string baseNome = servico.Key == null ? nome.Substring(0, nome.Length - Path.GetExtension(nome).Length) : Functions.ExtrairNomeArq(nome, servico.Key);
+            string extErro = servico.Key == null ? ".err" : servico.Value.Item1.Replace(".xml", ".err");
+
+            string erro;
+            XElement requisicao = null;
+            if (servico.Key == null)
+                erro = "Arquivo " + nome + " não é de um serviço conhecido.";
+            else
+            {
+                ValidarXML validar = new ValidarXML(arquivo, empresa.UnidadeFederativaCodigo, false);
+                erro = validar.ValidarArqXML(arquivo);
+                if (erro == "")
+                {
+                    XmlDocument doc = new XmlDocument { PreserveWhitespace = true };
+                    using (FileStream stream = File.OpenRead(arquivo))
+                        doc.Load(stream);
+                    erro = VerificarAssinatura(doc);
+                    requisicao = XElement.Parse(doc.OuterXml);
+                }
+            }
+
+            if (erro != "")
+            {
+                File.WriteAllText(empresa.PastaXmlRetorno + "\\" + baseNome + extErro, erro);
+                string arquivoErro = empresa.PastaXmlErro + "\\" + nome;
+                if (File.Exists(arquivoErro))
+                    File.Delete(arquivoErro);
+                File.Move(arquivo, arquivoErro);
+                return;
+            }
+
+            XElement retorno = servico.Value.Item2(empresa, requisicao);
+            new XDocument(new XDeclaration("1.0", "utf-8", null), retorno).Save(empresa.PastaXmlRetorno + "\\" + baseNome + servico.Value.Item1);
+        }
+
+        /// <summary>"" when the request carries no signature or a valid one.</summary>
+        private static string VerificarAssinatura(XmlDocument doc)
+        {
+            XmlNodeList assinaturas = doc.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl);
+            foreach (XmlElement assinatura in assinaturas)
+            {
+                SignedXml signedXml = new SignedXml(doc);
+                signedXml.LoadXml(assinatura);
+                if (!signedXml.CheckSignature())
+                    return "Assinatura digital inválida.";
+            }
+            return "";
+        }
+
+        private static string Protocolo(Empresa empresa)
+        {
+            return (empresa.UnidadeFederativaCodigo % 100).ToString("00") + DateTime.Now.ToString("yyMMddHHmm") + (Interlocked.Increment(ref sequencia) % 1000).ToString("000");
+        }
+
+        private static string Valor(XElement requisicao, string tag)
+        {
+            XElement elemento = requisicao.Descendants().FirstOrDefault(d => d.Name.LocalName == tag);
+            return elemento == null ? null : elemento.Value;
+        }
+
+        /// <summary>The document's access key: a chXXX element, else the Id of its infXXX without the prefix.</summary>
+        private static string Chave(XElement requisicao)
+        {
+            XElement ch = requisicao.DescendantsAndSelf().FirstOrDefault(d => new[] { "chNFe", "chCTe", "chMDFe" }.Contains(d.Name.LocalName));
+            if (ch != null)
+                return ch.Value;
+            XAttribute id = requisicao.DescendantsAndSelf().Where(d => d.Name.LocalName.StartsWith("inf")).Select(d => d.Attribute("Id")).FirstOrDefault(a => a != null);
+            return id == null ? null : new string(id.Value.Where(char.IsDigit).ToArray());
+        }
+
+        private static string Modelo(XElement requisicao)
+        {
+            string ns = requisicao.Name.NamespaceName.ToLower();
+            return ns.EndsWith("mdfe") ? "MDFe" : ns.EndsWith("cte") ? "CTe" : "NFe";
+        }
+
+        private static XElement Elemento(XNamespace ns, string nome, object valor)
+        {
+            return valor == null ? null : new XElement(ns + nome, valor);
+        }
+
+        private static string NomeRetorno(string raiz)
+        {
+            return "ret" + char.ToUpper(raiz[0]) + raiz.Substring(1);
+        }
+
+        /// <summary>Answer of a SEFAZ service (status, reception, receipt, situation), with the document's protocol when asked.</summary>
+        private static XElement RetornoSefaz(Empresa empresa, XElement requisicao, string cStat, string xMotivo, bool protocolo)
+        {
+            XNamespace ns = requisicao.Name.Namespace;
+            string modelo = Modelo(requisicao);
+            string raiz = requisicao.Name.LocalName == modelo ? "envi" + modelo : requisicao.Name.LocalName;
+            string dhRecbto = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:sszzz");
+            string tpAmb = Valor(requisicao, "tpAmb") ?? empresa.AmbienteCodigo.ToString();
+
+            XElement retorno = new XElement(ns + NomeRetorno(raiz), new XAttribute("versao", (string)requisicao.DescendantsAndSelf().Select(d => d.Attribute("versao")).FirstOrDefault(v => v != null) ?? "3.00"),
+                Elemento(ns, "tpAmb", tpAmb),
+                Elemento(ns, "verAplic", "UniNFe-Stub"),
+                Elemento(ns, "nRec", Valor(requisicao, "nRec")),
+                Elemento(ns, "cStat", cStat),
+                Elemento(ns, "xMotivo", xMotivo),
+                Elemento(ns, "cUF", empresa.UnidadeFederativaCodigo.ToString()),
+                Elemento(ns, "dhRecbto", protocolo ? null : dhRecbto));
+
+            if (protocolo)
+            {
+                XElement digest = requisicao.Descendants().FirstOrDefault(d => d.Name.LocalName == "DigestValue");
+                retorno.Add(new XElement(ns + ("prot" + modelo), new XAttribute("versao", (string)retorno.Attribute("versao")),
+                    new XElement(ns + "infProt",
+                        Elemento(ns, "tpAmb", tpAmb),
+                        Elemento(ns, "verAplic", "UniNFe-Stub"),
+                        Elemento(ns, "ch" + modelo, Chave(requisicao)),
+                        Elemento(ns, "dhRecbto", dhRecbto),
+                        Elemento(ns, "nProt", Protocolo(empresa)),
+                        Elemento(ns, "digVal", digest == null ? null : digest.Value),
+                        Elemento(ns, "cStat", "100"),
+                        Elemento(ns, "xMotivo", "Autorizado o uso do " + (modelo == "MDFe" ? "MDF-e" : modelo == "CTe" ? "CT-e" : "NF-e")))));
+            }
+            return retorno;
+        }
+
+        /// <summary>Answer of an event: registered and linked to the document, with its protocol.</summary>
+        private static XElement RetornoEvento(Empresa empresa, XElement requisicao)
+        {
+            XNamespace ns = requisicao.Name.Namespace;
+            string modelo = Modelo(requisicao);
+            return new XElement(ns + ("retEvento" + modelo), new XAttribute("versao", (string)requisicao.Attribute("versao") ?? "3.00"),
+                new XElement(ns + "infEvento",
+                    Elemento(ns, "tpAmb", Valor(requisicao, "tpAmb") ?? empresa.AmbienteCodigo.ToString()),
+                    Elemento(ns, "verAplic", "UniNFe-Stub"),
+                    Elemento(ns, "cOrgao", Valor(requisicao, "cOrgao")),
+                    Elemento(ns, "cStat", "135"),
+                    Elemento(ns, "xMotivo", "Evento registrado e vinculado a " + (modelo == "MDFe" ? "MDF-e" : modelo == "CTe" ? "CT-e" : "NF-e")),
+                    Elemento(ns, "ch" + modelo, Chave(requisicao)),
+                    Elemento(ns, "tpEvento", Valor(requisicao, "tpEvento")),
+                    Elemento(ns, "nSeqEvento", Valor(requisicao, "nSeqEvento")),
+                    Elemento(ns, "dhRegEvento", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:sszzz")),
+                    Elemento(ns, "nProt", Protocolo(empresa))));
+        }
+
+        /// <summary>
+        /// Answer of a municipal NFS-e service: XxxEnvio is answered by XxxResposta and PedidoXxx by
+        /// RetornoXxx, with the request's lot number, the receipt date and a protocol number.
+        /// </summary>
+        private static XElement RetornoNFSe(Empresa empresa, XElement requisicao)
+        {
+            XNamespace ns = requisicao.Name.Namespace;
+            string raiz = requisicao.Name.LocalName;
+            string nome = raiz.EndsWith("Envio") ? raiz.Substring(0, raiz.Length - "Envio".Length) + "Resposta"
+                : raiz.StartsWith("Pedido") ? "Retorno" + raiz.Substring("Pedido".Length) : raiz + "Resposta";
+            // The PedidoXxx/RetornoXxx standards leave the children without namespace.
+            XNamespace filhos = nome.StartsWith("Retorno") ? XNamespace.None : ns;
+            XElement retorno = new XElement(ns + nome);
+            if (nome.StartsWith("Retorno"))
+                retorno.Add(new XElement("Cabecalho", new XAttribute("Versao", (string)requisicao.Element("Cabecalho")?.Attribute("Versao") ?? "1"),
+                    new XElement("Sucesso", "true")));
+            retorno.Add(Elemento(filhos, "NumeroLote", Valor(requisicao, "NumeroLote")),
+                Elemento(filhos, "DataRecebimento", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")),
+                Elemento(filhos, "Protocolo", Protocolo(empresa)));
+            return retorno;
+        }
+    }
+
+    public class GerarXML
+    {
+        private readonly int emp;
+
+        public GerarXML(int emp)
+        {
+            this.emp = emp;
+        }
+
+        /// <summary>
+        /// Wraps the documents in a lot of the service with the next lot number of the company, and
+        /// writes that number to "&lt;name&gt;-num-lot.xml" in the Retorno folder for each document.
+        /// </summary>
+        public XmlDocument LoteNfe(Servicos servico, List<ArquivoXMLDFe> arquivos, string versao, string modelo)
+        {
+            Empresa empresa = Empresas.Configuracoes[emp];
+            string arquivoNumero = empresa.PastaXmlEmLote + "\\UniNfeNumeroLote.txt";
+            long numeroLote = (File.Exists(arquivoNumero) ? long.Parse(File.ReadAllText(arquivoNumero).Trim()) : 0) + 1;
+            File.WriteAllText(arquivoNumero, numeroLote.ToString());
+
+            string ns = "http://www.portalfiscal.inf.br/mdfe";
+            XmlDocument lote = new XmlDocument();
+            XmlElement raiz = lote.CreateElement("enviMDFe", ns);
+            raiz.SetAttribute("versao", versao);
+            XmlElement idLote = lote.CreateElement("idLote", ns);
+            idLote.InnerText = numeroLote.ToString();
+            raiz.AppendChild(idLote);
+            lote.AppendChild(lote.CreateXmlDeclaration("1.0", "utf-8", null));
+            lote.AppendChild(raiz);
+
+            foreach (ArquivoXMLDFe arquivo in arquivos)
+            {
+                raiz.AppendChild(lote.ImportNode(arquivo.ConteudoXML.DocumentElement, true));
+                new XElement("DadosLoteNfe", new XElement("NumeroLoteGerado", numeroLote)).Save(
+                    empresa.PastaXmlRetorno + "\\" + Functions.ExtrairNomeArq(arquivo.NomeArquivoXML, Propriedade.ExtEnvio.MDFe) + "-num-lot.xml");
+            }
+            return lote;
+        }
+    }
+}
