@@ -24,60 +24,40 @@ namespace zenvovia.movimento.estoque.model
 		/// directly when the object has no state manager. Otherwise they pass the field's current
 		/// value to the state manager along with the field number.
 		/// </summary>
-		private string _f_IE;
 		
-		private string _f_RSOCIAL;
 		
-		private string _f_ENDERECO;
 		
-		private string _f_NUMERO;
 		
-		private string _f_COMPLEMENTO;
 		
-		private string _f_BAIRRO;
 		
-		private string _f_CEP;
 		
-		private string _f_CNPJ;
 		
-		private string _f_EMAIL;
 		
-		private string _f_HOMEPAGE;
 		
 		/// <summary>
 		/// Single-character value handled through GetField&lt;char&gt; and SetField&lt;char&gt;
 		/// rather than the string calls, like the four char flags further down. On a new instance
 		/// it holds the default char '\0' until something assigns it.
 		/// </summary>
-		private char _f_LANCCODFOR;
 		
-		private string _f_INSCMUNICIPAL;
 		
 		/// <summary>
 		/// The three percentages are stored as decimal and use GetField&lt;decimal&gt; and
 		/// SetField&lt;decimal&gt;. PERCJUROS is field 43, PERCMAXJUROS is 44 and PERCMULTA is 45,
 		/// each plus the inherited offset.
 		/// </summary>
-		private decimal _f_PERCJUROS;
 		
-		private decimal _f_PERCMULTA;
 		
-		private decimal _f_PERCMAXJUROS;
 		
-		private string _f_CODCIDADE;
 		
 		/// <summary>
 		/// These char flags have a different prefix from the _f_ fields but use the same routine
 		/// pattern. They take field numbers 27 to 30 because, in ordinal order, 'e' sorts before
 		/// 'f' and 'O' sorts before '_'.
 		/// </summary>
-		private char _fORCLIMANUTOTIMIZADO;
 		
-		private char _fORCLICONOTIMIZADO;
 		
-		private char _eXPSLFSERVICO;
 		
-		private char _eXPSLFPRODUTO;
 		
 		/// <summary>
 		/// Offset added to every field number in this class. With a value of 0, the BAIRRO field is

@@ -188,12 +188,12 @@ namespace zenvovia.movimento.estoque.model {
             // Reads go through the generated OpenAccessEnhanced accessor with this instance, not
             // through the backing field. Every mapped property below follows the same pattern.
             get {
-                return this.OpenAccessEnhancedGet_nEMPRESA(this);
+                return OpenAccessEnhancedGet_nEMPRESA(this);
             }
             // Writes also go through the enhanced accessor. Assigning the backing field directly
             // from elsewhere in the class would bypass that path.
             set {
-                this.OpenAccessEnhancedSet_nEMPRESA(this, value);
+                OpenAccessEnhancedSet_nEMPRESA(this, value);
             }
         }
         
@@ -206,10 +206,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("CODPRODUTO", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1002, IsPrimaryKey = true, Length = 14, Scale = 0, SqlType = "VARCHAR")]
         public virtual string CODPRODUTO {
             get {
-                return this.OpenAccessEnhancedGet_cODPRODUTO(this);
+                return OpenAccessEnhancedGet_cODPRODUTO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cODPRODUTO(this, value);
+                OpenAccessEnhancedSet_cODPRODUTO(this, value);
             }
         }
         
@@ -221,10 +221,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("F_CODBARRA", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1002, Length = 14, Scale = 0, SqlType = "VARCHAR")]
         public virtual string F_CODBARRA {
             get {
-                return this.OpenAccessEnhancedGet_f_CODBARRA(this);
+                return OpenAccessEnhancedGet_f_CODBARRA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_f_CODBARRA(this, value);
+                OpenAccessEnhancedSet_f_CODBARRA(this, value);
             }
         }
         
@@ -235,10 +235,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("NSEQPRODUTOSGRUPOS", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)4, IsNullable = true, Length = 0, Scale = 0, SqlType = "INTEGER")]
         public virtual System.Nullable<int> NSEQPRODUTOSGRUPOS {
             get {
-                return this.OpenAccessEnhancedGet_nSEQPRODUTOSGRUPOS(this);
+                return OpenAccessEnhancedGet_nSEQPRODUTOSGRUPOS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_nSEQPRODUTOSGRUPOS(this, value);
+                OpenAccessEnhancedSet_nSEQPRODUTOSGRUPOS(this, value);
             }
         }
         
@@ -249,10 +249,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("CODNCM", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1002, IsNullable = true, Length = 8, Scale = 0, SqlType = "VARCHAR")]
         public virtual string CODNCM {
             get {
-                return this.OpenAccessEnhancedGet_cODNCM(this);
+                return OpenAccessEnhancedGet_cODNCM(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cODNCM(this, value);
+                OpenAccessEnhancedSet_cODNCM(this, value);
             }
         }
         
@@ -264,10 +264,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("CODUNDMEDIDA", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1002, Length = 5, Scale = 0, SqlType = "VARCHAR")]
         public virtual string CODUNDMEDIDA {
             get {
-                return this.OpenAccessEnhancedGet_cODUNDMEDIDA(this);
+                return OpenAccessEnhancedGet_cODUNDMEDIDA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cODUNDMEDIDA(this, value);
+                OpenAccessEnhancedSet_cODUNDMEDIDA(this, value);
             }
         }
         
@@ -278,10 +278,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("CODORIMERC", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1002, IsNullable = true, Length = 3, Scale = 0, SqlType = "VARCHAR")]
         public virtual string CODORIMERC {
             get {
-                return this.OpenAccessEnhancedGet_cODORIMERC(this);
+                return OpenAccessEnhancedGet_cODORIMERC(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cODORIMERC(this, value);
+                OpenAccessEnhancedSet_cODORIMERC(this, value);
             }
         }
         
@@ -292,10 +292,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("DESCRICAO", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1002, Length = 250, Scale = 0, SqlType = "VARCHAR")]
         public virtual string DESCRICAO {
             get {
-                return this.OpenAccessEnhancedGet_dESCRICAO(this);
+                return OpenAccessEnhancedGet_dESCRICAO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dESCRICAO(this, value);
+                OpenAccessEnhancedSet_dESCRICAO(this, value);
             }
         }
         
@@ -306,10 +306,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("CODTRIBICMS", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1002, IsNullable = true, Length = 3, Scale = 0, SqlType = "VARCHAR")]
         public virtual string CODTRIBICMS {
             get {
-                return this.OpenAccessEnhancedGet_cODTRIBICMS(this);
+                return OpenAccessEnhancedGet_cODTRIBICMS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cODTRIBICMS(this, value);
+                OpenAccessEnhancedSet_cODTRIBICMS(this, value);
             }
         }
         
@@ -320,10 +320,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("CODTIPOPRODUTO", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)4, IsNullable = true, Length = 0, Scale = 0, SqlType = "INTEGER")]
         public virtual System.Nullable<int> CODTIPOPRODUTO {
             get {
-                return this.OpenAccessEnhancedGet_cODTIPOPRODUTO(this);
+                return OpenAccessEnhancedGet_cODTIPOPRODUTO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cODTIPOPRODUTO(this, value);
+                OpenAccessEnhancedSet_cODTIPOPRODUTO(this, value);
             }
         }        
         
@@ -335,10 +335,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("ALIQZEROPIS", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1, IsNullable = true, Length = 1, Scale = 0, SqlType = "VARCHAR")]
         public virtual System.Nullable<char> ALIQZEROPIS {
             get {
-                return this.OpenAccessEnhancedGet_aLIQZEROPIS(this);
+                return OpenAccessEnhancedGet_aLIQZEROPIS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aLIQZEROPIS(this, value);
+                OpenAccessEnhancedSet_aLIQZEROPIS(this, value);
             }
         }
         
@@ -351,10 +351,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("F_ESTOQUEMED", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)2, Length = 15, Scale = 3, SqlType = "NUMERIC")]
         public virtual decimal F_ESTOQUEMED {
             get {
-                return this.OpenAccessEnhancedGet_f_ESTOQUEMED(this);
+                return OpenAccessEnhancedGet_f_ESTOQUEMED(this);
             }
             set {
-                this.OpenAccessEnhancedSet_f_ESTOQUEMED(this, value);
+                OpenAccessEnhancedSet_f_ESTOQUEMED(this, value);
             }
         }
         
@@ -367,10 +367,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("F_ESTOQUEMIN", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)2, Length = 15, Scale = 3, SqlType = "NUMERIC")]
         public virtual decimal F_ESTOQUEMIN {
             get {
-                return this.OpenAccessEnhancedGet_f_ESTOQUEMIN(this);
+                return OpenAccessEnhancedGet_f_ESTOQUEMIN(this);
             }
             set {
-                this.OpenAccessEnhancedSet_f_ESTOQUEMIN(this, value);
+                OpenAccessEnhancedSet_f_ESTOQUEMIN(this, value);
             }
         }
         
@@ -382,10 +382,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("F_ESTOQUEMAX", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)2, Length = 15, Scale = 3, SqlType = "NUMERIC")]
         public virtual decimal F_ESTOQUEMAX {
             get {
-                return this.OpenAccessEnhancedGet_f_ESTOQUEMAX(this);
+                return OpenAccessEnhancedGet_f_ESTOQUEMAX(this);
             }
             set {
-                this.OpenAccessEnhancedSet_f_ESTOQUEMAX(this, value);
+                OpenAccessEnhancedSet_f_ESTOQUEMAX(this, value);
             }
         }
         
@@ -396,10 +396,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("F_OBSERVACOES", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1002, IsNullable = true, Length = 500, Scale = 0, SqlType = "VARCHAR")]
         public virtual string F_OBSERVACOES {
             get {
-                return this.OpenAccessEnhancedGet_f_OBSERVACOES(this);
+                return OpenAccessEnhancedGet_f_OBSERVACOES(this);
             }
             set {
-                this.OpenAccessEnhancedSet_f_OBSERVACOES(this, value);
+                OpenAccessEnhancedSet_f_OBSERVACOES(this, value);
             }
         }
         
@@ -410,10 +410,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("F_LOCALIZACAO", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1002, IsNullable = true, Length = 250, Scale = 0, SqlType = "VARCHAR")]
         public virtual string F_LOCALIZACAO {
             get {
-                return this.OpenAccessEnhancedGet_f_LOCALIZACAO(this);
+                return OpenAccessEnhancedGet_f_LOCALIZACAO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_f_LOCALIZACAO(this, value);
+                OpenAccessEnhancedSet_f_LOCALIZACAO(this, value);
             }
         }
         
@@ -424,10 +424,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("F_NSEQMARCAS", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)4, IsNullable = true, Length = 0, Scale = 0, SqlType = "INTEGER")]
         public virtual System.Nullable<int> F_NSEQMARCAS {
             get {
-                return this.OpenAccessEnhancedGet_f_NSEQMARCAS(this);
+                return OpenAccessEnhancedGet_f_NSEQMARCAS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_f_NSEQMARCAS(this, value);
+                OpenAccessEnhancedSet_f_NSEQMARCAS(this, value);
             }
         }
         
@@ -439,10 +439,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("F_ISENTOICMS", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1, Length = 1, Scale = 0, SqlType = "VARCHAR")]
         public virtual char F_ISENTOICMS {
             get {
-                return this.OpenAccessEnhancedGet_f_ISENTOICMS(this);
+                return OpenAccessEnhancedGet_f_ISENTOICMS(this);
             }
             set {
-                this.OpenAccessEnhancedSet_f_ISENTOICMS(this, value);
+                OpenAccessEnhancedSet_f_ISENTOICMS(this, value);
             }
         }
         
@@ -450,10 +450,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("F_ISENTOIPI", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1, Length = 1, Scale = 0, SqlType = "VARCHAR")]
         public virtual char F_ISENTOIPI {
             get {
-                return this.OpenAccessEnhancedGet_f_ISENTOIPI(this);
+                return OpenAccessEnhancedGet_f_ISENTOIPI(this);
             }
             set {
-                this.OpenAccessEnhancedSet_f_ISENTOIPI(this, value);
+                OpenAccessEnhancedSet_f_ISENTOIPI(this, value);
             }
         }
         
@@ -466,10 +466,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("F_DTESTINICIAL", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)91, Length = 0, Scale = 0, SqlType = "DATE")]
         public virtual DateTime F_DTESTINICIAL {
             get {
-                return this.OpenAccessEnhancedGet_f_DTESTINICIAL(this);
+                return OpenAccessEnhancedGet_f_DTESTINICIAL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_f_DTESTINICIAL(this, value);
+                OpenAccessEnhancedSet_f_DTESTINICIAL(this, value);
             }
         }
         
@@ -481,10 +481,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("F_QTDESTINICIAL", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)2, Length = 15, Scale = 3, SqlType = "NUMERIC")]
         public virtual decimal F_QTDESTINICIAL {
             get {
-                return this.OpenAccessEnhancedGet_f_QTDESTINICIAL(this);
+                return OpenAccessEnhancedGet_f_QTDESTINICIAL(this);
             }
             set {
-                this.OpenAccessEnhancedSet_f_QTDESTINICIAL(this, value);
+                OpenAccessEnhancedSet_f_QTDESTINICIAL(this, value);
             }
         }
         
@@ -496,10 +496,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("ALIQIPI", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)2, Length = 5, Scale = 2, SqlType = "NUMERIC")]
         public virtual decimal ALIQIPI {
             get {
-                return this.OpenAccessEnhancedGet_aLIQIPI(this);
+                return OpenAccessEnhancedGet_aLIQIPI(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aLIQIPI(this, value);
+                OpenAccessEnhancedSet_aLIQIPI(this, value);
             }
         }
         
@@ -511,10 +511,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("F_PESOLIQUIDO", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)2, Length = 15, Scale = 3, SqlType = "NUMERIC")]
         public virtual decimal F_PESOLIQUIDO {
             get {
-                return this.OpenAccessEnhancedGet_f_PESOLIQUIDO(this);
+                return OpenAccessEnhancedGet_f_PESOLIQUIDO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_f_PESOLIQUIDO(this, value);
+                OpenAccessEnhancedSet_f_PESOLIQUIDO(this, value);
             }
         }
         
@@ -525,10 +525,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("F_PESOBRUTO", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)2, Length = 15, Scale = 3, SqlType = "NUMERIC")]
         public virtual decimal F_PESOBRUTO {
             get {
-                return this.OpenAccessEnhancedGet_f_PESOBRUTO(this);
+                return OpenAccessEnhancedGet_f_PESOBRUTO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_f_PESOBRUTO(this, value);
+                OpenAccessEnhancedSet_f_PESOBRUTO(this, value);
             }
         }
         
@@ -540,10 +540,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("CTRLESTOQUE", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1, Length = 1, Scale = 0, SqlType = "VARCHAR")]
         public virtual char CTRLESTOQUE {
             get {
-                return this.OpenAccessEnhancedGet_cTRLESTOQUE(this);
+                return OpenAccessEnhancedGet_cTRLESTOQUE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cTRLESTOQUE(this, value);
+                OpenAccessEnhancedSet_cTRLESTOQUE(this, value);
             }
         }
         
@@ -555,10 +555,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("CTRLESTENTRADAAGREG", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1, Length = 1, Scale = 0, SqlType = "VARCHAR")]
         public virtual char CTRLESTENTRADAAGREG {
             get {
-                return this.OpenAccessEnhancedGet_cTRLESTENTRADAAGREG(this);
+                return OpenAccessEnhancedGet_cTRLESTENTRADAAGREG(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cTRLESTENTRADAAGREG(this, value);
+                OpenAccessEnhancedSet_cTRLESTENTRADAAGREG(this, value);
             }
         }
         
@@ -566,10 +566,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("CTRLESTSAIDAAGREG", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1, Length = 1, Scale = 0, SqlType = "VARCHAR")]
         public virtual char CTRLESTSAIDAAGREG {
             get {
-                return this.OpenAccessEnhancedGet_cTRLESTSAIDAAGREG(this);
+                return OpenAccessEnhancedGet_cTRLESTSAIDAAGREG(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cTRLESTSAIDAAGREG(this, value);
+                OpenAccessEnhancedSet_cTRLESTSAIDAAGREG(this, value);
             }
         }
         
@@ -580,10 +580,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("QTDCOMPRA", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)2, Length = 15, Scale = 3, SqlType = "NUMERIC")]
         public virtual decimal QTDCOMPRA {
             get {
-                return this.OpenAccessEnhancedGet_qTDCOMPRA(this);
+                return OpenAccessEnhancedGet_qTDCOMPRA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_qTDCOMPRA(this, value);
+                OpenAccessEnhancedSet_qTDCOMPRA(this, value);
             }
         }
         
@@ -595,10 +595,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("DTINATIVO", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)91, IsNullable = true, Length = 0, Scale = 0, SqlType = "DATE")]
         public virtual System.Nullable<DateTime> DTINATIVO {
             get {
-                return this.OpenAccessEnhancedGet_dTINATIVO(this);
+                return OpenAccessEnhancedGet_dTINATIVO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dTINATIVO(this, value);
+                OpenAccessEnhancedSet_dTINATIVO(this, value);
             }
         }
         
@@ -609,10 +609,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("AGREGCLI", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1, IsNullable = true, Length = 1, Scale = 0, SqlType = "VARCHAR")]
         public virtual System.Nullable<char> AGREGCLI {
             get {
-                return this.OpenAccessEnhancedGet_aGREGCLI(this);
+                return OpenAccessEnhancedGet_aGREGCLI(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aGREGCLI(this, value);
+                OpenAccessEnhancedSet_aGREGCLI(this, value);
             }
         }
         
@@ -624,10 +624,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("DESCRICAOSAIDA", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1002, Length = 250, Scale = 0, SqlType = "VARCHAR")]
         public virtual string DESCRICAOSAIDA {
             get {
-                return this.OpenAccessEnhancedGet_dESCRICAOSAIDA(this);
+                return OpenAccessEnhancedGet_dESCRICAOSAIDA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_dESCRICAOSAIDA(this, value);
+                OpenAccessEnhancedSet_dESCRICAOSAIDA(this, value);
             }
         }
         
@@ -639,10 +639,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("QTDCAIXA", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)2, Length = 15, Scale = 3, SqlType = "NUMERIC")]
         public virtual decimal QTDCAIXA {
             get {
-                return this.OpenAccessEnhancedGet_qTDCAIXA(this);
+                return OpenAccessEnhancedGet_qTDCAIXA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_qTDCAIXA(this, value);
+                OpenAccessEnhancedSet_qTDCAIXA(this, value);
             }
         }
         
@@ -654,10 +654,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("CTRLLOTE", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1, Length = 1, Scale = 0, SqlType = "VARCHAR")]
         public virtual char CTRLLOTE {
             get {
-                return this.OpenAccessEnhancedGet_cTRLLOTE(this);
+                return OpenAccessEnhancedGet_cTRLLOTE(this);
             }
             set {
-                this.OpenAccessEnhancedSet_cTRLLOTE(this, value);
+                OpenAccessEnhancedSet_cTRLLOTE(this, value);
             }
         }
         
@@ -670,10 +670,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("VRPRECOCUSTO", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)2, Length = 15, Scale = 7, SqlType = "NUMERIC")]
         public virtual decimal VRPRECOCUSTO {
             get {
-                return this.OpenAccessEnhancedGet_vRPRECOCUSTO(this);
+                return OpenAccessEnhancedGet_vRPRECOCUSTO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_vRPRECOCUSTO(this, value);
+                OpenAccessEnhancedSet_vRPRECOCUSTO(this, value);
             }
         }
         
@@ -685,10 +685,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("ALIQIPIENTRADA", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)2, Length = 15, Scale = 2, SqlType = "NUMERIC")]
         public virtual decimal ALIQIPIENTRADA {
             get {
-                return this.OpenAccessEnhancedGet_aLIQIPIENTRADA(this);
+                return OpenAccessEnhancedGet_aLIQIPIENTRADA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aLIQIPIENTRADA(this, value);
+                OpenAccessEnhancedSet_aLIQIPIENTRADA(this, value);
             }
         }
         
@@ -700,10 +700,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("ISENTOIPIENTRADA", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1, IsNullable = true, Length = 1, Scale = 0, SqlType = "VARCHAR")]
         public virtual System.Nullable<char> ISENTOIPIENTRADA {
             get {
-                return this.OpenAccessEnhancedGet_iSENTOIPIENTRADA(this);
+                return OpenAccessEnhancedGet_iSENTOIPIENTRADA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_iSENTOIPIENTRADA(this, value);
+                OpenAccessEnhancedSet_iSENTOIPIENTRADA(this, value);
             }
         }
         
@@ -715,10 +715,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("ATUALIQIPIENTRADA", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1, IsNullable = true, Length = 1, Scale = 0, SqlType = "VARCHAR")]
         public virtual System.Nullable<char> ATUALIQIPIENTRADA {
             get {
-                return this.OpenAccessEnhancedGet_aTUALIQIPIENTRADA(this);
+                return OpenAccessEnhancedGet_aTUALIQIPIENTRADA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aTUALIQIPIENTRADA(this, value);
+                OpenAccessEnhancedSet_aTUALIQIPIENTRADA(this, value);
             }
         }
         
@@ -729,10 +729,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("INCIPIENTPCUSTO", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1, IsNullable = true, Length = 1, Scale = 0, SqlType = "VARCHAR")]
         public virtual System.Nullable<char> INCIPIENTPCUSTO {
             get {
-                return this.OpenAccessEnhancedGet_iNCIPIENTPCUSTO(this);
+                return OpenAccessEnhancedGet_iNCIPIENTPCUSTO(this);
             }
             set {
-                this.OpenAccessEnhancedSet_iNCIPIENTPCUSTO(this, value);
+                OpenAccessEnhancedSet_iNCIPIENTPCUSTO(this, value);
             }
         }
         
@@ -743,10 +743,10 @@ namespace zenvovia.movimento.estoque.model {
         [Telerik.OpenAccess.ColumnAttribute("ATUPCUSTOENTRADA", OpenAccessType = (Telerik.OpenAccess.OpenAccessType)1, IsNullable = true, Length = 1, Scale = 0, SqlType = "VARCHAR")]
         public virtual System.Nullable<char> ATUPCUSTOENTRADA {
             get {
-                return this.OpenAccessEnhancedGet_aTUPCUSTOENTRADA(this);
+                return OpenAccessEnhancedGet_aTUPCUSTOENTRADA(this);
             }
             set {
-                this.OpenAccessEnhancedSet_aTUPCUSTOENTRADA(this, value);
+                OpenAccessEnhancedSet_aTUPCUSTOENTRADA(this, value);
             }
         }
     }

@@ -181,6 +181,13 @@ namespace Telerik.OpenAccess.RT
             lock (slots) slots[type] = fields;
         }
 
+        /// <summary>The slots that a class registered, in field-number order.</summary>
+        public static RegistryFieldInfo[] GetFields(Type type)
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+            lock (slots) return slots[type];
+        }
+
         /// <summary>Runs the static constructors of the listed classes, which register their slots.</summary>
         public static void RegisterAssembly(Type[] types)
         {

@@ -310,8 +310,22 @@ namespace Telerik.OpenAccess
 
         public T ExecuteScalar<T>(string sql, params DbParameter[] parameters)
         {
+            return ExecuteScalar<T>(sql, CommandType.Text, parameters);
+        }
+
+        /// <summary>The first value of a SELECT or of a selectable stored procedure (whose output parameters take the first row).</summary>
+        public T ExecuteScalar<T>(string sql, CommandType commandType, params DbParameter[] parameters)
+        {
+            if (commandType == CommandType.StoredProcedure) sql = "SELECT * FROM " + ProcedureCall(sql, parameters);
             using (var command = Command(sql, null, parameters))
-                return (T)ConvertValue(command.ExecuteScalar(), typeof(T));
+            using (var reader = command.ExecuteReader())
+            {
+                if (!reader.Read()) return (T)ConvertValue(null, typeof(T));
+                var values = new object[reader.FieldCount];
+                reader.GetValues(values);
+                SetOutputParameters(parameters, Enumerable.Range(0, reader.FieldCount).Select(reader.GetName).ToArray(), values);
+                return (T)ConvertValue(values[0], typeof(T));
+            }
         }
 
         /// <summary>The scope of the context; its cache is the identity map.</summary>
@@ -425,6 +439,11 @@ namespace Telerik.OpenAccess
             if (inverse == null) return;
             var keyValues = inverse.TargetFields.Select(f => mapping.Column(f).Get(instance)).ToArray();
             var items = Load(element, inverse.SharedFields.Select(element.Column).ToList(), keyValues);
+            if (collection.Element == collection.Property.PropertyType)
+            {
+                collection.Set(instance, items.Cast<object>().FirstOrDefault());
+                return;
+            }
             var list = collection.Get(instance) as IList;
             if (list == null)
             {

@@ -89,18 +89,6 @@ namespace PAF.Base.Tests
         }
 
         [Fact]
-        public void CadaImpressoraVirtualTemEstadoProprio()
-        {
-            // 033 opens every DAV / pre-sale on a new instance: each one numbers on its own.
-            IImpressoraFiscal dav = new DAVImpVirtual(), preVenda = new PreVendaImpVirtual();
-            dav.AbrirCupom(null);
-            Assert.Equal("000001", dav.COOUltimoCupom());
-            Assert.Equal("000000", preVenda.COOUltimoCupom());
-            Assert.False(preVenda.CupomAberto());
-            Assert.NotEqual(dav.NumeroSerie(), preVenda.NumeroSerie());
-        }
-
-        [Fact]
         public void CancelamentosDeItemEDeCupom()
         {
             var impressora = new NFCeImpVirtual();

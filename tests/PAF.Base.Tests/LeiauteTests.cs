@@ -52,8 +52,10 @@ namespace PAF.Base.Tests
         /// <summary>Splits a signed file into its content and the EAD line, and checks the signature with the public key.</summary>
         static string[] LinhasAssinadas(string arquivo)
         {
+            // The EAD line is "EAD" and the 1024-bit signature in 256 hex digits.
             var texto = File.ReadAllText(arquivo);
-            int inicio = texto.LastIndexOf("EAD", StringComparison.Ordinal);
+            int inicio = texto.Length - 256 - 3;
+            Assert.Equal("EAD", texto.Substring(inicio, 3));
             var conteudo = texto.Substring(0, inicio);
             var assinatura = texto.Substring(inicio + 3);
             var bytes = Enumerable.Range(0, assinatura.Length / 2).Select(i => Convert.ToByte(assinatura.Substring(i * 2, 2), 16)).ToArray();

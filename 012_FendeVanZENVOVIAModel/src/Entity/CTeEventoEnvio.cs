@@ -1,5 +1,4 @@
 using System.Linq;
-using FendeVan.ZENVOVIA.Model.Mapping;
 using FendeVan.ZENVOVIA.Model.Enumerated;
 using NHibernate.Mapping.ByCode.Conformist;
 

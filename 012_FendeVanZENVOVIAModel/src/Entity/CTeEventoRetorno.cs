@@ -1,6 +1,5 @@
 using System;
 using FendeVan.ZENVOVIA.Model.Enumerated;
-using FendeVan.ZENVOVIA.Model.Mapping;
 using NHibernate.Mapping.ByCode.Conformist;
 namespace FendeVan.ZENVOVIA.Model.Entity
 {

@@ -1,7 +1,6 @@
 using NHibernate.Mapping.ByCode;
 using NHibernate.Mapping.ByCode.Conformist;
 using NHibernate.Type;
-using FendeVan.Lib.NHibernate.Cfg;
 using FendeVan.Lib.NHibernate.Converter;
 using System;
 

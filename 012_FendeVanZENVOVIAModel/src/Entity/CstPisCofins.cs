@@ -1,5 +1,4 @@
 using NHibernate.Mapping.ByCode.Conformist;
-using FendeVan.ZENVOVIA.Model.Mapping;
 
 namespace FendeVan.ZENVOVIA.Model.Entity
 {

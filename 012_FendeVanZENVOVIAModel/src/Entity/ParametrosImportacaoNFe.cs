@@ -1,7 +1,6 @@
 using NHibernate.Mapping.ByCode;
 using NHibernate.Mapping.ByCode.Conformist;
 using FendeVan.ZENVOVIA.Model;
-using FendeVan.ZENVOVIA.Model.Model;
 
 namespace FendeVan.ZENVOVIA.Model.Entity
 {

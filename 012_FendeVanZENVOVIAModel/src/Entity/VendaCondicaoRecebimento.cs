@@ -1,6 +1,5 @@
 using NHibernate;
 using FendeVan.Lib.NHibernate.RepositoryBase.Interface;
-using FendeVan.ZENVOVIA.Model.Dto.Response;
 using FendeVan.ZENVOVIA.Model.Enumerated;
 using FendeVan.ZENVOVIA.Model.Utility;
 using System;

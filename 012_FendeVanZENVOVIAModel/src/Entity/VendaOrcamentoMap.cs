@@ -2,7 +2,6 @@ using System;
 using NHibernate.Mapping.ByCode.Conformist;
 using NHibernate;
 using NHibernate.Mapping.ByCode;
-using FendeVan.Lib.NHibernate.RepositoryCommon;
 
 
 namespace FendeVan.ZENVOVIA.Model.Entity

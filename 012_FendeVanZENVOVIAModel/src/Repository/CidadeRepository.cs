@@ -3,7 +3,6 @@ using System.Linq;
 using NHibernate.Linq;
 using FendeVan.Lib.NHibernate.RepositoryBase;
 using FendeVan.ZENVOVIA.Model.Entity;
-using FendeVan.ZENVOVIA.Model.Repository.Contract;
 
 namespace FendeVan.ZENVOVIA.Model.Repository
 {

@@ -4,7 +4,6 @@ using NHibernate.Criterion;
 using NHibernate.SqlCommand;
 using FendeVan.Lib.NHibernate.RepositoryBase;
 using FendeVan.ZENVOVIA.Model.Entity;
-using FendeVan.ZENVOVIA.Model.Repository.Contract;
 
 namespace FendeVan.ZENVOVIA.Model.Repository
 {

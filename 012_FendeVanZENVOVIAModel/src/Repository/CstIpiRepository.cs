@@ -1,11 +1,8 @@
 using NHibernate.Linq;
 using FendeVan.Lib.NHibernate.RepositoryBase;
-using FendeVan.Lib.NHibernate.RepositoryBase.Extension;
-using FendeVan.Lib.NHibernate.RepositoryBase.Pagination;
 using FendeVan.ZENVOVIA.Model.Entity;
 using System.Collections.Generic;
 using System.Linq;
-using not = FendeVan.Lib.NHibernate.SearchParameters.BooleanExpression;
 
 namespace FendeVan.ZENVOVIA.Model.Repository
 {

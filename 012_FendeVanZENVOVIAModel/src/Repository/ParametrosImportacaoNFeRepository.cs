@@ -5,7 +5,6 @@ using System.Web;
 using Ninject;
 using FendeVan.ZENVOVIA.Model.Entity;
 using NHibernate;
-using ZENVOVIA.DFe.NHibernate.SessionManager;
 using NHibernate.Linq;
 using NHibernate.Criterion;
 using FendeVan.Lib.NHibernate.RepositoryBase;

@@ -7,7 +7,6 @@ using NHibernate.Linq;
 using NHibernate.Transform;
 using NHibernate.Param;
 using NHibernate.Loader.Custom;
-using ZENVOVIA.DFe.Commons;
 using System;
 
 namespace FendeVan.ZENVOVIA.Model.Repository

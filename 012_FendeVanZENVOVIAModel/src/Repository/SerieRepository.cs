@@ -3,7 +3,6 @@ using System.Linq;
 using FendeVan.Lib.NHibernate.RepositoryBase;
 using FendeVan.ZENVOVIA.Model.Entity;
 using NHibernate.Linq;
-using FendeVan.Lib.Util.Extension;
 
 namespace FendeVan.ZENVOVIA.Model.Repository
 {

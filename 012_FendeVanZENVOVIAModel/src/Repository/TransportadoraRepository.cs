@@ -4,7 +4,6 @@ using System.Linq;
 using FendeVan.ZENVOVIA.Model.Entity;
 using NHibernate.Criterion;
 using NHibernate.Linq;
-using FendeVan.ZENVOVIA.Model.Utilities;
 using FendeVan.Lib.NHibernate;
 using NHibernate;
 

@@ -1,5 +1,6 @@
 // Classes do leiaute do CT-e 2.00 (cteProc), no estilo das classes geradas do XSD do Portal Fiscal:
-// somente os tipos e membros que o ZENVOVIA.BuscarXMLReceita preenche e que o importador de CT-e lê.
+// somente os tipos e membros que o ZENVOVIA.BuscarXMLReceita preenche e que o importador de CT-e lê
+// (as listas já nascem vazias, como nas classes geradas, e ficam vazias quando o arquivo não traz o grupo).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -131,7 +132,7 @@ namespace Zenvovia.CTe.Model.DoisZeroZero
     public class TCTeInfCteCompl
     {
         [XmlElement("ObsCont")]
-        public List<TCTeInfCteComplObsCont> ObsCont { get; set; }
+        public List<TCTeInfCteComplObsCont> ObsCont { get; set; } = new List<TCTeInfCteComplObsCont>();
     }
 
     [XmlType(Namespace = Ns.CTe)]
@@ -248,7 +249,7 @@ namespace Zenvovia.CTe.Model.DoisZeroZero
         public string vTPrest { get; set; }
         public string vRec { get; set; }
         [XmlElement("Comp")]
-        public List<TCTeInfCteVPrestComp> Comp { get; set; }
+        public List<TCTeInfCteVPrestComp> Comp { get; set; } = new List<TCTeInfCteVPrestComp>();
     }
 
     [XmlType(Namespace = Ns.CTe)]
@@ -336,7 +337,7 @@ namespace Zenvovia.CTe.Model.DoisZeroZero
         public TCTeInfCteInfCTeNormInfCarga infCarga { get; set; }
         public TCTeInfCteInfCTeNormInfDoc infDoc { get; set; }
         [XmlElement("seg")]
-        public List<TCTeInfCteInfCTeNormSeg> seg { get; set; }
+        public List<TCTeInfCteInfCTeNormSeg> seg { get; set; } = new List<TCTeInfCteInfCTeNormSeg>();
     }
 
     [XmlType(Namespace = Ns.CTe)]
@@ -346,7 +347,7 @@ namespace Zenvovia.CTe.Model.DoisZeroZero
         public string proPred { get; set; }
         public string xOutCat { get; set; }
         [XmlElement("infQ")]
-        public List<TCTeInfCteInfCTeNormInfCargaInfQ> infQ { get; set; }
+        public List<TCTeInfCteInfCTeNormInfCargaInfQ> infQ { get; set; } = new List<TCTeInfCteInfCTeNormInfCargaInfQ>();
     }
 
     [XmlType(Namespace = Ns.CTe)]
@@ -361,7 +362,7 @@ namespace Zenvovia.CTe.Model.DoisZeroZero
     public class TCTeInfCteInfCTeNormInfDoc
     {
         [XmlElement("infNFe", typeof(TCTeInfCteInfCTeNormInfDocInfNFe))]
-        public List<object> Items { get; set; }
+        public List<object> Items { get; set; } = new List<object>();
     }
 
     [XmlType(Namespace = Ns.CTe)]

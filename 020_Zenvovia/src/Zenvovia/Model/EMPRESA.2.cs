@@ -29,7 +29,7 @@ namespace Zenvovia.Model
 			{
 				// Reads go through the generated accessor instead of a plain field, so the
 				// persistence layer sees every read of this value.
-				return this.OpenAccessEnhancedGet_cBFABRICANTE(this);
+				return OpenAccessEnhancedGet_cBFABRICANTE(this);
 			}
 			set
 			{
@@ -37,14 +37,14 @@ namespace Zenvovia.Model
 				// raises no PropertyChanging or PropertyChanged event and leaves the field
 				// untouched. For strings this is a value comparison, so an equal but separate
 				// string instance also counts as no change.
-				if (this.OpenAccessEnhancedGet_cBFABRICANTE(this) != value)
+				if (OpenAccessEnhancedGet_cBFABRICANTE(this) != value)
 				{
 					// The order is fixed: PropertyChanging fires while the old value is still
 					// readable, the store happens, then PropertyChanged fires with the new value
 					// in place. Moving either notification across the set call would give
 					// listeners the wrong value.
 					this.OnPropertyChanging("CBFABRICANTE");
-					this.OpenAccessEnhancedSet_cBFABRICANTE(this, value);
+					OpenAccessEnhancedSet_cBFABRICANTE(this, value);
 					this.OnPropertyChanged("CBFABRICANTE");
 				}
 			}
@@ -61,16 +61,16 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_mULTLINHADESCPRODNF(this);
+				return OpenAccessEnhancedGet_mULTLINHADESCPRODNF(this);
 			}
 			set
 			{
 				// Both sides are char?, so the comparison is lifted: null against null counts as
 				// equal and raises no events, and null against any character counts as a change.
-				if (this.OpenAccessEnhancedGet_mULTLINHADESCPRODNF(this) != value)
+				if (OpenAccessEnhancedGet_mULTLINHADESCPRODNF(this) != value)
 				{
 					this.OnPropertyChanging("MULTLINHADESCPRODNF");
-					this.OpenAccessEnhancedSet_mULTLINHADESCPRODNF(this, value);
+					OpenAccessEnhancedSet_mULTLINHADESCPRODNF(this, value);
 					this.OnPropertyChanged("MULTLINHADESCPRODNF");
 				}
 			}
@@ -88,16 +88,16 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nRODIASORC(this);
+				return OpenAccessEnhancedGet_nRODIASORC(this);
 			}
 			set
 			{
 				// The lifted != on int? treats null and 0 as different, so changing from null to 0
 				// raises both notifications.
-				if (this.OpenAccessEnhancedGet_nRODIASORC(this) != value)
+				if (OpenAccessEnhancedGet_nRODIASORC(this) != value)
 				{
 					this.OnPropertyChanging("NRODIASORC");
-					this.OpenAccessEnhancedSet_nRODIASORC(this, value);
+					OpenAccessEnhancedSet_nRODIASORC(this, value);
 					this.OnPropertyChanged("NRODIASORC");
 				}
 			}
@@ -110,14 +110,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nRODIASPRODSMOV(this);
+				return OpenAccessEnhancedGet_nRODIASPRODSMOV(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_nRODIASPRODSMOV(this) != value)
+				if (OpenAccessEnhancedGet_nRODIASPRODSMOV(this) != value)
 				{
 					this.OnPropertyChanging("NRODIASPRODSMOV");
-					this.OpenAccessEnhancedSet_nRODIASPRODSMOV(this, value);
+					OpenAccessEnhancedSet_nRODIASPRODSMOV(this, value);
 					this.OnPropertyChanged("NRODIASPRODSMOV");
 				}
 			}
@@ -133,14 +133,14 @@ namespace Zenvovia.Model
 			{
 				// Reads go through the generated accessor so the persistence layer sees every read
 				// of this flag.
-				return this.OpenAccessEnhancedGet_cTRLESTOQUEZERO(this);
+				return OpenAccessEnhancedGet_cTRLESTOQUEZERO(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_cTRLESTOQUEZERO(this) != value)
+				if (OpenAccessEnhancedGet_cTRLESTOQUEZERO(this) != value)
 				{
 					this.OnPropertyChanging("CTRLESTOQUEZERO");
-					this.OpenAccessEnhancedSet_cTRLESTOQUEZERO(this, value);
+					OpenAccessEnhancedSet_cTRLESTOQUEZERO(this, value);
 					this.OnPropertyChanged("CTRLESTOQUEZERO");
 				}
 			}
@@ -153,14 +153,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nRODIASCARENCIA(this);
+				return OpenAccessEnhancedGet_nRODIASCARENCIA(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_nRODIASCARENCIA(this) != value)
+				if (OpenAccessEnhancedGet_nRODIASCARENCIA(this) != value)
 				{
 					this.OnPropertyChanging("NRODIASCARENCIA");
-					this.OpenAccessEnhancedSet_nRODIASCARENCIA(this, value);
+					OpenAccessEnhancedSet_nRODIASCARENCIA(this, value);
 					this.OnPropertyChanged("NRODIASCARENCIA");
 				}
 			}
@@ -174,14 +174,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_eXPCODPRODUTOSLF(this);
+				return OpenAccessEnhancedGet_eXPCODPRODUTOSLF(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_eXPCODPRODUTOSLF(this) != value)
+				if (OpenAccessEnhancedGet_eXPCODPRODUTOSLF(this) != value)
 				{
 					this.OnPropertyChanging("EXPCODPRODUTOSLF");
-					this.OpenAccessEnhancedSet_eXPCODPRODUTOSLF(this, value);
+					OpenAccessEnhancedSet_eXPCODPRODUTOSLF(this, value);
 					this.OnPropertyChanged("EXPCODPRODUTOSLF");
 				}
 			}
@@ -194,14 +194,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_dIASGERCONTRATOS(this);
+				return OpenAccessEnhancedGet_dIASGERCONTRATOS(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_dIASGERCONTRATOS(this) != value)
+				if (OpenAccessEnhancedGet_dIASGERCONTRATOS(this) != value)
 				{
 					this.OnPropertyChanging("DIASGERCONTRATOS");
-					this.OpenAccessEnhancedSet_dIASGERCONTRATOS(this, value);
+					OpenAccessEnhancedSet_dIASGERCONTRATOS(this, value);
 					this.OnPropertyChanged("DIASGERCONTRATOS");
 				}
 			}
@@ -215,14 +215,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_lIBERARCODBARRA(this);
+				return OpenAccessEnhancedGet_lIBERARCODBARRA(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_lIBERARCODBARRA(this) != value)
+				if (OpenAccessEnhancedGet_lIBERARCODBARRA(this) != value)
 				{
 					this.OnPropertyChanging("LIBERARCODBARRA");
-					this.OpenAccessEnhancedSet_lIBERARCODBARRA(this, value);
+					OpenAccessEnhancedSet_lIBERARCODBARRA(this, value);
 					this.OnPropertyChanged("LIBERARCODBARRA");
 				}
 			}
@@ -236,14 +236,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_uTILIZARCODPRODEXTRA(this);
+				return OpenAccessEnhancedGet_uTILIZARCODPRODEXTRA(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_uTILIZARCODPRODEXTRA(this) != value)
+				if (OpenAccessEnhancedGet_uTILIZARCODPRODEXTRA(this) != value)
 				{
 					this.OnPropertyChanging("UTILIZARCODPRODEXTRA");
-					this.OpenAccessEnhancedSet_uTILIZARCODPRODEXTRA(this, value);
+					OpenAccessEnhancedSet_uTILIZARCODPRODEXTRA(this, value);
 					this.OnPropertyChanged("UTILIZARCODPRODEXTRA");
 				}
 			}
@@ -257,14 +257,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cTRLESTORCSAI(this);
+				return OpenAccessEnhancedGet_cTRLESTORCSAI(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_cTRLESTORCSAI(this) != value)
+				if (OpenAccessEnhancedGet_cTRLESTORCSAI(this) != value)
 				{
 					this.OnPropertyChanging("CTRLESTORCSAI");
-					this.OpenAccessEnhancedSet_cTRLESTORCSAI(this, value);
+					OpenAccessEnhancedSet_cTRLESTORCSAI(this, value);
 					this.OnPropertyChanged("CTRLESTORCSAI");
 				}
 			}
@@ -282,16 +282,16 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nDECVRUNITPROD(this);
+				return OpenAccessEnhancedGet_nDECVRUNITPROD(this);
 			}
 			set
 			{
 				// A null and a digit character compare as different here, so clearing the value
 				// notifies listeners in the same way as changing it.
-				if (this.OpenAccessEnhancedGet_nDECVRUNITPROD(this) != value)
+				if (OpenAccessEnhancedGet_nDECVRUNITPROD(this) != value)
 				{
 					this.OnPropertyChanging("NDECVRUNITPROD");
-					this.OpenAccessEnhancedSet_nDECVRUNITPROD(this, value);
+					OpenAccessEnhancedSet_nDECVRUNITPROD(this, value);
 					this.OnPropertyChanged("NDECVRUNITPROD");
 				}
 			}
@@ -308,14 +308,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nDECVRTOTALPROD(this);
+				return OpenAccessEnhancedGet_nDECVRTOTALPROD(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_nDECVRTOTALPROD(this) != value)
+				if (OpenAccessEnhancedGet_nDECVRTOTALPROD(this) != value)
 				{
 					this.OnPropertyChanging("NDECVRTOTALPROD");
-					this.OpenAccessEnhancedSet_nDECVRTOTALPROD(this, value);
+					OpenAccessEnhancedSet_nDECVRTOTALPROD(this, value);
 					this.OnPropertyChanged("NDECVRTOTALPROD");
 				}
 			}
@@ -332,14 +332,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nDECVRUNITSERV(this);
+				return OpenAccessEnhancedGet_nDECVRUNITSERV(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_nDECVRUNITSERV(this) != value)
+				if (OpenAccessEnhancedGet_nDECVRUNITSERV(this) != value)
 				{
 					this.OnPropertyChanging("NDECVRUNITSERV");
-					this.OpenAccessEnhancedSet_nDECVRUNITSERV(this, value);
+					OpenAccessEnhancedSet_nDECVRUNITSERV(this, value);
 					this.OnPropertyChanged("NDECVRUNITSERV");
 				}
 			}
@@ -352,14 +352,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nDECVRTOTALSERV(this);
+				return OpenAccessEnhancedGet_nDECVRTOTALSERV(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_nDECVRTOTALSERV(this) != value)
+				if (OpenAccessEnhancedGet_nDECVRTOTALSERV(this) != value)
 				{
 					this.OnPropertyChanging("NDECVRTOTALSERV");
-					this.OpenAccessEnhancedSet_nDECVRTOTALSERV(this, value);
+					OpenAccessEnhancedSet_nDECVRTOTALSERV(this, value);
 					this.OnPropertyChanged("NDECVRTOTALSERV");
 				}
 			}
@@ -373,14 +373,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pRODMANUTOTIMIZADO(this);
+				return OpenAccessEnhancedGet_pRODMANUTOTIMIZADO(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_pRODMANUTOTIMIZADO(this) != value)
+				if (OpenAccessEnhancedGet_pRODMANUTOTIMIZADO(this) != value)
 				{
 					this.OnPropertyChanging("PRODMANUTOTIMIZADO");
-					this.OpenAccessEnhancedSet_pRODMANUTOTIMIZADO(this, value);
+					OpenAccessEnhancedSet_pRODMANUTOTIMIZADO(this, value);
 					this.OnPropertyChanged("PRODMANUTOTIMIZADO");
 				}
 			}
@@ -394,14 +394,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pRODCONOTIMIZADO(this);
+				return OpenAccessEnhancedGet_pRODCONOTIMIZADO(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_pRODCONOTIMIZADO(this) != value)
+				if (OpenAccessEnhancedGet_pRODCONOTIMIZADO(this) != value)
 				{
 					this.OnPropertyChanging("PRODCONOTIMIZADO");
-					this.OpenAccessEnhancedSet_pRODCONOTIMIZADO(this, value);
+					OpenAccessEnhancedSet_pRODCONOTIMIZADO(this, value);
 					this.OnPropertyChanged("PRODCONOTIMIZADO");
 				}
 			}
@@ -415,14 +415,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_fORCLIMANUTOTIMIZADO(this);
+				return OpenAccessEnhancedGet_fORCLIMANUTOTIMIZADO(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_fORCLIMANUTOTIMIZADO(this) != value)
+				if (OpenAccessEnhancedGet_fORCLIMANUTOTIMIZADO(this) != value)
 				{
 					this.OnPropertyChanging("FORCLIMANUTOTIMIZADO");
-					this.OpenAccessEnhancedSet_fORCLIMANUTOTIMIZADO(this, value);
+					OpenAccessEnhancedSet_fORCLIMANUTOTIMIZADO(this, value);
 					this.OnPropertyChanged("FORCLIMANUTOTIMIZADO");
 				}
 			}
@@ -436,14 +436,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_fORCLICONOTIMIZADO(this);
+				return OpenAccessEnhancedGet_fORCLICONOTIMIZADO(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_fORCLICONOTIMIZADO(this) != value)
+				if (OpenAccessEnhancedGet_fORCLICONOTIMIZADO(this) != value)
 				{
 					this.OnPropertyChanging("FORCLICONOTIMIZADO");
-					this.OpenAccessEnhancedSet_fORCLICONOTIMIZADO(this, value);
+					OpenAccessEnhancedSet_fORCLICONOTIMIZADO(this, value);
 					this.OnPropertyChanged("FORCLICONOTIMIZADO");
 				}
 			}
@@ -457,14 +457,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pRODCONMOSTRARPC(this);
+				return OpenAccessEnhancedGet_pRODCONMOSTRARPC(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_pRODCONMOSTRARPC(this) != value)
+				if (OpenAccessEnhancedGet_pRODCONMOSTRARPC(this) != value)
 				{
 					this.OnPropertyChanging("PRODCONMOSTRARPC");
-					this.OpenAccessEnhancedSet_pRODCONMOSTRARPC(this, value);
+					OpenAccessEnhancedSet_pRODCONMOSTRARPC(this, value);
 					this.OnPropertyChanged("PRODCONMOSTRARPC");
 				}
 			}
@@ -478,14 +478,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_uTILIZARFORCLICOMIS(this);
+				return OpenAccessEnhancedGet_uTILIZARFORCLICOMIS(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_uTILIZARFORCLICOMIS(this) != value)
+				if (OpenAccessEnhancedGet_uTILIZARFORCLICOMIS(this) != value)
 				{
 					this.OnPropertyChanging("UTILIZARFORCLICOMIS");
-					this.OpenAccessEnhancedSet_uTILIZARFORCLICOMIS(this, value);
+					OpenAccessEnhancedSet_uTILIZARFORCLICOMIS(this, value);
 					this.OnPropertyChanged("UTILIZARFORCLICOMIS");
 				}
 			}
@@ -499,14 +499,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_eXPSLFSERVICO(this);
+				return OpenAccessEnhancedGet_eXPSLFSERVICO(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_eXPSLFSERVICO(this) != value)
+				if (OpenAccessEnhancedGet_eXPSLFSERVICO(this) != value)
 				{
 					this.OnPropertyChanging("EXPSLFSERVICO");
-					this.OpenAccessEnhancedSet_eXPSLFSERVICO(this, value);
+					OpenAccessEnhancedSet_eXPSLFSERVICO(this, value);
 					this.OnPropertyChanged("EXPSLFSERVICO");
 				}
 			}
@@ -520,14 +520,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_eXPSLFPRODUTO(this);
+				return OpenAccessEnhancedGet_eXPSLFPRODUTO(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_eXPSLFPRODUTO(this) != value)
+				if (OpenAccessEnhancedGet_eXPSLFPRODUTO(this) != value)
 				{
 					this.OnPropertyChanging("EXPSLFPRODUTO");
-					this.OpenAccessEnhancedSet_eXPSLFPRODUTO(this, value);
+					OpenAccessEnhancedSet_eXPSLFPRODUTO(this, value);
 					this.OnPropertyChanged("EXPSLFPRODUTO");
 				}
 			}
@@ -541,14 +541,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_eXPORTARINVOIC(this);
+				return OpenAccessEnhancedGet_eXPORTARINVOIC(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_eXPORTARINVOIC(this) != value)
+				if (OpenAccessEnhancedGet_eXPORTARINVOIC(this) != value)
 				{
 					this.OnPropertyChanging("EXPORTARINVOIC");
-					this.OpenAccessEnhancedSet_eXPORTARINVOIC(this, value);
+					OpenAccessEnhancedSet_eXPORTARINVOIC(this, value);
 					this.OnPropertyChanged("EXPORTARINVOIC");
 				}
 			}
@@ -566,14 +566,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_tIPOEMPRESA(this);
+				return OpenAccessEnhancedGet_tIPOEMPRESA(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_tIPOEMPRESA(this) != value)
+				if (OpenAccessEnhancedGet_tIPOEMPRESA(this) != value)
 				{
 					this.OnPropertyChanging("TIPOEMPRESA");
-					this.OpenAccessEnhancedSet_tIPOEMPRESA(this, value);
+					OpenAccessEnhancedSet_tIPOEMPRESA(this, value);
 					this.OnPropertyChanged("TIPOEMPRESA");
 				}
 			}
@@ -592,14 +592,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_sIMPLESNACIONAL(this);
+				return OpenAccessEnhancedGet_sIMPLESNACIONAL(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_sIMPLESNACIONAL(this) != value)
+				if (OpenAccessEnhancedGet_sIMPLESNACIONAL(this) != value)
 				{
 					this.OnPropertyChanging("SIMPLESNACIONAL");
-					this.OpenAccessEnhancedSet_sIMPLESNACIONAL(this, value);
+					OpenAccessEnhancedSet_sIMPLESNACIONAL(this, value);
 					this.OnPropertyChanged("SIMPLESNACIONAL");
 				}
 			}
@@ -613,14 +613,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_sELTIPODESCSAIDA(this);
+				return OpenAccessEnhancedGet_sELTIPODESCSAIDA(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_sELTIPODESCSAIDA(this) != value)
+				if (OpenAccessEnhancedGet_sELTIPODESCSAIDA(this) != value)
 				{
 					this.OnPropertyChanging("SELTIPODESCSAIDA");
-					this.OpenAccessEnhancedSet_sELTIPODESCSAIDA(this, value);
+					OpenAccessEnhancedSet_sELTIPODESCSAIDA(this, value);
 					this.OnPropertyChanged("SELTIPODESCSAIDA");
 				}
 			}
@@ -639,16 +639,16 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nOME_RESPONSAVEL(this);
+				return OpenAccessEnhancedGet_nOME_RESPONSAVEL(this);
 			}
 			set
 			{
 				// Only the reference-to-value comparison gates the events. A change from null to
 				// an empty string counts as a change and notifies listeners.
-				if (this.OpenAccessEnhancedGet_nOME_RESPONSAVEL(this) != value)
+				if (OpenAccessEnhancedGet_nOME_RESPONSAVEL(this) != value)
 				{
 					this.OnPropertyChanging("NOME_RESPONSAVEL");
-					this.OpenAccessEnhancedSet_nOME_RESPONSAVEL(this, value);
+					OpenAccessEnhancedSet_nOME_RESPONSAVEL(this, value);
 					this.OnPropertyChanged("NOME_RESPONSAVEL");
 				}
 			}
@@ -665,14 +665,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_tIPOOPMONTADORACONC(this);
+				return OpenAccessEnhancedGet_tIPOOPMONTADORACONC(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_tIPOOPMONTADORACONC(this) != value)
+				if (OpenAccessEnhancedGet_tIPOOPMONTADORACONC(this) != value)
 				{
 					this.OnPropertyChanging("TIPOOPMONTADORACONC");
-					this.OpenAccessEnhancedSet_tIPOOPMONTADORACONC(this, value);
+					OpenAccessEnhancedSet_tIPOOPMONTADORACONC(this, value);
 					this.OnPropertyChanged("TIPOOPMONTADORACONC");
 				}
 			}
@@ -690,14 +690,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_iESUBSTITUTOTRIB(this);
+				return OpenAccessEnhancedGet_iESUBSTITUTOTRIB(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_iESUBSTITUTOTRIB(this) != value)
+				if (OpenAccessEnhancedGet_iESUBSTITUTOTRIB(this) != value)
 				{
 					this.OnPropertyChanging("IESUBSTITUTOTRIB");
-					this.OpenAccessEnhancedSet_iESUBSTITUTOTRIB(this, value);
+					OpenAccessEnhancedSet_iESUBSTITUTOTRIB(this, value);
 					this.OnPropertyChanged("IESUBSTITUTOTRIB");
 				}
 			}
@@ -715,14 +715,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cNAEFISCAL(this);
+				return OpenAccessEnhancedGet_cNAEFISCAL(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_cNAEFISCAL(this) != value)
+				if (OpenAccessEnhancedGet_cNAEFISCAL(this) != value)
 				{
 					this.OnPropertyChanging("CNAEFISCAL");
-					this.OpenAccessEnhancedSet_cNAEFISCAL(this, value);
+					OpenAccessEnhancedSet_cNAEFISCAL(this, value);
 					this.OnPropertyChanged("CNAEFISCAL");
 				}
 			}
@@ -740,14 +740,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_tRAB_DIVISAO_ESTOQUE(this);
+				return OpenAccessEnhancedGet_tRAB_DIVISAO_ESTOQUE(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_tRAB_DIVISAO_ESTOQUE(this) != value)
+				if (OpenAccessEnhancedGet_tRAB_DIVISAO_ESTOQUE(this) != value)
 				{
 					this.OnPropertyChanging("TRAB_DIVISAO_ESTOQUE");
-					this.OpenAccessEnhancedSet_tRAB_DIVISAO_ESTOQUE(this, value);
+					OpenAccessEnhancedSet_tRAB_DIVISAO_ESTOQUE(this, value);
 					this.OnPropertyChanged("TRAB_DIVISAO_ESTOQUE");
 				}
 			}
@@ -765,14 +765,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_uSARIMPCOMPLETOPDVSIMPLESNAC(this);
+				return OpenAccessEnhancedGet_uSARIMPCOMPLETOPDVSIMPLESNAC(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_uSARIMPCOMPLETOPDVSIMPLESNAC(this) != value)
+				if (OpenAccessEnhancedGet_uSARIMPCOMPLETOPDVSIMPLESNAC(this) != value)
 				{
 					this.OnPropertyChanging("USARIMPCOMPLETOPDVSIMPLESNAC");
-					this.OpenAccessEnhancedSet_uSARIMPCOMPLETOPDVSIMPLESNAC(this, value);
+					OpenAccessEnhancedSet_uSARIMPCOMPLETOPDVSIMPLESNAC(this, value);
 					this.OnPropertyChanged("USARIMPCOMPLETOPDVSIMPLESNAC");
 				}
 			}
@@ -790,14 +790,14 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aDFRETEFOBTOTNOTA(this);
+				return OpenAccessEnhancedGet_aDFRETEFOBTOTNOTA(this);
 			}
 			set
 			{
-				if (this.OpenAccessEnhancedGet_aDFRETEFOBTOTNOTA(this) != value)
+				if (OpenAccessEnhancedGet_aDFRETEFOBTOTNOTA(this) != value)
 				{
 					this.OnPropertyChanging("ADFRETEFOBTOTNOTA");
-					this.OpenAccessEnhancedSet_aDFRETEFOBTOTNOTA(this, value);
+					OpenAccessEnhancedSet_aDFRETEFOBTOTNOTA(this, value);
 					this.OnPropertyChanged("ADFRETEFOBTOTNOTA");
 				}
 			}

@@ -8,11 +8,11 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.Storage(@"_iD_PISCOFINS_SERVENT")]
         public virtual System.Nullable<long> ID_PISCOFINS_SERVENT {
             get {
-                return this.OpenAccessEnhancedGet_iD_PISCOFINS_SERVENT(this);
+                return OpenAccessEnhancedGet_iD_PISCOFINS_SERVENT(this);
             }
             set {
                 System.Nullable<long> __value = (System.Nullable<long>)value;
-                System.Nullable<long> __current = this.OpenAccessEnhancedGet_iD_PISCOFINS_SERVENT(this);
+                System.Nullable<long> __current = OpenAccessEnhancedGet_iD_PISCOFINS_SERVENT(this);
                 // Nullable values compare equal only when both the underlying value and HasValue
                 // match. Null against 0 counts as a change, so setting 0 on a null field still
                 // raises both events and stores the value.
@@ -23,7 +23,7 @@ namespace Zenvovia.Model {
                     this.OnPropertyChanging("ID_PISCOFINS_SERVENT");
                     // The write goes through the enhanced setter rather than the backing field, so
                     // the ORM can track the column as dirty.
-                    this.OpenAccessEnhancedSet_iD_PISCOFINS_SERVENT(this, (System.Nullable<long>)value);
+                    OpenAccessEnhancedSet_iD_PISCOFINS_SERVENT(this, (System.Nullable<long>)value);
                     this.OnPropertyChanged("ID_PISCOFINS_SERVENT");
                 }
             }
@@ -33,16 +33,16 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.Column(@"REPASSECREDICMSCOMODESCONTO", Length = 1, OpenAccessType = Telerik.OpenAccess.OpenAccessType.StringFixedLength, Scale = 0, SqlType = "VARCHAR", IsNullable = true)]
         public virtual System.Nullable<char> REPASSECREDICMSCOMODESCONTO {
             get {
-                return this.OpenAccessEnhancedGet_rEPASSECREDICMSCOMODESCONTO(this);
+                return OpenAccessEnhancedGet_rEPASSECREDICMSCOMODESCONTO(this);
             }
             set {
                 System.Nullable<char> __value = (System.Nullable<char>)value;
-                System.Nullable<char> __current = this.OpenAccessEnhancedGet_rEPASSECREDICMSCOMODESCONTO(this);
+                System.Nullable<char> __current = OpenAccessEnhancedGet_rEPASSECREDICMSCOMODESCONTO(this);
                 // Null and the default char are distinct here, so clearing the flag to null from
                 // '\0', or back, still counts as a change.
                 if (__current.GetValueOrDefault() != __value.GetValueOrDefault() || __current.HasValue != __value.HasValue) {
                     this.OnPropertyChanging("REPASSECREDICMSCOMODESCONTO");
-                    this.OpenAccessEnhancedSet_rEPASSECREDICMSCOMODESCONTO(this, (System.Nullable<char>)value);
+                    OpenAccessEnhancedSet_rEPASSECREDICMSCOMODESCONTO(this, (System.Nullable<char>)value);
                     this.OnPropertyChanged("REPASSECREDICMSCOMODESCONTO");
                 }
             }
@@ -52,14 +52,14 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.Column(@"TRAVARFORCLICNPJEMBRANCO", Length = 1, OpenAccessType = Telerik.OpenAccess.OpenAccessType.StringFixedLength, Scale = 0, SqlType = "VARCHAR", IsNullable = true)]
         public virtual System.Nullable<char> TRAVARFORCLICNPJEMBRANCO {
             get {
-                return this.OpenAccessEnhancedGet_tRAVARFORCLICNPJEMBRANCO(this);
+                return OpenAccessEnhancedGet_tRAVARFORCLICNPJEMBRANCO(this);
             }
             set {
                 System.Nullable<char> __value = (System.Nullable<char>)value;
-                System.Nullable<char> __current = this.OpenAccessEnhancedGet_tRAVARFORCLICNPJEMBRANCO(this);
+                System.Nullable<char> __current = OpenAccessEnhancedGet_tRAVARFORCLICNPJEMBRANCO(this);
                 if (__current.GetValueOrDefault() != __value.GetValueOrDefault() || __current.HasValue != __value.HasValue) {
                     this.OnPropertyChanging("TRAVARFORCLICNPJEMBRANCO");
-                    this.OpenAccessEnhancedSet_tRAVARFORCLICNPJEMBRANCO(this, (System.Nullable<char>)value);
+                    OpenAccessEnhancedSet_tRAVARFORCLICNPJEMBRANCO(this, (System.Nullable<char>)value);
                     this.OnPropertyChanged("TRAVARFORCLICNPJEMBRANCO");
                 }
             }
@@ -69,14 +69,14 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.Storage(@"_tIPODATANFSE_SPED")]
         public virtual System.Nullable<int> TIPODATANFSE_SPED {
             get {
-                return this.OpenAccessEnhancedGet_tIPODATANFSE_SPED(this);
+                return OpenAccessEnhancedGet_tIPODATANFSE_SPED(this);
             }
             set {
                 System.Nullable<int> __value = (System.Nullable<int>)value;
-                System.Nullable<int> __current = this.OpenAccessEnhancedGet_tIPODATANFSE_SPED(this);
+                System.Nullable<int> __current = OpenAccessEnhancedGet_tIPODATANFSE_SPED(this);
                 if (__current.GetValueOrDefault() != __value.GetValueOrDefault() || __current.HasValue != __value.HasValue) {
                     this.OnPropertyChanging("TIPODATANFSE_SPED");
-                    this.OpenAccessEnhancedSet_tIPODATANFSE_SPED(this, (System.Nullable<int>)value);
+                    OpenAccessEnhancedSet_tIPODATANFSE_SPED(this, (System.Nullable<int>)value);
                     this.OnPropertyChanged("TIPODATANFSE_SPED");
                 }
             }
@@ -86,14 +86,14 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.Column(@"HABILITAR_VENCIMENTO_CONTRATOS", Length = 1, OpenAccessType = Telerik.OpenAccess.OpenAccessType.StringFixedLength, Scale = 0, SqlType = "VARCHAR", IsNullable = true)]
         public virtual System.Nullable<char> HABILITAR_VENCIMENTO_CONTRATOS {
             get {
-                return this.OpenAccessEnhancedGet_hABILITAR_VENCIMENTO_CONTRATOS(this);
+                return OpenAccessEnhancedGet_hABILITAR_VENCIMENTO_CONTRATOS(this);
             }
             set {
                 System.Nullable<char> __value = (System.Nullable<char>)value;
-                System.Nullable<char> __current = this.OpenAccessEnhancedGet_hABILITAR_VENCIMENTO_CONTRATOS(this);
+                System.Nullable<char> __current = OpenAccessEnhancedGet_hABILITAR_VENCIMENTO_CONTRATOS(this);
                 if (__current.GetValueOrDefault() != __value.GetValueOrDefault() || __current.HasValue != __value.HasValue) {
                     this.OnPropertyChanging("HABILITAR_VENCIMENTO_CONTRATOS");
-                    this.OpenAccessEnhancedSet_hABILITAR_VENCIMENTO_CONTRATOS(this, (System.Nullable<char>)value);
+                    OpenAccessEnhancedSet_hABILITAR_VENCIMENTO_CONTRATOS(this, (System.Nullable<char>)value);
                     this.OnPropertyChanged("HABILITAR_VENCIMENTO_CONTRATOS");
                 }
             }
@@ -104,16 +104,16 @@ namespace Zenvovia.Model {
         [System.ComponentModel.DataAnnotations.StringLength(36)]
         public virtual string IDENTIFICACAO_PED_VENDA {
             get {
-                return this.OpenAccessEnhancedGet_iDENTIFICACAO_PED_VENDA(this);
+                return OpenAccessEnhancedGet_iDENTIFICACAO_PED_VENDA(this);
             }
             set {
                 string __value = (string)value;
-                string __current = this.OpenAccessEnhancedGet_iDENTIFICACAO_PED_VENDA(this);
+                string __current = OpenAccessEnhancedGet_iDENTIFICACAO_PED_VENDA(this);
                 // String inequality is an ordinal, case-sensitive value comparison. A change only
                 // in letter case still raises events, and null differs from an empty string.
                 if (__current != __value) {
                     this.OnPropertyChanging("IDENTIFICACAO_PED_VENDA");
-                    this.OpenAccessEnhancedSet_iDENTIFICACAO_PED_VENDA(this, (string)value);
+                    OpenAccessEnhancedSet_iDENTIFICACAO_PED_VENDA(this, (string)value);
                     this.OnPropertyChanged("IDENTIFICACAO_PED_VENDA");
                 }
             }
@@ -124,14 +124,14 @@ namespace Zenvovia.Model {
         [System.ComponentModel.DataAnnotations.StringLength(32)]
         public virtual string SENHA_PED_VENDA {
             get {
-                return this.OpenAccessEnhancedGet_sENHA_PED_VENDA(this);
+                return OpenAccessEnhancedGet_sENHA_PED_VENDA(this);
             }
             set {
                 string __value = (string)value;
-                string __current = this.OpenAccessEnhancedGet_sENHA_PED_VENDA(this);
+                string __current = OpenAccessEnhancedGet_sENHA_PED_VENDA(this);
                 if (__current != __value) {
                     this.OnPropertyChanging("SENHA_PED_VENDA");
-                    this.OpenAccessEnhancedSet_sENHA_PED_VENDA(this, (string)value);
+                    OpenAccessEnhancedSet_sENHA_PED_VENDA(this, (string)value);
                     this.OnPropertyChanged("SENHA_PED_VENDA");
                 }
             }
@@ -141,14 +141,14 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.Column(@"TIPO_CALC_MULTA", Length = 0, OpenAccessType = Telerik.OpenAccess.OpenAccessType.Int32, Scale = 0, SqlType = "INTEGER", IsNullable = true)]
         public virtual System.Nullable<int> TIPO_CALC_MULTA {
             get {
-                return this.OpenAccessEnhancedGet_tIPO_CALC_MULTA(this);
+                return OpenAccessEnhancedGet_tIPO_CALC_MULTA(this);
             }
             set {
                 System.Nullable<int> __value = (System.Nullable<int>)value;
-                System.Nullable<int> __current = this.OpenAccessEnhancedGet_tIPO_CALC_MULTA(this);
+                System.Nullable<int> __current = OpenAccessEnhancedGet_tIPO_CALC_MULTA(this);
                 if (__current.GetValueOrDefault() != __value.GetValueOrDefault() || __current.HasValue != __value.HasValue) {
                     this.OnPropertyChanging("TIPO_CALC_MULTA");
-                    this.OpenAccessEnhancedSet_tIPO_CALC_MULTA(this, (System.Nullable<int>)value);
+                    OpenAccessEnhancedSet_tIPO_CALC_MULTA(this, (System.Nullable<int>)value);
                     this.OnPropertyChanged("TIPO_CALC_MULTA");
                 }
             }
@@ -158,14 +158,14 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.Column(@"LOTES_MESMO_NRO", Length = 1, OpenAccessType = Telerik.OpenAccess.OpenAccessType.StringFixedLength, Scale = 0, SqlType = "VARCHAR", IsNullable = true)]
         public virtual System.Nullable<char> LOTES_MESMO_NRO {
             get {
-                return this.OpenAccessEnhancedGet_lOTES_MESMO_NRO(this);
+                return OpenAccessEnhancedGet_lOTES_MESMO_NRO(this);
             }
             set {
                 System.Nullable<char> __value = (System.Nullable<char>)value;
-                System.Nullable<char> __current = this.OpenAccessEnhancedGet_lOTES_MESMO_NRO(this);
+                System.Nullable<char> __current = OpenAccessEnhancedGet_lOTES_MESMO_NRO(this);
                 if (__current.GetValueOrDefault() != __value.GetValueOrDefault() || __current.HasValue != __value.HasValue) {
                     this.OnPropertyChanging("LOTES_MESMO_NRO");
-                    this.OpenAccessEnhancedSet_lOTES_MESMO_NRO(this, (System.Nullable<char>)value);
+                    OpenAccessEnhancedSet_lOTES_MESMO_NRO(this, (System.Nullable<char>)value);
                     this.OnPropertyChanged("LOTES_MESMO_NRO");
                 }
             }
@@ -175,14 +175,14 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.Storage(@"_rECEBELEITE")]
         public virtual System.Nullable<char> RECEBELEITE {
             get {
-                return this.OpenAccessEnhancedGet_rECEBELEITE(this);
+                return OpenAccessEnhancedGet_rECEBELEITE(this);
             }
             set {
                 System.Nullable<char> __value = (System.Nullable<char>)value;
-                System.Nullable<char> __current = this.OpenAccessEnhancedGet_rECEBELEITE(this);
+                System.Nullable<char> __current = OpenAccessEnhancedGet_rECEBELEITE(this);
                 if (__current.GetValueOrDefault() != __value.GetValueOrDefault() || __current.HasValue != __value.HasValue) {
                     this.OnPropertyChanging("RECEBELEITE");
-                    this.OpenAccessEnhancedSet_rECEBELEITE(this, (System.Nullable<char>)value);
+                    OpenAccessEnhancedSet_rECEBELEITE(this, (System.Nullable<char>)value);
                     this.OnPropertyChanged("RECEBELEITE");
                 }
             }
@@ -192,14 +192,14 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.Column(@"GERAR_BLOCO_P_SPED", Length = 1, OpenAccessType = Telerik.OpenAccess.OpenAccessType.StringFixedLength, Scale = 0, SqlType = "VARCHAR", IsNullable = true)]
         public virtual System.Nullable<char> GERAR_BLOCO_P_SPED {
             get {
-                return this.OpenAccessEnhancedGet_gERAR_BLOCO_P_SPED(this);
+                return OpenAccessEnhancedGet_gERAR_BLOCO_P_SPED(this);
             }
             set {
                 System.Nullable<char> __value = (System.Nullable<char>)value;
-                System.Nullable<char> __current = this.OpenAccessEnhancedGet_gERAR_BLOCO_P_SPED(this);
+                System.Nullable<char> __current = OpenAccessEnhancedGet_gERAR_BLOCO_P_SPED(this);
                 if (__current.GetValueOrDefault() != __value.GetValueOrDefault() || __current.HasValue != __value.HasValue) {
                     this.OnPropertyChanging("GERAR_BLOCO_P_SPED");
-                    this.OpenAccessEnhancedSet_gERAR_BLOCO_P_SPED(this, (System.Nullable<char>)value);
+                    OpenAccessEnhancedSet_gERAR_BLOCO_P_SPED(this, (System.Nullable<char>)value);
                     this.OnPropertyChanged("GERAR_BLOCO_P_SPED");
                 }
             }
@@ -209,14 +209,14 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.Storage(@"_rEGIME_CAIXA")]
         public virtual System.Nullable<char> REGIME_CAIXA {
             get {
-                return this.OpenAccessEnhancedGet_rEGIME_CAIXA(this);
+                return OpenAccessEnhancedGet_rEGIME_CAIXA(this);
             }
             set {
                 System.Nullable<char> __value = (System.Nullable<char>)value;
-                System.Nullable<char> __current = this.OpenAccessEnhancedGet_rEGIME_CAIXA(this);
+                System.Nullable<char> __current = OpenAccessEnhancedGet_rEGIME_CAIXA(this);
                 if (__current.GetValueOrDefault() != __value.GetValueOrDefault() || __current.HasValue != __value.HasValue) {
                     this.OnPropertyChanging("REGIME_CAIXA");
-                    this.OpenAccessEnhancedSet_rEGIME_CAIXA(this, (System.Nullable<char>)value);
+                    OpenAccessEnhancedSet_rEGIME_CAIXA(this, (System.Nullable<char>)value);
                     this.OnPropertyChanged("REGIME_CAIXA");
                 }
             }
@@ -226,14 +226,14 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.Storage(@"_tIPO_ENFOQUE")]
         public virtual System.Nullable<int> TIPO_ENFOQUE {
             get {
-                return this.OpenAccessEnhancedGet_tIPO_ENFOQUE(this);
+                return OpenAccessEnhancedGet_tIPO_ENFOQUE(this);
             }
             set {
                 System.Nullable<int> __value = (System.Nullable<int>)value;
-                System.Nullable<int> __current = this.OpenAccessEnhancedGet_tIPO_ENFOQUE(this);
+                System.Nullable<int> __current = OpenAccessEnhancedGet_tIPO_ENFOQUE(this);
                 if (__current.GetValueOrDefault() != __value.GetValueOrDefault() || __current.HasValue != __value.HasValue) {
                     this.OnPropertyChanging("TIPO_ENFOQUE");
-                    this.OpenAccessEnhancedSet_tIPO_ENFOQUE(this, (System.Nullable<int>)value);
+                    OpenAccessEnhancedSet_tIPO_ENFOQUE(this, (System.Nullable<int>)value);
                     this.OnPropertyChanged("TIPO_ENFOQUE");
                 }
             }
@@ -243,14 +243,14 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.Storage(@"_iD_PISCOFINS_CRECEBER")]
         public virtual System.Nullable<long> ID_PISCOFINS_CRECEBER {
             get {
-                return this.OpenAccessEnhancedGet_iD_PISCOFINS_CRECEBER(this);
+                return OpenAccessEnhancedGet_iD_PISCOFINS_CRECEBER(this);
             }
             set {
                 System.Nullable<long> __value = (System.Nullable<long>)value;
-                System.Nullable<long> __current = this.OpenAccessEnhancedGet_iD_PISCOFINS_CRECEBER(this);
+                System.Nullable<long> __current = OpenAccessEnhancedGet_iD_PISCOFINS_CRECEBER(this);
                 if (__current.GetValueOrDefault() != __value.GetValueOrDefault() || __current.HasValue != __value.HasValue) {
                     this.OnPropertyChanging("ID_PISCOFINS_CRECEBER");
-                    this.OpenAccessEnhancedSet_iD_PISCOFINS_CRECEBER(this, (System.Nullable<long>)value);
+                    OpenAccessEnhancedSet_iD_PISCOFINS_CRECEBER(this, (System.Nullable<long>)value);
                     this.OnPropertyChanged("ID_PISCOFINS_CRECEBER");
                 }
             }
@@ -260,14 +260,14 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.Column(@"ALERTAESTOQUEMIN", Length = 1, OpenAccessType = Telerik.OpenAccess.OpenAccessType.StringFixedLength, Scale = 0, SqlType = "VARCHAR", IsNullable = true)]
         public virtual System.Nullable<char> ALERTAESTOQUEMIN {
             get {
-                return this.OpenAccessEnhancedGet_aLERTAESTOQUEMIN(this);
+                return OpenAccessEnhancedGet_aLERTAESTOQUEMIN(this);
             }
             set {
                 System.Nullable<char> __value = (System.Nullable<char>)value;
-                System.Nullable<char> __current = this.OpenAccessEnhancedGet_aLERTAESTOQUEMIN(this);
+                System.Nullable<char> __current = OpenAccessEnhancedGet_aLERTAESTOQUEMIN(this);
                 if (__current.GetValueOrDefault() != __value.GetValueOrDefault() || __current.HasValue != __value.HasValue) {
                     this.OnPropertyChanging("ALERTAESTOQUEMIN");
-                    this.OpenAccessEnhancedSet_aLERTAESTOQUEMIN(this, (System.Nullable<char>)value);
+                    OpenAccessEnhancedSet_aLERTAESTOQUEMIN(this, (System.Nullable<char>)value);
                     this.OnPropertyChanged("ALERTAESTOQUEMIN");
                 }
             }
@@ -277,16 +277,16 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.Storage(@"_cONFIG_CENTRO_CUSTO_LUCRO")]
         public virtual System.Nullable<short> CONFIG_CENTRO_CUSTO_LUCRO {
             get {
-                return this.OpenAccessEnhancedGet_cONFIG_CENTRO_CUSTO_LUCRO(this);
+                return OpenAccessEnhancedGet_cONFIG_CENTRO_CUSTO_LUCRO(this);
             }
             set {
                 // The value is stored as SMALLINT, so only values within short range can be held.
                 // Null means no setting has been recorded.
                 System.Nullable<short> __value = (System.Nullable<short>)value;
-                System.Nullable<short> __current = this.OpenAccessEnhancedGet_cONFIG_CENTRO_CUSTO_LUCRO(this);
+                System.Nullable<short> __current = OpenAccessEnhancedGet_cONFIG_CENTRO_CUSTO_LUCRO(this);
                 if (__current.GetValueOrDefault() != __value.GetValueOrDefault() || __current.HasValue != __value.HasValue) {
                     this.OnPropertyChanging("CONFIG_CENTRO_CUSTO_LUCRO");
-                    this.OpenAccessEnhancedSet_cONFIG_CENTRO_CUSTO_LUCRO(this, (System.Nullable<short>)value);
+                    OpenAccessEnhancedSet_cONFIG_CENTRO_CUSTO_LUCRO(this, (System.Nullable<short>)value);
                     this.OnPropertyChanged("CONFIG_CENTRO_CUSTO_LUCRO");
                 }
             }
@@ -296,18 +296,18 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.ForeignKeyAssociation(ConstraintName = @"R_148", SharedFields = @"F_CODCIDADE", TargetFields = @"CODCIDADE")]
         public virtual Zenvovia.Model.CIDADE CIDADE {
             get {
-                return this.OpenAccessEnhancedGet_cIDADE(this);
+                return OpenAccessEnhancedGet_cIDADE(this);
             }
             set {
                 Zenvovia.Model.CIDADE __value = (Zenvovia.Model.CIDADE)value;
-                Zenvovia.Model.CIDADE __current = this.OpenAccessEnhancedGet_cIDADE(this);
+                Zenvovia.Model.CIDADE __current = OpenAccessEnhancedGet_cIDADE(this);
                 // The city is compared by reference, not by key. Assigning a different instance of
                 // the same city still raises events and replaces the association.
                 if ((object)__current != (object)__value) {
                     this.OnPropertyChanging("CIDADE");
                     // Setting the association is what fills the shared F_CODCIDADE column through
                     // constraint R_148. Null is allowed and clears the link.
-                    this.OpenAccessEnhancedSet_cIDADE(this, (Zenvovia.Model.CIDADE)value);
+                    OpenAccessEnhancedSet_cIDADE(this, (Zenvovia.Model.CIDADE)value);
                     this.OnPropertyChanged("CIDADE");
                 }
             }
@@ -322,7 +322,7 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.Collection(InverseProperty = @"EMPRESA")]
         public virtual System.Collections.Generic.IList<Zenvovia.Model.PRODUTO> PRODUTOs {
             get {
-                return this.OpenAccessEnhancedGet_pRODUTOs(this);
+                return OpenAccessEnhancedGet_pRODUTOs(this);
             }
         }
 
@@ -335,7 +335,7 @@ namespace Zenvovia.Model {
         [Telerik.OpenAccess.Storage(@"_fORCLIs")]
         public virtual System.Collections.Generic.IList<Zenvovia.Model.FORCLI> FORCLIs {
             get {
-                return this.OpenAccessEnhancedGet_fORCLIs(this);
+                return OpenAccessEnhancedGet_fORCLIs(this);
             }
         }
 

@@ -25,7 +25,6 @@ using Telerik.OpenAccess.Fetch;
 using Telerik.OpenAccess.Metadata.Fluent;
 using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using System.Linq.Expressions;
-using Zenvovia.Model.Metadata;
 using model=global::Zenvovia.Model;
 #endregion
 #region OpenAccess model namespace enhancements

@@ -33,18 +33,18 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_iNSCMUNICIPAL")]
         public virtual string INSCMUNICIPAL
         {
-            get { return this.OpenAccessEnhancedGet_iNSCMUNICIPAL(this); }
+            get { return OpenAccessEnhancedGet_iNSCMUNICIPAL(this); }
             set
             {
                 // String inequality here compares by value, ordinally. Assigning an equal string
                 // from another instance raises no events, while null and an empty string count as
                 // different and do raise them.
-                if (this.OpenAccessEnhancedGet_iNSCMUNICIPAL(this) != value)
+                if (OpenAccessEnhancedGet_iNSCMUNICIPAL(this) != value)
                 {
                     // Notifications go out only after the equality check passes. Re-assigning the
                     // same value, for example during a bulk copy, raises nothing.
                     this.OnPropertyChanging("INSCMUNICIPAL");
-                    this.OpenAccessEnhancedSet_iNSCMUNICIPAL(this, value);
+                    OpenAccessEnhancedSet_iNSCMUNICIPAL(this, value);
                     this.OnPropertyChanged("INSCMUNICIPAL");
                 }
             }
@@ -54,13 +54,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_cRF")]
         public virtual string CRF
         {
-            get { return this.OpenAccessEnhancedGet_cRF(this); }
+            get { return OpenAccessEnhancedGet_cRF(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_cRF(this) != value)
+                if (OpenAccessEnhancedGet_cRF(this) != value)
                 {
                     this.OnPropertyChanging("CRF");
-                    this.OpenAccessEnhancedSet_cRF(this, value);
+                    OpenAccessEnhancedSet_cRF(this, value);
                     this.OnPropertyChanged("CRF");
                 }
             }
@@ -75,16 +75,16 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_vALIDADECRF")]
         public virtual global::System.Nullable<System.DateTime> VALIDADECRF
         {
-            get { return this.OpenAccessEnhancedGet_vALIDADECRF(this); }
+            get { return OpenAccessEnhancedGet_vALIDADECRF(this); }
             set
             {
                 // Lifted != on Nullable<DateTime> treats two nulls as equal and null against any
                 // date as different. Clearing an empty field raises no events, but clearing a
                 // filled one does.
-                if (this.OpenAccessEnhancedGet_vALIDADECRF(this) != value)
+                if (OpenAccessEnhancedGet_vALIDADECRF(this) != value)
                 {
                     this.OnPropertyChanging("VALIDADECRF");
-                    this.OpenAccessEnhancedSet_vALIDADECRF(this, value);
+                    OpenAccessEnhancedSet_vALIDADECRF(this, value);
                     this.OnPropertyChanged("VALIDADECRF");
                 }
             }
@@ -94,13 +94,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_iESUBSTITUTOTRIB")]
         public virtual string IESUBSTITUTOTRIB
         {
-            get { return this.OpenAccessEnhancedGet_iESUBSTITUTOTRIB(this); }
+            get { return OpenAccessEnhancedGet_iESUBSTITUTOTRIB(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_iESUBSTITUTOTRIB(this) != value)
+                if (OpenAccessEnhancedGet_iESUBSTITUTOTRIB(this) != value)
                 {
                     this.OnPropertyChanging("IESUBSTITUTOTRIB");
-                    this.OpenAccessEnhancedSet_iESUBSTITUTOTRIB(this, value);
+                    OpenAccessEnhancedSet_iESUBSTITUTOTRIB(this, value);
                     this.OnPropertyChanged("IESUBSTITUTOTRIB");
                 }
             }
@@ -115,15 +115,15 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_lIMITEDECREDITO")]
         public virtual global::System.Nullable<decimal> LIMITEDECREDITO
         {
-            get { return this.OpenAccessEnhancedGet_lIMITEDECREDITO(this); }
+            get { return OpenAccessEnhancedGet_lIMITEDECREDITO(this); }
             set
             {
                 // Decimal comparison is numeric, so 100.0 and 100.00 are equal here and assigning
                 // one over the other raises no events.
-                if (this.OpenAccessEnhancedGet_lIMITEDECREDITO(this) != value)
+                if (OpenAccessEnhancedGet_lIMITEDECREDITO(this) != value)
                 {
                     this.OnPropertyChanging("LIMITEDECREDITO");
-                    this.OpenAccessEnhancedSet_lIMITEDECREDITO(this, value);
+                    OpenAccessEnhancedSet_lIMITEDECREDITO(this, value);
                     this.OnPropertyChanged("LIMITEDECREDITO");
                 }
             }
@@ -133,13 +133,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_nUMLICENCAANVISA")]
         public virtual string NUMLICENCAANVISA
         {
-            get { return this.OpenAccessEnhancedGet_nUMLICENCAANVISA(this); }
+            get { return OpenAccessEnhancedGet_nUMLICENCAANVISA(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_nUMLICENCAANVISA(this) != value)
+                if (OpenAccessEnhancedGet_nUMLICENCAANVISA(this) != value)
                 {
                     this.OnPropertyChanging("NUMLICENCAANVISA");
-                    this.OpenAccessEnhancedSet_nUMLICENCAANVISA(this, value);
+                    OpenAccessEnhancedSet_nUMLICENCAANVISA(this, value);
                     this.OnPropertyChanged("NUMLICENCAANVISA");
                 }
             }
@@ -149,13 +149,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_vALIDADEANVISA")]
         public virtual global::System.Nullable<System.DateTime> VALIDADEANVISA
         {
-            get { return this.OpenAccessEnhancedGet_vALIDADEANVISA(this); }
+            get { return OpenAccessEnhancedGet_vALIDADEANVISA(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_vALIDADEANVISA(this) != value)
+                if (OpenAccessEnhancedGet_vALIDADEANVISA(this) != value)
                 {
                     this.OnPropertyChanging("VALIDADEANVISA");
-                    this.OpenAccessEnhancedSet_vALIDADEANVISA(this, value);
+                    OpenAccessEnhancedSet_vALIDADEANVISA(this, value);
                     this.OnPropertyChanged("VALIDADEANVISA");
                 }
             }
@@ -168,13 +168,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_sEQROTA")]
         public virtual global::System.Nullable<int> SEQROTA
         {
-            get { return this.OpenAccessEnhancedGet_sEQROTA(this); }
+            get { return OpenAccessEnhancedGet_sEQROTA(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_sEQROTA(this) != value)
+                if (OpenAccessEnhancedGet_sEQROTA(this) != value)
                 {
                     this.OnPropertyChanging("SEQROTA");
-                    this.OpenAccessEnhancedSet_sEQROTA(this, value);
+                    OpenAccessEnhancedSet_sEQROTA(this, value);
                     this.OnPropertyChanged("SEQROTA");
                 }
             }
@@ -184,13 +184,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_dTTRAVAFORCLI")]
         public virtual global::System.Nullable<System.DateTime> DTTRAVAFORCLI
         {
-            get { return this.OpenAccessEnhancedGet_dTTRAVAFORCLI(this); }
+            get { return OpenAccessEnhancedGet_dTTRAVAFORCLI(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_dTTRAVAFORCLI(this) != value)
+                if (OpenAccessEnhancedGet_dTTRAVAFORCLI(this) != value)
                 {
                     this.OnPropertyChanging("DTTRAVAFORCLI");
-                    this.OpenAccessEnhancedSet_dTTRAVAFORCLI(this, value);
+                    OpenAccessEnhancedSet_dTTRAVAFORCLI(this, value);
                     this.OnPropertyChanged("DTTRAVAFORCLI");
                 }
             }
@@ -200,13 +200,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_eNDERECODEREFERENCIA")]
         public virtual string ENDERECODEREFERENCIA
         {
-            get { return this.OpenAccessEnhancedGet_eNDERECODEREFERENCIA(this); }
+            get { return OpenAccessEnhancedGet_eNDERECODEREFERENCIA(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_eNDERECODEREFERENCIA(this) != value)
+                if (OpenAccessEnhancedGet_eNDERECODEREFERENCIA(this) != value)
                 {
                     this.OnPropertyChanging("ENDERECODEREFERENCIA");
-                    this.OpenAccessEnhancedSet_eNDERECODEREFERENCIA(this, value);
+                    OpenAccessEnhancedSet_eNDERECODEREFERENCIA(this, value);
                     this.OnPropertyChanged("ENDERECODEREFERENCIA");
                 }
             }
@@ -221,15 +221,15 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_nAOEXIBIRINFOFINANCEIRA")]
         public virtual char NAOEXIBIRINFOFINANCEIRA
         {
-            get { return this.OpenAccessEnhancedGet_nAOEXIBIRINFOFINANCEIRA(this); }
+            get { return OpenAccessEnhancedGet_nAOEXIBIRINFOFINANCEIRA(this); }
             set
             {
                 // Char comparison is by code unit, so upper and lower case letters count as
                 // different values and raise events.
-                if (this.OpenAccessEnhancedGet_nAOEXIBIRINFOFINANCEIRA(this) != value)
+                if (OpenAccessEnhancedGet_nAOEXIBIRINFOFINANCEIRA(this) != value)
                 {
                     this.OnPropertyChanging("NAOEXIBIRINFOFINANCEIRA");
-                    this.OpenAccessEnhancedSet_nAOEXIBIRINFOFINANCEIRA(this, value);
+                    OpenAccessEnhancedSet_nAOEXIBIRINFOFINANCEIRA(this, value);
                     this.OnPropertyChanged("NAOEXIBIRINFOFINANCEIRA");
                 }
             }
@@ -243,13 +243,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_iMPRIMIRENDENTOBSCOMPNOTA")]
         public virtual global::System.Nullable<char> IMPRIMIRENDENTOBSCOMPNOTA
         {
-            get { return this.OpenAccessEnhancedGet_iMPRIMIRENDENTOBSCOMPNOTA(this); }
+            get { return OpenAccessEnhancedGet_iMPRIMIRENDENTOBSCOMPNOTA(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_iMPRIMIRENDENTOBSCOMPNOTA(this) != value)
+                if (OpenAccessEnhancedGet_iMPRIMIRENDENTOBSCOMPNOTA(this) != value)
                 {
                     this.OnPropertyChanging("IMPRIMIRENDENTOBSCOMPNOTA");
-                    this.OpenAccessEnhancedSet_iMPRIMIRENDENTOBSCOMPNOTA(this, value);
+                    OpenAccessEnhancedSet_iMPRIMIRENDENTOBSCOMPNOTA(this, value);
                     this.OnPropertyChanged("IMPRIMIRENDENTOBSCOMPNOTA");
                 }
             }
@@ -258,13 +258,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_iMPRIMIRENDCOBOBSCOMPNOTA")]
         public virtual global::System.Nullable<char> IMPRIMIRENDCOBOBSCOMPNOTA
         {
-            get { return this.OpenAccessEnhancedGet_iMPRIMIRENDCOBOBSCOMPNOTA(this); }
+            get { return OpenAccessEnhancedGet_iMPRIMIRENDCOBOBSCOMPNOTA(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_iMPRIMIRENDCOBOBSCOMPNOTA(this) != value)
+                if (OpenAccessEnhancedGet_iMPRIMIRENDCOBOBSCOMPNOTA(this) != value)
                 {
                     this.OnPropertyChanging("IMPRIMIRENDCOBOBSCOMPNOTA");
-                    this.OpenAccessEnhancedSet_iMPRIMIRENDCOBOBSCOMPNOTA(this, value);
+                    OpenAccessEnhancedSet_iMPRIMIRENDCOBOBSCOMPNOTA(this, value);
                     this.OnPropertyChanged("IMPRIMIRENDCOBOBSCOMPNOTA");
                 }
             }
@@ -278,13 +278,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_iD")]
         public virtual long ID
         {
-            get { return this.OpenAccessEnhancedGet_iD(this); }
+            get { return OpenAccessEnhancedGet_iD(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_iD(this) != value)
+                if (OpenAccessEnhancedGet_iD(this) != value)
                 {
                     this.OnPropertyChanging("ID");
-                    this.OpenAccessEnhancedSet_iD(this, value);
+                    OpenAccessEnhancedSet_iD(this, value);
                     this.OnPropertyChanged("ID");
                 }
             }
@@ -293,13 +293,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_nSEQTRANSPORTADORAS")]
         public virtual global::System.Nullable<int> NSEQTRANSPORTADORAS
         {
-            get { return this.OpenAccessEnhancedGet_nSEQTRANSPORTADORAS(this); }
+            get { return OpenAccessEnhancedGet_nSEQTRANSPORTADORAS(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_nSEQTRANSPORTADORAS(this) != value)
+                if (OpenAccessEnhancedGet_nSEQTRANSPORTADORAS(this) != value)
                 {
                     this.OnPropertyChanging("NSEQTRANSPORTADORAS");
-                    this.OpenAccessEnhancedSet_nSEQTRANSPORTADORAS(this, value);
+                    OpenAccessEnhancedSet_nSEQTRANSPORTADORAS(this, value);
                     this.OnPropertyChanged("NSEQTRANSPORTADORAS");
                 }
             }
@@ -312,13 +312,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_rESERVAUTDAV")]
         public virtual global::System.Nullable<char> RESERVAUTDAV
         {
-            get { return this.OpenAccessEnhancedGet_rESERVAUTDAV(this); }
+            get { return OpenAccessEnhancedGet_rESERVAUTDAV(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_rESERVAUTDAV(this) != value)
+                if (OpenAccessEnhancedGet_rESERVAUTDAV(this) != value)
                 {
                     this.OnPropertyChanging("RESERVAUTDAV");
-                    this.OpenAccessEnhancedSet_rESERVAUTDAV(this, value);
+                    OpenAccessEnhancedSet_rESERVAUTDAV(this, value);
                     this.OnPropertyChanged("RESERVAUTDAV");
                 }
             }
@@ -332,13 +332,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_mD5CAMPOSALTERADOS")]
         public virtual string MD5CAMPOSALTERADOS
         {
-            get { return this.OpenAccessEnhancedGet_mD5CAMPOSALTERADOS(this); }
+            get { return OpenAccessEnhancedGet_mD5CAMPOSALTERADOS(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_mD5CAMPOSALTERADOS(this) != value)
+                if (OpenAccessEnhancedGet_mD5CAMPOSALTERADOS(this) != value)
                 {
                     this.OnPropertyChanging("MD5CAMPOSALTERADOS");
-                    this.OpenAccessEnhancedSet_mD5CAMPOSALTERADOS(this, value);
+                    OpenAccessEnhancedSet_mD5CAMPOSALTERADOS(this, value);
                     this.OnPropertyChanged("MD5CAMPOSALTERADOS");
                 }
             }
@@ -354,14 +354,14 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_dTALTERACAO")]
         public virtual System.DateTime DTALTERACAO
         {
-            get { return this.OpenAccessEnhancedGet_dTALTERACAO(this); }
+            get { return OpenAccessEnhancedGet_dTALTERACAO(this); }
             set
             {
                 // The comparison includes the time of day, even though the column is typed DATE.
-                if (this.OpenAccessEnhancedGet_dTALTERACAO(this) != value)
+                if (OpenAccessEnhancedGet_dTALTERACAO(this) != value)
                 {
                     this.OnPropertyChanging("DTALTERACAO");
-                    this.OpenAccessEnhancedSet_dTALTERACAO(this, value);
+                    OpenAccessEnhancedSet_dTALTERACAO(this, value);
                     this.OnPropertyChanged("DTALTERACAO");
                 }
             }
@@ -374,13 +374,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_f_NSEQTRANSPORTADORAS")]
         public virtual global::System.Nullable<int> F_NSEQTRANSPORTADORAS
         {
-            get { return this.OpenAccessEnhancedGet_f_NSEQTRANSPORTADORAS(this); }
+            get { return OpenAccessEnhancedGet_f_NSEQTRANSPORTADORAS(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_NSEQTRANSPORTADORAS(this) != value)
+                if (OpenAccessEnhancedGet_f_NSEQTRANSPORTADORAS(this) != value)
                 {
                     this.OnPropertyChanging("F_NSEQTRANSPORTADORAS");
-                    this.OpenAccessEnhancedSet_f_NSEQTRANSPORTADORAS(this, value);
+                    OpenAccessEnhancedSet_f_NSEQTRANSPORTADORAS(this, value);
                     this.OnPropertyChanged("F_NSEQTRANSPORTADORAS");
                 }
             }
@@ -394,13 +394,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_f_PLACAVEIC1")]
         public virtual string F_PLACAVEIC1
         {
-            get { return this.OpenAccessEnhancedGet_f_PLACAVEIC1(this); }
+            get { return OpenAccessEnhancedGet_f_PLACAVEIC1(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_PLACAVEIC1(this) != value)
+                if (OpenAccessEnhancedGet_f_PLACAVEIC1(this) != value)
                 {
                     this.OnPropertyChanging("F_PLACAVEIC1");
-                    this.OpenAccessEnhancedSet_f_PLACAVEIC1(this, value);
+                    OpenAccessEnhancedSet_f_PLACAVEIC1(this, value);
                     this.OnPropertyChanged("F_PLACAVEIC1");
                 }
             }
@@ -410,13 +410,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_f_PLACAVEIC2")]
         public virtual string F_PLACAVEIC2
         {
-            get { return this.OpenAccessEnhancedGet_f_PLACAVEIC2(this); }
+            get { return OpenAccessEnhancedGet_f_PLACAVEIC2(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_PLACAVEIC2(this) != value)
+                if (OpenAccessEnhancedGet_f_PLACAVEIC2(this) != value)
                 {
                     this.OnPropertyChanging("F_PLACAVEIC2");
-                    this.OpenAccessEnhancedSet_f_PLACAVEIC2(this, value);
+                    OpenAccessEnhancedSet_f_PLACAVEIC2(this, value);
                     this.OnPropertyChanged("F_PLACAVEIC2");
                 }
             }
@@ -428,13 +428,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_f_IDMOTORISTA")]
         public virtual global::System.Nullable<long> F_IDMOTORISTA
         {
-            get { return this.OpenAccessEnhancedGet_f_IDMOTORISTA(this); }
+            get { return OpenAccessEnhancedGet_f_IDMOTORISTA(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_IDMOTORISTA(this) != value)
+                if (OpenAccessEnhancedGet_f_IDMOTORISTA(this) != value)
                 {
                     this.OnPropertyChanging("F_IDMOTORISTA");
-                    this.OpenAccessEnhancedSet_f_IDMOTORISTA(this, value);
+                    OpenAccessEnhancedSet_f_IDMOTORISTA(this, value);
                     this.OnPropertyChanged("F_IDMOTORISTA");
                 }
             }
@@ -443,13 +443,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_iD_CRECEBERCONDRECPADRAO")]
         public virtual global::System.Nullable<int> ID_CRECEBERCONDRECPADRAO
         {
-            get { return this.OpenAccessEnhancedGet_iD_CRECEBERCONDRECPADRAO(this); }
+            get { return OpenAccessEnhancedGet_iD_CRECEBERCONDRECPADRAO(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_iD_CRECEBERCONDRECPADRAO(this) != value)
+                if (OpenAccessEnhancedGet_iD_CRECEBERCONDRECPADRAO(this) != value)
                 {
                     this.OnPropertyChanging("ID_CRECEBERCONDRECPADRAO");
-                    this.OpenAccessEnhancedSet_iD_CRECEBERCONDRECPADRAO(this, value);
+                    OpenAccessEnhancedSet_iD_CRECEBERCONDRECPADRAO(this, value);
                     this.OnPropertyChanged("ID_CRECEBERCONDRECPADRAO");
                 }
             }
@@ -465,13 +465,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_hORAALTERACAO")]
         public virtual System.DateTime HORAALTERACAO
         {
-            get { return this.OpenAccessEnhancedGet_hORAALTERACAO(this); }
+            get { return OpenAccessEnhancedGet_hORAALTERACAO(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_hORAALTERACAO(this) != value)
+                if (OpenAccessEnhancedGet_hORAALTERACAO(this) != value)
                 {
                     this.OnPropertyChanging("HORAALTERACAO");
-                    this.OpenAccessEnhancedSet_hORAALTERACAO(this, value);
+                    OpenAccessEnhancedSet_hORAALTERACAO(this, value);
                     this.OnPropertyChanged("HORAALTERACAO");
                 }
             }
@@ -485,13 +485,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_eNVIARDANFENFE")]
         public virtual char ENVIARDANFENFE
         {
-            get { return this.OpenAccessEnhancedGet_eNVIARDANFENFE(this); }
+            get { return OpenAccessEnhancedGet_eNVIARDANFENFE(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_eNVIARDANFENFE(this) != value)
+                if (OpenAccessEnhancedGet_eNVIARDANFENFE(this) != value)
                 {
                     this.OnPropertyChanging("ENVIARDANFENFE");
-                    this.OpenAccessEnhancedSet_eNVIARDANFENFE(this, value);
+                    OpenAccessEnhancedSet_eNVIARDANFENFE(this, value);
                     this.OnPropertyChanged("ENVIARDANFENFE");
                 }
             }
@@ -500,13 +500,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_rETEMIMPOSTOSSERVICOS")]
         public virtual global::System.Nullable<char> RETEMIMPOSTOSSERVICOS
         {
-            get { return this.OpenAccessEnhancedGet_rETEMIMPOSTOSSERVICOS(this); }
+            get { return OpenAccessEnhancedGet_rETEMIMPOSTOSSERVICOS(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_rETEMIMPOSTOSSERVICOS(this) != value)
+                if (OpenAccessEnhancedGet_rETEMIMPOSTOSSERVICOS(this) != value)
                 {
                     this.OnPropertyChanging("RETEMIMPOSTOSSERVICOS");
-                    this.OpenAccessEnhancedSet_rETEMIMPOSTOSSERVICOS(this, value);
+                    OpenAccessEnhancedSet_rETEMIMPOSTOSSERVICOS(this, value);
                     this.OnPropertyChanged("RETEMIMPOSTOSSERVICOS");
                 }
             }
@@ -520,13 +520,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_tEL0800")]
         public virtual string TEL0800
         {
-            get { return this.OpenAccessEnhancedGet_tEL0800(this); }
+            get { return OpenAccessEnhancedGet_tEL0800(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_tEL0800(this) != value)
+                if (OpenAccessEnhancedGet_tEL0800(this) != value)
                 {
                     this.OnPropertyChanging("TEL0800");
-                    this.OpenAccessEnhancedSet_tEL0800(this, value);
+                    OpenAccessEnhancedSet_tEL0800(this, value);
                     this.OnPropertyChanged("TEL0800");
                 }
             }
@@ -535,13 +535,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_iD_CONVENIO")]
         public virtual global::System.Nullable<long> ID_CONVENIO
         {
-            get { return this.OpenAccessEnhancedGet_iD_CONVENIO(this); }
+            get { return OpenAccessEnhancedGet_iD_CONVENIO(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_iD_CONVENIO(this) != value)
+                if (OpenAccessEnhancedGet_iD_CONVENIO(this) != value)
                 {
                     this.OnPropertyChanging("ID_CONVENIO");
-                    this.OpenAccessEnhancedSet_iD_CONVENIO(this, value);
+                    OpenAccessEnhancedSet_iD_CONVENIO(this, value);
                     this.OnPropertyChanged("ID_CONVENIO");
                 }
             }
@@ -555,15 +555,15 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_eMAIL_ENVIO_DFE")]
         public virtual string EMAIL_ENVIO_DFE
         {
-            get { return this.OpenAccessEnhancedGet_eMAIL_ENVIO_DFE(this); }
+            get { return OpenAccessEnhancedGet_eMAIL_ENVIO_DFE(this); }
             set
             {
                 // The comparison is ordinal and case-sensitive, so changing only the letter case
                 // of the text counts as a change.
-                if (this.OpenAccessEnhancedGet_eMAIL_ENVIO_DFE(this) != value)
+                if (OpenAccessEnhancedGet_eMAIL_ENVIO_DFE(this) != value)
                 {
                     this.OnPropertyChanging("EMAIL_ENVIO_DFE");
-                    this.OpenAccessEnhancedSet_eMAIL_ENVIO_DFE(this, value);
+                    OpenAccessEnhancedSet_eMAIL_ENVIO_DFE(this, value);
                     this.OnPropertyChanged("EMAIL_ENVIO_DFE");
                 }
             }
@@ -573,13 +573,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_iDENTIFICACAO_ESTRANGEIRO")]
         public virtual string IDENTIFICACAO_ESTRANGEIRO
         {
-            get { return this.OpenAccessEnhancedGet_iDENTIFICACAO_ESTRANGEIRO(this); }
+            get { return OpenAccessEnhancedGet_iDENTIFICACAO_ESTRANGEIRO(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_iDENTIFICACAO_ESTRANGEIRO(this) != value)
+                if (OpenAccessEnhancedGet_iDENTIFICACAO_ESTRANGEIRO(this) != value)
                 {
                     this.OnPropertyChanging("IDENTIFICACAO_ESTRANGEIRO");
-                    this.OpenAccessEnhancedSet_iDENTIFICACAO_ESTRANGEIRO(this, value);
+                    OpenAccessEnhancedSet_iDENTIFICACAO_ESTRANGEIRO(this, value);
                     this.OnPropertyChanged("IDENTIFICACAO_ESTRANGEIRO");
                 }
             }
@@ -591,13 +591,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_iD_ROTA")]
         public virtual global::System.Nullable<int> ID_ROTA
         {
-            get { return this.OpenAccessEnhancedGet_iD_ROTA(this); }
+            get { return OpenAccessEnhancedGet_iD_ROTA(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_iD_ROTA(this) != value)
+                if (OpenAccessEnhancedGet_iD_ROTA(this) != value)
                 {
                     this.OnPropertyChanging("ID_ROTA");
-                    this.OpenAccessEnhancedSet_iD_ROTA(this, value);
+                    OpenAccessEnhancedSet_iD_ROTA(this, value);
                     this.OnPropertyChanged("ID_ROTA");
                 }
             }
@@ -610,13 +610,13 @@ namespace Zenvovia.Model
         [global::Telerik.OpenAccess.StorageAttribute("_rETEMIRRF")]
         public virtual global::System.Nullable<char> RETEMIRRF
         {
-            get { return this.OpenAccessEnhancedGet_rETEMIRRF(this); }
+            get { return OpenAccessEnhancedGet_rETEMIRRF(this); }
             set
             {
-                if (this.OpenAccessEnhancedGet_rETEMIRRF(this) != value)
+                if (OpenAccessEnhancedGet_rETEMIRRF(this) != value)
                 {
                     this.OnPropertyChanging("RETEMIRRF");
-                    this.OpenAccessEnhancedSet_rETEMIRRF(this, value);
+                    OpenAccessEnhancedSet_rETEMIRRF(this, value);
                     this.OnPropertyChanged("RETEMIRRF");
                 }
             }

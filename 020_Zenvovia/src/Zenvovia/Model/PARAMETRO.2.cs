@@ -22,14 +22,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONSAIDAS(this);
+                return OpenAccessEnhancedGet_cONSAIDAS(this);
             }
             set
             {
                 // The current value is read through the enhanced getter rather than a backing
                 // field so the comparison sees the value the ORM manages, including one loaded
                 // lazily from the store.
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONSAIDAS(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONSAIDAS(this);
                 // Lifted comparison on Nullable<short>: null equals null, null differs from any
                 // number, and two numbers compare by value. Setting null over null or 5 over 5 is
                 // a no-op, while null over 0 counts as a change.
@@ -40,7 +40,7 @@ namespace Zenvovia.Model
                     this.OnPropertyChanging("CONSAIDAS");
                     // Writing through the enhanced setter, not a plain field, is what lets the ORM
                     // track the change for the next save.
-                    this.OpenAccessEnhancedSet_cONSAIDAS(this, value);
+                    OpenAccessEnhancedSet_cONSAIDAS(this, value);
                     // Raised only after the write, so listeners reading the property now get the
                     // new value.
                     this.OnPropertyChanged("CONSAIDAS");
@@ -58,15 +58,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONCONSULTANF(this);
+                return OpenAccessEnhancedGet_cONCONSULTANF(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONCONSULTANF(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONCONSULTANF(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONCONSULTANF");
-                    this.OpenAccessEnhancedSet_cONCONSULTANF(this, value);
+                    OpenAccessEnhancedSet_cONCONSULTANF(this, value);
                     this.OnPropertyChanged("CONCONSULTANF");
                 }
             }
@@ -83,15 +83,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONCONSULTAES(this);
+                return OpenAccessEnhancedGet_cONCONSULTAES(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONCONSULTAES(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONCONSULTAES(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONCONSULTAES");
-                    this.OpenAccessEnhancedSet_cONCONSULTAES(this, value);
+                    OpenAccessEnhancedSet_cONCONSULTAES(this, value);
                     this.OnPropertyChanged("CONCONSULTAES");
                 }
             }
@@ -106,15 +106,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONORCAMENTOS(this);
+                return OpenAccessEnhancedGet_cONORCAMENTOS(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONORCAMENTOS(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONORCAMENTOS(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONORCAMENTOS");
-                    this.OpenAccessEnhancedSet_cONORCAMENTOS(this, value);
+                    OpenAccessEnhancedSet_cONORCAMENTOS(this, value);
                     this.OnPropertyChanged("CONORCAMENTOS");
                 }
             }
@@ -130,15 +130,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONCONSULTACARTOES(this);
+                return OpenAccessEnhancedGet_cONCONSULTACARTOES(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONCONSULTACARTOES(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONCONSULTACARTOES(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONCONSULTACARTOES");
-                    this.OpenAccessEnhancedSet_cONCONSULTACARTOES(this, value);
+                    OpenAccessEnhancedSet_cONCONSULTACARTOES(this, value);
                     this.OnPropertyChanged("CONCONSULTACARTOES");
                 }
             }
@@ -153,15 +153,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONPEDIDOSCOMPRA(this);
+                return OpenAccessEnhancedGet_cONPEDIDOSCOMPRA(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONPEDIDOSCOMPRA(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONPEDIDOSCOMPRA(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONPEDIDOSCOMPRA");
-                    this.OpenAccessEnhancedSet_cONPEDIDOSCOMPRA(this, value);
+                    OpenAccessEnhancedSet_cONPEDIDOSCOMPRA(this, value);
                     this.OnPropertyChanged("CONPEDIDOSCOMPRA");
                 }
             }
@@ -176,15 +176,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONUNDMEDIDAS(this);
+                return OpenAccessEnhancedGet_cONUNDMEDIDAS(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONUNDMEDIDAS(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONUNDMEDIDAS(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONUNDMEDIDAS");
-                    this.OpenAccessEnhancedSet_cONUNDMEDIDAS(this, value);
+                    OpenAccessEnhancedSet_cONUNDMEDIDAS(this, value);
                     this.OnPropertyChanged("CONUNDMEDIDAS");
                 }
             }
@@ -199,15 +199,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONMARCAS(this);
+                return OpenAccessEnhancedGet_cONMARCAS(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONMARCAS(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONMARCAS(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONMARCAS");
-                    this.OpenAccessEnhancedSet_cONMARCAS(this, value);
+                    OpenAccessEnhancedSet_cONMARCAS(this, value);
                     this.OnPropertyChanged("CONMARCAS");
                 }
             }
@@ -222,15 +222,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONTIPOSPRODUTO(this);
+                return OpenAccessEnhancedGet_cONTIPOSPRODUTO(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONTIPOSPRODUTO(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONTIPOSPRODUTO(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONTIPOSPRODUTO");
-                    this.OpenAccessEnhancedSet_cONTIPOSPRODUTO(this, value);
+                    OpenAccessEnhancedSet_cONTIPOSPRODUTO(this, value);
                     this.OnPropertyChanged("CONTIPOSPRODUTO");
                 }
             }
@@ -245,15 +245,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONPRODUTOSGRUPOS(this);
+                return OpenAccessEnhancedGet_cONPRODUTOSGRUPOS(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONPRODUTOSGRUPOS(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONPRODUTOSGRUPOS(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONPRODUTOSGRUPOS");
-                    this.OpenAccessEnhancedSet_cONPRODUTOSGRUPOS(this, value);
+                    OpenAccessEnhancedSet_cONPRODUTOSGRUPOS(this, value);
                     this.OnPropertyChanged("CONPRODUTOSGRUPOS");
                 }
             }
@@ -268,15 +268,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONPRODUTOSCONJUNTO(this);
+                return OpenAccessEnhancedGet_cONPRODUTOSCONJUNTO(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONPRODUTOSCONJUNTO(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONPRODUTOSCONJUNTO(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONPRODUTOSCONJUNTO");
-                    this.OpenAccessEnhancedSet_cONPRODUTOSCONJUNTO(this, value);
+                    OpenAccessEnhancedSet_cONPRODUTOSCONJUNTO(this, value);
                     this.OnPropertyChanged("CONPRODUTOSCONJUNTO");
                 }
             }
@@ -291,15 +291,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONCPAGARFATURA(this);
+                return OpenAccessEnhancedGet_cONCPAGARFATURA(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONCPAGARFATURA(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONCPAGARFATURA(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONCPAGARFATURA");
-                    this.OpenAccessEnhancedSet_cONCPAGARFATURA(this, value);
+                    OpenAccessEnhancedSet_cONCPAGARFATURA(this, value);
                     this.OnPropertyChanged("CONCPAGARFATURA");
                 }
             }
@@ -314,15 +314,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONCONSULTARFATURA(this);
+                return OpenAccessEnhancedGet_cONCONSULTARFATURA(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONCONSULTARFATURA(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONCONSULTARFATURA(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONCONSULTARFATURA");
-                    this.OpenAccessEnhancedSet_cONCONSULTARFATURA(this, value);
+                    OpenAccessEnhancedSet_cONCONSULTARFATURA(this, value);
                     this.OnPropertyChanged("CONCONSULTARFATURA");
                 }
             }
@@ -337,15 +337,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONCRECEBER(this);
+                return OpenAccessEnhancedGet_cONCRECEBER(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONCRECEBER(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONCRECEBER(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONCRECEBER");
-                    this.OpenAccessEnhancedSet_cONCRECEBER(this, value);
+                    OpenAccessEnhancedSet_cONCRECEBER(this, value);
                     this.OnPropertyChanged("CONCRECEBER");
                 }
             }
@@ -360,15 +360,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONBAIXASCONTAS(this);
+                return OpenAccessEnhancedGet_cONBAIXASCONTAS(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONBAIXASCONTAS(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONBAIXASCONTAS(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONBAIXASCONTAS");
-                    this.OpenAccessEnhancedSet_cONBAIXASCONTAS(this, value);
+                    OpenAccessEnhancedSet_cONBAIXASCONTAS(this, value);
                     this.OnPropertyChanged("CONBAIXASCONTAS");
                 }
             }
@@ -383,15 +383,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONFLUXOCONTAS(this);
+                return OpenAccessEnhancedGet_cONFLUXOCONTAS(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONFLUXOCONTAS(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONFLUXOCONTAS(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONFLUXOCONTAS");
-                    this.OpenAccessEnhancedSet_cONFLUXOCONTAS(this, value);
+                    OpenAccessEnhancedSet_cONFLUXOCONTAS(this, value);
                     this.OnPropertyChanged("CONFLUXOCONTAS");
                 }
             }
@@ -406,15 +406,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONCOMISSIONADOS(this);
+                return OpenAccessEnhancedGet_cONCOMISSIONADOS(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONCOMISSIONADOS(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONCOMISSIONADOS(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONCOMISSIONADOS");
-                    this.OpenAccessEnhancedSet_cONCOMISSIONADOS(this, value);
+                    OpenAccessEnhancedSet_cONCOMISSIONADOS(this, value);
                     this.OnPropertyChanged("CONCOMISSIONADOS");
                 }
             }
@@ -429,15 +429,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONMVCONTAS(this);
+                return OpenAccessEnhancedGet_cONMVCONTAS(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONMVCONTAS(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONMVCONTAS(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONMVCONTAS");
-                    this.OpenAccessEnhancedSet_cONMVCONTAS(this, value);
+                    OpenAccessEnhancedSet_cONMVCONTAS(this, value);
                     this.OnPropertyChanged("CONMVCONTAS");
                 }
             }
@@ -452,15 +452,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONVENDASSIMP(this);
+                return OpenAccessEnhancedGet_cONVENDASSIMP(this);
             }
             set
             {
-                Nullable<Int16> _tempvalue = this.OpenAccessEnhancedGet_cONVENDASSIMP(this);
+                Nullable<Int16> _tempvalue = OpenAccessEnhancedGet_cONVENDASSIMP(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CONVENDASSIMP");
-                    this.OpenAccessEnhancedSet_cONVENDASSIMP(this, value);
+                    OpenAccessEnhancedSet_cONVENDASSIMP(this, value);
                     this.OnPropertyChanged("CONVENDASSIMP");
                 }
             }
@@ -479,16 +479,16 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_gERFLUXOCONTAS(this);
+                return OpenAccessEnhancedGet_gERFLUXOCONTAS(this);
             }
             set
             {
                 // String != compares by value, and it handles null without throwing: null and ""
                 // count as different, so switching between them raises notifications.
-                if (this.OpenAccessEnhancedGet_gERFLUXOCONTAS(this) != value)
+                if (OpenAccessEnhancedGet_gERFLUXOCONTAS(this) != value)
                 {
                     this.OnPropertyChanging("GERFLUXOCONTAS");
-                    this.OpenAccessEnhancedSet_gERFLUXOCONTAS(this, value);
+                    OpenAccessEnhancedSet_gERFLUXOCONTAS(this, value);
                     this.OnPropertyChanged("GERFLUXOCONTAS");
                 }
             }
@@ -504,17 +504,17 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tIPOCHARCASE(this);
+                return OpenAccessEnhancedGet_tIPOCHARCASE(this);
             }
             set
             {
-                Nullable<Char> _tempvalue = this.OpenAccessEnhancedGet_tIPOCHARCASE(this);
+                Nullable<Char> _tempvalue = OpenAccessEnhancedGet_tIPOCHARCASE(this);
                 // Lifted char comparison: it is ordinal and case-sensitive, so 'a' replacing 'A'
                 // counts as a change.
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("TIPOCHARCASE");
-                    this.OpenAccessEnhancedSet_tIPOCHARCASE(this, value);
+                    OpenAccessEnhancedSet_tIPOCHARCASE(this, value);
                     this.OnPropertyChanged("TIPOCHARCASE");
                 }
             }
@@ -530,15 +530,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cTRLSENHA(this);
+                return OpenAccessEnhancedGet_cTRLSENHA(this);
             }
             set
             {
-                Nullable<Char> _tempvalue = this.OpenAccessEnhancedGet_cTRLSENHA(this);
+                Nullable<Char> _tempvalue = OpenAccessEnhancedGet_cTRLSENHA(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("CTRLSENHA");
-                    this.OpenAccessEnhancedSet_cTRLSENHA(this, value);
+                    OpenAccessEnhancedSet_cTRLSENHA(this, value);
                     this.OnPropertyChanged("CTRLSENHA");
                 }
             }
@@ -554,15 +554,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_iNFOSENHA(this);
+                return OpenAccessEnhancedGet_iNFOSENHA(this);
             }
             set
             {
-                Nullable<Char> _tempvalue = this.OpenAccessEnhancedGet_iNFOSENHA(this);
+                Nullable<Char> _tempvalue = OpenAccessEnhancedGet_iNFOSENHA(this);
                 if (_tempvalue != value)
                 {
                     this.OnPropertyChanging("INFOSENHA");
-                    this.OpenAccessEnhancedSet_iNFOSENHA(this, value);
+                    OpenAccessEnhancedSet_iNFOSENHA(this, value);
                     this.OnPropertyChanged("INFOSENHA");
                 }
             }
@@ -579,16 +579,16 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cONORDEMSERVICO(this);
+                return OpenAccessEnhancedGet_cONORDEMSERVICO(this);
             }
             set
             {
                 // Value comparison of strings; null over "" counts as a change, and two equal
                 // strings are treated as no change.
-                if (this.OpenAccessEnhancedGet_cONORDEMSERVICO(this) != value)
+                if (OpenAccessEnhancedGet_cONORDEMSERVICO(this) != value)
                 {
                     this.OnPropertyChanging("CONORDEMSERVICO");
-                    this.OpenAccessEnhancedSet_cONORDEMSERVICO(this, value);
+                    OpenAccessEnhancedSet_cONORDEMSERVICO(this, value);
                     this.OnPropertyChanged("CONORDEMSERVICO");
                 }
             }
@@ -605,16 +605,16 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cTRLCAMPOS_GERPRODUTOS(this);
+                return OpenAccessEnhancedGet_cTRLCAMPOS_GERPRODUTOS(this);
             }
             set
             {
                 // The whole string is compared at once, so reordering the same entries still
                 // counts as a change and raises notifications.
-                if (this.OpenAccessEnhancedGet_cTRLCAMPOS_GERPRODUTOS(this) != value)
+                if (OpenAccessEnhancedGet_cTRLCAMPOS_GERPRODUTOS(this) != value)
                 {
                     this.OnPropertyChanging("CTRLCAMPOS_GERPRODUTOS");
-                    this.OpenAccessEnhancedSet_cTRLCAMPOS_GERPRODUTOS(this, value);
+                    OpenAccessEnhancedSet_cTRLCAMPOS_GERPRODUTOS(this, value);
                     this.OnPropertyChanged("CTRLCAMPOS_GERPRODUTOS");
                 }
             }
@@ -631,14 +631,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cTRLCAMPOS_GERPRODUTOS_C(this);
+                return OpenAccessEnhancedGet_cTRLCAMPOS_GERPRODUTOS_C(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_cTRLCAMPOS_GERPRODUTOS_C(this) != value)
+                if (OpenAccessEnhancedGet_cTRLCAMPOS_GERPRODUTOS_C(this) != value)
                 {
                     this.OnPropertyChanging("CTRLCAMPOS_GERPRODUTOS_C");
-                    this.OpenAccessEnhancedSet_cTRLCAMPOS_GERPRODUTOS_C(this, value);
+                    OpenAccessEnhancedSet_cTRLCAMPOS_GERPRODUTOS_C(this, value);
                     this.OnPropertyChanged("CTRLCAMPOS_GERPRODUTOS_C");
                 }
             }
@@ -654,14 +654,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGRECPARC(this);
+                return OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGRECPARC(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGRECPARC(this) != value)
+                if (OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGRECPARC(this) != value)
                 {
                     this.OnPropertyChanging("CTRLCAMPOS_GERCPAGRECPARC");
-                    this.OpenAccessEnhancedSet_cTRLCAMPOS_GERCPAGRECPARC(this, value);
+                    OpenAccessEnhancedSet_cTRLCAMPOS_GERCPAGRECPARC(this, value);
                     this.OnPropertyChanged("CTRLCAMPOS_GERCPAGRECPARC");
                 }
             }
@@ -677,14 +677,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGRECPARC_C(this);
+                return OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGRECPARC_C(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGRECPARC_C(this) != value)
+                if (OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGRECPARC_C(this) != value)
                 {
                     this.OnPropertyChanging("CTRLCAMPOS_GERCPAGRECPARC_C");
-                    this.OpenAccessEnhancedSet_cTRLCAMPOS_GERCPAGRECPARC_C(this, value);
+                    OpenAccessEnhancedSet_cTRLCAMPOS_GERCPAGRECPARC_C(this, value);
                     this.OnPropertyChanged("CTRLCAMPOS_GERCPAGRECPARC_C");
                 }
             }
@@ -700,14 +700,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGXRECPARC(this);
+                return OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGXRECPARC(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGXRECPARC(this) != value)
+                if (OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGXRECPARC(this) != value)
                 {
                     this.OnPropertyChanging("CTRLCAMPOS_GERCPAGXRECPARC");
-                    this.OpenAccessEnhancedSet_cTRLCAMPOS_GERCPAGXRECPARC(this, value);
+                    OpenAccessEnhancedSet_cTRLCAMPOS_GERCPAGXRECPARC(this, value);
                     this.OnPropertyChanged("CTRLCAMPOS_GERCPAGXRECPARC");
                 }
             }
@@ -723,14 +723,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGXRECPARC_C(this);
+                return OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGXRECPARC_C(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGXRECPARC_C(this) != value)
+                if (OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGXRECPARC_C(this) != value)
                 {
                     this.OnPropertyChanging("CTRLCAMPOS_GERCPAGXRECPARC_C");
-                    this.OpenAccessEnhancedSet_cTRLCAMPOS_GERCPAGXRECPARC_C(this, value);
+                    OpenAccessEnhancedSet_cTRLCAMPOS_GERCPAGXRECPARC_C(this, value);
                     this.OnPropertyChanged("CTRLCAMPOS_GERCPAGXRECPARC_C");
                 }
             }
@@ -747,14 +747,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGXRECDET(this);
+                return OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGXRECDET(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGXRECDET(this) != value)
+                if (OpenAccessEnhancedGet_cTRLCAMPOS_GERCPAGXRECDET(this) != value)
                 {
                     this.OnPropertyChanging("CTRLCAMPOS_GERCPAGXRECDET");
-                    this.OpenAccessEnhancedSet_cTRLCAMPOS_GERCPAGXRECDET(this, value);
+                    OpenAccessEnhancedSet_cTRLCAMPOS_GERCPAGXRECDET(this, value);
                     this.OnPropertyChanged("CTRLCAMPOS_GERCPAGXRECDET");
                 }
             }

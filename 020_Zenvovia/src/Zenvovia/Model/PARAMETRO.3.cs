@@ -20,21 +20,21 @@ namespace Zenvovia.Model
             {
 				// The value is read through the OpenAccess accessor, not the storage field named
 				// in StorageAttribute. The field is not touched directly anywhere in this class.
-				return this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOTRA(this);
+				return OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOTRA(this);
             }
             set
             {
 				// String != compares contents, not references, so assigning an equal string raises
 				// no events and marks nothing dirty. Null and a non-null value always count as
 				// different.
-				if ((this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOTRA(this) != value))
+				if ((OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOTRA(this) != value))
                 {
 					// The changing event is raised before the store so that handlers can still
 					// read the old value through the getter.
 					this.OnPropertyChanging("CTRLCAMPOS_GERCENTROCUSTOTRA");
 					// The value is written through the OpenAccess setter, which is the only path
 					// the property ever uses to change the stored value.
-					this.OpenAccessEnhancedSet_cTRLCAMPOS_GERCENTROCUSTOTRA(this, value);
+					OpenAccessEnhancedSet_cTRLCAMPOS_GERCENTROCUSTOTRA(this, value);
 					// The changed event is raised only after the store, so a handler that reads
 					// the property sees the new value.
 					this.OnPropertyChanged("CTRLCAMPOS_GERCENTROCUSTOTRA");
@@ -53,14 +53,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOTRA_C(this);
+				return OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOTRA_C(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOTRA_C(this) != value))
+				if ((OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOTRA_C(this) != value))
                 {
 					this.OnPropertyChanging("CTRLCAMPOS_GERCENTROCUSTOTRA_C");
-					this.OpenAccessEnhancedSet_cTRLCAMPOS_GERCENTROCUSTOTRA_C(this, value);
+					OpenAccessEnhancedSet_cTRLCAMPOS_GERCENTROCUSTOTRA_C(this, value);
 					this.OnPropertyChanged("CTRLCAMPOS_GERCENTROCUSTOTRA_C");
                 }
             }
@@ -73,14 +73,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOPAG(this);
+				return OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOPAG(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOPAG(this) != value))
+				if ((OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOPAG(this) != value))
                 {
 					this.OnPropertyChanging("CTRLCAMPOS_GERCENTROCUSTOPAG");
-					this.OpenAccessEnhancedSet_cTRLCAMPOS_GERCENTROCUSTOPAG(this, value);
+					OpenAccessEnhancedSet_cTRLCAMPOS_GERCENTROCUSTOPAG(this, value);
 					this.OnPropertyChanged("CTRLCAMPOS_GERCENTROCUSTOPAG");
                 }
             }
@@ -93,14 +93,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOPAG_C(this);
+				return OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOPAG_C(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOPAG_C(this) != value))
+				if ((OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOPAG_C(this) != value))
                 {
 					this.OnPropertyChanging("CTRLCAMPOS_GERCENTROCUSTOPAG_C");
-					this.OpenAccessEnhancedSet_cTRLCAMPOS_GERCENTROCUSTOPAG_C(this, value);
+					OpenAccessEnhancedSet_cTRLCAMPOS_GERCENTROCUSTOPAG_C(this, value);
 					this.OnPropertyChanged("CTRLCAMPOS_GERCENTROCUSTOPAG_C");
                 }
             }
@@ -113,14 +113,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOREC(this);
+				return OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOREC(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOREC(this) != value))
+				if ((OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOREC(this) != value))
                 {
 					this.OnPropertyChanging("CTRLCAMPOS_GERCENTROCUSTOREC");
-					this.OpenAccessEnhancedSet_cTRLCAMPOS_GERCENTROCUSTOREC(this, value);
+					OpenAccessEnhancedSet_cTRLCAMPOS_GERCENTROCUSTOREC(this, value);
 					this.OnPropertyChanged("CTRLCAMPOS_GERCENTROCUSTOREC");
                 }
             }
@@ -133,14 +133,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOREC_C(this);
+				return OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOREC_C(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOREC_C(this) != value))
+				if ((OpenAccessEnhancedGet_cTRLCAMPOS_GERCENTROCUSTOREC_C(this) != value))
                 {
 					this.OnPropertyChanging("CTRLCAMPOS_GERCENTROCUSTOREC_C");
-					this.OpenAccessEnhancedSet_cTRLCAMPOS_GERCENTROCUSTOREC_C(this, value);
+					OpenAccessEnhancedSet_cTRLCAMPOS_GERCENTROCUSTOREC_C(this, value);
 					this.OnPropertyChanged("CTRLCAMPOS_GERCENTROCUSTOREC_C");
                 }
             }
@@ -156,14 +156,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_aGREGADO(this);
+				return OpenAccessEnhancedGet_aGREGADO(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_aGREGADO(this) != value))
+				if ((OpenAccessEnhancedGet_aGREGADO(this) != value))
                 {
 					this.OnPropertyChanging("AGREGADO");
-					this.OpenAccessEnhancedSet_aGREGADO(this, value);
+					OpenAccessEnhancedSet_aGREGADO(this, value);
 					this.OnPropertyChanged("AGREGADO");
                 }
             }
@@ -179,14 +179,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_eCF(this);
+				return OpenAccessEnhancedGet_eCF(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_eCF(this) != value))
+				if ((OpenAccessEnhancedGet_eCF(this) != value))
                 {
 					this.OnPropertyChanging("ECF");
-					this.OpenAccessEnhancedSet_eCF(this, value);
+					OpenAccessEnhancedSet_eCF(this, value);
 					this.OnPropertyChanged("ECF");
                 }
             }
@@ -203,14 +203,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_rEFULTLEITURAMFISCAL(this);
+				return OpenAccessEnhancedGet_rEFULTLEITURAMFISCAL(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_rEFULTLEITURAMFISCAL(this) != value))
+				if ((OpenAccessEnhancedGet_rEFULTLEITURAMFISCAL(this) != value))
                 {
 					this.OnPropertyChanging("REFULTLEITURAMFISCAL");
-					this.OpenAccessEnhancedSet_rEFULTLEITURAMFISCAL(this, value);
+					OpenAccessEnhancedSet_rEFULTLEITURAMFISCAL(this, value);
 					this.OnPropertyChanged("REFULTLEITURAMFISCAL");
                 }
             }
@@ -226,13 +226,13 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_uLTACESSOTRAVOUPROD(this);
+				return OpenAccessEnhancedGet_uLTACESSOTRAVOUPROD(this);
             }
             set
             {
 				// The current value is copied to a local so that the two-part comparison below
 				// reads it only once.
-				System.Nullable<char> local = this.OpenAccessEnhancedGet_uLTACESSOTRAVOUPROD(this);
+				System.Nullable<char> local = OpenAccessEnhancedGet_uLTACESSOTRAVOUPROD(this);
                 System.Nullable<char> other = value;
 				// Both checks are needed. GetValueOrDefault alone treats null and '\0' as equal,
 				// and HasValue alone misses changes between two characters. For example, null to
@@ -241,7 +241,7 @@ namespace Zenvovia.Model
 							|| (local.HasValue != other.HasValue)))
                 {
 					this.OnPropertyChanging("ULTACESSOTRAVOUPROD");
-					this.OpenAccessEnhancedSet_uLTACESSOTRAVOUPROD(this, value);
+					OpenAccessEnhancedSet_uLTACESSOTRAVOUPROD(this, value);
 					this.OnPropertyChanged("ULTACESSOTRAVOUPROD");
                 }
             }
@@ -257,12 +257,12 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cONCORES(this);
+				return OpenAccessEnhancedGet_cONCORES(this);
             }
             set
             {
 				// The stored value is copied to a local once, as in the char setters.
-				System.Nullable<short> local = this.OpenAccessEnhancedGet_cONCORES(this);
+				System.Nullable<short> local = OpenAccessEnhancedGet_cONCORES(this);
                 System.Nullable<short> other = value;
 				// Without the HasValue check, changing null to 0 would look like no change,
 				// because GetValueOrDefault returns 0 for both. In that case no event would be
@@ -271,7 +271,7 @@ namespace Zenvovia.Model
 							|| (local.HasValue != other.HasValue)))
                 {
 					this.OnPropertyChanging("CONCORES");
-					this.OpenAccessEnhancedSet_cONCORES(this, value);
+					OpenAccessEnhancedSet_cONCORES(this, value);
 					this.OnPropertyChanged("CONCORES");
                 }
             }
@@ -287,17 +287,17 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_aTUSINFPDV107(this);
+				return OpenAccessEnhancedGet_aTUSINFPDV107(this);
             }
             set
             {
-				System.Nullable<char> local = this.OpenAccessEnhancedGet_aTUSINFPDV107(this);
+				System.Nullable<char> local = OpenAccessEnhancedGet_aTUSINFPDV107(this);
                 System.Nullable<char> other = value;
 				if (((local.GetValueOrDefault() != other.GetValueOrDefault()) 
 							|| (local.HasValue != other.HasValue)))
                 {
 					this.OnPropertyChanging("ATUSINFPDV107");
-					this.OpenAccessEnhancedSet_aTUSINFPDV107(this, value);
+					OpenAccessEnhancedSet_aTUSINFPDV107(this, value);
 					this.OnPropertyChanged("ATUSINFPDV107");
                 }
             }
@@ -313,14 +313,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cTRLCAMPOS_CONPRODUTOS(this);
+				return OpenAccessEnhancedGet_cTRLCAMPOS_CONPRODUTOS(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_cTRLCAMPOS_CONPRODUTOS(this) != value))
+				if ((OpenAccessEnhancedGet_cTRLCAMPOS_CONPRODUTOS(this) != value))
                 {
 					this.OnPropertyChanging("CTRLCAMPOS_CONPRODUTOS");
-					this.OpenAccessEnhancedSet_cTRLCAMPOS_CONPRODUTOS(this, value);
+					OpenAccessEnhancedSet_cTRLCAMPOS_CONPRODUTOS(this, value);
 					this.OnPropertyChanged("CTRLCAMPOS_CONPRODUTOS");
                 }
             }
@@ -333,14 +333,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cTRLCAMPOS_CONPRODUTOS_C(this);
+				return OpenAccessEnhancedGet_cTRLCAMPOS_CONPRODUTOS_C(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_cTRLCAMPOS_CONPRODUTOS_C(this) != value))
+				if ((OpenAccessEnhancedGet_cTRLCAMPOS_CONPRODUTOS_C(this) != value))
                 {
 					this.OnPropertyChanging("CTRLCAMPOS_CONPRODUTOS_C");
-					this.OpenAccessEnhancedSet_cTRLCAMPOS_CONPRODUTOS_C(this, value);
+					OpenAccessEnhancedSet_cTRLCAMPOS_CONPRODUTOS_C(this, value);
 					this.OnPropertyChanged("CTRLCAMPOS_CONPRODUTOS_C");
                 }
             }
@@ -356,14 +356,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cTRLCAMPOS_CONPRODUTOSSIM(this);
+				return OpenAccessEnhancedGet_cTRLCAMPOS_CONPRODUTOSSIM(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_cTRLCAMPOS_CONPRODUTOSSIM(this) != value))
+				if ((OpenAccessEnhancedGet_cTRLCAMPOS_CONPRODUTOSSIM(this) != value))
                 {
 					this.OnPropertyChanging("CTRLCAMPOS_CONPRODUTOSSIM");
-					this.OpenAccessEnhancedSet_cTRLCAMPOS_CONPRODUTOSSIM(this, value);
+					OpenAccessEnhancedSet_cTRLCAMPOS_CONPRODUTOSSIM(this, value);
 					this.OnPropertyChanged("CTRLCAMPOS_CONPRODUTOSSIM");
                 }
             }
@@ -376,14 +376,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cTRLCAMPOS_CONPRODUTOSSIM_C(this);
+				return OpenAccessEnhancedGet_cTRLCAMPOS_CONPRODUTOSSIM_C(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_cTRLCAMPOS_CONPRODUTOSSIM_C(this) != value))
+				if ((OpenAccessEnhancedGet_cTRLCAMPOS_CONPRODUTOSSIM_C(this) != value))
                 {
 					this.OnPropertyChanging("CTRLCAMPOS_CONPRODUTOSSIM_C");
-					this.OpenAccessEnhancedSet_cTRLCAMPOS_CONPRODUTOSSIM_C(this, value);
+					OpenAccessEnhancedSet_cTRLCAMPOS_CONPRODUTOSSIM_C(this, value);
 					this.OnPropertyChanged("CTRLCAMPOS_CONPRODUTOSSIM_C");
                 }
             }
@@ -399,17 +399,17 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_bDAFN(this);
+				return OpenAccessEnhancedGet_bDAFN(this);
             }
             set
             {
-				System.Nullable<short> local = this.OpenAccessEnhancedGet_bDAFN(this);
+				System.Nullable<short> local = OpenAccessEnhancedGet_bDAFN(this);
                 System.Nullable<short> other = value;
 				if (((local.GetValueOrDefault() != other.GetValueOrDefault()) 
 							|| (local.HasValue != other.HasValue)))
                 {
 					this.OnPropertyChanging("BDAFN");
-					this.OpenAccessEnhancedSet_bDAFN(this, value);
+					OpenAccessEnhancedSet_bDAFN(this, value);
 					this.OnPropertyChanged("BDAFN");
                 }
             }
@@ -421,17 +421,17 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cONCARGOS(this);
+				return OpenAccessEnhancedGet_cONCARGOS(this);
             }
             set
             {
-				System.Nullable<short> local = this.OpenAccessEnhancedGet_cONCARGOS(this);
+				System.Nullable<short> local = OpenAccessEnhancedGet_cONCARGOS(this);
                 System.Nullable<short> other = value;
 				if (((local.GetValueOrDefault() != other.GetValueOrDefault()) 
 							|| (local.HasValue != other.HasValue)))
                 {
 					this.OnPropertyChanging("CONCARGOS");
-					this.OpenAccessEnhancedSet_cONCARGOS(this, value);
+					OpenAccessEnhancedSet_cONCARGOS(this, value);
 					this.OnPropertyChanged("CONCARGOS");
                 }
             }
@@ -444,14 +444,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_iNISINFCOMPADV(this);
+				return OpenAccessEnhancedGet_iNISINFCOMPADV(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_iNISINFCOMPADV(this) != value))
+				if ((OpenAccessEnhancedGet_iNISINFCOMPADV(this) != value))
                 {
 					this.OnPropertyChanging("INISINFCOMPADV");
-					this.OpenAccessEnhancedSet_iNISINFCOMPADV(this, value);
+					OpenAccessEnhancedSet_iNISINFCOMPADV(this, value);
 					this.OnPropertyChanged("INISINFCOMPADV");
                 }
             }
@@ -464,14 +464,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_iNISINFPDVCOMPADV(this);
+				return OpenAccessEnhancedGet_iNISINFPDVCOMPADV(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_iNISINFPDVCOMPADV(this) != value))
+				if ((OpenAccessEnhancedGet_iNISINFPDVCOMPADV(this) != value))
                 {
 					this.OnPropertyChanging("INISINFPDVCOMPADV");
-					this.OpenAccessEnhancedSet_iNISINFPDVCOMPADV(this, value);
+					OpenAccessEnhancedSet_iNISINFPDVCOMPADV(this, value);
 					this.OnPropertyChanged("INISINFPDVCOMPADV");
                 }
             }
@@ -487,17 +487,17 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cONTROLELOG(this);
+				return OpenAccessEnhancedGet_cONTROLELOG(this);
             }
             set
             {
-				System.Nullable<char> local = this.OpenAccessEnhancedGet_cONTROLELOG(this);
+				System.Nullable<char> local = OpenAccessEnhancedGet_cONTROLELOG(this);
                 System.Nullable<char> other = value;
 				if (((local.GetValueOrDefault() != other.GetValueOrDefault()) 
 							|| (local.HasValue != other.HasValue)))
                 {
 					this.OnPropertyChanging("CONTROLELOG");
-					this.OpenAccessEnhancedSet_cONTROLELOG(this, value);
+					OpenAccessEnhancedSet_cONTROLELOG(this, value);
 					this.OnPropertyChanged("CONTROLELOG");
                 }
             }
@@ -510,14 +510,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_iNISINFPDVCOMP(this);
+				return OpenAccessEnhancedGet_iNISINFPDVCOMP(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_iNISINFPDVCOMP(this) != value))
+				if ((OpenAccessEnhancedGet_iNISINFPDVCOMP(this) != value))
                 {
 					this.OnPropertyChanging("INISINFPDVCOMP");
-					this.OpenAccessEnhancedSet_iNISINFPDVCOMP(this, value);
+					OpenAccessEnhancedSet_iNISINFPDVCOMP(this, value);
 					this.OnPropertyChanged("INISINFPDVCOMP");
                 }
             }
@@ -534,14 +534,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_dETALHEPROXYXP(this);
+				return OpenAccessEnhancedGet_dETALHEPROXYXP(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_dETALHEPROXYXP(this) != value))
+				if ((OpenAccessEnhancedGet_dETALHEPROXYXP(this) != value))
                 {
 					this.OnPropertyChanging("DETALHEPROXYXP");
-					this.OpenAccessEnhancedSet_dETALHEPROXYXP(this, value);
+					OpenAccessEnhancedSet_dETALHEPROXYXP(this, value);
 					this.OnPropertyChanged("DETALHEPROXYXP");
                 }
             }
@@ -557,17 +557,17 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_uTILIZARNOVOGR(this);
+				return OpenAccessEnhancedGet_uTILIZARNOVOGR(this);
             }
             set
             {
-				System.Nullable<char> local = this.OpenAccessEnhancedGet_uTILIZARNOVOGR(this);
+				System.Nullable<char> local = OpenAccessEnhancedGet_uTILIZARNOVOGR(this);
                 System.Nullable<char> other = value;
 				if (((local.GetValueOrDefault() != other.GetValueOrDefault()) 
 							|| (local.HasValue != other.HasValue)))
                 {
 					this.OnPropertyChanging("UTILIZARNOVOGR");
-					this.OpenAccessEnhancedSet_uTILIZARNOVOGR(this, value);
+					OpenAccessEnhancedSet_uTILIZARNOVOGR(this, value);
 					this.OnPropertyChanged("UTILIZARNOVOGR");
                 }
             }
@@ -583,17 +583,17 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_pDVCOMPPGTOIMPAPOSVENDA(this);
+				return OpenAccessEnhancedGet_pDVCOMPPGTOIMPAPOSVENDA(this);
             }
             set
             {
-				System.Nullable<char> local = this.OpenAccessEnhancedGet_pDVCOMPPGTOIMPAPOSVENDA(this);
+				System.Nullable<char> local = OpenAccessEnhancedGet_pDVCOMPPGTOIMPAPOSVENDA(this);
                 System.Nullable<char> other = value;
 				if (((local.GetValueOrDefault() != other.GetValueOrDefault()) 
 							|| (local.HasValue != other.HasValue)))
                 {
 					this.OnPropertyChanging("PDVCOMPPGTOIMPAPOSVENDA");
-					this.OpenAccessEnhancedSet_pDVCOMPPGTOIMPAPOSVENDA(this, value);
+					OpenAccessEnhancedSet_pDVCOMPPGTOIMPAPOSVENDA(this, value);
 					this.OnPropertyChanged("PDVCOMPPGTOIMPAPOSVENDA");
                 }
             }
@@ -609,17 +609,17 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cONVENDASPADROES(this);
+				return OpenAccessEnhancedGet_cONVENDASPADROES(this);
             }
             set
             {
-				System.Nullable<short> local = this.OpenAccessEnhancedGet_cONVENDASPADROES(this);
+				System.Nullable<short> local = OpenAccessEnhancedGet_cONVENDASPADROES(this);
                 System.Nullable<short> other = value;
 				if (((local.GetValueOrDefault() != other.GetValueOrDefault()) 
 							|| (local.HasValue != other.HasValue)))
                 {
 					this.OnPropertyChanging("CONVENDASPADROES");
-					this.OpenAccessEnhancedSet_cONVENDASPADROES(this, value);
+					OpenAccessEnhancedSet_cONVENDASPADROES(this, value);
 					this.OnPropertyChanged("CONVENDASPADROES");
                 }
             }
@@ -631,17 +631,17 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cONMOTORISTAS(this);
+				return OpenAccessEnhancedGet_cONMOTORISTAS(this);
             }
             set
             {
-				System.Nullable<short> local = this.OpenAccessEnhancedGet_cONMOTORISTAS(this);
+				System.Nullable<short> local = OpenAccessEnhancedGet_cONMOTORISTAS(this);
                 System.Nullable<short> other = value;
 				if (((local.GetValueOrDefault() != other.GetValueOrDefault()) 
 							|| (local.HasValue != other.HasValue)))
                 {
 					this.OnPropertyChanging("CONMOTORISTAS");
-					this.OpenAccessEnhancedSet_cONMOTORISTAS(this, value);
+					OpenAccessEnhancedSet_cONMOTORISTAS(this, value);
 					this.OnPropertyChanged("CONMOTORISTAS");
                 }
             }
@@ -657,14 +657,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_iNINFECOMP(this);
+				return OpenAccessEnhancedGet_iNINFECOMP(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_iNINFECOMP(this) != value))
+				if ((OpenAccessEnhancedGet_iNINFECOMP(this) != value))
                 {
 					this.OnPropertyChanging("ININFECOMP");
-					this.OpenAccessEnhancedSet_iNINFECOMP(this, value);
+					OpenAccessEnhancedSet_iNINFECOMP(this, value);
 					this.OnPropertyChanged("ININFECOMP");
                 }
             }
@@ -677,14 +677,14 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_iNINFECOMPADV(this);
+				return OpenAccessEnhancedGet_iNINFECOMPADV(this);
             }
             set
             {
-				if ((this.OpenAccessEnhancedGet_iNINFECOMPADV(this) != value))
+				if ((OpenAccessEnhancedGet_iNINFECOMPADV(this) != value))
                 {
 					this.OnPropertyChanging("ININFECOMPADV");
-					this.OpenAccessEnhancedSet_iNINFECOMPADV(this, value);
+					OpenAccessEnhancedSet_iNINFECOMPADV(this, value);
 					this.OnPropertyChanged("ININFECOMPADV");
                 }
             }
@@ -699,17 +699,17 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cONREQCOMPRA(this);
+				return OpenAccessEnhancedGet_cONREQCOMPRA(this);
             }
             set
             {
-				System.Nullable<short> local = this.OpenAccessEnhancedGet_cONREQCOMPRA(this);
+				System.Nullable<short> local = OpenAccessEnhancedGet_cONREQCOMPRA(this);
                 System.Nullable<short> other = value;
 				if (((local.GetValueOrDefault() != other.GetValueOrDefault()) 
 							|| (local.HasValue != other.HasValue)))
                 {
 					this.OnPropertyChanging("CONREQCOMPRA");
-					this.OpenAccessEnhancedSet_cONREQCOMPRA(this, value);
+					OpenAccessEnhancedSet_cONREQCOMPRA(this, value);
 					this.OnPropertyChanged("CONREQCOMPRA");
                 }
             }
@@ -721,17 +721,17 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cONREDUCAOZ(this);
+				return OpenAccessEnhancedGet_cONREDUCAOZ(this);
             }
             set
             {
-				System.Nullable<short> local = this.OpenAccessEnhancedGet_cONREDUCAOZ(this);
+				System.Nullable<short> local = OpenAccessEnhancedGet_cONREDUCAOZ(this);
                 System.Nullable<short> other = value;
 				if (((local.GetValueOrDefault() != other.GetValueOrDefault()) 
 							|| (local.HasValue != other.HasValue)))
                 {
 					this.OnPropertyChanging("CONREDUCAOZ");
-					this.OpenAccessEnhancedSet_cONREDUCAOZ(this, value);
+					OpenAccessEnhancedSet_cONREDUCAOZ(this, value);
 					this.OnPropertyChanged("CONREDUCAOZ");
                 }
             }
@@ -743,17 +743,17 @@ namespace Zenvovia.Model
         {
             get
             {
-				return this.OpenAccessEnhancedGet_cONEXPORTACOES(this);
+				return OpenAccessEnhancedGet_cONEXPORTACOES(this);
             }
             set
             {
-				System.Nullable<short> local = this.OpenAccessEnhancedGet_cONEXPORTACOES(this);
+				System.Nullable<short> local = OpenAccessEnhancedGet_cONEXPORTACOES(this);
                 System.Nullable<short> other = value;
 				if (((local.GetValueOrDefault() != other.GetValueOrDefault()) 
 							|| (local.HasValue != other.HasValue)))
                 {
 					this.OnPropertyChanging("CONEXPORTACOES");
-					this.OpenAccessEnhancedSet_cONEXPORTACOES(this, value);
+					OpenAccessEnhancedSet_cONEXPORTACOES(this, value);
 					this.OnPropertyChanged("CONEXPORTACOES");
                 }
             }

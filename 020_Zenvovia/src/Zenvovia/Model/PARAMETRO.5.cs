@@ -26,14 +26,14 @@ namespace Zenvovia.Model
 		    get {
 		        // Reads also go through the enhanced accessor, which lets the persistence runtime
 		        // supply the field's value when the getter runs.
-		        return this.OpenAccessEnhancedGet_tOTAL_MAQREG(this);
+		        return OpenAccessEnhancedGet_tOTAL_MAQREG(this);
             }
 		    set {
 		        // The setter compares against the stored value and does nothing when they are
 		        // equal, so assigning the current value neither raises events nor marks the record
 		        // as changed. Lifted comparison on long? treats two nulls as equal and null
 		        // against any number, 0 included, as different.
-		        if (this.OpenAccessEnhancedGet_tOTAL_MAQREG(this) != value)
+		        if (OpenAccessEnhancedGet_tOTAL_MAQREG(this) != value)
 		        {
 		            // The changing event is raised before the store is written, so its handlers
 		            // still read the old value through the getter. The changed event follows the
@@ -43,7 +43,7 @@ namespace Zenvovia.Model
 		            // The value is written through the enhanced accessor, not straight into a
 		            // field, so the persistence runtime can see the change and include it when the
 		            // record is saved.
-		            this.OpenAccessEnhancedSet_tOTAL_MAQREG(this, value);
+		            OpenAccessEnhancedSet_tOTAL_MAQREG(this, value);
 		            this.OnPropertyChanged("TOTAL_MAQREG");
 		        }
 		    }
@@ -58,13 +58,13 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("TOTAL_VENDA_RECEBIMENTO", Length=0, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.Int64, SqlType="BIGINT", IsNullable=true)]
 		public virtual long? TOTAL_VENDA_RECEBIMENTO {
 		    get {
-		        return this.OpenAccessEnhancedGet_tOTAL_VENDA_RECEBIMENTO(this);
+		        return OpenAccessEnhancedGet_tOTAL_VENDA_RECEBIMENTO(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_tOTAL_VENDA_RECEBIMENTO(this) != value)
+		        if (OpenAccessEnhancedGet_tOTAL_VENDA_RECEBIMENTO(this) != value)
 		        {
 		            this.OnPropertyChanging("TOTAL_VENDA_RECEBIMENTO");
-		            this.OpenAccessEnhancedSet_tOTAL_VENDA_RECEBIMENTO(this, value);
+		            OpenAccessEnhancedSet_tOTAL_VENDA_RECEBIMENTO(this, value);
 		            this.OnPropertyChanged("TOTAL_VENDA_RECEBIMENTO");
 		        }
 		    }
@@ -80,16 +80,16 @@ namespace Zenvovia.Model
 		[global::System.ComponentModel.DataAnnotations.DataType(global::System.ComponentModel.DataAnnotations.DataType.Date)]
 		public virtual System.Nullable<System.DateTime> DATA_ESTOQUE_ECF {
 		    get {
-		        return this.OpenAccessEnhancedGet_dATA_ESTOQUE_ECF(this);
+		        return OpenAccessEnhancedGet_dATA_ESTOQUE_ECF(this);
             }
 		    set {
 		        // The comparison uses the full DateTime, time of day included. For example,
 		        // 2020-01-01 00:00 and 2020-01-01 13:00 count as different and raise events, even
 		        // though the column type is DATE.
-		        if (this.OpenAccessEnhancedGet_dATA_ESTOQUE_ECF(this) != value)
+		        if (OpenAccessEnhancedGet_dATA_ESTOQUE_ECF(this) != value)
 		        {
 		            this.OnPropertyChanging("DATA_ESTOQUE_ECF");
-		            this.OpenAccessEnhancedSet_dATA_ESTOQUE_ECF(this, value);
+		            OpenAccessEnhancedSet_dATA_ESTOQUE_ECF(this, value);
 		            this.OnPropertyChanged("DATA_ESTOQUE_ECF");
 		        }
 		    }
@@ -104,15 +104,15 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("CONTIPOSSERVICO", Length=0, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.Int16, SqlType="SMALLINT", IsNullable=true)]
 		public virtual global::System.Nullable<short> CONTIPOSSERVICO {
 		    get {
-		        return this.OpenAccessEnhancedGet_cONTIPOSSERVICO(this);
+		        return OpenAccessEnhancedGet_cONTIPOSSERVICO(this);
             }
 		    set {
 		        // A null stored value and a value of 0 count as different here, so moving between
 		        // them raises both events.
-		        if (this.OpenAccessEnhancedGet_cONTIPOSSERVICO(this) != value)
+		        if (OpenAccessEnhancedGet_cONTIPOSSERVICO(this) != value)
 		        {
 		            this.OnPropertyChanging("CONTIPOSSERVICO");
-		            this.OpenAccessEnhancedSet_cONTIPOSSERVICO(this, value);
+		            OpenAccessEnhancedSet_cONTIPOSSERVICO(this, value);
 		            this.OnPropertyChanged("CONTIPOSSERVICO");
 		        }
 		    }
@@ -127,15 +127,15 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("ATUALIZARFORNIMPORTACAONFE", Length=1, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.StringFixedLength, SqlType="VARCHAR", IsNullable=true)]
 		public virtual global::System.Nullable<char> ATUALIZARFORNIMPORTACAONFE {
 		    get {
-		        return this.OpenAccessEnhancedGet_aTUALIZARFORNIMPORTACAONFE(this);
+		        return OpenAccessEnhancedGet_aTUALIZARFORNIMPORTACAONFE(this);
             }
 		    set {
 		        // Char comparison is exact, so 'S' and 's' differ and setting one over the other
 		        // raises events.
-		        if (this.OpenAccessEnhancedGet_aTUALIZARFORNIMPORTACAONFE(this) != value)
+		        if (OpenAccessEnhancedGet_aTUALIZARFORNIMPORTACAONFE(this) != value)
 		        {
 		            this.OnPropertyChanging("ATUALIZARFORNIMPORTACAONFE");
-		            this.OpenAccessEnhancedSet_aTUALIZARFORNIMPORTACAONFE(this, value);
+		            OpenAccessEnhancedSet_aTUALIZARFORNIMPORTACAONFE(this, value);
 		            this.OnPropertyChanged("ATUALIZARFORNIMPORTACAONFE");
 		        }
 		    }
@@ -146,13 +146,13 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("AVISARVALORESUNITARIOS", Length=1, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.StringFixedLength, SqlType="VARCHAR", IsNullable=true)]
 		public virtual global::System.Nullable<char> AVISARVALORESUNITARIOS {
 		    get {
-		        return this.OpenAccessEnhancedGet_aVISARVALORESUNITARIOS(this);
+		        return OpenAccessEnhancedGet_aVISARVALORESUNITARIOS(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_aVISARVALORESUNITARIOS(this) != value)
+		        if (OpenAccessEnhancedGet_aVISARVALORESUNITARIOS(this) != value)
 		        {
 		            this.OnPropertyChanging("AVISARVALORESUNITARIOS");
-		            this.OpenAccessEnhancedSet_aVISARVALORESUNITARIOS(this, value);
+		            OpenAccessEnhancedSet_aVISARVALORESUNITARIOS(this, value);
 		            this.OnPropertyChanged("AVISARVALORESUNITARIOS");
 		        }
 		    }
@@ -163,13 +163,13 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("UTILIZARCODPRODUTO_FORNECEDOR", Length=1, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.StringFixedLength, SqlType="VARCHAR", IsNullable=true)]
 		public virtual global::System.Nullable<char> UTILIZARCODPRODUTO_FORNECEDOR {
 		    get {
-		        return this.OpenAccessEnhancedGet_uTILIZARCODPRODUTO_FORNECEDOR(this);
+		        return OpenAccessEnhancedGet_uTILIZARCODPRODUTO_FORNECEDOR(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_uTILIZARCODPRODUTO_FORNECEDOR(this) != value)
+		        if (OpenAccessEnhancedGet_uTILIZARCODPRODUTO_FORNECEDOR(this) != value)
 		        {
 		            this.OnPropertyChanging("UTILIZARCODPRODUTO_FORNECEDOR");
-		            this.OpenAccessEnhancedSet_uTILIZARCODPRODUTO_FORNECEDOR(this, value);
+		            OpenAccessEnhancedSet_uTILIZARCODPRODUTO_FORNECEDOR(this, value);
 		            this.OnPropertyChanged("UTILIZARCODPRODUTO_FORNECEDOR");
 		        }
 		    }
@@ -180,13 +180,13 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("UTILIZAR_DESC_PROD_FORN", Length=1, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.StringFixedLength, SqlType="VARCHAR", IsNullable=true)]
 		public virtual global::System.Nullable<char> UTILIZAR_DESC_PROD_FORN {
 		    get {
-		        return this.OpenAccessEnhancedGet_uTILIZAR_DESC_PROD_FORN(this);
+		        return OpenAccessEnhancedGet_uTILIZAR_DESC_PROD_FORN(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_uTILIZAR_DESC_PROD_FORN(this) != value)
+		        if (OpenAccessEnhancedGet_uTILIZAR_DESC_PROD_FORN(this) != value)
 		        {
 		            this.OnPropertyChanging("UTILIZAR_DESC_PROD_FORN");
-		            this.OpenAccessEnhancedSet_uTILIZAR_DESC_PROD_FORN(this, value);
+		            OpenAccessEnhancedSet_uTILIZAR_DESC_PROD_FORN(this, value);
 		            this.OnPropertyChanged("UTILIZAR_DESC_PROD_FORN");
 		        }
 		    }
@@ -197,13 +197,13 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("ATUALIZAR_CLIENTE_CTE", Length=1, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.StringFixedLength, SqlType="VARCHAR", IsNullable=true)]
 		public virtual global::System.Nullable<char> ATUALIZAR_CLIENTE_CTE {
 		    get {
-		        return this.OpenAccessEnhancedGet_aTUALIZAR_CLIENTE_CTE(this);
+		        return OpenAccessEnhancedGet_aTUALIZAR_CLIENTE_CTE(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_aTUALIZAR_CLIENTE_CTE(this) != value)
+		        if (OpenAccessEnhancedGet_aTUALIZAR_CLIENTE_CTE(this) != value)
 		        {
 		            this.OnPropertyChanging("ATUALIZAR_CLIENTE_CTE");
-		            this.OpenAccessEnhancedSet_aTUALIZAR_CLIENTE_CTE(this, value);
+		            OpenAccessEnhancedSet_aTUALIZAR_CLIENTE_CTE(this, value);
 		            this.OnPropertyChanged("ATUALIZAR_CLIENTE_CTE");
 		        }
 		    }
@@ -214,13 +214,13 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("ATUALIZAR_TRANSPORTADORA_CTE", Length=1, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.StringFixedLength, SqlType="VARCHAR", IsNullable=true)]
 		public virtual global::System.Nullable<char> ATUALIZAR_TRANSPORTADORA_CTE {
 		    get {
-		        return this.OpenAccessEnhancedGet_aTUALIZAR_TRANSPORTADORA_CTE(this);
+		        return OpenAccessEnhancedGet_aTUALIZAR_TRANSPORTADORA_CTE(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_aTUALIZAR_TRANSPORTADORA_CTE(this) != value)
+		        if (OpenAccessEnhancedGet_aTUALIZAR_TRANSPORTADORA_CTE(this) != value)
 		        {
 		            this.OnPropertyChanging("ATUALIZAR_TRANSPORTADORA_CTE");
-		            this.OpenAccessEnhancedSet_aTUALIZAR_TRANSPORTADORA_CTE(this, value);
+		            OpenAccessEnhancedSet_aTUALIZAR_TRANSPORTADORA_CTE(this, value);
 		            this.OnPropertyChanged("ATUALIZAR_TRANSPORTADORA_CTE");
 		        }
 		    }
@@ -231,13 +231,13 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("IMPORTAR_CODAUX_PRODUTO", Length=1, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.StringFixedLength, SqlType="VARCHAR", IsNullable=true)]
 		public virtual global::System.Nullable<char> IMPORTAR_CODAUX_PRODUTO {
 		    get {
-		        return this.OpenAccessEnhancedGet_iMPORTAR_CODAUX_PRODUTO(this);
+		        return OpenAccessEnhancedGet_iMPORTAR_CODAUX_PRODUTO(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_iMPORTAR_CODAUX_PRODUTO(this) != value)
+		        if (OpenAccessEnhancedGet_iMPORTAR_CODAUX_PRODUTO(this) != value)
 		        {
 		            this.OnPropertyChanging("IMPORTAR_CODAUX_PRODUTO");
-		            this.OpenAccessEnhancedSet_iMPORTAR_CODAUX_PRODUTO(this, value);
+		            OpenAccessEnhancedSet_iMPORTAR_CODAUX_PRODUTO(this, value);
 		            this.OnPropertyChanged("IMPORTAR_CODAUX_PRODUTO");
 		        }
 		    }
@@ -252,13 +252,13 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("TOTAL_VENDAS_NF", Length=0, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.Int64, SqlType="BIGINT", IsNullable=true)]
 		public virtual long? TOTAL_VENDAS_NF {
 		    get {
-		        return this.OpenAccessEnhancedGet_tOTAL_VENDAS_NF(this);
+		        return OpenAccessEnhancedGet_tOTAL_VENDAS_NF(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_tOTAL_VENDAS_NF(this) != value)
+		        if (OpenAccessEnhancedGet_tOTAL_VENDAS_NF(this) != value)
 		        {
 		            this.OnPropertyChanging("TOTAL_VENDAS_NF");
-		            this.OpenAccessEnhancedSet_tOTAL_VENDAS_NF(this, value);
+		            OpenAccessEnhancedSet_tOTAL_VENDAS_NF(this, value);
 		            this.OnPropertyChanged("TOTAL_VENDAS_NF");
 		        }
 		    }
@@ -273,13 +273,13 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("ATUALIZOU_MD5_VENDAS_REC", Length=1, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.StringFixedLength, SqlType="VARCHAR", IsNullable=true)]
 		public virtual global::System.Nullable<char> ATUALIZOU_MD5_VENDAS_REC {
 		    get {
-		        return this.OpenAccessEnhancedGet_aTUALIZOU_MD5_VENDAS_REC(this);
+		        return OpenAccessEnhancedGet_aTUALIZOU_MD5_VENDAS_REC(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_aTUALIZOU_MD5_VENDAS_REC(this) != value)
+		        if (OpenAccessEnhancedGet_aTUALIZOU_MD5_VENDAS_REC(this) != value)
 		        {
 		            this.OnPropertyChanging("ATUALIZOU_MD5_VENDAS_REC");
-		            this.OpenAccessEnhancedSet_aTUALIZOU_MD5_VENDAS_REC(this, value);
+		            OpenAccessEnhancedSet_aTUALIZOU_MD5_VENDAS_REC(this, value);
 		            this.OnPropertyChanged("ATUALIZOU_MD5_VENDAS_REC");
 		        }
 		    }
@@ -296,16 +296,16 @@ namespace Zenvovia.Model
 		[global::System.ComponentModel.DataAnnotations.StringLength(255)]
 		public virtual string SAC_CODIGO {
 		    get {
-		        return this.OpenAccessEnhancedGet_sAC_CODIGO(this);
+		        return OpenAccessEnhancedGet_sAC_CODIGO(this);
             }
 		    set {
 		        // String != compares values ordinally, not references. A copy with equal content
 		        // raises no events, while a change in letter case or a trailing space does. Null
 		        // and an empty string also count as different.
-		        if (this.OpenAccessEnhancedGet_sAC_CODIGO(this) != value)
+		        if (OpenAccessEnhancedGet_sAC_CODIGO(this) != value)
 		        {
 		            this.OnPropertyChanging("SAC_CODIGO");
-		            this.OpenAccessEnhancedSet_sAC_CODIGO(this, value);
+		            OpenAccessEnhancedSet_sAC_CODIGO(this, value);
 		            this.OnPropertyChanged("SAC_CODIGO");
 		        }
 		    }
@@ -317,13 +317,13 @@ namespace Zenvovia.Model
 		[global::System.ComponentModel.DataAnnotations.StringLength(255)]
 		public virtual string SAC_NOME {
 		    get {
-		        return this.OpenAccessEnhancedGet_sAC_NOME(this);
+		        return OpenAccessEnhancedGet_sAC_NOME(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_sAC_NOME(this) != value)
+		        if (OpenAccessEnhancedGet_sAC_NOME(this) != value)
 		        {
 		            this.OnPropertyChanging("SAC_NOME");
-		            this.OpenAccessEnhancedSet_sAC_NOME(this, value);
+		            OpenAccessEnhancedSet_sAC_NOME(this, value);
 		            this.OnPropertyChanged("SAC_NOME");
 		        }
 		    }
@@ -335,13 +335,13 @@ namespace Zenvovia.Model
 		[global::System.ComponentModel.DataAnnotations.StringLength(255)]
 		public virtual string SAC_EMAIL {
 		    get {
-		        return this.OpenAccessEnhancedGet_sAC_EMAIL(this);
+		        return OpenAccessEnhancedGet_sAC_EMAIL(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_sAC_EMAIL(this) != value)
+		        if (OpenAccessEnhancedGet_sAC_EMAIL(this) != value)
 		        {
 		            this.OnPropertyChanging("SAC_EMAIL");
-		            this.OpenAccessEnhancedSet_sAC_EMAIL(this, value);
+		            OpenAccessEnhancedSet_sAC_EMAIL(this, value);
 		            this.OnPropertyChanged("SAC_EMAIL");
 		        }
 		    }
@@ -356,13 +356,13 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("MARGEM_LUCRO_ATUAL_PRODUTO", Length=1, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.StringFixedLength, SqlType="VARCHAR", IsNullable=true)]
 		public virtual global::System.Nullable<char> MARGEM_LUCRO_ATUAL_PRODUTO {
 		    get {
-		        return this.OpenAccessEnhancedGet_mARGEM_LUCRO_ATUAL_PRODUTO(this);
+		        return OpenAccessEnhancedGet_mARGEM_LUCRO_ATUAL_PRODUTO(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_mARGEM_LUCRO_ATUAL_PRODUTO(this) != value)
+		        if (OpenAccessEnhancedGet_mARGEM_LUCRO_ATUAL_PRODUTO(this) != value)
 		        {
 		            this.OnPropertyChanging("MARGEM_LUCRO_ATUAL_PRODUTO");
-		            this.OpenAccessEnhancedSet_mARGEM_LUCRO_ATUAL_PRODUTO(this, value);
+		            OpenAccessEnhancedSet_mARGEM_LUCRO_ATUAL_PRODUTO(this, value);
 		            this.OnPropertyChanged("MARGEM_LUCRO_ATUAL_PRODUTO");
 		        }
 		    }
@@ -373,13 +373,13 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("IMPORTAR_CPAGAR_NFE", Length=1, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.StringFixedLength, SqlType="VARCHAR", IsNullable=true)]
 		public virtual global::System.Nullable<char> IMPORTAR_CPAGAR_NFE {
 		    get {
-		        return this.OpenAccessEnhancedGet_iMPORTAR_CPAGAR_NFE(this);
+		        return OpenAccessEnhancedGet_iMPORTAR_CPAGAR_NFE(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_iMPORTAR_CPAGAR_NFE(this) != value)
+		        if (OpenAccessEnhancedGet_iMPORTAR_CPAGAR_NFE(this) != value)
 		        {
 		            this.OnPropertyChanging("IMPORTAR_CPAGAR_NFE");
-		            this.OpenAccessEnhancedSet_iMPORTAR_CPAGAR_NFE(this, value);
+		            OpenAccessEnhancedSet_iMPORTAR_CPAGAR_NFE(this, value);
 		            this.OnPropertyChanged("IMPORTAR_CPAGAR_NFE");
 		        }
 		    }
@@ -394,13 +394,13 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("NAO_APRESENTAR_CEST", Length=1, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.StringFixedLength, SqlType="VARCHAR", IsNullable=true)]
 		public virtual global::System.Nullable<char> NAO_APRESENTAR_CEST {
 		    get {
-		        return this.OpenAccessEnhancedGet_nAO_APRESENTAR_CEST(this);
+		        return OpenAccessEnhancedGet_nAO_APRESENTAR_CEST(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_nAO_APRESENTAR_CEST(this) != value)
+		        if (OpenAccessEnhancedGet_nAO_APRESENTAR_CEST(this) != value)
 		        {
 		            this.OnPropertyChanging("NAO_APRESENTAR_CEST");
-		            this.OpenAccessEnhancedSet_nAO_APRESENTAR_CEST(this, value);
+		            OpenAccessEnhancedSet_nAO_APRESENTAR_CEST(this, value);
 		            this.OnPropertyChanged("NAO_APRESENTAR_CEST");
 		        }
 		    }
@@ -411,13 +411,13 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("ATUALIZAR_TOMADOR_IMP_NFSE", Length=1, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.StringFixedLength, SqlType="VARCHAR", IsNullable=true)]
 		public virtual global::System.Nullable<char> ATUALIZAR_TOMADOR_IMP_NFSE {
 		    get {
-		        return this.OpenAccessEnhancedGet_aTUALIZAR_TOMADOR_IMP_NFSE(this);
+		        return OpenAccessEnhancedGet_aTUALIZAR_TOMADOR_IMP_NFSE(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_aTUALIZAR_TOMADOR_IMP_NFSE(this) != value)
+		        if (OpenAccessEnhancedGet_aTUALIZAR_TOMADOR_IMP_NFSE(this) != value)
 		        {
 		            this.OnPropertyChanging("ATUALIZAR_TOMADOR_IMP_NFSE");
-		            this.OpenAccessEnhancedSet_aTUALIZAR_TOMADOR_IMP_NFSE(this, value);
+		            OpenAccessEnhancedSet_aTUALIZAR_TOMADOR_IMP_NFSE(this, value);
 		            this.OnPropertyChanged("ATUALIZAR_TOMADOR_IMP_NFSE");
 		        }
 		    }
@@ -428,13 +428,13 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("NAO_APRESENTAR_ICMS_INTE", Length=1, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.StringFixedLength, SqlType="VARCHAR", IsNullable=true)]
 		public virtual global::System.Nullable<char> NAO_APRESENTAR_ICMS_INTE {
 		    get {
-		        return this.OpenAccessEnhancedGet_nAO_APRESENTAR_ICMS_INTE(this);
+		        return OpenAccessEnhancedGet_nAO_APRESENTAR_ICMS_INTE(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_nAO_APRESENTAR_ICMS_INTE(this) != value)
+		        if (OpenAccessEnhancedGet_nAO_APRESENTAR_ICMS_INTE(this) != value)
 		        {
 		            this.OnPropertyChanging("NAO_APRESENTAR_ICMS_INTE");
-		            this.OpenAccessEnhancedSet_nAO_APRESENTAR_ICMS_INTE(this, value);
+		            OpenAccessEnhancedSet_nAO_APRESENTAR_ICMS_INTE(this, value);
 		            this.OnPropertyChanged("NAO_APRESENTAR_ICMS_INTE");
 		        }
 		    }
@@ -450,13 +450,13 @@ namespace Zenvovia.Model
 		[global::System.ComponentModel.DataAnnotations.StringLength(200)]
 		public virtual string CTRLCAMPO_GER_SOL_COMPRA {
 		    get {
-		        return this.OpenAccessEnhancedGet_cTRLCAMPO_GER_SOL_COMPRA(this);
+		        return OpenAccessEnhancedGet_cTRLCAMPO_GER_SOL_COMPRA(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_cTRLCAMPO_GER_SOL_COMPRA(this) != value)
+		        if (OpenAccessEnhancedGet_cTRLCAMPO_GER_SOL_COMPRA(this) != value)
 		        {
 		            this.OnPropertyChanging("CTRLCAMPO_GER_SOL_COMPRA");
-		            this.OpenAccessEnhancedSet_cTRLCAMPO_GER_SOL_COMPRA(this, value);
+		            OpenAccessEnhancedSet_cTRLCAMPO_GER_SOL_COMPRA(this, value);
 		            this.OnPropertyChanged("CTRLCAMPO_GER_SOL_COMPRA");
 		        }
 		    }
@@ -472,13 +472,13 @@ namespace Zenvovia.Model
 		[global::System.ComponentModel.DataAnnotations.StringLength(200)]
 		public virtual string CTRLCAMPO_GER_SOL_COMPRA_C {
 		    get {
-		        return this.OpenAccessEnhancedGet_cTRLCAMPO_GER_SOL_COMPRA_C(this);
+		        return OpenAccessEnhancedGet_cTRLCAMPO_GER_SOL_COMPRA_C(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_cTRLCAMPO_GER_SOL_COMPRA_C(this) != value)
+		        if (OpenAccessEnhancedGet_cTRLCAMPO_GER_SOL_COMPRA_C(this) != value)
 		        {
 		            this.OnPropertyChanging("CTRLCAMPO_GER_SOL_COMPRA_C");
-		            this.OpenAccessEnhancedSet_cTRLCAMPO_GER_SOL_COMPRA_C(this, value);
+		            OpenAccessEnhancedSet_cTRLCAMPO_GER_SOL_COMPRA_C(this, value);
 		            this.OnPropertyChanged("CTRLCAMPO_GER_SOL_COMPRA_C");
 		        }
 		    }
@@ -494,13 +494,13 @@ namespace Zenvovia.Model
 		[global::System.ComponentModel.DataAnnotations.StringLength(32)]
 		public virtual string VALIDACAO_VERSAO {
 		    get {
-		        return this.OpenAccessEnhancedGet_vALIDACAO_VERSAO(this);
+		        return OpenAccessEnhancedGet_vALIDACAO_VERSAO(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_vALIDACAO_VERSAO(this) != value)
+		        if (OpenAccessEnhancedGet_vALIDACAO_VERSAO(this) != value)
 		        {
 		            this.OnPropertyChanging("VALIDACAO_VERSAO");
-		            this.OpenAccessEnhancedSet_vALIDACAO_VERSAO(this, value);
+		            OpenAccessEnhancedSet_vALIDACAO_VERSAO(this, value);
 		            this.OnPropertyChanged("VALIDACAO_VERSAO");
 		        }
 		    }
@@ -516,13 +516,13 @@ namespace Zenvovia.Model
 		[global::System.ComponentModel.DataAnnotations.StringLength(32)]
 		public virtual string VALIDACAO_VERSAO_2 {
 		    get {
-		        return this.OpenAccessEnhancedGet_vALIDACAO_VERSAO_2(this);
+		        return OpenAccessEnhancedGet_vALIDACAO_VERSAO_2(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_vALIDACAO_VERSAO_2(this) != value)
+		        if (OpenAccessEnhancedGet_vALIDACAO_VERSAO_2(this) != value)
 		        {
 		            this.OnPropertyChanging("VALIDACAO_VERSAO_2");
-		            this.OpenAccessEnhancedSet_vALIDACAO_VERSAO_2(this, value);
+		            OpenAccessEnhancedSet_vALIDACAO_VERSAO_2(this, value);
 		            this.OnPropertyChanged("VALIDACAO_VERSAO_2");
 		        }
 		    }
@@ -538,13 +538,13 @@ namespace Zenvovia.Model
 		[global::System.ComponentModel.DataAnnotations.StringLength(60)]
 		public virtual string SAC_SENHA {
 		    get {
-		        return this.OpenAccessEnhancedGet_sAC_SENHA(this);
+		        return OpenAccessEnhancedGet_sAC_SENHA(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_sAC_SENHA(this) != value)
+		        if (OpenAccessEnhancedGet_sAC_SENHA(this) != value)
 		        {
 		            this.OnPropertyChanging("SAC_SENHA");
-		            this.OpenAccessEnhancedSet_sAC_SENHA(this, value);
+		            OpenAccessEnhancedSet_sAC_SENHA(this, value);
 		            this.OnPropertyChanged("SAC_SENHA");
 		        }
 		    }
@@ -559,13 +559,13 @@ namespace Zenvovia.Model
 		[global::Telerik.OpenAccess.Column("SAC_BTN_COMPRA_ZENVOVIA_EDF", Length=1, OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.StringFixedLength, SqlType="VARCHAR", IsNullable=true)]
 		public virtual global::System.Nullable<char> SAC_BTN_COMPRA_ZENVOVIA_EDF {
 		    get {
-		        return this.OpenAccessEnhancedGet_sAC_BTN_COMPRA_ZENVOVIA_EDF(this);
+		        return OpenAccessEnhancedGet_sAC_BTN_COMPRA_ZENVOVIA_EDF(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_sAC_BTN_COMPRA_ZENVOVIA_EDF(this) != value)
+		        if (OpenAccessEnhancedGet_sAC_BTN_COMPRA_ZENVOVIA_EDF(this) != value)
 		        {
 		            this.OnPropertyChanging("SAC_BTN_COMPRA_ZENVOVIA_EDF");
-		            this.OpenAccessEnhancedSet_sAC_BTN_COMPRA_ZENVOVIA_EDF(this, value);
+		            OpenAccessEnhancedSet_sAC_BTN_COMPRA_ZENVOVIA_EDF(this, value);
 		            this.OnPropertyChanged("SAC_BTN_COMPRA_ZENVOVIA_EDF");
 		        }
 		    }
@@ -581,13 +581,13 @@ namespace Zenvovia.Model
 		[global::System.ComponentModel.DataAnnotations.StringLength(60)]
 		public virtual string SAC_LOGIN {
 		    get {
-		        return this.OpenAccessEnhancedGet_sAC_LOGIN(this);
+		        return OpenAccessEnhancedGet_sAC_LOGIN(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_sAC_LOGIN(this) != value)
+		        if (OpenAccessEnhancedGet_sAC_LOGIN(this) != value)
 		        {
 		            this.OnPropertyChanging("SAC_LOGIN");
-		            this.OpenAccessEnhancedSet_sAC_LOGIN(this, value);
+		            OpenAccessEnhancedSet_sAC_LOGIN(this, value);
 		            this.OnPropertyChanged("SAC_LOGIN");
 		        }
 		    }
@@ -603,13 +603,13 @@ namespace Zenvovia.Model
 		[global::System.ComponentModel.DataAnnotations.StringLength(32)]
 		public virtual string VALIDACAO_EMPRESAS {
 		    get {
-		        return this.OpenAccessEnhancedGet_vALIDACAO_EMPRESAS(this);
+		        return OpenAccessEnhancedGet_vALIDACAO_EMPRESAS(this);
             }
 		    set {
-		        if (this.OpenAccessEnhancedGet_vALIDACAO_EMPRESAS(this) != value)
+		        if (OpenAccessEnhancedGet_vALIDACAO_EMPRESAS(this) != value)
 		        {
 		            this.OnPropertyChanging("VALIDACAO_EMPRESAS");
-		            this.OpenAccessEnhancedSet_vALIDACAO_EMPRESAS(this, value);
+		            OpenAccessEnhancedSet_vALIDACAO_EMPRESAS(this, value);
 		            this.OnPropertyChanged("VALIDACAO_EMPRESAS");
 		        }
 		    }

@@ -27,7 +27,7 @@ namespace Zenvovia.Model
             {
                 // The value is read through the enhanced accessor instead of a plain field. This
                 // lets the ORM load and track the column when it is accessed.
-                return this.OpenAccessEnhancedGet_iNCLUIR_INFO_DESC_PRODUTO(this);
+                return OpenAccessEnhancedGet_iNCLUIR_INFO_DESC_PRODUTO(this);
             }
             set
             {
@@ -35,7 +35,7 @@ namespace Zenvovia.Model
                 // the same value twice raises nothing. The comparison is lifted over
                 // Nullable<char>: null against 'S' counts as a change, while null against null
                 // does not.
-                if (this.OpenAccessEnhancedGet_iNCLUIR_INFO_DESC_PRODUTO(this) != value)
+                if (OpenAccessEnhancedGet_iNCLUIR_INFO_DESC_PRODUTO(this) != value)
                 {
                     // Changing is raised before the stored value is written and Changed after it.
                     // A PropertyChanging handler therefore still reads the old value and a
@@ -44,7 +44,7 @@ namespace Zenvovia.Model
                     this.OnPropertyChanging("INCLUIR_INFO_DESC_PRODUTO");
                     // The value is written through the enhanced accessor so the ORM records the
                     // column as modified and includes it when the row is saved.
-                    this.OpenAccessEnhancedSet_iNCLUIR_INFO_DESC_PRODUTO(this, value);
+                    OpenAccessEnhancedSet_iNCLUIR_INFO_DESC_PRODUTO(this, value);
                     this.OnPropertyChanged("INCLUIR_INFO_DESC_PRODUTO");
                 }
             }

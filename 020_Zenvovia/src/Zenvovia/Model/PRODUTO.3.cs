@@ -22,12 +22,12 @@ namespace Zenvovia.Model
 			{
 				// Reads through the persistence layer's get accessor, named by the Storage
 				// attribute, not from a plain field.
-				return this.OpenAccessEnhancedGet_cODSLF(this);
+				return OpenAccessEnhancedGet_cODSLF(this);
 			}
 			
 			set
 			{
-				Nullable<Int32> aa = this.OpenAccessEnhancedGet_cODSLF(this);
+				Nullable<Int32> aa = OpenAccessEnhancedGet_cODSLF(this);
 				Nullable<Int32> ab = value;
 				// Null and zero share the default 0, so the HasValue test is what makes a change
 				// between null and 0 count. Example: stored null, new value 0 gives 0 == 0 on the
@@ -41,7 +41,7 @@ namespace Zenvovia.Model
 					this.OnPropertyChanging("CODSLF");
 					// Writes through the persistence layer's set accessor. Assigning the storage
 					// field directly would skip it.
-					this.OpenAccessEnhancedSet_cODSLF(this, value);
+					OpenAccessEnhancedSet_cODSLF(this, value);
 					this.OnPropertyChanged("CODSLF");
 				} 
 			}
@@ -61,12 +61,12 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_dTEXPORTACAO(this);
+				return OpenAccessEnhancedGet_dTEXPORTACAO(this);
 			}
 			
 			set
 			{
-				Nullable<DateTime> aa = this.OpenAccessEnhancedGet_dTEXPORTACAO(this);
+				Nullable<DateTime> aa = OpenAccessEnhancedGet_dTEXPORTACAO(this);
 				Nullable<DateTime> ab = value;
 				// Written in a different form from the Int32 and Decimal setters, but the result
 				// is the same. A change counts when only one side is null, or when both have
@@ -76,7 +76,7 @@ namespace Zenvovia.Model
 				if (aa.HasValue != ab.HasValue || (aa.HasValue && aa.GetValueOrDefault() != ab.GetValueOrDefault())) 
 				{
 					this.OnPropertyChanging("DTEXPORTACAO");
-					this.OpenAccessEnhancedSet_dTEXPORTACAO(this, value);
+					OpenAccessEnhancedSet_dTEXPORTACAO(this, value);
 					this.OnPropertyChanged("DTEXPORTACAO");
 				} 
 			}
@@ -91,19 +91,19 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_iD_COR(this);
+				return OpenAccessEnhancedGet_iD_COR(this);
 			}
 			
 			set
 			{
-				Nullable<Int32> aa = this.OpenAccessEnhancedGet_iD_COR(this);
+				Nullable<Int32> aa = OpenAccessEnhancedGet_iD_COR(this);
 				Nullable<Int32> ab = value;
 				// Same null-aware test as CODSLF. Going from null to 0, or from 0 to null, raises
 				// both events.
 				if (aa.GetValueOrDefault() != ab.GetValueOrDefault() || aa.HasValue != ab.HasValue) 
 				{
 					this.OnPropertyChanging("ID_COR");
-					this.OpenAccessEnhancedSet_iD_COR(this, value);
+					OpenAccessEnhancedSet_iD_COR(this, value);
 					this.OnPropertyChanged("ID_COR");
 				} 
 			}
@@ -119,7 +119,7 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_sUBVRICMSPRCUSTO(this);
+				return OpenAccessEnhancedGet_sUBVRICMSPRCUSTO(this);
 			}
 			
 			set
@@ -127,10 +127,10 @@ namespace Zenvovia.Model
 				// Char columns are required single-character VARCHAR values. A char cannot be
 				// null, so a new object holds '\0' until set. The comparison is by exact code
 				// unit, so 'S' and 's' differ.
-				if (this.OpenAccessEnhancedGet_sUBVRICMSPRCUSTO(this) != value) 
+				if (OpenAccessEnhancedGet_sUBVRICMSPRCUSTO(this) != value) 
 				{
 					this.OnPropertyChanging("SUBVRICMSPRCUSTO");
-					this.OpenAccessEnhancedSet_sUBVRICMSPRCUSTO(this, value);
+					OpenAccessEnhancedSet_sUBVRICMSPRCUSTO(this, value);
 					this.OnPropertyChanged("SUBVRICMSPRCUSTO");
 				} 
 			}
@@ -146,7 +146,7 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODUNDMEDIDAREL(this);
+				return OpenAccessEnhancedGet_cODUNDMEDIDAREL(this);
 			}
 			
 			set
@@ -156,10 +156,10 @@ namespace Zenvovia.Model
 				// between them raises both events. The five-character limit comes from
 				// StringLength and the column. The setter does not check it, so a longer value is
 				// stored in the object as given.
-				if (this.OpenAccessEnhancedGet_cODUNDMEDIDAREL(this) != value) 
+				if (OpenAccessEnhancedGet_cODUNDMEDIDAREL(this) != value) 
 				{
 					this.OnPropertyChanging("CODUNDMEDIDAREL");
-					this.OpenAccessEnhancedSet_cODUNDMEDIDAREL(this, value);
+					OpenAccessEnhancedSet_cODUNDMEDIDAREL(this, value);
 					this.OnPropertyChanged("CODUNDMEDIDAREL");
 				} 
 			}
@@ -174,12 +174,12 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qTDUNDMEDIDAREL(this);
+				return OpenAccessEnhancedGet_qTDUNDMEDIDAREL(this);
 			}
 			
 			set
 			{
-				Nullable<Decimal> aa = this.OpenAccessEnhancedGet_qTDUNDMEDIDAREL(this);
+				Nullable<Decimal> aa = OpenAccessEnhancedGet_qTDUNDMEDIDAREL(this);
 				Nullable<Decimal> ab = value;
 				// Decimal equality compares numeric value, not scale. Example: stored 2.500, new
 				// value 2.5 are equal, so no event fires and the stored scale is kept. The null
@@ -188,7 +188,7 @@ namespace Zenvovia.Model
 				if (aa.GetValueOrDefault() != ab.GetValueOrDefault() || aa.HasValue != ab.HasValue) 
 				{
 					this.OnPropertyChanging("QTDUNDMEDIDAREL");
-					this.OpenAccessEnhancedSet_qTDUNDMEDIDAREL(this, value);
+					OpenAccessEnhancedSet_qTDUNDMEDIDAREL(this, value);
 					this.OnPropertyChanged("QTDUNDMEDIDAREL");
 				} 
 			}
@@ -203,19 +203,19 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qTDUNDMEDIDAATUAL(this);
+				return OpenAccessEnhancedGet_qTDUNDMEDIDAATUAL(this);
 			}
 			
 			set
 			{
-				Nullable<Decimal> aa = this.OpenAccessEnhancedGet_qTDUNDMEDIDAATUAL(this);
+				Nullable<Decimal> aa = OpenAccessEnhancedGet_qTDUNDMEDIDAATUAL(this);
 				Nullable<Decimal> ab = value;
 				// Uses the same null-aware test as QTDUNDMEDIDAREL. Equal decimal values with
 				// different scales count as no change. Null and 0 still count as a change.
 				if (aa.GetValueOrDefault() != ab.GetValueOrDefault() || aa.HasValue != ab.HasValue) 
 				{
 					this.OnPropertyChanging("QTDUNDMEDIDAATUAL");
-					this.OpenAccessEnhancedSet_qTDUNDMEDIDAATUAL(this, value);
+					OpenAccessEnhancedSet_qTDUNDMEDIDAATUAL(this, value);
 					this.OnPropertyChanged("QTDUNDMEDIDAATUAL");
 				} 
 			}
@@ -231,15 +231,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_lANCAGREGITENS(this);
+				return OpenAccessEnhancedGet_lANCAGREGITENS(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_lANCAGREGITENS(this) != value) 
+				if (OpenAccessEnhancedGet_lANCAGREGITENS(this) != value) 
 				{
 					this.OnPropertyChanging("LANCAGREGITENS");
-					this.OpenAccessEnhancedSet_lANCAGREGITENS(this, value);
+					OpenAccessEnhancedSet_lANCAGREGITENS(this, value);
 					this.OnPropertyChanged("LANCAGREGITENS");
 				} 
 			}
@@ -259,15 +259,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODFISCALMESMOESTADO(this);
+				return OpenAccessEnhancedGet_cODFISCALMESMOESTADO(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_cODFISCALMESMOESTADO(this) != value) 
+				if (OpenAccessEnhancedGet_cODFISCALMESMOESTADO(this) != value) 
 				{
 					this.OnPropertyChanging("CODFISCALMESMOESTADO");
-					this.OpenAccessEnhancedSet_cODFISCALMESMOESTADO(this, value);
+					OpenAccessEnhancedSet_cODFISCALMESMOESTADO(this, value);
 					this.OnPropertyChanged("CODFISCALMESMOESTADO");
 				} 
 			}
@@ -283,15 +283,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODFISCALOUTROSESTADOS(this);
+				return OpenAccessEnhancedGet_cODFISCALOUTROSESTADOS(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_cODFISCALOUTROSESTADOS(this) != value) 
+				if (OpenAccessEnhancedGet_cODFISCALOUTROSESTADOS(this) != value) 
 				{
 					this.OnPropertyChanging("CODFISCALOUTROSESTADOS");
-					this.OpenAccessEnhancedSet_cODFISCALOUTROSESTADOS(this, value);
+					OpenAccessEnhancedSet_cODFISCALOUTROSESTADOS(this, value);
 					this.OnPropertyChanged("CODFISCALOUTROSESTADOS");
 				} 
 			}
@@ -307,15 +307,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODFISCALEXTERIOR(this);
+				return OpenAccessEnhancedGet_cODFISCALEXTERIOR(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_cODFISCALEXTERIOR(this) != value) 
+				if (OpenAccessEnhancedGet_cODFISCALEXTERIOR(this) != value) 
 				{
 					this.OnPropertyChanging("CODFISCALEXTERIOR");
-					this.OpenAccessEnhancedSet_cODFISCALEXTERIOR(this, value);
+					OpenAccessEnhancedSet_cODFISCALEXTERIOR(this, value);
 					this.OnPropertyChanged("CODFISCALEXTERIOR");
 				} 
 			}
@@ -335,7 +335,7 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_lIMITEDESC(this);
+				return OpenAccessEnhancedGet_lIMITEDESC(this);
 			}
 			
 			set
@@ -343,10 +343,10 @@ namespace Zenvovia.Model
 				// The column has 5 digits with 2 after the point, so the largest value is 999.99.
 				// The setter does not check this range. As with other decimals, 10.0 and 10.00 are
 				// equal and raise no change.
-				if (this.OpenAccessEnhancedGet_lIMITEDESC(this) != value) 
+				if (OpenAccessEnhancedGet_lIMITEDESC(this) != value) 
 				{
 					this.OnPropertyChanging("LIMITEDESC");
-					this.OpenAccessEnhancedSet_lIMITEDESC(this, value);
+					OpenAccessEnhancedSet_lIMITEDESC(this, value);
 					this.OnPropertyChanged("LIMITEDESC");
 				} 
 			}
@@ -362,15 +362,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_sUBDESCPCUSTO(this);
+				return OpenAccessEnhancedGet_sUBDESCPCUSTO(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_sUBDESCPCUSTO(this) != value) 
+				if (OpenAccessEnhancedGet_sUBDESCPCUSTO(this) != value) 
 				{
 					this.OnPropertyChanging("SUBDESCPCUSTO");
-					this.OpenAccessEnhancedSet_sUBDESCPCUSTO(this, value);
+					OpenAccessEnhancedSet_sUBDESCPCUSTO(this, value);
 					this.OnPropertyChanged("SUBDESCPCUSTO");
 				} 
 			}
@@ -386,15 +386,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aDCVRDIFALIQPCCUSTO(this);
+				return OpenAccessEnhancedGet_aDCVRDIFALIQPCCUSTO(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_aDCVRDIFALIQPCCUSTO(this) != value) 
+				if (OpenAccessEnhancedGet_aDCVRDIFALIQPCCUSTO(this) != value) 
 				{
 					this.OnPropertyChanging("ADCVRDIFALIQPCCUSTO");
-					this.OpenAccessEnhancedSet_aDCVRDIFALIQPCCUSTO(this, value);
+					OpenAccessEnhancedSet_aDCVRDIFALIQPCCUSTO(this, value);
 					this.OnPropertyChanged("ADCVRDIFALIQPCCUSTO");
 				} 
 			}
@@ -410,15 +410,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aDCVRICMSPCCUSTO(this);
+				return OpenAccessEnhancedGet_aDCVRICMSPCCUSTO(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_aDCVRICMSPCCUSTO(this) != value) 
+				if (OpenAccessEnhancedGet_aDCVRICMSPCCUSTO(this) != value) 
 				{
 					this.OnPropertyChanging("ADCVRICMSPCCUSTO");
-					this.OpenAccessEnhancedSet_aDCVRICMSPCCUSTO(this, value);
+					OpenAccessEnhancedSet_aDCVRICMSPCCUSTO(this, value);
 					this.OnPropertyChanged("ADCVRICMSPCCUSTO");
 				} 
 			}
@@ -438,15 +438,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cSTIPI(this);
+				return OpenAccessEnhancedGet_cSTIPI(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_cSTIPI(this) != value) 
+				if (OpenAccessEnhancedGet_cSTIPI(this) != value) 
 				{
 					this.OnPropertyChanging("CSTIPI");
-					this.OpenAccessEnhancedSet_cSTIPI(this, value);
+					OpenAccessEnhancedSet_cSTIPI(this, value);
 					this.OnPropertyChanged("CSTIPI");
 				} 
 			}
@@ -462,15 +462,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cSTIPIENTRADA(this);
+				return OpenAccessEnhancedGet_cSTIPIENTRADA(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_cSTIPIENTRADA(this) != value) 
+				if (OpenAccessEnhancedGet_cSTIPIENTRADA(this) != value) 
 				{
 					this.OnPropertyChanging("CSTIPIENTRADA");
-					this.OpenAccessEnhancedSet_cSTIPIENTRADA(this, value);
+					OpenAccessEnhancedSet_cSTIPIENTRADA(this, value);
 					this.OnPropertyChanged("CSTIPIENTRADA");
 				} 
 			}
@@ -486,15 +486,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aBATERVRDESCONTOST(this);
+				return OpenAccessEnhancedGet_aBATERVRDESCONTOST(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_aBATERVRDESCONTOST(this) != value) 
+				if (OpenAccessEnhancedGet_aBATERVRDESCONTOST(this) != value) 
 				{
 					this.OnPropertyChanging("ABATERVRDESCONTOST");
-					this.OpenAccessEnhancedSet_aBATERVRDESCONTOST(this, value);
+					OpenAccessEnhancedSet_aBATERVRDESCONTOST(this, value);
 					this.OnPropertyChanged("ABATERVRDESCONTOST");
 				} 
 			}
@@ -514,16 +514,16 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_oBSNF(this);
+				return OpenAccessEnhancedGet_oBSNF(this);
 			}
 			
 			set
 			{
 				// A case-only edit of the text still counts as a change and raises both events.
-				if (this.OpenAccessEnhancedGet_oBSNF(this) != value) 
+				if (OpenAccessEnhancedGet_oBSNF(this) != value) 
 				{
 					this.OnPropertyChanging("OBSNF");
-					this.OpenAccessEnhancedSet_oBSNF(this, value);
+					OpenAccessEnhancedSet_oBSNF(this, value);
 					this.OnPropertyChanged("OBSNF");
 				} 
 			}
@@ -539,15 +539,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISCST(this);
+				return OpenAccessEnhancedGet_pISCST(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_pISCST(this) != value) 
+				if (OpenAccessEnhancedGet_pISCST(this) != value) 
 				{
 					this.OnPropertyChanging("PISCST");
-					this.OpenAccessEnhancedSet_pISCST(this, value);
+					OpenAccessEnhancedSet_pISCST(this, value);
 					this.OnPropertyChanged("PISCST");
 				} 
 			}
@@ -566,18 +566,18 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISALIQUOTA(this);
+				return OpenAccessEnhancedGet_pISALIQUOTA(this);
 			}
 			
 			set
 			{
-				Nullable<Decimal> aa = this.OpenAccessEnhancedGet_pISALIQUOTA(this);
+				Nullable<Decimal> aa = OpenAccessEnhancedGet_pISALIQUOTA(this);
 				Nullable<Decimal> ab = value;
 				// A rate moving from null to 0.00 is a real change and raises both events.
 				if (aa.GetValueOrDefault() != ab.GetValueOrDefault() || aa.HasValue != ab.HasValue) 
 				{
 					this.OnPropertyChanging("PISALIQUOTA");
-					this.OpenAccessEnhancedSet_pISALIQUOTA(this, value);
+					OpenAccessEnhancedSet_pISALIQUOTA(this, value);
 					this.OnPropertyChanged("PISALIQUOTA");
 				} 
 			}
@@ -593,15 +593,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISST(this);
+				return OpenAccessEnhancedGet_pISST(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_pISST(this) != value) 
+				if (OpenAccessEnhancedGet_pISST(this) != value) 
 				{
 					this.OnPropertyChanging("PISST");
-					this.OpenAccessEnhancedSet_pISST(this, value);
+					OpenAccessEnhancedSet_pISST(this, value);
 					this.OnPropertyChanged("PISST");
 				} 
 			}
@@ -617,15 +617,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOFINSCST(this);
+				return OpenAccessEnhancedGet_cOFINSCST(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_cOFINSCST(this) != value) 
+				if (OpenAccessEnhancedGet_cOFINSCST(this) != value) 
 				{
 					this.OnPropertyChanging("COFINSCST");
-					this.OpenAccessEnhancedSet_cOFINSCST(this, value);
+					OpenAccessEnhancedSet_cOFINSCST(this, value);
 					this.OnPropertyChanged("COFINSCST");
 				} 
 			}
@@ -640,17 +640,17 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOFINSALIQUOTA(this);
+				return OpenAccessEnhancedGet_cOFINSALIQUOTA(this);
 			}
 			
 			set
 			{
-				Nullable<Decimal> aa = this.OpenAccessEnhancedGet_cOFINSALIQUOTA(this);
+				Nullable<Decimal> aa = OpenAccessEnhancedGet_cOFINSALIQUOTA(this);
 				Nullable<Decimal> ab = value;
 				if (aa.GetValueOrDefault() != ab.GetValueOrDefault() || aa.HasValue != ab.HasValue) 
 				{
 					this.OnPropertyChanging("COFINSALIQUOTA");
-					this.OpenAccessEnhancedSet_cOFINSALIQUOTA(this, value);
+					OpenAccessEnhancedSet_cOFINSALIQUOTA(this, value);
 					this.OnPropertyChanged("COFINSALIQUOTA");
 				} 
 			}
@@ -666,15 +666,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOFINSST(this);
+				return OpenAccessEnhancedGet_cOFINSST(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_cOFINSST(this) != value) 
+				if (OpenAccessEnhancedGet_cOFINSST(this) != value) 
 				{
 					this.OnPropertyChanging("COFINSST");
-					this.OpenAccessEnhancedSet_cOFINSST(this, value);
+					OpenAccessEnhancedSet_cOFINSST(this, value);
 					this.OnPropertyChanged("COFINSST");
 				} 
 			}
@@ -689,17 +689,17 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISSTALIQUOTA(this);
+				return OpenAccessEnhancedGet_pISSTALIQUOTA(this);
 			}
 			
 			set
 			{
-				Nullable<Decimal> aa = this.OpenAccessEnhancedGet_pISSTALIQUOTA(this);
+				Nullable<Decimal> aa = OpenAccessEnhancedGet_pISSTALIQUOTA(this);
 				Nullable<Decimal> ab = value;
 				if (aa.GetValueOrDefault() != ab.GetValueOrDefault() || aa.HasValue != ab.HasValue) 
 				{
 					this.OnPropertyChanging("PISSTALIQUOTA");
-					this.OpenAccessEnhancedSet_pISSTALIQUOTA(this, value);
+					OpenAccessEnhancedSet_pISSTALIQUOTA(this, value);
 					this.OnPropertyChanged("PISSTALIQUOTA");
 				} 
 			}
@@ -714,17 +714,17 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOFINSSTALIQUOTA(this);
+				return OpenAccessEnhancedGet_cOFINSSTALIQUOTA(this);
 			}
 			
 			set
 			{
-				Nullable<Decimal> aa = this.OpenAccessEnhancedGet_cOFINSSTALIQUOTA(this);
+				Nullable<Decimal> aa = OpenAccessEnhancedGet_cOFINSSTALIQUOTA(this);
 				Nullable<Decimal> ab = value;
 				if (aa.GetValueOrDefault() != ab.GetValueOrDefault() || aa.HasValue != ab.HasValue) 
 				{
 					this.OnPropertyChanging("COFINSSTALIQUOTA");
-					this.OpenAccessEnhancedSet_cOFINSSTALIQUOTA(this, value);
+					OpenAccessEnhancedSet_cOFINSSTALIQUOTA(this, value);
 					this.OnPropertyChanged("COFINSSTALIQUOTA");
 				} 
 			}
@@ -740,15 +740,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISCOFINSDIF(this);
+				return OpenAccessEnhancedGet_pISCOFINSDIF(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_pISCOFINSDIF(this) != value) 
+				if (OpenAccessEnhancedGet_pISCOFINSDIF(this) != value) 
 				{
 					this.OnPropertyChanging("PISCOFINSDIF");
-					this.OpenAccessEnhancedSet_pISCOFINSDIF(this, value);
+					OpenAccessEnhancedSet_pISCOFINSDIF(this, value);
 					this.OnPropertyChanged("PISCOFINSDIF");
 				} 
 			}
@@ -764,15 +764,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aDSEGODFRETEIPI(this);
+				return OpenAccessEnhancedGet_aDSEGODFRETEIPI(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_aDSEGODFRETEIPI(this) != value) 
+				if (OpenAccessEnhancedGet_aDSEGODFRETEIPI(this) != value) 
 				{
 					this.OnPropertyChanging("ADSEGODFRETEIPI");
-					this.OpenAccessEnhancedSet_aDSEGODFRETEIPI(this, value);
+					OpenAccessEnhancedSet_aDSEGODFRETEIPI(this, value);
 					this.OnPropertyChanged("ADSEGODFRETEIPI");
 				} 
 			}
@@ -788,15 +788,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aDSEGODFRETEICMS(this);
+				return OpenAccessEnhancedGet_aDSEGODFRETEICMS(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_aDSEGODFRETEICMS(this) != value) 
+				if (OpenAccessEnhancedGet_aDSEGODFRETEICMS(this) != value) 
 				{
 					this.OnPropertyChanging("ADSEGODFRETEICMS");
-					this.OpenAccessEnhancedSet_aDSEGODFRETEICMS(this, value);
+					OpenAccessEnhancedSet_aDSEGODFRETEICMS(this, value);
 					this.OnPropertyChanged("ADSEGODFRETEICMS");
 				} 
 			}
@@ -812,15 +812,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aDCVRSTPCCUSTO(this);
+				return OpenAccessEnhancedGet_aDCVRSTPCCUSTO(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_aDCVRSTPCCUSTO(this) != value) 
+				if (OpenAccessEnhancedGet_aDCVRSTPCCUSTO(this) != value) 
 				{
 					this.OnPropertyChanging("ADCVRSTPCCUSTO");
-					this.OpenAccessEnhancedSet_aDCVRSTPCCUSTO(this, value);
+					OpenAccessEnhancedSet_aDCVRSTPCCUSTO(this, value);
 					this.OnPropertyChanged("ADCVRSTPCCUSTO");
 				} 
 			}
@@ -836,15 +836,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nROCADMS(this);
+				return OpenAccessEnhancedGet_nROCADMS(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_nROCADMS(this) != value) 
+				if (OpenAccessEnhancedGet_nROCADMS(this) != value) 
 				{
 					this.OnPropertyChanging("NROCADMS");
-					this.OpenAccessEnhancedSet_nROCADMS(this, value);
+					OpenAccessEnhancedSet_nROCADMS(this, value);
 					this.OnPropertyChanged("NROCADMS");
 				} 
 			}
@@ -860,15 +860,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_tRAVAVENDAFRACIONADA(this);
+				return OpenAccessEnhancedGet_tRAVAVENDAFRACIONADA(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_tRAVAVENDAFRACIONADA(this) != value) 
+				if (OpenAccessEnhancedGet_tRAVAVENDAFRACIONADA(this) != value) 
 				{
 					this.OnPropertyChanging("TRAVAVENDAFRACIONADA");
-					this.OpenAccessEnhancedSet_tRAVAVENDAFRACIONADA(this, value);
+					OpenAccessEnhancedSet_tRAVAVENDAFRACIONADA(this, value);
 					this.OnPropertyChanged("TRAVAVENDAFRACIONADA");
 				} 
 			}
@@ -884,15 +884,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_dIFERIDOICMS(this);
+				return OpenAccessEnhancedGet_dIFERIDOICMS(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_dIFERIDOICMS(this) != value) 
+				if (OpenAccessEnhancedGet_dIFERIDOICMS(this) != value) 
 				{
 					this.OnPropertyChanging("DIFERIDOICMS");
-					this.OpenAccessEnhancedSet_dIFERIDOICMS(this, value);
+					OpenAccessEnhancedSet_dIFERIDOICMS(this, value);
 					this.OnPropertyChanged("DIFERIDOICMS");
 				} 
 			}
@@ -908,15 +908,15 @@ namespace Zenvovia.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_sUSPENSAOICMS(this);
+				return OpenAccessEnhancedGet_sUSPENSAOICMS(this);
 			}
 			
 			set
 			{
-				if (this.OpenAccessEnhancedGet_sUSPENSAOICMS(this) != value) 
+				if (OpenAccessEnhancedGet_sUSPENSAOICMS(this) != value) 
 				{
 					this.OnPropertyChanging("SUSPENSAOICMS");
-					this.OpenAccessEnhancedSet_sUSPENSAOICMS(this, value);
+					OpenAccessEnhancedSet_sUSPENSAOICMS(this, value);
 					this.OnPropertyChanged("SUSPENSAOICMS");
 				} 
 			}

@@ -24,7 +24,7 @@ namespace Zenvovia.Model
                 // The getter reads through the OpenAccess enhanced accessor for the
                 // _gTINTRIBUTAVEL storage named in the Storage attribute, not a plain field, so
                 // every read goes through the ORM.
-                return this.OpenAccessEnhancedGet_gTINTRIBUTAVEL(this);
+                return OpenAccessEnhancedGet_gTINTRIBUTAVEL(this);
             }
             set
             {
@@ -32,14 +32,14 @@ namespace Zenvovia.Model
                 // no-op. Null and the empty string differ, so either one replacing the other
                 // notifies and is stored. The value is not trimmed or cut to 14 characters here;
                 // only validation and the VARCHAR(14) column enforce the length.
-                if (this.OpenAccessEnhancedGet_gTINTRIBUTAVEL(this) != value)
+                if (OpenAccessEnhancedGet_gTINTRIBUTAVEL(this) != value)
                 {
                     // OnPropertyChanging must run before the store is written and
                     // OnPropertyChanged after it. Listeners can then read the old value in the
                     // first event and the new one in the second. Reordering the steps would give
                     // both events the same value.
                     this.OnPropertyChanging("GTINTRIBUTAVEL");
-                    this.OpenAccessEnhancedSet_gTINTRIBUTAVEL(this, value);
+                    OpenAccessEnhancedSet_gTINTRIBUTAVEL(this, value);
                     this.OnPropertyChanged("GTINTRIBUTAVEL");
                 }
             }
@@ -53,7 +53,7 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_tIPOMEDICAMENTOSPED(this);
+                return OpenAccessEnhancedGet_tIPOMEDICAMENTOSPED(this);
             }
             set
             {
@@ -61,10 +61,10 @@ namespace Zenvovia.Model
                 // false when both are null. The second clause therefore adds no new case, and the
                 // non-short-circuit | reads the stored value up to three times per set. Setting
                 // null over null, or 5 over 5, raises no events.
-                if ((this.OpenAccessEnhancedGet_tIPOMEDICAMENTOSPED(this) != value) | ((this.OpenAccessEnhancedGet_tIPOMEDICAMENTOSPED(this) == null) != (value == null)))
+                if ((OpenAccessEnhancedGet_tIPOMEDICAMENTOSPED(this) != value) | ((OpenAccessEnhancedGet_tIPOMEDICAMENTOSPED(this) == null) != (value == null)))
                 {
                     this.OnPropertyChanging("TIPOMEDICAMENTOSPED");
-                    this.OpenAccessEnhancedSet_tIPOMEDICAMENTOSPED(this, value);
+                    OpenAccessEnhancedSet_tIPOMEDICAMENTOSPED(this, value);
                     this.OnPropertyChanged("TIPOMEDICAMENTOSPED");
                 }
             }
@@ -78,17 +78,17 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_iCMSNTRIB(this);
+                return OpenAccessEnhancedGet_iCMSNTRIB(this);
             }
             set
             {
                 // Nullable<char> follows the same rule as the other nullable setters. 'S' over 'S'
                 // and null over null are no-ops, and any switch between null and a char notifies.
                 // The column is VARCHAR(1), so one char maps to one stored character.
-                if ((this.OpenAccessEnhancedGet_iCMSNTRIB(this) != value) | ((this.OpenAccessEnhancedGet_iCMSNTRIB(this) == null) != (value == null)))
+                if ((OpenAccessEnhancedGet_iCMSNTRIB(this) != value) | ((OpenAccessEnhancedGet_iCMSNTRIB(this) == null) != (value == null)))
                 {
                     this.OnPropertyChanging("ICMSNTRIB");
-                    this.OpenAccessEnhancedSet_iCMSNTRIB(this, value);
+                    OpenAccessEnhancedSet_iCMSNTRIB(this, value);
                     this.OnPropertyChanged("ICMSNTRIB");
                 }
             }
@@ -105,17 +105,17 @@ namespace Zenvovia.Model
             {
                 // The value is non-nullable and marked Required. An unset instance therefore holds
                 // default(DateTime), which passes the Required check because it is not null.
-                return this.OpenAccessEnhancedGet_hORAALTERACAO(this);
+                return OpenAccessEnhancedGet_hORAALTERACAO(this);
             }
             set
             {
                 // DateTime != compares ticks only. The column is TIME, so only the time of day is
                 // mapped, and a value differing only in its date part still counts as a change
                 // here.
-                if (this.OpenAccessEnhancedGet_hORAALTERACAO(this) != value)
+                if (OpenAccessEnhancedGet_hORAALTERACAO(this) != value)
                 {
                     this.OnPropertyChanging("HORAALTERACAO");
-                    this.OpenAccessEnhancedSet_hORAALTERACAO(this, value);
+                    OpenAccessEnhancedSet_hORAALTERACAO(this, value);
                     this.OnPropertyChanged("HORAALTERACAO");
                 }
             }
@@ -129,14 +129,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_aDSEGODFRETEIPIENT(this);
+                return OpenAccessEnhancedGet_aDSEGODFRETEIPIENT(this);
             }
             set
             {
-                if ((this.OpenAccessEnhancedGet_aDSEGODFRETEIPIENT(this) != value) | ((this.OpenAccessEnhancedGet_aDSEGODFRETEIPIENT(this) == null) != (value == null)))
+                if ((OpenAccessEnhancedGet_aDSEGODFRETEIPIENT(this) != value) | ((OpenAccessEnhancedGet_aDSEGODFRETEIPIENT(this) == null) != (value == null)))
                 {
                     this.OnPropertyChanging("ADSEGODFRETEIPIENT");
-                    this.OpenAccessEnhancedSet_aDSEGODFRETEIPIENT(this, value);
+                    OpenAccessEnhancedSet_aDSEGODFRETEIPIENT(this, value);
                     this.OnPropertyChanged("ADSEGODFRETEIPIENT");
                 }
             }
@@ -150,14 +150,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_aDSEGODFRETEICMSENT(this);
+                return OpenAccessEnhancedGet_aDSEGODFRETEICMSENT(this);
             }
             set
             {
-                if ((this.OpenAccessEnhancedGet_aDSEGODFRETEICMSENT(this) != value) | ((this.OpenAccessEnhancedGet_aDSEGODFRETEICMSENT(this) == null) != (value == null)))
+                if ((OpenAccessEnhancedGet_aDSEGODFRETEICMSENT(this) != value) | ((OpenAccessEnhancedGet_aDSEGODFRETEICMSENT(this) == null) != (value == null)))
                 {
                     this.OnPropertyChanging("ADSEGODFRETEICMSENT");
-                    this.OpenAccessEnhancedSet_aDSEGODFRETEICMSENT(this, value);
+                    OpenAccessEnhancedSet_aDSEGODFRETEICMSENT(this, value);
                     this.OnPropertyChanged("ADSEGODFRETEICMSENT");
                 }
             }
@@ -171,14 +171,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_bAIXARAGREGADOSMOVINT(this);
+                return OpenAccessEnhancedGet_bAIXARAGREGADOSMOVINT(this);
             }
             set
             {
-                if ((this.OpenAccessEnhancedGet_bAIXARAGREGADOSMOVINT(this) != value) | ((this.OpenAccessEnhancedGet_bAIXARAGREGADOSMOVINT(this) == null) != (value == null)))
+                if ((OpenAccessEnhancedGet_bAIXARAGREGADOSMOVINT(this) != value) | ((OpenAccessEnhancedGet_bAIXARAGREGADOSMOVINT(this) == null) != (value == null)))
                 {
                     this.OnPropertyChanging("BAIXARAGREGADOSMOVINT");
-                    this.OpenAccessEnhancedSet_bAIXARAGREGADOSMOVINT(this, value);
+                    OpenAccessEnhancedSet_bAIXARAGREGADOSMOVINT(this, value);
                     this.OnPropertyChanged("BAIXARAGREGADOSMOVINT");
                 }
             }
@@ -192,16 +192,16 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_iD_PISCOFINS_SAIDA(this);
+                return OpenAccessEnhancedGet_iD_PISCOFINS_SAIDA(this);
             }
             set
             {
                 // The nullable long holds a key value only; no association is declared for it
                 // here, so setting it loads or checks no related row.
-                if ((this.OpenAccessEnhancedGet_iD_PISCOFINS_SAIDA(this) != value) | ((this.OpenAccessEnhancedGet_iD_PISCOFINS_SAIDA(this) == null) != (value == null)))
+                if ((OpenAccessEnhancedGet_iD_PISCOFINS_SAIDA(this) != value) | ((OpenAccessEnhancedGet_iD_PISCOFINS_SAIDA(this) == null) != (value == null)))
                 {
                     this.OnPropertyChanging("ID_PISCOFINS_SAIDA");
-                    this.OpenAccessEnhancedSet_iD_PISCOFINS_SAIDA(this, value);
+                    OpenAccessEnhancedSet_iD_PISCOFINS_SAIDA(this, value);
                     this.OnPropertyChanged("ID_PISCOFINS_SAIDA");
                 }
             }
@@ -215,14 +215,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_iD_PISCOFINS_ENTRADA(this);
+                return OpenAccessEnhancedGet_iD_PISCOFINS_ENTRADA(this);
             }
             set
             {
-                if ((this.OpenAccessEnhancedGet_iD_PISCOFINS_ENTRADA(this) != value) | ((this.OpenAccessEnhancedGet_iD_PISCOFINS_ENTRADA(this) == null) != (value == null)))
+                if ((OpenAccessEnhancedGet_iD_PISCOFINS_ENTRADA(this) != value) | ((OpenAccessEnhancedGet_iD_PISCOFINS_ENTRADA(this) == null) != (value == null)))
                 {
                     this.OnPropertyChanging("ID_PISCOFINS_ENTRADA");
-                    this.OpenAccessEnhancedSet_iD_PISCOFINS_ENTRADA(this, value);
+                    OpenAccessEnhancedSet_iD_PISCOFINS_ENTRADA(this, value);
                     this.OnPropertyChanged("ID_PISCOFINS_ENTRADA");
                 }
             }
@@ -236,16 +236,16 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cAMPODESTINOIPI(this);
+                return OpenAccessEnhancedGet_cAMPODESTINOIPI(this);
             }
             set
             {
                 // SMALLINT maps to short, so only values from -32768 to 32767 can be assigned.
                 // Null means the column holds no value.
-                if ((this.OpenAccessEnhancedGet_cAMPODESTINOIPI(this) != value) | ((this.OpenAccessEnhancedGet_cAMPODESTINOIPI(this) == null) != (value == null)))
+                if ((OpenAccessEnhancedGet_cAMPODESTINOIPI(this) != value) | ((OpenAccessEnhancedGet_cAMPODESTINOIPI(this) == null) != (value == null)))
                 {
                     this.OnPropertyChanging("CAMPODESTINOIPI");
-                    this.OpenAccessEnhancedSet_cAMPODESTINOIPI(this, value);
+                    OpenAccessEnhancedSet_cAMPODESTINOIPI(this, value);
                     this.OnPropertyChanged("CAMPODESTINOIPI");
                 }
             }
@@ -259,14 +259,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cAMPODESTINOICMSST(this);
+                return OpenAccessEnhancedGet_cAMPODESTINOICMSST(this);
             }
             set
             {
-                if ((this.OpenAccessEnhancedGet_cAMPODESTINOICMSST(this) != value) | ((this.OpenAccessEnhancedGet_cAMPODESTINOICMSST(this) == null) != (value == null)))
+                if ((OpenAccessEnhancedGet_cAMPODESTINOICMSST(this) != value) | ((OpenAccessEnhancedGet_cAMPODESTINOICMSST(this) == null) != (value == null)))
                 {
                     this.OnPropertyChanging("CAMPODESTINOICMSST");
-                    this.OpenAccessEnhancedSet_cAMPODESTINOICMSST(this, value);
+                    OpenAccessEnhancedSet_cAMPODESTINOICMSST(this, value);
                     this.OnPropertyChanged("CAMPODESTINOICMSST");
                 }
             }
@@ -280,14 +280,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cAMPODESTINOICMS(this);
+                return OpenAccessEnhancedGet_cAMPODESTINOICMS(this);
             }
             set
             {
-                if ((this.OpenAccessEnhancedGet_cAMPODESTINOICMS(this) != value) | ((this.OpenAccessEnhancedGet_cAMPODESTINOICMS(this) == null) != (value == null)))
+                if ((OpenAccessEnhancedGet_cAMPODESTINOICMS(this) != value) | ((OpenAccessEnhancedGet_cAMPODESTINOICMS(this) == null) != (value == null)))
                 {
                     this.OnPropertyChanging("CAMPODESTINOICMS");
-                    this.OpenAccessEnhancedSet_cAMPODESTINOICMS(this, value);
+                    OpenAccessEnhancedSet_cAMPODESTINOICMS(this, value);
                     this.OnPropertyChanged("CAMPODESTINOICMS");
                 }
             }
@@ -302,16 +302,16 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cODFISCALMESMOESTADOENT(this);
+                return OpenAccessEnhancedGet_cODFISCALMESMOESTADOENT(this);
             }
             set
             {
                 // The string compare works as in GTINTRIBUTAVEL. The 5-character limit is checked
                 // only by StringLength and the column, never by this setter.
-                if (this.OpenAccessEnhancedGet_cODFISCALMESMOESTADOENT(this) != value)
+                if (OpenAccessEnhancedGet_cODFISCALMESMOESTADOENT(this) != value)
                 {
                     this.OnPropertyChanging("CODFISCALMESMOESTADOENT");
-                    this.OpenAccessEnhancedSet_cODFISCALMESMOESTADOENT(this, value);
+                    OpenAccessEnhancedSet_cODFISCALMESMOESTADOENT(this, value);
                     this.OnPropertyChanged("CODFISCALMESMOESTADOENT");
                 }
             }
@@ -326,14 +326,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cODFISCALOUTROSESTADOSENT(this);
+                return OpenAccessEnhancedGet_cODFISCALOUTROSESTADOSENT(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_cODFISCALOUTROSESTADOSENT(this) != value)
+                if (OpenAccessEnhancedGet_cODFISCALOUTROSESTADOSENT(this) != value)
                 {
                     this.OnPropertyChanging("CODFISCALOUTROSESTADOSENT");
-                    this.OpenAccessEnhancedSet_cODFISCALOUTROSESTADOSENT(this, value);
+                    OpenAccessEnhancedSet_cODFISCALOUTROSESTADOSENT(this, value);
                     this.OnPropertyChanged("CODFISCALOUTROSESTADOSENT");
                 }
             }
@@ -348,14 +348,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cODFISCALEXTERIORENT(this);
+                return OpenAccessEnhancedGet_cODFISCALEXTERIORENT(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_cODFISCALEXTERIORENT(this) != value)
+                if (OpenAccessEnhancedGet_cODFISCALEXTERIORENT(this) != value)
                 {
                     this.OnPropertyChanging("CODFISCALEXTERIORENT");
-                    this.OpenAccessEnhancedSet_cODFISCALEXTERIORENT(this, value);
+                    OpenAccessEnhancedSet_cODFISCALEXTERIORENT(this, value);
                     this.OnPropertyChanged("CODFISCALEXTERIORENT");
                 }
             }
@@ -369,14 +369,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_aBATERVRDESCONTOVALORST(this);
+                return OpenAccessEnhancedGet_aBATERVRDESCONTOVALORST(this);
             }
             set
             {
-                if ((this.OpenAccessEnhancedGet_aBATERVRDESCONTOVALORST(this) != value) | ((this.OpenAccessEnhancedGet_aBATERVRDESCONTOVALORST(this) == null) != (value == null)))
+                if ((OpenAccessEnhancedGet_aBATERVRDESCONTOVALORST(this) != value) | ((OpenAccessEnhancedGet_aBATERVRDESCONTOVALORST(this) == null) != (value == null)))
                 {
                     this.OnPropertyChanging("ABATERVRDESCONTOVALORST");
-                    this.OpenAccessEnhancedSet_aBATERVRDESCONTOVALORST(this, value);
+                    OpenAccessEnhancedSet_aBATERVRDESCONTOVALORST(this, value);
                     this.OnPropertyChanged("ABATERVRDESCONTOVALORST");
                 }
             }
@@ -390,14 +390,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_pARTICIPA_CONVENIOS(this);
+                return OpenAccessEnhancedGet_pARTICIPA_CONVENIOS(this);
             }
             set
             {
-                if ((this.OpenAccessEnhancedGet_pARTICIPA_CONVENIOS(this) != value) | ((this.OpenAccessEnhancedGet_pARTICIPA_CONVENIOS(this) == null) != (value == null)))
+                if ((OpenAccessEnhancedGet_pARTICIPA_CONVENIOS(this) != value) | ((OpenAccessEnhancedGet_pARTICIPA_CONVENIOS(this) == null) != (value == null)))
                 {
                     this.OnPropertyChanging("PARTICIPA_CONVENIOS");
-                    this.OpenAccessEnhancedSet_pARTICIPA_CONVENIOS(this, value);
+                    OpenAccessEnhancedSet_pARTICIPA_CONVENIOS(this, value);
                     this.OnPropertyChanged("PARTICIPA_CONVENIOS");
                 }
             }
@@ -411,14 +411,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_lANC_VR_ULT_VND_CLI_PDV(this);
+                return OpenAccessEnhancedGet_lANC_VR_ULT_VND_CLI_PDV(this);
             }
             set
             {
-                if ((this.OpenAccessEnhancedGet_lANC_VR_ULT_VND_CLI_PDV(this) != value) | ((this.OpenAccessEnhancedGet_lANC_VR_ULT_VND_CLI_PDV(this) == null) != (value == null)))
+                if ((OpenAccessEnhancedGet_lANC_VR_ULT_VND_CLI_PDV(this) != value) | ((OpenAccessEnhancedGet_lANC_VR_ULT_VND_CLI_PDV(this) == null) != (value == null)))
                 {
                     this.OnPropertyChanging("LANC_VR_ULT_VND_CLI_PDV");
-                    this.OpenAccessEnhancedSet_lANC_VR_ULT_VND_CLI_PDV(this, value);
+                    OpenAccessEnhancedSet_lANC_VR_ULT_VND_CLI_PDV(this, value);
                     this.OnPropertyChanged("LANC_VR_ULT_VND_CLI_PDV");
                 }
             }
@@ -432,15 +432,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_iD_AMBIENTEPRODUTO(this);
+                return OpenAccessEnhancedGet_iD_AMBIENTEPRODUTO(this);
             }
             set
             {
                 // This key is likewise a plain nullable value without a declared association.
-                if ((this.OpenAccessEnhancedGet_iD_AMBIENTEPRODUTO(this) != value) | ((this.OpenAccessEnhancedGet_iD_AMBIENTEPRODUTO(this) == null) != (value == null)))
+                if ((OpenAccessEnhancedGet_iD_AMBIENTEPRODUTO(this) != value) | ((OpenAccessEnhancedGet_iD_AMBIENTEPRODUTO(this) == null) != (value == null)))
                 {
                     this.OnPropertyChanging("ID_AMBIENTEPRODUTO");
-                    this.OpenAccessEnhancedSet_iD_AMBIENTEPRODUTO(this, value);
+                    OpenAccessEnhancedSet_iD_AMBIENTEPRODUTO(this, value);
                     this.OnPropertyChanged("ID_AMBIENTEPRODUTO");
                 }
             }
@@ -456,7 +456,7 @@ namespace Zenvovia.Model
             {
                 // Required has no null to reject on a non-nullable decimal, so 0 is accepted as a
                 // valid cost.
-                return this.OpenAccessEnhancedGet_vRPRECOCUSTO(this);
+                return OpenAccessEnhancedGet_vRPRECOCUSTO(this);
             }
             set
             {
@@ -464,10 +464,10 @@ namespace Zenvovia.Model
                 // switching between them raises nothing. The NUMERIC(15,7) column keeps 7 decimal
                 // places and 8 integer digits. For example, 12345678.1234567 fits, while a ninth
                 // integer digit or an eighth decimal does not fit the column as mapped.
-                if (this.OpenAccessEnhancedGet_vRPRECOCUSTO(this) != value)
+                if (OpenAccessEnhancedGet_vRPRECOCUSTO(this) != value)
                 {
                     this.OnPropertyChanging("VRPRECOCUSTO");
-                    this.OpenAccessEnhancedSet_vRPRECOCUSTO(this, value);
+                    OpenAccessEnhancedSet_vRPRECOCUSTO(this, value);
                     this.OnPropertyChanged("VRPRECOCUSTO");
                 }
             }
@@ -484,7 +484,7 @@ namespace Zenvovia.Model
             {
                 // Null means the column holds no date. Only the DATE part of the value is mapped
                 // to the column.
-                return this.OpenAccessEnhancedGet_dTVALIDADEMANUTENCAO(this);
+                return OpenAccessEnhancedGet_dTVALIDADEMANUTENCAO(this);
             }
             set
             {
@@ -493,10 +493,10 @@ namespace Zenvovia.Model
                 // null or hold equal values. DateTime equality looks only at ticks, so a value
                 // that differs only in its Kind counts as unchanged and is neither notified nor
                 // stored.
-                if ((this.OpenAccessEnhancedGet_dTVALIDADEMANUTENCAO(this) != value) && ((this.OpenAccessEnhancedGet_dTVALIDADEMANUTENCAO(this) == null) || (value == null) || (this.OpenAccessEnhancedGet_dTVALIDADEMANUTENCAO(this).Value != value.Value)))
+                if ((OpenAccessEnhancedGet_dTVALIDADEMANUTENCAO(this) != value) && ((OpenAccessEnhancedGet_dTVALIDADEMANUTENCAO(this) == null) || (value == null) || (OpenAccessEnhancedGet_dTVALIDADEMANUTENCAO(this).Value != value.Value)))
                 {
                     this.OnPropertyChanging("DTVALIDADEMANUTENCAO");
-                    this.OpenAccessEnhancedSet_dTVALIDADEMANUTENCAO(this, value);
+                    OpenAccessEnhancedSet_dTVALIDADEMANUTENCAO(this, value);
                     this.OnPropertyChanged("DTVALIDADEMANUTENCAO");
                 }
             }
@@ -511,15 +511,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cEST_CODIGO(this);
+                return OpenAccessEnhancedGet_cEST_CODIGO(this);
             }
             set
             {
                 // The 7-character limit comes only from StringLength and the VARCHAR(7) column.
-                if (this.OpenAccessEnhancedGet_cEST_CODIGO(this) != value)
+                if (OpenAccessEnhancedGet_cEST_CODIGO(this) != value)
                 {
                     this.OnPropertyChanging("CEST_CODIGO");
-                    this.OpenAccessEnhancedSet_cEST_CODIGO(this, value);
+                    OpenAccessEnhancedSet_cEST_CODIGO(this, value);
                     this.OnPropertyChanged("CEST_CODIGO");
                 }
             }
@@ -534,15 +534,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_eNQUADRAMENTO_IPI_SAIDA(this);
+                return OpenAccessEnhancedGet_eNQUADRAMENTO_IPI_SAIDA(this);
             }
             set
             {
                 // The 6-character limit comes only from StringLength and the VARCHAR(6) column.
-                if (this.OpenAccessEnhancedGet_eNQUADRAMENTO_IPI_SAIDA(this) != value)
+                if (OpenAccessEnhancedGet_eNQUADRAMENTO_IPI_SAIDA(this) != value)
                 {
                     this.OnPropertyChanging("ENQUADRAMENTO_IPI_SAIDA");
-                    this.OpenAccessEnhancedSet_eNQUADRAMENTO_IPI_SAIDA(this, value);
+                    OpenAccessEnhancedSet_eNQUADRAMENTO_IPI_SAIDA(this, value);
                     this.OnPropertyChanged("ENQUADRAMENTO_IPI_SAIDA");
                 }
             }
@@ -557,14 +557,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_eNQUADRAMENTO_IPI_ENTRADA(this);
+                return OpenAccessEnhancedGet_eNQUADRAMENTO_IPI_ENTRADA(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_eNQUADRAMENTO_IPI_ENTRADA(this) != value)
+                if (OpenAccessEnhancedGet_eNQUADRAMENTO_IPI_ENTRADA(this) != value)
                 {
                     this.OnPropertyChanging("ENQUADRAMENTO_IPI_ENTRADA");
-                    this.OpenAccessEnhancedSet_eNQUADRAMENTO_IPI_ENTRADA(this, value);
+                    OpenAccessEnhancedSet_eNQUADRAMENTO_IPI_ENTRADA(this, value);
                     this.OnPropertyChanged("ENQUADRAMENTO_IPI_ENTRADA");
                 }
             }
@@ -578,15 +578,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_nSEQCENTROCUSTO(this);
+                return OpenAccessEnhancedGet_nSEQCENTROCUSTO(this);
             }
             set
             {
                 // The nullable int guard behaves the same way as in TIPOMEDICAMENTOSPED.
-                if ((this.OpenAccessEnhancedGet_nSEQCENTROCUSTO(this) != value) | ((this.OpenAccessEnhancedGet_nSEQCENTROCUSTO(this) == null) != (value == null)))
+                if ((OpenAccessEnhancedGet_nSEQCENTROCUSTO(this) != value) | ((OpenAccessEnhancedGet_nSEQCENTROCUSTO(this) == null) != (value == null)))
                 {
                     this.OnPropertyChanging("NSEQCENTROCUSTO");
-                    this.OpenAccessEnhancedSet_nSEQCENTROCUSTO(this, value);
+                    OpenAccessEnhancedSet_nSEQCENTROCUSTO(this, value);
                     this.OnPropertyChanged("NSEQCENTROCUSTO");
                 }
             }
@@ -600,14 +600,14 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_nSEQCENTROLUCRO(this);
+                return OpenAccessEnhancedGet_nSEQCENTROLUCRO(this);
             }
             set
             {
-                if ((this.OpenAccessEnhancedGet_nSEQCENTROLUCRO(this) != value) | ((this.OpenAccessEnhancedGet_nSEQCENTROLUCRO(this) == null) != (value == null)))
+                if ((OpenAccessEnhancedGet_nSEQCENTROLUCRO(this) != value) | ((OpenAccessEnhancedGet_nSEQCENTROLUCRO(this) == null) != (value == null)))
                 {
                     this.OnPropertyChanging("NSEQCENTROLUCRO");
-                    this.OpenAccessEnhancedSet_nSEQCENTROLUCRO(this, value);
+                    OpenAccessEnhancedSet_nSEQCENTROLUCRO(this, value);
                     this.OnPropertyChanged("NSEQCENTROLUCRO");
                 }
             }
@@ -621,17 +621,17 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_eMPRESA(this);
+                return OpenAccessEnhancedGet_eMPRESA(this);
             }
             set
             {
                 // The cast to object makes this a reference comparison. A different instance that
                 // represents the same EMPRESA row still counts as a change, raises both events and
                 // is assigned. Null over null is a no-op.
-                if ((object)this.OpenAccessEnhancedGet_eMPRESA(this) != (object)value)
+                if ((object)OpenAccessEnhancedGet_eMPRESA(this) != (object)value)
                 {
                     this.OnPropertyChanging("EMPRESA");
-                    this.OpenAccessEnhancedSet_eMPRESA(this, value);
+                    OpenAccessEnhancedSet_eMPRESA(this, value);
                     this.OnPropertyChanged("EMPRESA");
                 }
             }
@@ -645,16 +645,16 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_uNDMEDIDA(this);
+                return OpenAccessEnhancedGet_uNDMEDIDA(this);
             }
             set
             {
                 // The comparison is by reference. Only the same object, or null over null, skips
                 // the events.
-                if ((object)this.OpenAccessEnhancedGet_uNDMEDIDA(this) != (object)value)
+                if ((object)OpenAccessEnhancedGet_uNDMEDIDA(this) != (object)value)
                 {
                     this.OnPropertyChanging("UNDMEDIDA");
-                    this.OpenAccessEnhancedSet_uNDMEDIDA(this, value);
+                    OpenAccessEnhancedSet_uNDMEDIDA(this, value);
                     this.OnPropertyChanged("UNDMEDIDA");
                 }
             }
@@ -668,15 +668,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_uNDMEDIDA1(this);
+                return OpenAccessEnhancedGet_uNDMEDIDA1(this);
             }
             set
             {
                 // The comparison is by reference, the same as in UNDMEDIDA.
-                if ((object)this.OpenAccessEnhancedGet_uNDMEDIDA1(this) != (object)value)
+                if ((object)OpenAccessEnhancedGet_uNDMEDIDA1(this) != (object)value)
                 {
                     this.OnPropertyChanging("UNDMEDIDA1");
-                    this.OpenAccessEnhancedSet_uNDMEDIDA1(this, value);
+                    OpenAccessEnhancedSet_uNDMEDIDA1(this, value);
                     this.OnPropertyChanged("UNDMEDIDA1");
                 }
             }
@@ -690,16 +690,16 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_uF(this);
+                return OpenAccessEnhancedGet_uF(this);
             }
             set
             {
                 // The cast to object gives a reference comparison. An equal UF instance loaded
                 // elsewhere still counts as a change.
-                if ((object)this.OpenAccessEnhancedGet_uF(this) != (object)value)
+                if ((object)OpenAccessEnhancedGet_uF(this) != (object)value)
                 {
                     this.OnPropertyChanging("UF");
-                    this.OpenAccessEnhancedSet_uF(this, value);
+                    OpenAccessEnhancedSet_uF(this, value);
                     this.OnPropertyChanged("UF");
                 }
             }
@@ -713,16 +713,16 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cSTTRIBICM(this);
+                return OpenAccessEnhancedGet_cSTTRIBICM(this);
             }
             set
             {
                 // The comparison is by reference, so a different instance for the same tax code
                 // still counts as a change.
-                if ((object)this.OpenAccessEnhancedGet_cSTTRIBICM(this) != (object)value)
+                if ((object)OpenAccessEnhancedGet_cSTTRIBICM(this) != (object)value)
                 {
                     this.OnPropertyChanging("CSTTRIBICM");
-                    this.OpenAccessEnhancedSet_cSTTRIBICM(this, value);
+                    OpenAccessEnhancedSet_cSTTRIBICM(this, value);
                     this.OnPropertyChanged("CSTTRIBICM");
                 }
             }
@@ -736,15 +736,15 @@ namespace Zenvovia.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGet_cSTTRIBICM1(this);
+                return OpenAccessEnhancedGet_cSTTRIBICM1(this);
             }
             set
             {
                 // The comparison is by reference, the same as in CSTTRIBICM.
-                if ((object)this.OpenAccessEnhancedGet_cSTTRIBICM1(this) != (object)value)
+                if ((object)OpenAccessEnhancedGet_cSTTRIBICM1(this) != (object)value)
                 {
                     this.OnPropertyChanging("CSTTRIBICM1");
-                    this.OpenAccessEnhancedSet_cSTTRIBICM1(this, value);
+                    OpenAccessEnhancedSet_cSTTRIBICM1(this, value);
                     this.OnPropertyChanged("CSTTRIBICM1");
                 }
             }

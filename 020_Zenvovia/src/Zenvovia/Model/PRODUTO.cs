@@ -382,20 +382,20 @@ namespace Zenvovia.Model {
             // value on demand.
             get
             {
-                return this.OpenAccessEnhancedGet_nEMPRESA(this);
+                return OpenAccessEnhancedGet_nEMPRESA(this);
             }
             set
             {
                 // String != compares content, not reference, so assigning an equal string raises
                 // no events and does not mark the column changed. Null equals null here, while
                 // null and "" count as different.
-                if (this.OpenAccessEnhancedGet_nEMPRESA(this) != value)
+                if (OpenAccessEnhancedGet_nEMPRESA(this) != value)
                 {
                     // The Changing event fires before the write, so its handlers still read the
                     // old value. The Changed event fires after it. Every setter in this class
                     // keeps that order.
                     this.OnPropertyChanging("NEMPRESA");
-                    this.OpenAccessEnhancedSet_nEMPRESA(this, value);
+                    OpenAccessEnhancedSet_nEMPRESA(this, value);
                     this.OnPropertyChanged("NEMPRESA");
                 }
             }
@@ -413,17 +413,17 @@ namespace Zenvovia.Model {
         public virtual string CODPRODUTO{
             get
             {
-                return this.OpenAccessEnhancedGet_cODPRODUTO(this);
+                return OpenAccessEnhancedGet_cODPRODUTO(this);
             }
             set
             {
                 // As in the other setters, an unchanged value skips both events and the write.
                 // With the Changed concurrency strategy, a column that is never marked changed
                 // should also stay out of the update check.
-                if (this.OpenAccessEnhancedGet_cODPRODUTO(this) != value)
+                if (OpenAccessEnhancedGet_cODPRODUTO(this) != value)
                 {
                     this.OnPropertyChanging("CODPRODUTO");
-                    this.OpenAccessEnhancedSet_cODPRODUTO(this, value);
+                    OpenAccessEnhancedSet_cODPRODUTO(this, value);
                     this.OnPropertyChanged("CODPRODUTO");
                 }
             }
@@ -439,14 +439,14 @@ namespace Zenvovia.Model {
         public virtual string F_CODBARRA{
             get
             {
-                return this.OpenAccessEnhancedGet_f_CODBARRA(this);
+                return OpenAccessEnhancedGet_f_CODBARRA(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_CODBARRA(this) != value)
+                if (OpenAccessEnhancedGet_f_CODBARRA(this) != value)
                 {
                     this.OnPropertyChanging("F_CODBARRA");
-                    this.OpenAccessEnhancedSet_f_CODBARRA(this, value);
+                    OpenAccessEnhancedSet_f_CODBARRA(this, value);
                     this.OnPropertyChanged("F_CODBARRA");
                 }
             }
@@ -461,14 +461,14 @@ namespace Zenvovia.Model {
         public virtual global::System.Nullable<int> NSEQPRODUTOSGRUPOS{
             get
             {
-                return this.OpenAccessEnhancedGet_nSEQPRODUTOSGRUPOS(this);
+                return OpenAccessEnhancedGet_nSEQPRODUTOSGRUPOS(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_nSEQPRODUTOSGRUPOS(this) != value)
+                if (OpenAccessEnhancedGet_nSEQPRODUTOSGRUPOS(this) != value)
                 {
                     this.OnPropertyChanging("NSEQPRODUTOSGRUPOS");
-                    this.OpenAccessEnhancedSet_nSEQPRODUTOSGRUPOS(this, value);
+                    OpenAccessEnhancedSet_nSEQPRODUTOSGRUPOS(this, value);
                     this.OnPropertyChanged("NSEQPRODUTOSGRUPOS");
                 }
             }
@@ -483,14 +483,14 @@ namespace Zenvovia.Model {
         public virtual string CODNCM{
             get
             {
-                return this.OpenAccessEnhancedGet_cODNCM(this);
+                return OpenAccessEnhancedGet_cODNCM(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_cODNCM(this) != value)
+                if (OpenAccessEnhancedGet_cODNCM(this) != value)
                 {
                     this.OnPropertyChanging("CODNCM");
-                    this.OpenAccessEnhancedSet_cODNCM(this, value);
+                    OpenAccessEnhancedSet_cODNCM(this, value);
                     this.OnPropertyChanged("CODNCM");
                 }
             }
@@ -506,14 +506,14 @@ namespace Zenvovia.Model {
         public virtual string CODUNDMEDIDA{
             get
             {
-                return this.OpenAccessEnhancedGet_cODUNDMEDIDA(this);
+                return OpenAccessEnhancedGet_cODUNDMEDIDA(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_cODUNDMEDIDA(this) != value)
+                if (OpenAccessEnhancedGet_cODUNDMEDIDA(this) != value)
                 {
                     this.OnPropertyChanging("CODUNDMEDIDA");
-                    this.OpenAccessEnhancedSet_cODUNDMEDIDA(this, value);
+                    OpenAccessEnhancedSet_cODUNDMEDIDA(this, value);
                     this.OnPropertyChanged("CODUNDMEDIDA");
                 }
             }
@@ -528,14 +528,14 @@ namespace Zenvovia.Model {
         public virtual string CODORIMERC{
             get
             {
-                return this.OpenAccessEnhancedGet_cODORIMERC(this);
+                return OpenAccessEnhancedGet_cODORIMERC(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_cODORIMERC(this) != value)
+                if (OpenAccessEnhancedGet_cODORIMERC(this) != value)
                 {
                     this.OnPropertyChanging("CODORIMERC");
-                    this.OpenAccessEnhancedSet_cODORIMERC(this, value);
+                    OpenAccessEnhancedSet_cODORIMERC(this, value);
                     this.OnPropertyChanged("CODORIMERC");
                 }
             }
@@ -553,14 +553,14 @@ namespace Zenvovia.Model {
         public virtual string DESCRICAO{
             get
             {
-                return this.OpenAccessEnhancedGet_dESCRICAO(this);
+                return OpenAccessEnhancedGet_dESCRICAO(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_dESCRICAO(this) != value)
+                if (OpenAccessEnhancedGet_dESCRICAO(this) != value)
                 {
                     this.OnPropertyChanging("DESCRICAO");
-                    this.OpenAccessEnhancedSet_dESCRICAO(this, value);
+                    OpenAccessEnhancedSet_dESCRICAO(this, value);
                     this.OnPropertyChanged("DESCRICAO");
                 }
             }
@@ -575,14 +575,14 @@ namespace Zenvovia.Model {
         public virtual string CODTRIBICMS{
             get
             {
-                return this.OpenAccessEnhancedGet_cODTRIBICMS(this);
+                return OpenAccessEnhancedGet_cODTRIBICMS(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_cODTRIBICMS(this) != value)
+                if (OpenAccessEnhancedGet_cODTRIBICMS(this) != value)
                 {
                     this.OnPropertyChanging("CODTRIBICMS");
-                    this.OpenAccessEnhancedSet_cODTRIBICMS(this, value);
+                    OpenAccessEnhancedSet_cODTRIBICMS(this, value);
                     this.OnPropertyChanged("CODTRIBICMS");
                 }
             }
@@ -596,14 +596,14 @@ namespace Zenvovia.Model {
         public virtual global::System.Nullable<int> CODTIPOPRODUTO{
             get
             {
-                return this.OpenAccessEnhancedGet_cODTIPOPRODUTO(this);
+                return OpenAccessEnhancedGet_cODTIPOPRODUTO(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_cODTIPOPRODUTO(this) != value)
+                if (OpenAccessEnhancedGet_cODTIPOPRODUTO(this) != value)
                 {
                     this.OnPropertyChanging("CODTIPOPRODUTO");
-                    this.OpenAccessEnhancedSet_cODTIPOPRODUTO(this, value);
+                    OpenAccessEnhancedSet_cODTIPOPRODUTO(this, value);
                     this.OnPropertyChanged("CODTIPOPRODUTO");
                 }
             }
@@ -618,14 +618,14 @@ namespace Zenvovia.Model {
         public virtual global::System.Nullable<char> ALIQZEROPIS{
             get
             {
-                return this.OpenAccessEnhancedGet_aLIQZEROPIS(this);
+                return OpenAccessEnhancedGet_aLIQZEROPIS(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_aLIQZEROPIS(this) != value)
+                if (OpenAccessEnhancedGet_aLIQZEROPIS(this) != value)
                 {
                     this.OnPropertyChanging("ALIQZEROPIS");
-                    this.OpenAccessEnhancedSet_aLIQZEROPIS(this, value);
+                    OpenAccessEnhancedSet_aLIQZEROPIS(this, value);
                     this.OnPropertyChanged("ALIQZEROPIS");
                 }
             }
@@ -642,14 +642,14 @@ namespace Zenvovia.Model {
         public virtual decimal F_ESTOQUEMED{
             get
             {
-                return this.OpenAccessEnhancedGet_f_ESTOQUEMED(this);
+                return OpenAccessEnhancedGet_f_ESTOQUEMED(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_ESTOQUEMED(this) != value)
+                if (OpenAccessEnhancedGet_f_ESTOQUEMED(this) != value)
                 {
                     this.OnPropertyChanging("F_ESTOQUEMED");
-                    this.OpenAccessEnhancedSet_f_ESTOQUEMED(this, value);
+                    OpenAccessEnhancedSet_f_ESTOQUEMED(this, value);
                     this.OnPropertyChanged("F_ESTOQUEMED");
                 }
             }
@@ -665,14 +665,14 @@ namespace Zenvovia.Model {
         public virtual decimal F_ESTOQUEMIN{
             get
             {
-                return this.OpenAccessEnhancedGet_f_ESTOQUEMIN(this);
+                return OpenAccessEnhancedGet_f_ESTOQUEMIN(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_ESTOQUEMIN(this) != value)
+                if (OpenAccessEnhancedGet_f_ESTOQUEMIN(this) != value)
                 {
                     this.OnPropertyChanging("F_ESTOQUEMIN");
-                    this.OpenAccessEnhancedSet_f_ESTOQUEMIN(this, value);
+                    OpenAccessEnhancedSet_f_ESTOQUEMIN(this, value);
                     this.OnPropertyChanged("F_ESTOQUEMIN");
                 }
             }
@@ -688,14 +688,14 @@ namespace Zenvovia.Model {
         public virtual decimal F_ESTOQUEMAX{
             get
             {
-                return this.OpenAccessEnhancedGet_f_ESTOQUEMAX(this);
+                return OpenAccessEnhancedGet_f_ESTOQUEMAX(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_ESTOQUEMAX(this) != value)
+                if (OpenAccessEnhancedGet_f_ESTOQUEMAX(this) != value)
                 {
                     this.OnPropertyChanging("F_ESTOQUEMAX");
-                    this.OpenAccessEnhancedSet_f_ESTOQUEMAX(this, value);
+                    OpenAccessEnhancedSet_f_ESTOQUEMAX(this, value);
                     this.OnPropertyChanged("F_ESTOQUEMAX");
                 }
             }
@@ -710,14 +710,14 @@ namespace Zenvovia.Model {
         public virtual string F_OBSERVACOES{
             get
             {
-                return this.OpenAccessEnhancedGet_f_OBSERVACOES(this);
+                return OpenAccessEnhancedGet_f_OBSERVACOES(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_OBSERVACOES(this) != value)
+                if (OpenAccessEnhancedGet_f_OBSERVACOES(this) != value)
                 {
                     this.OnPropertyChanging("F_OBSERVACOES");
-                    this.OpenAccessEnhancedSet_f_OBSERVACOES(this, value);
+                    OpenAccessEnhancedSet_f_OBSERVACOES(this, value);
                     this.OnPropertyChanged("F_OBSERVACOES");
                 }
             }
@@ -732,14 +732,14 @@ namespace Zenvovia.Model {
         public virtual string F_LOCALIZACAO{
             get
             {
-                return this.OpenAccessEnhancedGet_f_LOCALIZACAO(this);
+                return OpenAccessEnhancedGet_f_LOCALIZACAO(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_LOCALIZACAO(this) != value)
+                if (OpenAccessEnhancedGet_f_LOCALIZACAO(this) != value)
                 {
                     this.OnPropertyChanging("F_LOCALIZACAO");
-                    this.OpenAccessEnhancedSet_f_LOCALIZACAO(this, value);
+                    OpenAccessEnhancedSet_f_LOCALIZACAO(this, value);
                     this.OnPropertyChanged("F_LOCALIZACAO");
                 }
             }
@@ -753,14 +753,14 @@ namespace Zenvovia.Model {
         public virtual global::System.Nullable<int> F_NSEQMARCAS{
             get
             {
-                return this.OpenAccessEnhancedGet_f_NSEQMARCAS(this);
+                return OpenAccessEnhancedGet_f_NSEQMARCAS(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_NSEQMARCAS(this) != value)
+                if (OpenAccessEnhancedGet_f_NSEQMARCAS(this) != value)
                 {
                     this.OnPropertyChanging("F_NSEQMARCAS");
-                    this.OpenAccessEnhancedSet_f_NSEQMARCAS(this, value);
+                    OpenAccessEnhancedSet_f_NSEQMARCAS(this, value);
                     this.OnPropertyChanged("F_NSEQMARCAS");
                 }
             }
@@ -776,14 +776,14 @@ namespace Zenvovia.Model {
         public virtual char F_ISENTOICMS{
             get
             {
-                return this.OpenAccessEnhancedGet_f_ISENTOICMS(this);
+                return OpenAccessEnhancedGet_f_ISENTOICMS(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_ISENTOICMS(this) != value)
+                if (OpenAccessEnhancedGet_f_ISENTOICMS(this) != value)
                 {
                     this.OnPropertyChanging("F_ISENTOICMS");
-                    this.OpenAccessEnhancedSet_f_ISENTOICMS(this, value);
+                    OpenAccessEnhancedSet_f_ISENTOICMS(this, value);
                     this.OnPropertyChanged("F_ISENTOICMS");
                 }
             }
@@ -798,14 +798,14 @@ namespace Zenvovia.Model {
         public virtual char F_ISENTOIPI{
             get
             {
-                return this.OpenAccessEnhancedGet_f_ISENTOIPI(this);
+                return OpenAccessEnhancedGet_f_ISENTOIPI(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_ISENTOIPI(this) != value)
+                if (OpenAccessEnhancedGet_f_ISENTOIPI(this) != value)
                 {
                     this.OnPropertyChanging("F_ISENTOIPI");
-                    this.OpenAccessEnhancedSet_f_ISENTOIPI(this, value);
+                    OpenAccessEnhancedSet_f_ISENTOIPI(this, value);
                     this.OnPropertyChanged("F_ISENTOIPI");
                 }
             }
@@ -823,14 +823,14 @@ namespace Zenvovia.Model {
         public virtual global::System.DateTime F_DTESTINICIAL{
             get
             {
-                return this.OpenAccessEnhancedGet_f_DTESTINICIAL(this);
+                return OpenAccessEnhancedGet_f_DTESTINICIAL(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_DTESTINICIAL(this) != value)
+                if (OpenAccessEnhancedGet_f_DTESTINICIAL(this) != value)
                 {
                     this.OnPropertyChanging("F_DTESTINICIAL");
-                    this.OpenAccessEnhancedSet_f_DTESTINICIAL(this, value);
+                    OpenAccessEnhancedSet_f_DTESTINICIAL(this, value);
                     this.OnPropertyChanged("F_DTESTINICIAL");
                 }
             }
@@ -845,14 +845,14 @@ namespace Zenvovia.Model {
         public virtual decimal F_QTDESTINICIAL{
             get
             {
-                return this.OpenAccessEnhancedGet_f_QTDESTINICIAL(this);
+                return OpenAccessEnhancedGet_f_QTDESTINICIAL(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_QTDESTINICIAL(this) != value)
+                if (OpenAccessEnhancedGet_f_QTDESTINICIAL(this) != value)
                 {
                     this.OnPropertyChanging("F_QTDESTINICIAL");
-                    this.OpenAccessEnhancedSet_f_QTDESTINICIAL(this, value);
+                    OpenAccessEnhancedSet_f_QTDESTINICIAL(this, value);
                     this.OnPropertyChanged("F_QTDESTINICIAL");
                 }
             }
@@ -867,14 +867,14 @@ namespace Zenvovia.Model {
         public virtual decimal ALIQIPI{
             get
             {
-                return this.OpenAccessEnhancedGet_aLIQIPI(this);
+                return OpenAccessEnhancedGet_aLIQIPI(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_aLIQIPI(this) != value)
+                if (OpenAccessEnhancedGet_aLIQIPI(this) != value)
                 {
                     this.OnPropertyChanging("ALIQIPI");
-                    this.OpenAccessEnhancedSet_aLIQIPI(this, value);
+                    OpenAccessEnhancedSet_aLIQIPI(this, value);
                     this.OnPropertyChanged("ALIQIPI");
                 }
             }
@@ -889,14 +889,14 @@ namespace Zenvovia.Model {
         public virtual decimal F_PESOLIQUIDO{
             get
             {
-                return this.OpenAccessEnhancedGet_f_PESOLIQUIDO(this);
+                return OpenAccessEnhancedGet_f_PESOLIQUIDO(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_PESOLIQUIDO(this) != value)
+                if (OpenAccessEnhancedGet_f_PESOLIQUIDO(this) != value)
                 {
                     this.OnPropertyChanging("F_PESOLIQUIDO");
-                    this.OpenAccessEnhancedSet_f_PESOLIQUIDO(this, value);
+                    OpenAccessEnhancedSet_f_PESOLIQUIDO(this, value);
                     this.OnPropertyChanged("F_PESOLIQUIDO");
                 }
             }
@@ -911,14 +911,14 @@ namespace Zenvovia.Model {
         public virtual decimal F_PESOBRUTO{
             get
             {
-                return this.OpenAccessEnhancedGet_f_PESOBRUTO(this);
+                return OpenAccessEnhancedGet_f_PESOBRUTO(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_f_PESOBRUTO(this) != value)
+                if (OpenAccessEnhancedGet_f_PESOBRUTO(this) != value)
                 {
                     this.OnPropertyChanging("F_PESOBRUTO");
-                    this.OpenAccessEnhancedSet_f_PESOBRUTO(this, value);
+                    OpenAccessEnhancedSet_f_PESOBRUTO(this, value);
                     this.OnPropertyChanged("F_PESOBRUTO");
                 }
             }
@@ -934,14 +934,14 @@ namespace Zenvovia.Model {
         public virtual char CTRLESTOQUE{
             get
             {
-                return this.OpenAccessEnhancedGet_cTRLESTOQUE(this);
+                return OpenAccessEnhancedGet_cTRLESTOQUE(this);
             }
             set
             {
-                if (this.OpenAccessEnhancedGet_cTRLESTOQUE(this) != value)
+                if (OpenAccessEnhancedGet_cTRLESTOQUE(this) != value)
                 {
                     this.OnPropertyChanging("CTRLESTOQUE");
-                    this.OpenAccessEnhancedSet_cTRLESTOQUE(this, value);
+                    OpenAccessEnhancedSet_cTRLESTOQUE(this, value);
                     this.OnPropertyChanged("CTRLESTOQUE");
                 }
             }

@@ -1,8 +1,7 @@
 using System;
 using NHibernate;
-using Acme.ZENVOVIA.Model.Entity;
 
-namespace Acme.ZENVOVIA.Model.Entity
+namespace FendeVan.ZENVOVIA.Model.Entity
 {
     using NHibernate.Mapping.ByCode.Conformist;
 

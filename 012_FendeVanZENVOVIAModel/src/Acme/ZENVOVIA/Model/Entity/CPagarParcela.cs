@@ -1,8 +1,7 @@
 using System;
 using NHibernate;
-using Acme.ZENVOVIA.Infrastructure;
 
-namespace Acme.ZENVOVIA.Model.Entity
+namespace FendeVan.ZENVOVIA.Model.Entity
 {
     /// <summary>
     /// Representação da entidade ZENVOVIA.CPAGARPARC

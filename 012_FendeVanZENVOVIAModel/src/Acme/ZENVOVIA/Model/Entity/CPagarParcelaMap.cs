@@ -1,7 +1,7 @@
 using System;
 using NHibernate;
 
-namespace Acme.ZENVOVIA.Model.Entity
+namespace FendeVan.ZENVOVIA.Model.Entity
 {
     using NHibernate.Mapping.ByCode;
     using NHibernate.Mapping.ByCode.Conformist;

@@ -1,7 +1,6 @@
 using NHibernate;
-using Acme.ZENVOVIA.Infrastructure;
 
-namespace Acme.ZENVOVIA.Model.Entity
+namespace FendeVan.ZENVOVIA.Model.Entity
 {
     /// <summary>
     /// Representação da entidade ZENVOVIA.CSOSN

@@ -1,7 +1,6 @@
 using NHibernate;
-using Acme.ZENVOVIA.Model.Entity;
 
-namespace Acme.ZENVOVIA.Model.Entity
+namespace FendeVan.ZENVOVIA.Model.Entity
 {
     using NHibernate.Mapping.ByCode.Conformist;
 

@@ -1,6 +1,4 @@
 using System;
-using Jaldalor.Model.Extensions;
-using Jaldalor.Model.Base;
 
 namespace FendeVan.ZENVOVIA.Model.Entity
 {

@@ -1,0 +1,15 @@
+using System;
+
+namespace zenvovia.relatorios.excel.Processamento.Adapter
+{
+    public class UltimaCompraClienteAdapter
+    {
+        public int CodigoCliente { get; set; }
+
+        public DateTime Data { get; set; }
+
+        public string NumeroDocumento { get; set; }
+
+        public decimal UltimaCompra { get; set; }
+    }
+}
