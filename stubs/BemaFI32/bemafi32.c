@@ -869,13 +869,14 @@ EXPORTA int Bematech_FI_RetornoAliquotas(char *aliquotas)
     return gravar(1);
 }
 
+/* Índices das alíquotas de ISSQN, cada um seguido de vírgula */
 EXPORTA int Bematech_FI_VerificaIndiceAliquotasIss(char *indices)
 {
     char texto[128] = "", *p = texto;
     int i;
     carregar();
     for (i = 0; i < NUM_ALIQUOTAS; i++)
-        if (e.aliquota[i] && e.aliquotaIss[i]) p += sprintf(p, p == texto ? "%02d" : ",%02d", i + 1);
+        if (e.aliquota[i] && e.aliquotaIss[i]) p += sprintf(p, "%02d,", i + 1);
     escrever(indices, texto);
     status(0, 0, 0);
     return gravar(1);

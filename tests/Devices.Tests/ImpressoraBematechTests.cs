@@ -48,7 +48,7 @@ namespace Devices.Tests
             public IList<IFechamentoFormaPagamento> FormasPagamento { get; set; } = new List<IFechamentoFormaPagamento>();
         }
 
-        class Valor : ISangria, ISuprimento, IProgramacaoAliquota
+        class Operacao : ISangria, ISuprimento, IProgramacaoAliquota
         {
             public string Mensagem { get; set; }
             public decimal Valor { get; set; }
@@ -67,25 +67,30 @@ namespace Devices.Tests
             // The program creates the configured printer by assembly and type name (InicializacaoCore, 037's table).
             impressora = (IImpressoraFiscal)Activator.CreateInstance("SATIS.PAF-ECF.ImpressoraFiscal", "FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service.BematechMP2000_MP6000").Unwrap();
             impressora.ConfigurarImpressora();
-            impressora.ProgramarAliquota(new Valor { Tipo = TipoAliquota.ICMS, Aliquota = 18.00M });
-            impressora.ProgramarAliquota(new Valor { Tipo = TipoAliquota.ICMS, Aliquota = 12.00M });
+            impressora.ProgramarAliquota(new Operacao { Tipo = TipoAliquota.ICMS, Aliquota = 18.00M });
+            impressora.ProgramarAliquota(new Operacao { Tipo = TipoAliquota.ICMS, Aliquota = 12.00M });
             impressora.ProgramarFormaPagamento("Cartao");
         }
 
         static Item Icms(decimal valor, decimal aliquota, decimal quantidade = 1) =>
             new Item { ValorUnitario = valor, Quantidade = quantidade, Aliquota = new Aliquota { Tipo = TipoAliquota.ICMS, Valor = aliquota } };
 
-        static Pagamento Pago(string forma, decimal valor) => new Pagamento { FormaPagamento = new FormaPagamento { Descricao = forma }, Valor = valor };
-
-        /// <summary>Receipt of 24,50 (2 x 10,00 at 12% less 1,00, one exempt item of 5,50), paid 20,00 cash + 5,00 card.</summary>
-        void VenderCupom()
+        /// <summary>Items of 27,50 gross: 2,00 at 18% (cancelled), 2 x 10,00 at 12% less 1,00, 5,50 exempt; 24,50 paid 20,00 cash + 5,00 card.</summary>
+        void VenderItensEFechar()
         {
-            impressora.AbrirCupom(null);
-            impressora.VenderItem(new Item { ValorUnitario = 2.00M, Aliquota = new Aliquota { Tipo = TipoAliquota.ICMS, Valor = 18.00M } });
+            impressora.VenderItem(Icms(2.00M, 18.00M));
             impressora.VenderItem(new Item { ValorUnitario = 10.00M, Quantidade = 2, Aliquota = new Aliquota { Tipo = TipoAliquota.ICMS, Valor = 12.00M }, TipoVariacaoValor = VariacaoValor.Desconto, ValorVariacao = 1.00M });
             impressora.VenderItem(new Item { ValorUnitario = 5.50M, Tributacao = Tributacao.Isento });
             impressora.CancelarItem(1);
             impressora.FecharCupom(new Fechamento { FormasPagamento = { Pago("Dinheiro", 20.00M), Pago("Cartao", 5.00M) } });
+        }
+
+        static Pagamento Pago(string forma, decimal valor) => new Pagamento { FormaPagamento = new FormaPagamento { Descricao = forma }, Valor = valor };
+
+        void VenderCupom()
+        {
+            impressora.AbrirCupom(null);
+            VenderItensEFechar();
         }
 
         [Fact]
@@ -104,15 +109,6 @@ namespace Devices.Tests
             Assert.Equal(3, impressora.NumeroUltimoItemVendido());
             Assert.Equal(27.50M, impressora.GrandeTotal());
             Assert.Equal(DateTime.Now.Date, impressora.DataHoraUltimoCupom().Date);
-        }
-
-        void VenderItensEFechar()
-        {
-            impressora.VenderItem(Icms(2.00M, 18.00M));
-            impressora.VenderItem(new Item { ValorUnitario = 10.00M, Quantidade = 2, Aliquota = new Aliquota { Tipo = TipoAliquota.ICMS, Valor = 12.00M }, TipoVariacaoValor = VariacaoValor.Desconto, ValorVariacao = 1.00M });
-            impressora.VenderItem(new Item { ValorUnitario = 5.50M, Tributacao = Tributacao.Isento });
-            impressora.CancelarItem(1);
-            impressora.FecharCupom(new Fechamento { FormasPagamento = { Pago("Dinheiro", 20.00M), Pago("Cartao", 5.00M) } });
         }
 
         [Fact]
@@ -184,7 +180,7 @@ namespace Devices.Tests
         [Fact]
         public void SangriaEmitidaETotalizadaNaReducaoZ()
         {
-            impressora.EmitirSangria(new Valor { Valor = 50.00M, Mensagem = "SANGRIA" });
+            impressora.EmitirSangria(new Operacao { Valor = 50.00M, Mensagem = "SANGRIA" });
             Assert.Equal("000001", impressora.COOUltimoCupom());
             Assert.Equal("000001", impressora.GNFUltimoCupom());
 
@@ -197,7 +193,7 @@ namespace Devices.Tests
         [Fact]
         public void SuprimentoEmitidoETotalizadoNaReducaoZ()
         {
-            impressora.EmitirSuprimento(new Valor { Valor = 100.00M, Mensagem = "TROCO" });
+            impressora.EmitirSuprimento(new Operacao { Valor = 100.00M, Mensagem = "TROCO" });
             Assert.Equal("000001", impressora.COOUltimoCupom());
             Assert.Equal("000001", impressora.GNFUltimoCupom());
 

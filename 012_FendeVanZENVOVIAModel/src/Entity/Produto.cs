@@ -257,6 +257,21 @@ namespace FendeVan.ZENVOVIA.Model.Entity
 
         public virtual Boolean TributarIPIEntrada { get; set; }
         public virtual string ObsNFe { get; set; }
+        public virtual string Cest { get; set; }
+        public virtual int? EspecificoTipo { get; set; }
+        public virtual string EspecificoCombCodAnp { get; set; }
+        public virtual decimal EspecificoCombPercMisturaGn { get; set; }
+        public virtual string EspecificoCombCodif { get; set; }
+        public virtual decimal EspecificoCombQntdeFaturada { get; set; }
+        public virtual string EspecificoCombUfConsumo { get; set; }
+        public virtual decimal EspecificoCombBaseCide { get; set; }
+        public virtual decimal EspecificoCombAliquotaCide { get; set; }
+        public virtual decimal EspecificoCombValorCide { get; set; }
+        public virtual string EspecificoCombDesAnp { get; set; }
+        public virtual decimal EspecificoCombPercGlp { get; set; }
+        public virtual decimal EspecificoCombPercGlgnn { get; set; }
+        public virtual decimal EspecificoCombPercGlgni { get; set; }
+        public virtual decimal EspecificoCombValorPartida { get; set; }
         #endregion
 
         /// <summary>

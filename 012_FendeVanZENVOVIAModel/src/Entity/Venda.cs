@@ -24,6 +24,7 @@ namespace FendeVan.ZENVOVIA.Model.Entity
         private IList<VendaNFeProtocolo> vendasNFeProtocolos;
         private IList<VendaOrcamento> vendasExportadasOrcamentos;
         private IList<VendaOrcamento> orcamentosGeradosVendas;
+        private IList<NFeCancelamento> vendasNFeCancelamentos;
 
         public virtual long? Id { get; set; }
         public virtual Empresa Empresa { get; set; }
@@ -123,6 +124,16 @@ namespace FendeVan.ZENVOVIA.Model.Entity
         public virtual string QrCodeNfce { get; set; }
         public virtual long? IdLoteNFe { get; set; }
         public virtual int? CodigoCancelamentoNFSe { get; set; }
+        public virtual string NumeroEnderecoCliente { get; set; }
+        public virtual string ComplementoEnderecoCliente { get; set; }
+        public virtual string BairroEnderecoCliente { get; set; }
+        public virtual string CepEnderecoCliente { get; set; }
+        public virtual string UfEnderecoCliente { get; set; }
+        public virtual string CidadeEnderecoCliente { get; set; }
+        public virtual string Cod_IBGE_CidadeEnderecoCliente { get; set; }
+        public virtual string EmailCliente { get; set; }
+        public virtual bool PreVendaImportadoNFCe { get; set; }
+        public virtual bool DAVImportadoNFCe { get; set; }
 
         #region Listas de registros
 
@@ -226,6 +237,20 @@ namespace FendeVan.ZENVOVIA.Model.Entity
                 return this.vendasNFeProtocolos;
             }
             set { this.vendasNFeProtocolos = value; }
+        }
+
+        public virtual IList<NFeCancelamento> VendasNFeCancelamentos
+        {
+            get
+            {
+                if (this.vendasNFeCancelamentos == null)
+                {
+                    this.vendasNFeCancelamentos = new List<NFeCancelamento>();
+                }
+
+                return this.vendasNFeCancelamentos;
+            }
+            set { this.vendasNFeCancelamentos = value; }
         }
 
         public virtual IList<VendaOrcamento> VendasExportadasOrcamentos {

@@ -190,7 +190,7 @@ namespace zenvovia.relatorios.excel.Model.Report
             var filtro = (CurvasAbcFilter)this.ReportFilter;
 
             // Computed but never written to the sheet.
-            var valorFaturado = Faturamentos.ToList().Sum(s => s.Faturamento);
+            var valorFaturado = Faturamentos.ToList().Sum(s => s.TotalPeriodo);
 
             // Leaves a blank row between the last brand and the totals block.
             this.QtdeLinhas++;

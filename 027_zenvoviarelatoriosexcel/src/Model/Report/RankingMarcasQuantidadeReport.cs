@@ -186,7 +186,7 @@ namespace zenvovia.relatorios.excel.Model.Report
 
         protected override void CriarCamposTotalizador()
         {
-            var totalPeriodo = Faturamentos.ToList().Sum(s => s.Faturamento);
+            var totalPeriodo = Faturamentos.ToList().Sum(s => s.TotalPeriodo);
 
             #region Linha 1
 

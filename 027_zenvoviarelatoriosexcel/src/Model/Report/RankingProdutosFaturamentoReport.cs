@@ -170,8 +170,8 @@ namespace zenvovia.relatorios.excel.Model.Report
 
         protected override void CriarCamposTotalizador()
         {
-            // The sum of Faturamento over all fetched products is worked out here.
-            var resultTotal = Faturamentos.ToList().Sum(s => s.Faturamento);
+            // The sum of TotalPeriodo over all fetched products is worked out here.
+            var resultTotal = Faturamentos.ToList().Sum(s => s.TotalPeriodo);
             QtdeLinhas += 1;
             var lastColumn3 = ExcelReportUtils.NumeroParaAlfabeto(QtdeColunas) + QtdeLinhas;
             var firstColumn3 = ExcelReportUtils.NumeroParaAlfabeto(1) + QtdeLinhas;

@@ -163,9 +163,9 @@ namespace zenvovia.relatorios.excel.Model.Report
 
         protected override void CriarCamposTotalizador()
         {
-            // This sum of Faturamento is never written to the sheet; the totals shown are
+            // This sum of TotalPeriodo is never written to the sheet; the totals shown are
             // TotalLimite and TotalPeriodoGeral.
-            var total = this.Faturamentos.ToList().Sum(s => s.Faturamento);
+            var total = this.Faturamentos.ToList().Sum(s => s.TotalPeriodo);
 
             // One blank row separates the data from the totals block.
             this.QtdeLinhas += 1;

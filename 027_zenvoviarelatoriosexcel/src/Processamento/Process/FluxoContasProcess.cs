@@ -46,7 +46,7 @@ namespace zenvovia.relatorios.excel.Processamento.Process
         }
 
         /// <summary>
-        /// Calls FC_FLUXO_CONTAS for a single account and returns only the row set; the out values
+        /// Calls FC_FLUXO_CONTAS for a single account and returns only the row set; the ref values
         /// are thrown away.
         /// </summary>
         public List<FC_FLUXO_CONTASResultSet0> BuscarFluxoContas(
@@ -62,7 +62,7 @@ namespace zenvovia.relatorios.excel.Processamento.Process
             String NOME = "";
             Decimal? SALDO_DIRIA = 0.0M;
             String MES_ANO = "";
-            DateTime? DATA;
+            DateTime? DATA = null;
             Decimal? ENTRADAA = 0.0M;
             Decimal? ENTRADA_R = 0.0M;
             Decimal? ENTRADAP = 0.0M;
@@ -80,11 +80,11 @@ namespace zenvovia.relatorios.excel.Processamento.Process
             DateTime? dtInicial = null;
             DateTime? dtFinal = null;
 
-            // ANALITICO uses the whole period, while the other two pin both bounds to one date,
+            // DATA_NENHUMA uses the whole period, while the other two pin both bounds to one date,
             // for example DtFinal..DtFinal. Unlisted values pass null dates.
             switch (fluxoEnum)
             {
-                case FluxoContasEnum.ANALITICO:
+                case FluxoContasEnum.DATA_NENHUMA:
                     dtInicial = filter.DtInicial;
                     dtFinal = filter.DtFinal;
                     break;
@@ -113,21 +113,21 @@ namespace zenvovia.relatorios.excel.Processamento.Process
                 , 'F' // PXRESENVIAR
                 , 'F' // PXZERAGEM
                 , ref VLDEBITO
-                , out TIPO
-                , out NOME
-                , out SALDO_DIRIA
-                , out MES_ANO
-                , out DATA
-                , out ENTRADAA
-                , out ENTRADA_R
-                , out ENTRADAP
-                , out ENTRADAC
-                , out SAIDAA
-                , out SAIDA_PG
-                , out SAIDA_PP
-                , out SAIDA_CG
-                , out SAIDA_CP
-                , out TOTALREGISTROS
+                , ref TIPO
+                , ref NOME
+                , ref SALDO_DIRIA
+                , ref MES_ANO
+                , ref DATA
+                , ref ENTRADAA
+                , ref ENTRADA_R
+                , ref ENTRADAP
+                , ref ENTRADAC
+                , ref SAIDAA
+                , ref SAIDA_PG
+                , ref SAIDA_PP
+                , ref SAIDA_CG
+                , ref SAIDA_CP
+                , ref TOTALREGISTROS
                 ).ToList<FC_FLUXO_CONTASResultSet0>();
 
             return result;
@@ -144,7 +144,7 @@ namespace zenvovia.relatorios.excel.Processamento.Process
             int? VLDEBITO = 0;
             String TIPO = "";
             String P2 = "";
-            DateTime? DATA;
+            DateTime? DATA = null;
             Decimal? SALDO_INICIAL = 0.0M;
             Decimal? SALDO_DIRIA = 0.0M;
             int? TOTALREGISTROS = 0;
@@ -164,13 +164,13 @@ namespace zenvovia.relatorios.excel.Processamento.Process
                 , 'F' // PZERAGEM
                 , 0 // PSEQCAIXA
                 , 'F' // PINFOSLANCTOS
-                , out P2 //Resultado1
-                , out DATA //DTCONSIDERADO
-                , out TIPO //Resultado
-                , out SALDO_INICIAL //VLCONSIDERANDOANT
-                , out SALDO_DIRIA //VLCONSIDERADOATU
-                , out VLDEBITO //VLDEBITO
-                , out TOTALREGISTROS // TOTALREGISTROS
+                , ref P2 //Resultado1
+                , ref DATA //DTCONSIDERADO
+                , ref TIPO //Resultado
+                , ref SALDO_INICIAL //VLCONSIDERANDOANT
+                , ref SALDO_DIRIA //VLCONSIDERADOATU
+                , ref VLDEBITO //VLDEBITO
+                , ref TOTALREGISTROS // TOTALREGISTROS
                 ).OrderBy(o => o.RDATA).ToList<FC_FLUXO_CONTAS_DETResultSet0>();
 
             return result;

@@ -65,7 +65,7 @@ namespace zenvovia.relatorios.excel.Processamento.Process
             String NOME = "";
             Decimal? SALDO_DIRIA = 0.0M;
             String MES_ANO = "";
-            DateTime? DATA;
+            DateTime? DATA = null;
             Decimal? ENTRADAA = 0.0M;
             Decimal? ENTRADA_R = 0.0M;
             Decimal? ENTRADAP = 0.0M;
@@ -83,12 +83,12 @@ namespace zenvovia.relatorios.excel.Processamento.Process
             DateTime? dtInicial = null;
             DateTime? dtFinal = null;
 
-            // ANALITICO covers DtInicial..DtFinal, while DATA_INICIAL and DATA_FINAL collapse the
+            // DATA_NENHUMA covers DtInicial..DtFinal, while DATA_INICIAL and DATA_FINAL collapse the
             // window to a single day; for 2024-01-01..2024-01-31, DATA_FINAL queries 31 to 31
             // only. Any other enum value leaves both dates null.
             switch (fluxoEnum)
             {
-                case FluxoContasEnum.ANALITICO:
+                case FluxoContasEnum.DATA_NENHUMA:
                     dtInicial = filter.DtInicial;
                     dtFinal = filter.DtFinal;
                     break;
@@ -117,21 +117,21 @@ namespace zenvovia.relatorios.excel.Processamento.Process
                 , 'F' // PXRESENVIAR
                 , 'F' // PXZERAGEM
                 , ref VLDEBITO
-                , out TIPO
-                , out NOME
-                , out SALDO_DIRIA
-                , out MES_ANO
-                , out DATA
-                , out ENTRADAA
-                , out ENTRADA_R
-                , out ENTRADAP
-                , out ENTRADAC
-                , out SAIDAA
-                , out SAIDA_PG
-                , out SAIDA_PP
-                , out SAIDA_CG
-                , out SAIDA_CP
-                , out TOTALREGISTROS
+                , ref TIPO
+                , ref NOME
+                , ref SALDO_DIRIA
+                , ref MES_ANO
+                , ref DATA
+                , ref ENTRADAA
+                , ref ENTRADA_R
+                , ref ENTRADAP
+                , ref ENTRADAC
+                , ref SAIDAA
+                , ref SAIDA_PG
+                , ref SAIDA_PP
+                , ref SAIDA_CG
+                , ref SAIDA_CP
+                , ref TOTALREGISTROS
                 ).ToList<FC_FLUXO_CONTASResultSet0>();
 
             return result;
@@ -148,7 +148,7 @@ namespace zenvovia.relatorios.excel.Processamento.Process
             int? VLDEBITO = 0;
             String TIPO = "";
             String P2 = "";
-            DateTime? DATA;
+            DateTime? DATA = null;
             Decimal? SALDO_INICIAL = 0.0M;
             Decimal? SALDO_DIRIA = 0.0M;
             int? TOTALREGISTROS = 0;
@@ -168,13 +168,13 @@ namespace zenvovia.relatorios.excel.Processamento.Process
                 , 'F' // PZERAGEM
                 , 0 // PSEQCAIXA
                 , 'F' // PINFOSLANCTOS
-                , out P2 //Resultado1
-                , out DATA //DTCONSIDERADO
-                , out TIPO //Resultado
-                , out SALDO_INICIAL //VLCONSIDERANDOANT
-                , out SALDO_DIRIA //VLCONSIDERADOATU
-                , out VLDEBITO //VLDEBITO
-                , out TOTALREGISTROS // TOTALREGISTROS
+                , ref P2 //Resultado1
+                , ref DATA //DTCONSIDERADO
+                , ref TIPO //Resultado
+                , ref SALDO_INICIAL //VLCONSIDERANDOANT
+                , ref SALDO_DIRIA //VLCONSIDERADOATU
+                , ref VLDEBITO //VLDEBITO
+                , ref TOTALREGISTROS // TOTALREGISTROS
                 ).OrderBy(o => o.RDATA).ToList<FC_FLUXO_CONTAS_DETResultSet0>();
 
             return result;
