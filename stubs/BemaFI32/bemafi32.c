@@ -858,12 +858,14 @@ EXPORTA int Bematech_FI_ProgramaAliquota(const char *aliquota, int icmsIss)
     return gravar(1);
 }
 
+/* As 16 posições, 4 dígitos cada (em branco as livres), separadas por vírgula */
 EXPORTA int Bematech_FI_RetornoAliquotas(char *aliquotas)
 {
     char texto[128] = "", *p = texto;
     int i;
     carregar();
-    for (i = 0; i < NUM_ALIQUOTAS && e.aliquota[i]; i++) p += sprintf(p, i ? ",%04d" : "%04d", e.aliquota[i]);
+    for (i = 0; i < NUM_ALIQUOTAS; i++)
+        p += e.aliquota[i] ? sprintf(p, "%s%04d", i ? "," : "", e.aliquota[i]) : sprintf(p, "%s    ", i ? "," : "");
     escrever(aliquotas, texto);
     status(0, 0, 0);
     return gravar(1);

@@ -353,12 +353,18 @@ namespace Telerik.OpenAccess
 
         internal IList Load(TypeMapping mapping, IList<ColumnMapping> whereColumns, object[] whereValues)
         {
+            return Load(mapping, whereColumns == null ? null : whereColumns.Select((c, i) => new Condition(c, "=", whereValues[i])).ToList());
+        }
+
+        /// <summary>The rows of the table that meet all the conditions (each column compared with a value).</summary>
+        internal IList Load(TypeMapping mapping, IList<Condition> conditions)
+        {
             var sql = "SELECT " + string.Join(", ", mapping.Columns.Select(c => Quote(c.Name))) + " FROM " + Quote(mapping.Table);
             var parameters = new List<DbParameter>();
-            if (whereColumns != null)
+            if (conditions != null && conditions.Count > 0)
             {
-                sql += " WHERE " + string.Join(" AND ", whereColumns.Select((c, i) => Quote(c.Name) + " = @w" + i));
-                parameters.AddRange(whereValues.Select((v, i) => (DbParameter)new FbParameter("@w" + i, ToDatabase(v))));
+                sql += " WHERE " + string.Join(" AND ", conditions.Select((c, i) => c.Value == null ? Quote(c.Column.Name) + " IS NULL" : Quote(c.Column.Name) + " " + c.Operator + " @w" + i));
+                parameters.AddRange(conditions.Select((c, i) => (DbParameter)new FbParameter("@w" + i, ToDatabase(c.Value))).Where((p, i) => conditions[i].Value != null));
             }
             var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(mapping.Type));
             using (var command = Command(sql, null, parameters.ToArray()))

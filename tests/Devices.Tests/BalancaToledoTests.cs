@@ -21,6 +21,7 @@ namespace Devices.Tests
             balanca.SetConfiguracao(new BalancaConfig { PortaComunicacao = "COM1", BaudRate = 9600, DataBits = BalancaConfig.DATABITS_8, Paridade = BalancaConfig.PARIDADE_NENHUMA, StopBits = BalancaConfig.STOPBITS_1 });
 
             Assert.Equal(1.250M, balanca.LerPeso());
+            File.Delete(prato);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Devices.Tests
     /// The fiscal jobs of 038 through 039's Bematech driver, over the BemaFI32.dll stand-in (stubs/BemaFI32).
     /// Each test starts a new printer: its own state file in $BEMAFI32_ESTADO.
     /// </summary>
-    public class ImpressoraBematechTests
+    public class ImpressoraBematechTests : IDisposable
     {
         class Item : IItemCupom
         {
@@ -57,10 +57,11 @@ namespace Devices.Tests
         }
 
         readonly IImpressoraFiscal impressora;
+        readonly string estado = Path.Combine(Path.GetTempPath(), "bemafi32-" + Guid.NewGuid().ToString("N") + ".estado");
 
         public ImpressoraBematechTests()
         {
-            Environment.SetEnvironmentVariable("BEMAFI32_ESTADO", Path.Combine(Path.GetTempPath(), "bemafi32-" + Guid.NewGuid().ToString("N") + ".estado"));
+            Environment.SetEnvironmentVariable("BEMAFI32_ESTADO", estado);
             Environment.SetEnvironmentVariable("BEMAFI32_SERIE", "BE091310100011223344");
             Environment.SetEnvironmentVariable("BEMAFI32_CNPJ", "11222333000181");
             Environment.SetEnvironmentVariable("BEMAFI32_IE", "0620000000012");
@@ -71,6 +72,8 @@ namespace Devices.Tests
             impressora.ProgramarAliquota(new Operacao { Tipo = TipoAliquota.ICMS, Aliquota = 12.00M });
             impressora.ProgramarFormaPagamento("Cartao");
         }
+
+        public void Dispose() => File.Delete(estado);
 
         static Item Icms(decimal valor, decimal aliquota, decimal quantidade = 1) =>
             new Item { ValorUnitario = valor, Quantidade = quantidade, Aliquota = new Aliquota { Tipo = TipoAliquota.ICMS, Valor = aliquota } };

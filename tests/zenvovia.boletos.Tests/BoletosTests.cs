@@ -157,7 +157,7 @@ namespace zenvovia.boletos.Tests
         private static string Pasta(string banco, string agencia, string carteira, string codCedente, string dvCodCedente, string[] nossosNumeros)
         {
             var baseDados = TestDatabases.CreateFirebird("boletos");
-            TestDatabases.Execute(baseDados, "INSERT INTO EMPRESAS (NEMPRESA, F_CNPJ, F_RSOCIAL) VALUES ('001', '12.345.678/0001-95', 'EMPRESA TESTE LTDA')");
+            TestDatabases.Execute(baseDados, "INSERT INTO EMPRESAS (NEMPRESA, F_CNPJ, F_RSOCIAL) VALUES ('001', '12345678000195', 'EMPRESA TESTE LTDA')");
             var pasta = Path.Combine(Path.GetTempPath(), "boletos-" + Guid.NewGuid().ToString("N")) + "/";
             Directory.CreateDirectory(pasta);
             File.WriteAllText(pasta + "zenvovia.ini", "[ZENVOVIA]\nDatabase=localhost/3050:" + baseDados + "\nUser_Name=" + TestDatabases.FirebirdUser + "\nPassword=" + TestDatabases.FirebirdPassword + "\n");

@@ -92,7 +92,7 @@ namespace zenvovia.movimento.estoque.Processamento
             {
                 int? nseqesprodutos = 0;
 
-                this.zenvoviaModel.GEN_PROXID("G_SEQ_IDS", out nseqesprodutos);
+                this.zenvoviaModel.GEN_PROXID("G_SEQ_IDS", ref nseqesprodutos);
 
                 return Convert.ToInt32(nseqesprodutos);
 

@@ -24,7 +24,7 @@ namespace FendeVan.ZENVOVIA.Model.Entity
             {
                 map.Column("SOMAR_UM_VOL_ECF");
                 // Stores the flag through a converter instead of as a native boolean column.
-                map.Type(typeof(BoolStrTFTypeConverter));
+                map.Type(typeof(BoolStrTFTypeConverter), null);
             });
 
             // HashCode

@@ -1,1 +1,0 @@
-namespace Devices.Tests { public class LocTest { [Xunit.Fact] public void Loc() { throw new System.Exception(typeof(FendeVan.SATIS.PAF_ECF.Balanca.Service.Toledo).Assembly.Location + " | " + System.Environment.CurrentDirectory + " | " + System.AppDomain.CurrentDomain.ShadowCopyFiles); } } }
