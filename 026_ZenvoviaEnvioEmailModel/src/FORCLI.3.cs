@@ -152,16 +152,16 @@ namespace Zenvovia.EnvioEmail.Model {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 global::Telerik.OpenAccess.SPI.dataobjects.StateManager local = owner.OpenAccessEnhancedStateManager;
                 if ((local != null)) {
-                    // Slot 20 belongs to accessor cRF, but the backing field is named crf. The
+                    // Slot 20 belongs to accessor cRF and its backing field _cRF. The
                     // slot number, not the name, is what ties them to the state manager.
                     int index = (20 + OpenAccessEnhancedInheritedFieldCount);
                     if ((local.IsLoaded(owner, index) == false)) {
-                        // Passes crf, the backing field for cRF, as the current value for slot 20.
-                        return local.GetStringField(owner, index, owner.crf);
+                        // Passes _cRF, the backing field for cRF, as the current value for slot 20.
+                        return local.GetStringField(owner, index, owner._cRF);
                     }
                 }
             }
-            return owner.crf;
+            return owner._cRF;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -169,13 +169,13 @@ namespace Zenvovia.EnvioEmail.Model {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 global::Telerik.OpenAccess.SPI.dataobjects.StateManager local = owner.OpenAccessEnhancedStateManager;
                 if ((local != null)) {
-                    // Writes to slot 20 pass crf as the old value. The setter and getter must keep
+                    // Writes to slot 20 pass _cRF as the old value. The setter and getter must keep
                     // using the same field and slot pair.
-                    local.SetStringField(owner, (20 + OpenAccessEnhancedInheritedFieldCount), owner.crf, value);
+                    local.SetStringField(owner, (20 + OpenAccessEnhancedInheritedFieldCount), owner._cRF, value);
                     return;
                 }
             }
-            owner.crf = value;
+            owner._cRF = value;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -487,16 +487,16 @@ namespace Zenvovia.EnvioEmail.Model {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 global::Telerik.OpenAccess.SPI.dataobjects.StateManager local = owner.OpenAccessEnhancedStateManager;
                 if ((local != null)) {
-                    // Slot 31 belongs to accessor eNT_CEP, while its backing field is named
-                    // deliveryZipCode. The slot links the two.
+                    // Slot 31 belongs to accessor eNT_CEP and its backing field
+                    // _eNT_CEP. The slot links the two.
                     int index = (31 + OpenAccessEnhancedInheritedFieldCount);
                     if ((local.IsLoaded(owner, index) == false)) {
-                        // Passes deliveryZipCode as the current value for slot 31.
-                        return local.GetStringField(owner, index, owner.deliveryZipCode);
+                        // Passes _eNT_CEP as the current value for slot 31.
+                        return local.GetStringField(owner, index, owner._eNT_CEP);
                     }
                 }
             }
-            return owner.deliveryZipCode;
+            return owner._eNT_CEP;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -504,15 +504,15 @@ namespace Zenvovia.EnvioEmail.Model {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 global::Telerik.OpenAccess.SPI.dataobjects.StateManager local = owner.OpenAccessEnhancedStateManager;
                 if ((local != null)) {
-                    // Slot 31 write sends deliveryZipCode as the old value. Getter and setter must
+                    // Slot 31 write sends _eNT_CEP as the old value. Getter and setter must
                     // name the same field.
-                    local.SetStringField(owner, (31 + OpenAccessEnhancedInheritedFieldCount), owner.deliveryZipCode, value);
+                    local.SetStringField(owner, (31 + OpenAccessEnhancedInheritedFieldCount), owner._eNT_CEP, value);
                     return;
                 }
             }
-            // Direct write to deliveryZipCode, which the eNT_CEP getter returns on its untracked
+            // Direct write to _eNT_CEP, which the eNT_CEP getter returns on its untracked
             // path.
-            owner.deliveryZipCode = value;
+            owner._eNT_CEP = value;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -520,14 +520,14 @@ namespace Zenvovia.EnvioEmail.Model {
             if ((owner.OpenAccessEnhancedFlags > 0)) {
                 global::Telerik.OpenAccess.SPI.dataobjects.StateManager local = owner.OpenAccessEnhancedStateManager;
                 if ((local != null)) {
-                    // Slot 32 for eNT_CNPJ, backed by the field deliveryCnpj.
+                    // Slot 32 for eNT_CNPJ, backed by the field _eNT_CNPJ.
                     int index = (32 + OpenAccessEnhancedInheritedFieldCount);
                     if ((local.IsLoaded(owner, index) == false)) {
-                        return local.GetStringField(owner, index, owner.deliveryCnpj);
+                        return local.GetStringField(owner, index, owner._eNT_CNPJ);
                     }
                 }
             }
-            return owner.deliveryCnpj;
+            return owner._eNT_CNPJ;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -535,12 +535,12 @@ namespace Zenvovia.EnvioEmail.Model {
             if ((owner.OpenAccessEnhancedFlags != 0)) {
                 global::Telerik.OpenAccess.SPI.dataobjects.StateManager local = owner.OpenAccessEnhancedStateManager;
                 if ((local != null)) {
-                    // Slot 32 write with deliveryCnpj as the old value.
-                    local.SetStringField(owner, (32 + OpenAccessEnhancedInheritedFieldCount), owner.deliveryCnpj, value);
+                    // Slot 32 write with _eNT_CNPJ as the old value.
+                    local.SetStringField(owner, (32 + OpenAccessEnhancedInheritedFieldCount), owner._eNT_CNPJ, value);
                     return;
                 }
             }
-            owner.deliveryCnpj = value;
+            owner._eNT_CNPJ = value;
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

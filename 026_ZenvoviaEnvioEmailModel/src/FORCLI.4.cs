@@ -107,27 +107,27 @@ namespace Zenvovia.EnvioEmail.Model
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public static string OpenAccessEnhancedGet_eNT_TEL(FORCLI owner)
 		{
-			// The public name says eNT_TEL, but the value lives in the field named phone; every
-			// branch of this getter reads phone.
+			// The public name says eNT_TEL and the value lives in the field _eNT_TEL; every
+			// branch of this getter reads _eNT_TEL.
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
 					// Offset 37 belongs to eNT_TEL; the setter below uses the same offset when it
-					// passes phone's old value.
+					// passes _eNT_TEL's old value.
 					int fieldNo = OpenAccessEnhancedInheritedFieldCount + 37;
 					if (!stateManager.IsLoaded(owner, fieldNo))
 					{
-						// phone's current contents go to GetStringField as the fallback value for
+						// _eNT_TEL's current contents go to GetStringField as the fallback value for
 						// a field that is not loaded.
-						return stateManager.GetStringField(owner, fieldNo, owner.phone);
+						return stateManager.GetStringField(owner, fieldNo, owner._eNT_TEL);
 					}
 				}
 			}
-			// Returns phone unchanged when the flags are not positive, the manager is null, or the
+			// Returns _eNT_TEL unchanged when the flags are not positive, the manager is null, or the
 			// field is already loaded.
-			return owner.phone;
+			return owner._eNT_TEL;
 		}
 		/// <summary>
 		/// Replaces the setter for the field "eNT_TEL"in the given object.
@@ -136,20 +136,20 @@ namespace Zenvovia.EnvioEmail.Model
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_eNT_TEL(FORCLI owner, string value)
 		{
-			// Same nonzero rule as the other setters; zero flags store into phone at the end.
+			// Same nonzero rule as the other setters; zero flags store into _eNT_TEL at the end.
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					// The old value comes from phone, not from a field named after eNT_TEL, and
+					// The old value comes from _eNT_TEL, and
 					// the field number is the inherited count plus 37.
-					stateManager.SetStringField(owner, OpenAccessEnhancedInheritedFieldCount + 37, owner.phone, value);
+					stateManager.SetStringField(owner, OpenAccessEnhancedInheritedFieldCount + 37, owner._eNT_TEL, value);
 					return;
 				}
 			}
-			// Direct store into phone when no state manager handles the write.
-			owner.phone = value;
+			// Direct store into _eNT_TEL when no state manager handles the write.
+			owner._eNT_TEL = value;
 		}
 		
 		/// <summary>
@@ -209,7 +209,7 @@ namespace Zenvovia.EnvioEmail.Model
 		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 		public static string OpenAccessEnhancedGet_fAX(FORCLI owner)
 		{
-			// As with eNT_TEL, the backing field has a different name: fAX is stored in fax.
+			// As with eNT_TEL, fAX is stored in _fAX.
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
 				StateManager stateManager = owner.OpenAccessEnhancedStateManager;
@@ -221,13 +221,13 @@ namespace Zenvovia.EnvioEmail.Model
 					if (!stateManager.IsLoaded(owner, fieldNo))
 					{
 						// Unloaded case: the manager is asked for field 39 past the inherited
-						// count, with fax as the fallback.
-						return stateManager.GetStringField(owner, fieldNo, owner.fax);
+						// count, with _fAX as the fallback.
+						return stateManager.GetStringField(owner, fieldNo, owner._fAX);
 					}
 				}
 			}
-			// Returns fax directly in every other case.
-			return owner.fax;
+			// Returns _fAX directly in every other case.
+			return owner._fAX;
 		}
 		/// <summary>
 		/// Replaces the setter for the field "fAX"in the given object.
@@ -243,13 +243,13 @@ namespace Zenvovia.EnvioEmail.Model
 				StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					// Passes fax's current value as the old value for offset 39.
-					stateManager.SetStringField(owner, OpenAccessEnhancedInheritedFieldCount + 39, owner.fax, value);
+					// Passes _fAX's current value as the old value for offset 39.
+					stateManager.SetStringField(owner, OpenAccessEnhancedInheritedFieldCount + 39, owner._fAX, value);
 					return;
 				}
 			}
-			// Stores into fax when there is no manager or the flags are zero.
-			owner.fax = value;
+			// Stores into _fAX when there is no manager or the flags are zero.
+			owner._fAX = value;
 		}
 		
 		/// <summary>

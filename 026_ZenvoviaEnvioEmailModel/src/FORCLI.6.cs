@@ -205,8 +205,7 @@ namespace Zenvovia.EnvioEmail.Model
         }
 
         /// <summary>
-        /// Reads base slot 91, but the value lives in _issuingAgency rather than in a field named
-        /// after the accessor. Any change here must keep slot 91 and _issuingAgency paired.
+        /// Reads base slot 91; the value lives in _rGORGAOEXP. Any change here must keep slot 91 and _rGORGAOEXP paired.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static string OpenAccessEnhancedGet_rGORGAOEXP(FORCLI owner)
@@ -218,10 +217,10 @@ namespace Zenvovia.EnvioEmail.Model
                 {
                     var fieldNo = 91 + OpenAccessEnhancedInheritedFieldCount;
                     if (!stateManager.IsLoaded(owner, fieldNo))
-                        return stateManager.GetStringField(owner, fieldNo, owner._issuingAgency);
+                        return stateManager.GetStringField(owner, fieldNo, owner._rGORGAOEXP);
                 }
             }
-            return owner._issuingAgency;
+            return owner._rGORGAOEXP;
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace Zenvovia.EnvioEmail.Model
 		#region Persistent Fields and Properties
 		
 		/// <summary>
-		/// Writes _issuingAgency through slot 91 past the inherited fields.
+		/// Writes _rGORGAOEXP through slot 91 past the inherited fields.
 		/// EditorBrowsableState.Never hides the method from IntelliSense listings, but it stays
 		/// public and callable.
 		/// </summary>
@@ -30,7 +30,7 @@ namespace Zenvovia.EnvioEmail.Model
 			// change recorded. The getters bypass on zero or below, but a negative flag value
 			// still falls through to the manager here.
 			if (owner.OpenAccessEnhancedFlags == 0) {
-				owner._issuingAgency = value;
+				owner._rGORGAOEXP = value;
 				return;
 			}
 			
@@ -43,14 +43,14 @@ namespace Zenvovia.EnvioEmail.Model
 			// the write.
 			if (sm == null)
 			{
-				owner._issuingAgency = value;
+				owner._rGORGAOEXP = value;
 				return;
 			}
 
 			// Passes the current field value as the old value alongside the new one, and this path
-			// never assigns _issuingAgency itself. With 0 inherited fields the slot is 91; with 4
+			// never assigns _rGORGAOEXP itself. With 0 inherited fields the slot is 91; with 4
 			// it is 95.
-			sm.SetStringField(owner, 91 + OpenAccessEnhancedInheritedFieldCount, owner._issuingAgency, value);
+			sm.SetStringField(owner, 91 + OpenAccessEnhancedInheritedFieldCount, owner._rGORGAOEXP, value);
 		}
 		
 				
@@ -169,7 +169,7 @@ namespace Zenvovia.EnvioEmail.Model
 		
 				
 		/// <summary>
-		/// Reads _tare from slot 94. It is held as a string, so no numeric conversion happens on
+		/// Reads _tARE from slot 94. It is held as a string, so no numeric conversion happens on
 		/// this path.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -177,28 +177,28 @@ namespace Zenvovia.EnvioEmail.Model
 		{
 			if (owner.OpenAccessEnhancedFlags <= 0)
 			{
-				return owner._tare;
+				return owner._tARE;
 			}
 
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
    			if (sm == null)
-				return owner._tare;
+				return owner._tARE;
 				
 			int field = 94 + OpenAccessEnhancedInheritedFieldCount; 
             
             if (sm.IsLoaded(owner, field))
             {
-                return owner._tare;
+                return owner._tARE;
             }
 
-            return sm.GetStringField(owner, field, owner._tare);
+            return sm.GetStringField(owner, field, owner._tARE);
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_tARE(FORCLI owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags == 0) {
-				owner._tare = value;
+				owner._tARE = value;
 				return;
 			}
 			
@@ -207,16 +207,16 @@ namespace Zenvovia.EnvioEmail.Model
 
 			if (sm == null)
 			{
-				owner._tare = value;
+				owner._tARE = value;
 				return;
 			}
 
-			sm.SetStringField(owner, 94 + OpenAccessEnhancedInheritedFieldCount, owner._tare, value);
+			sm.SetStringField(owner, 94 + OpenAccessEnhancedInheritedFieldCount, owner._tARE, value);
 		}
 		
 				
 		/// <summary>
-		/// Reads _tollFreePhone from slot 95, using the same loaded-or-fetch logic as the other
+		/// Reads _tEL0800 from slot 95, using the same loaded-or-fetch logic as the other
 		/// string getters.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -224,28 +224,28 @@ namespace Zenvovia.EnvioEmail.Model
 		{
 			if (owner.OpenAccessEnhancedFlags <= 0)
 			{
-				return owner._tollFreePhone;
+				return owner._tEL0800;
 			}
 
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
    			if (sm == null)
-				return owner._tollFreePhone;
+				return owner._tEL0800;
 				
 			int field = 95 + OpenAccessEnhancedInheritedFieldCount; 
             
             if (sm.IsLoaded(owner, field))
             {
-                return owner._tollFreePhone;
+                return owner._tEL0800;
             }
 
-            return sm.GetStringField(owner, field, owner._tollFreePhone);
+            return sm.GetStringField(owner, field, owner._tEL0800);
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_tEL0800(FORCLI owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags == 0) {
-				owner._tollFreePhone = value;
+				owner._tEL0800 = value;
 				return;
 			}
 			
@@ -254,44 +254,44 @@ namespace Zenvovia.EnvioEmail.Model
 
 			if (sm == null)
 			{
-				owner._tollFreePhone = value;
+				owner._tEL0800 = value;
 				return;
 			}
 
-			sm.SetStringField(owner, 95 + OpenAccessEnhancedInheritedFieldCount, owner._tollFreePhone, value);
+			sm.SetStringField(owner, 95 + OpenAccessEnhancedInheritedFieldCount, owner._tEL0800, value);
 		}
 		
 				
 		/// <summary>
-		/// Reads _phone1 from slot 96; _phone2 follows at 97.
+		/// Reads _tEL1 from slot 96; _tEL2 follows at 97.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static string OpenAccessEnhancedGet_tEL1(FORCLI owner)
 		{
 			if (owner.OpenAccessEnhancedFlags <= 0)
 			{
-				return owner._phone1;
+				return owner._tEL1;
 			}
 
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
    			if (sm == null)
-				return owner._phone1;
+				return owner._tEL1;
 				
 			int field = 96 + OpenAccessEnhancedInheritedFieldCount; 
             
             if (sm.IsLoaded(owner, field))
             {
-                return owner._phone1;
+                return owner._tEL1;
             }
 
-            return sm.GetStringField(owner, field, owner._phone1);
+            return sm.GetStringField(owner, field, owner._tEL1);
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_tEL1(FORCLI owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags == 0) {
-				owner._phone1 = value;
+				owner._tEL1 = value;
 				return;
 			}
 			
@@ -300,11 +300,11 @@ namespace Zenvovia.EnvioEmail.Model
 
 			if (sm == null)
 			{
-				owner._phone1 = value;
+				owner._tEL1 = value;
 				return;
 			}
 
-			sm.SetStringField(owner, 96 + OpenAccessEnhancedInheritedFieldCount, owner._phone1, value);
+			sm.SetStringField(owner, 96 + OpenAccessEnhancedInheritedFieldCount, owner._tEL1, value);
 		}
 		
 				
@@ -313,28 +313,28 @@ namespace Zenvovia.EnvioEmail.Model
 		{
 			if (owner.OpenAccessEnhancedFlags <= 0)
 			{
-				return owner._phone2;
+				return owner._tEL2;
 			}
 
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
    			if (sm == null)
-				return owner._phone2;
+				return owner._tEL2;
 				
 			int field = 97 + OpenAccessEnhancedInheritedFieldCount; 
             
             if (sm.IsLoaded(owner, field))
             {
-                return owner._phone2;
+                return owner._tEL2;
             }
 
-            return sm.GetStringField(owner, field, owner._phone2);
+            return sm.GetStringField(owner, field, owner._tEL2);
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_tEL2(FORCLI owner, string value)
 		{
 			if (owner.OpenAccessEnhancedFlags == 0) {
-				owner._phone2 = value;
+				owner._tEL2 = value;
 				return;
 			}
 			
@@ -343,18 +343,18 @@ namespace Zenvovia.EnvioEmail.Model
 
 			if (sm == null)
 			{
-				owner._phone2 = value;
+				owner._tEL2 = value;
 				return;
 			}
 
 			// Slot 97 is used only by the tEL2 pair. Each field in this block owns one offset from
 			// 91 to 102, and no offset repeats.
-			sm.SetStringField(owner, 97 + OpenAccessEnhancedInheritedFieldCount, owner._phone2, value);
+			sm.SetStringField(owner, 97 + OpenAccessEnhancedInheritedFieldCount, owner._tEL2, value);
 		}
 		
 				
 		/// <summary>
-		/// Reads the char _kind from slot 98. A char cannot be null, so an instance that never set
+		/// Reads the char _tIPO from slot 98. A char cannot be null, so an instance that never set
 		/// it returns '\0' on the bypass paths.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -362,30 +362,30 @@ namespace Zenvovia.EnvioEmail.Model
 		{
 			if (owner.OpenAccessEnhancedFlags <= 0)
 			{
-				return owner._kind;
+				return owner._tIPO;
 			}
 
 			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
    			if (sm == null)
-				return owner._kind;
+				return owner._tIPO;
 				
 			int field = 98 + OpenAccessEnhancedInheritedFieldCount; 
             
             if (sm.IsLoaded(owner, field))
             {
-                return owner._kind;
+                return owner._tIPO;
             }
 
             // Char fields go through the generic GetField<char>, not a string or nullable
             // accessor.
-            return sm.GetField<char>(owner, field, owner._kind);
+            return sm.GetField<char>(owner, field, owner._tIPO);
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSet_tIPO(FORCLI owner, char value)
 		{
 			if (owner.OpenAccessEnhancedFlags == 0) {
-				owner._kind = value;
+				owner._tIPO = value;
 				return;
 			}
 			
@@ -394,13 +394,13 @@ namespace Zenvovia.EnvioEmail.Model
 
 			if (sm == null)
 			{
-				owner._kind = value;
+				owner._tIPO = value;
 				return;
 			}
 
 			// Old and new chars are passed by value to the generic SetField<char>, keyed by slot
 			// 98.
-			sm.SetField<char>(owner, 98 + OpenAccessEnhancedInheritedFieldCount, owner._kind, value);
+			sm.SetField<char>(owner, 98 + OpenAccessEnhancedInheritedFieldCount, owner._tIPO, value);
 		}
 		
 				

@@ -16,24 +16,6 @@ namespace Zenvovia.EnvioEmail.Model {
     {
         
         /// <summary>
-        /// Plain accessor over _eMPRESA with no checks, so null is accepted and stored as given.
-        /// Slot 27 of OpenAccessEnhancedReplaceField writes _eMPRESA directly rather than through
-        /// this setter, so any logic added to the setter will not run when the field is refilled.
-        /// </summary>
-        public virtual EMPRESA EMPRESA {
-            get {
-                // Returns the stored reference as is, whether it came from the setter or from a
-                // refill.
-                return this._eMPRESA;
-            }
-            set {
-                // Overwrites the reference without comparing it to the current one; assigning the
-                // same instance twice is harmless.
-                this._eMPRESA = value;
-            }
-        }
-        
-        /// <summary>
         /// The attribute hides the method from editor completion lists, but it stays public and
         /// virtual. Each call refills exactly one field and leaves all others untouched, so
         /// refilling a whole record takes one call per slot.
@@ -118,7 +100,7 @@ namespace Zenvovia.EnvioEmail.Model {
                 case 20:
                     // Every slot assigns its backing field directly, never a property, so no
                     // property logic runs during a refill for any of these fields.
-                    this.crf = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this._cRF = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 21:
                     // _dTALTERACAO is a non-nullable DateTime read with ReplacingField. The next
@@ -161,10 +143,10 @@ namespace Zenvovia.EnvioEmail.Model {
                     // Each case number is fixed to one field. Swapping two string cases, such as
                     // 31 and 32, would store each value in the other field without raising any
                     // error, because both calls return the same type.
-                    this.deliveryZipCode = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this._eNT_CEP = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 32:
-                    this.deliveryCnpj = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this._eNT_CNPJ = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 33:
                     this._eNT_CODCIDADE = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -179,13 +161,13 @@ namespace Zenvovia.EnvioEmail.Model {
                     this._eNT_NUMERO = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 37:
-                    this.phone = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this._eNT_TEL = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 38:
                     this._eNVIARDANFENFE = this.OpenAccessEnhancedStateManager.ReplacingField<char>(this, fieldNumber);
                     break;
                 case 39:
-                    this.fax = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this._fAX = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 40:
                     this._f_CONJUGE = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -365,7 +347,7 @@ namespace Zenvovia.EnvioEmail.Model {
                     this._rG = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 91:
-                    this._issuingAgency = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this._rGORGAOEXP = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 92:
                     this._rSOCIAL = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
@@ -375,21 +357,21 @@ namespace Zenvovia.EnvioEmail.Model {
                     this._sEQROTA = this.OpenAccessEnhancedStateManager.ReplacingNullableField<int>(this, fieldNumber);
                     break;
                 case 94:
-                    this._tare = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this._tARE = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 95:
-                    this._tollFreePhone = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this._tEL0800 = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 96:
-                    this._phone1 = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this._tEL1 = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 97:
-                    this._phone2 = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
+                    this._tEL2 = this.OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
                     break;
                 case 98:
                     // Plain char read with ReplacingField<char>, so it always holds a character
                     // and cannot be null.
-                    this._kind = this.OpenAccessEnhancedStateManager.ReplacingField<char>(this, fieldNumber);
+                    this._tIPO = this.OpenAccessEnhancedStateManager.ReplacingField<char>(this, fieldNumber);
                     break;
                 case 99:
                     this._tRAVARFORCLI = this.OpenAccessEnhancedStateManager.ReplacingField<char>(this, fieldNumber);

@@ -101,10 +101,10 @@ namespace Zenvovia.EnvioEmail.Model
                     this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._cONTATO);
                     break;
                 case 20:
-                    // crf is read directly, unlike its underscore-prefixed neighbours. A slot is
+                    // _cRF is read directly, like its neighbours. A slot is
                     // identified only by its case label, so renaming a field leaves its number
                     // unchanged. Moving a field to another label changes which number returns it.
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.crf);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._cRF);
                     break;
                 case 21:
                     this.OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, this._dTALTERACAO);
@@ -142,13 +142,13 @@ namespace Zenvovia.EnvioEmail.Model
                     this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._eNT_BAIRRO);
                     break;
                 case 31:
-                    // deliveryZipCode, deliveryCnpj and phone sit among the _eNT_ slots and use
+                    // _eNT_CEP, _eNT_CNPJ and _eNT_TEL sit among the _eNT_ slots and use
                     // the same string call. Only their case numbers, 31, 32 and 37, decide where
                     // the manager finds them.
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.deliveryZipCode);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._eNT_CEP);
                     break;
                 case 32:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.deliveryCnpj);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._eNT_CNPJ);
                     break;
                 case 33:
                     this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._eNT_CODCIDADE);
@@ -163,13 +163,13 @@ namespace Zenvovia.EnvioEmail.Model
                     this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._eNT_NUMERO);
                     break;
                 case 37:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.phone);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._eNT_TEL);
                     break;
                 case 38:
                     this.OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, this._eNVIARDANFENFE);
                     break;
                 case 39:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this.fax);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._fAX);
                     break;
                 case 40:
                     this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._f_CONJUGE);
@@ -329,10 +329,10 @@ namespace Zenvovia.EnvioEmail.Model
                     this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._rG);
                     break;
                 case 91:
-                    // _issuingAgency, _tare, _tollFreePhone, _phone1 and _phone2 use ordinary
+                    // _rGORGAOEXP, _tARE, _tEL0800, _tEL1 and _tEL2 use ordinary
                     // string calls despite their differing naming style. Their slots are fixed by
                     // the labels 91 and 94 through 97.
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._issuingAgency);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._rGORGAOEXP);
                     break;
                 case 92:
                     this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._rSOCIAL);
@@ -341,21 +341,21 @@ namespace Zenvovia.EnvioEmail.Model
                     this.OpenAccessEnhancedStateManager.ProvidedNullableField(this, fieldNumber, this._sEQROTA);
                     break;
                 case 94:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._tare);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._tARE);
                     break;
                 case 95:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._tollFreePhone);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._tEL0800);
                     break;
                 case 96:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._phone1);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._tEL1);
                     break;
                 case 97:
-                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._phone2);
+                    this.OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._tEL2);
                     break;
                 case 98:
-                    // _kind goes through the plain ProvidedField call, like the other
+                    // _tIPO goes through the plain ProvidedField call, like the other
                     // non-nullable, non-string slots around it.
-                    this.OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, this._kind);
+                    this.OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, this._tIPO);
                     break;
                 case 99:
                     this.OpenAccessEnhancedStateManager.ProvidedField(this, fieldNumber, this._tRAVARFORCLI);

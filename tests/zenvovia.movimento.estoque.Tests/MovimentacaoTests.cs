@@ -68,8 +68,12 @@ namespace zenvovia.movimento.estoque.Tests
         [Fact]
         public void Saida_maior_que_o_estoque_recusada_quando_a_empresa_nao_permite_estoque_negativo()
         {
+            System.Windows.MessageBox.UltimaMensagem = null;
+
             Assert.False(Gravar("P2", 5, true, "OS 10"));
 
+            Assert.Equal("Não foi possível gravar a movimentação.\n\nErros:\n Produto com ESTOQUE insuficiente (Qtde Estoque = " + 3m.ToString("F") + ").",
+                System.Windows.MessageBox.UltimaMensagem);
             Assert.Empty(Linhas("P2"));
             Assert.Equal(3m, Estoque("P2"));
         }
