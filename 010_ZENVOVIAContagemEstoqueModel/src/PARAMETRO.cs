@@ -12,7 +12,7 @@ namespace ZENVOVIA.Contagem.Estoque.Model
     /// </summary>
     [ConcurrencyControlAttribute(OptimisticConcurrencyControlStrategy.Changed)]
     [TableAttribute("PARAMETROS")]
-    public class PARAMETRO
+    public partial class PARAMETRO
     {
         /// <summary>
         /// Backing fields are only read and written through the properties below. The

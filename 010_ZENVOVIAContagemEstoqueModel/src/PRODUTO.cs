@@ -20,13 +20,13 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 			// the mapper's state for this object.
 			get
 			{
-				return this.OpenAccessEnhancedGet_nSEQPRODUTOSPRECOSTIPOS(this);
+				return OpenAccessEnhancedGet_nSEQPRODUTOSPRECOSTIPOS(this);
 			}
 			// Writes go through the enhanced setter so the mapper sees the assignment; assigning
 			// the backing field directly bypasses that path.
 			set
 			{
-				this.OpenAccessEnhancedSet_nSEQPRODUTOSPRECOSTIPOS(this, value);
+				OpenAccessEnhancedSet_nSEQPRODUTOSPRECOSTIPOS(this, value);
 			}
 		}
 
@@ -41,11 +41,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_sELTIPOPRECOLANC(this);
+				return OpenAccessEnhancedGet_sELTIPOPRECOLANC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_sELTIPOPRECOLANC(this, value);
+				OpenAccessEnhancedSet_sELTIPOPRECOLANC(this, value);
 			}
 		}
 
@@ -56,11 +56,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aTUPCCUSTOMEDIA(this);
+				return OpenAccessEnhancedGet_aTUPCCUSTOMEDIA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aTUPCCUSTOMEDIA(this, value);
+				OpenAccessEnhancedSet_aTUPCCUSTOMEDIA(this, value);
 			}
 		}
 
@@ -74,11 +74,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nRODIASPRODSMOV(this);
+				return OpenAccessEnhancedGet_nRODIASPRODSMOV(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nRODIASPRODSMOV(this, value);
+				OpenAccessEnhancedSet_nRODIASPRODSMOV(this, value);
 			}
 		}
 
@@ -92,11 +92,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nRODIASPRAZOENTREGAPC(this);
+				return OpenAccessEnhancedGet_nRODIASPRAZOENTREGAPC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nRODIASPRAZOENTREGAPC(this, value);
+				OpenAccessEnhancedSet_nRODIASPRAZOENTREGAPC(this, value);
 			}
 		}
 
@@ -111,11 +111,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nRODIASPRAZOENTREGASO(this);
+				return OpenAccessEnhancedGet_nRODIASPRAZOENTREGASO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nRODIASPRAZOENTREGASO(this, value);
+				OpenAccessEnhancedSet_nRODIASPRAZOENTREGASO(this, value);
 			}
 		}
 
@@ -130,11 +130,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_tRABIPIENTRADA(this);
+				return OpenAccessEnhancedGet_tRABIPIENTRADA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tRABIPIENTRADA(this, value);
+				OpenAccessEnhancedSet_tRABIPIENTRADA(this, value);
 			}
 		}
 
@@ -149,11 +149,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_tRABIPISAIDA(this);
+				return OpenAccessEnhancedGet_tRABIPISAIDA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tRABIPISAIDA(this, value);
+				OpenAccessEnhancedSet_tRABIPISAIDA(this, value);
 			}
 		}
 
@@ -167,11 +167,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aLIQZEROCOFINS(this);
+				return OpenAccessEnhancedGet_aLIQZEROCOFINS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aLIQZEROCOFINS(this, value);
+				OpenAccessEnhancedSet_aLIQZEROCOFINS(this, value);
 			}
 		}
 
@@ -186,11 +186,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_sUBSTITUTOTRIBUTARIO(this);
+				return OpenAccessEnhancedGet_sUBSTITUTOTRIBUTARIO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_sUBSTITUTOTRIBUTARIO(this, value);
+				OpenAccessEnhancedSet_sUBSTITUTOTRIBUTARIO(this, value);
 			}
 		}
 
@@ -201,11 +201,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_oBRIGLANCGRADE(this);
+				return OpenAccessEnhancedGet_oBRIGLANCGRADE(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_oBRIGLANCGRADE(this, value);
+				OpenAccessEnhancedSet_oBRIGLANCGRADE(this, value);
 			}
 		}
 
@@ -216,11 +216,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aTUPCVENDAALTPCCUSTO(this);
+				return OpenAccessEnhancedGet_aTUPCVENDAALTPCCUSTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aTUPCVENDAALTPCCUSTO(this, value);
+				OpenAccessEnhancedSet_aTUPCVENDAALTPCCUSTO(this, value);
 			}
 		}
 
@@ -235,11 +235,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nSEQPRODUTOSPRECOSTIPOSCOMIS(this);
+				return OpenAccessEnhancedGet_nSEQPRODUTOSPRECOSTIPOSCOMIS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nSEQPRODUTOSPRECOSTIPOSCOMIS(this, value);
+				OpenAccessEnhancedSet_nSEQPRODUTOSPRECOSTIPOSCOMIS(this, value);
 			}
 		}
 
@@ -253,11 +253,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODORIMERCSIMPREM(this);
+				return OpenAccessEnhancedGet_cODORIMERCSIMPREM(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cODORIMERCSIMPREM(this, value);
+				OpenAccessEnhancedSet_cODORIMERCSIMPREM(this, value);
 			}
 		}
 
@@ -271,11 +271,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODTRIBICMSSIMPREM(this);
+				return OpenAccessEnhancedGet_cODTRIBICMSSIMPREM(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cODTRIBICMSSIMPREM(this, value);
+				OpenAccessEnhancedSet_cODTRIBICMSSIMPREM(this, value);
 			}
 		}
 
@@ -286,11 +286,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aDCVRFRETEPCCUSTO(this);
+				return OpenAccessEnhancedGet_aDCVRFRETEPCCUSTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aDCVRFRETEPCCUSTO(this, value);
+				OpenAccessEnhancedSet_aDCVRFRETEPCCUSTO(this, value);
 			}
 		}
 
@@ -301,11 +301,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_lANCQTDEAGREG(this);
+				return OpenAccessEnhancedGet_lANCQTDEAGREG(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_lANCQTDEAGREG(this, value);
+				OpenAccessEnhancedSet_lANCQTDEAGREG(this, value);
 			}
 		}
 
@@ -316,11 +316,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_sELTIPOPRECOLANCPDV(this);
+				return OpenAccessEnhancedGet_sELTIPOPRECOLANCPDV(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_sELTIPOPRECOLANCPDV(this, value);
+				OpenAccessEnhancedSet_sELTIPOPRECOLANCPDV(this, value);
 			}
 		}
 
@@ -336,11 +336,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_vRPRECOVENDA(this);
+				return OpenAccessEnhancedGet_vRPRECOVENDA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_vRPRECOVENDA(this, value);
+				OpenAccessEnhancedSet_vRPRECOVENDA(this, value);
 			}
 		}
 
@@ -356,11 +356,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_mARGEMLUCRO(this);
+				return OpenAccessEnhancedGet_mARGEMLUCRO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_mARGEMLUCRO(this, value);
+				OpenAccessEnhancedSet_mARGEMLUCRO(this, value);
 			}
 		}
 
@@ -374,11 +374,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODSLF(this);
+				return OpenAccessEnhancedGet_cODSLF(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cODSLF(this, value);
+				OpenAccessEnhancedSet_cODSLF(this, value);
 			}
 		}
 
@@ -393,11 +393,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_dTEXPORTACAO(this);
+				return OpenAccessEnhancedGet_dTEXPORTACAO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_dTEXPORTACAO(this, value);
+				OpenAccessEnhancedSet_dTEXPORTACAO(this, value);
 			}
 		}
 
@@ -411,11 +411,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_iD_COR(this);
+				return OpenAccessEnhancedGet_iD_COR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_iD_COR(this, value);
+				OpenAccessEnhancedSet_iD_COR(this, value);
 			}
 		}
 
@@ -426,11 +426,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_sUBVRICMSPRCUSTO(this);
+				return OpenAccessEnhancedGet_sUBVRICMSPRCUSTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_sUBVRICMSPRCUSTO(this, value);
+				OpenAccessEnhancedSet_sUBVRICMSPRCUSTO(this, value);
 			}
 		}
 
@@ -445,11 +445,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODUNDMEDIDAREL(this);
+				return OpenAccessEnhancedGet_cODUNDMEDIDAREL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cODUNDMEDIDAREL(this, value);
+				OpenAccessEnhancedSet_cODUNDMEDIDAREL(this, value);
 			}
 		}
 
@@ -464,11 +464,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qTDUNDMEDIDAREL(this);
+				return OpenAccessEnhancedGet_qTDUNDMEDIDAREL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qTDUNDMEDIDAREL(this, value);
+				OpenAccessEnhancedSet_qTDUNDMEDIDAREL(this, value);
 			}
 		}
 
@@ -483,11 +483,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qTDUNDMEDIDAATUAL(this);
+				return OpenAccessEnhancedGet_qTDUNDMEDIDAATUAL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qTDUNDMEDIDAATUAL(this, value);
+				OpenAccessEnhancedSet_qTDUNDMEDIDAATUAL(this, value);
 			}
 		}
 
@@ -498,11 +498,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_lANCAGREGITENS(this);
+				return OpenAccessEnhancedGet_lANCAGREGITENS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_lANCAGREGITENS(this, value);
+				OpenAccessEnhancedSet_lANCAGREGITENS(this, value);
 			}
 		}
 
@@ -517,11 +517,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODFISCALMESMOESTADO(this);
+				return OpenAccessEnhancedGet_cODFISCALMESMOESTADO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cODFISCALMESMOESTADO(this, value);
+				OpenAccessEnhancedSet_cODFISCALMESMOESTADO(this, value);
 			}
 		}
 
@@ -535,11 +535,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODFISCALOUTROSESTADOS(this);
+				return OpenAccessEnhancedGet_cODFISCALOUTROSESTADOS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cODFISCALOUTROSESTADOS(this, value);
+				OpenAccessEnhancedSet_cODFISCALOUTROSESTADOS(this, value);
 			}
 		}
 
@@ -553,11 +553,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cODFISCALEXTERIOR(this);
+				return OpenAccessEnhancedGet_cODFISCALEXTERIOR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cODFISCALEXTERIOR(this, value);
+				OpenAccessEnhancedSet_cODFISCALEXTERIOR(this, value);
 			}
 		}
 
@@ -572,11 +572,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_lIMITEDESC(this);
+				return OpenAccessEnhancedGet_lIMITEDESC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_lIMITEDESC(this, value);
+				OpenAccessEnhancedSet_lIMITEDESC(this, value);
 			}
 		}
 
@@ -587,11 +587,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_sUBDESCPCUSTO(this);
+				return OpenAccessEnhancedGet_sUBDESCPCUSTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_sUBDESCPCUSTO(this, value);
+				OpenAccessEnhancedSet_sUBDESCPCUSTO(this, value);
 			}
 		}
 
@@ -602,11 +602,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aDCVRDIFALIQPCCUSTO(this);
+				return OpenAccessEnhancedGet_aDCVRDIFALIQPCCUSTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aDCVRDIFALIQPCCUSTO(this, value);
+				OpenAccessEnhancedSet_aDCVRDIFALIQPCCUSTO(this, value);
 			}
 		}
 
@@ -617,11 +617,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aDCVRICMSPCCUSTO(this);
+				return OpenAccessEnhancedGet_aDCVRICMSPCCUSTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aDCVRICMSPCCUSTO(this, value);
+				OpenAccessEnhancedSet_aDCVRICMSPCCUSTO(this, value);
 			}
 		}
 
@@ -635,11 +635,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cSTIPI(this);
+				return OpenAccessEnhancedGet_cSTIPI(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cSTIPI(this, value);
+				OpenAccessEnhancedSet_cSTIPI(this, value);
 			}
 		}
 
@@ -654,11 +654,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cSTIPIENTRADA(this);
+				return OpenAccessEnhancedGet_cSTIPIENTRADA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cSTIPIENTRADA(this, value);
+				OpenAccessEnhancedSet_cSTIPIENTRADA(this, value);
 			}
 		}
 
@@ -669,11 +669,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aBATERVRDESCONTOST(this);
+				return OpenAccessEnhancedGet_aBATERVRDESCONTOST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aBATERVRDESCONTOST(this, value);
+				OpenAccessEnhancedSet_aBATERVRDESCONTOST(this, value);
 			}
 		}
 
@@ -687,11 +687,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_oBSNF(this);
+				return OpenAccessEnhancedGet_oBSNF(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_oBSNF(this, value);
+				OpenAccessEnhancedSet_oBSNF(this, value);
 			}
 		}
 
@@ -705,11 +705,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISCST(this);
+				return OpenAccessEnhancedGet_pISCST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pISCST(this, value);
+				OpenAccessEnhancedSet_pISCST(this, value);
 			}
 		}
 
@@ -725,11 +725,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISALIQUOTA(this);
+				return OpenAccessEnhancedGet_pISALIQUOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pISALIQUOTA(this, value);
+				OpenAccessEnhancedSet_pISALIQUOTA(this, value);
 			}
 		}
 
@@ -744,11 +744,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISST(this);
+				return OpenAccessEnhancedGet_pISST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pISST(this, value);
+				OpenAccessEnhancedSet_pISST(this, value);
 			}
 		}
 
@@ -762,11 +762,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOFINSCST(this);
+				return OpenAccessEnhancedGet_cOFINSCST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOFINSCST(this, value);
+				OpenAccessEnhancedSet_cOFINSCST(this, value);
 			}
 		}
 
@@ -781,11 +781,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOFINSALIQUOTA(this);
+				return OpenAccessEnhancedGet_cOFINSALIQUOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOFINSALIQUOTA(this, value);
+				OpenAccessEnhancedSet_cOFINSALIQUOTA(this, value);
 			}
 		}
 
@@ -799,11 +799,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOFINSST(this);
+				return OpenAccessEnhancedGet_cOFINSST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOFINSST(this, value);
+				OpenAccessEnhancedSet_cOFINSST(this, value);
 			}
 		}
 
@@ -818,11 +818,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISSTALIQUOTA(this);
+				return OpenAccessEnhancedGet_pISSTALIQUOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pISSTALIQUOTA(this, value);
+				OpenAccessEnhancedSet_pISSTALIQUOTA(this, value);
 			}
 		}
 
@@ -837,11 +837,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_cOFINSSTALIQUOTA(this);
+				return OpenAccessEnhancedGet_cOFINSSTALIQUOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_cOFINSSTALIQUOTA(this, value);
+				OpenAccessEnhancedSet_cOFINSSTALIQUOTA(this, value);
 			}
 		}
 
@@ -852,11 +852,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pISCOFINSDIF(this);
+				return OpenAccessEnhancedGet_pISCOFINSDIF(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pISCOFINSDIF(this, value);
+				OpenAccessEnhancedSet_pISCOFINSDIF(this, value);
 			}
 		}
 
@@ -867,11 +867,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aDSEGODFRETEIPI(this);
+				return OpenAccessEnhancedGet_aDSEGODFRETEIPI(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aDSEGODFRETEIPI(this, value);
+				OpenAccessEnhancedSet_aDSEGODFRETEIPI(this, value);
 			}
 		}
 
@@ -882,11 +882,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aDSEGODFRETEICMS(this);
+				return OpenAccessEnhancedGet_aDSEGODFRETEICMS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aDSEGODFRETEICMS(this, value);
+				OpenAccessEnhancedSet_aDSEGODFRETEICMS(this, value);
 			}
 		}
 
@@ -897,11 +897,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_aDCVRSTPCCUSTO(this);
+				return OpenAccessEnhancedGet_aDCVRSTPCCUSTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_aDCVRSTPCCUSTO(this, value);
+				OpenAccessEnhancedSet_aDCVRSTPCCUSTO(this, value);
 			}
 		}
 
@@ -915,11 +915,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_nROCADMS(this);
+				return OpenAccessEnhancedGet_nROCADMS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_nROCADMS(this, value);
+				OpenAccessEnhancedSet_nROCADMS(this, value);
 			}
 		}
 
@@ -930,11 +930,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_tRAVAVENDAFRACIONADA(this);
+				return OpenAccessEnhancedGet_tRAVAVENDAFRACIONADA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tRAVAVENDAFRACIONADA(this, value);
+				OpenAccessEnhancedSet_tRAVAVENDAFRACIONADA(this, value);
 			}
 		}
 
@@ -945,11 +945,11 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_dIFERIDOICMS(this);
+				return OpenAccessEnhancedGet_dIFERIDOICMS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_dIFERIDOICMS(this, value);
+				OpenAccessEnhancedSet_dIFERIDOICMS(this, value);
 			}
 		}
 	}

@@ -27,13 +27,13 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 				// The value is read through the OpenAccess accessor rather than a plain field, so
 				// the ORM can load it on demand and track it. Returning a private field here would
 				// skip that, and the property would go stale after a reload.
-				return this.OpenAccessEnhancedGetnDECVRTOTALPROD(this);
+				return OpenAccessEnhancedGetnDECVRTOTALPROD(this);
 			}
 			set
 			{
 				// Writing through the accessor is what marks the column as changed. A direct field
 				// assignment would not be noticed and would not be saved.
-				this.OpenAccessEnhancedSetnDECVRTOTALPROD(this, value);
+				OpenAccessEnhancedSetnDECVRTOTALPROD(this, value);
 			}
 		}
 		
@@ -47,11 +47,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetnDECVRUNITSERV(this);
+				return OpenAccessEnhancedGetnDECVRUNITSERV(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetnDECVRUNITSERV(this, value);
+				OpenAccessEnhancedSetnDECVRUNITSERV(this, value);
 			}
 		}
 		
@@ -65,11 +65,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetnDECVRTOTALSERV(this);
+				return OpenAccessEnhancedGetnDECVRTOTALSERV(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetnDECVRTOTALSERV(this, value);
+				OpenAccessEnhancedSetnDECVRTOTALSERV(this, value);
 			}
 		}
 		
@@ -85,11 +85,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetpRODMANUTOTIMIZADO(this);
+				return OpenAccessEnhancedGetpRODMANUTOTIMIZADO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetpRODMANUTOTIMIZADO(this, value);
+				OpenAccessEnhancedSetpRODMANUTOTIMIZADO(this, value);
 			}
 		}
 		
@@ -104,11 +104,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetpRODCONOTIMIZADO(this);
+				return OpenAccessEnhancedGetpRODCONOTIMIZADO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetpRODCONOTIMIZADO(this, value);
+				OpenAccessEnhancedSetpRODCONOTIMIZADO(this, value);
 			}
 		}
 		
@@ -123,11 +123,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetfORCLIMANUTOTIMIZADO(this);
+				return OpenAccessEnhancedGetfORCLIMANUTOTIMIZADO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetfORCLIMANUTOTIMIZADO(this, value);
+				OpenAccessEnhancedSetfORCLIMANUTOTIMIZADO(this, value);
 			}
 		}
 		
@@ -138,11 +138,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetfORCLICONOTIMIZADO(this);
+				return OpenAccessEnhancedGetfORCLICONOTIMIZADO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetfORCLICONOTIMIZADO(this, value);
+				OpenAccessEnhancedSetfORCLICONOTIMIZADO(this, value);
 			}
 		}
 		
@@ -157,11 +157,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetpRODCONMOSTRARPC(this);
+				return OpenAccessEnhancedGetpRODCONMOSTRARPC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetpRODCONMOSTRARPC(this, value);
+				OpenAccessEnhancedSetpRODCONMOSTRARPC(this, value);
 			}
 		}
 		
@@ -172,11 +172,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetuTILIZARFORCLICOMIS(this);
+				return OpenAccessEnhancedGetuTILIZARFORCLICOMIS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetuTILIZARFORCLICOMIS(this, value);
+				OpenAccessEnhancedSetuTILIZARFORCLICOMIS(this, value);
 			}
 		}
 		
@@ -187,11 +187,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGeteXPSLFSERVICO(this);
+				return OpenAccessEnhancedGeteXPSLFSERVICO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSeteXPSLFSERVICO(this, value);
+				OpenAccessEnhancedSeteXPSLFSERVICO(this, value);
 			}
 		}
 		
@@ -202,11 +202,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGeteXPSLFPRODUTO(this);
+				return OpenAccessEnhancedGeteXPSLFPRODUTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSeteXPSLFPRODUTO(this, value);
+				OpenAccessEnhancedSeteXPSLFPRODUTO(this, value);
 			}
 		}
 		
@@ -217,11 +217,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGeteXPORTARINVOIC(this);
+				return OpenAccessEnhancedGeteXPORTARINVOIC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSeteXPORTARINVOIC(this, value);
+				OpenAccessEnhancedSeteXPORTARINVOIC(this, value);
 			}
 		}
 		
@@ -236,11 +236,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGettIPOEMPRESA(this);
+				return OpenAccessEnhancedGettIPOEMPRESA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSettIPOEMPRESA(this, value);
+				OpenAccessEnhancedSettIPOEMPRESA(this, value);
 			}
 		}
 		
@@ -255,11 +255,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetsIMPLESNACIONAL(this);
+				return OpenAccessEnhancedGetsIMPLESNACIONAL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetsIMPLESNACIONAL(this, value);
+				OpenAccessEnhancedSetsIMPLESNACIONAL(this, value);
 			}
 		}
 		
@@ -270,11 +270,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetsELTIPODESCSAIDA(this);
+				return OpenAccessEnhancedGetsELTIPODESCSAIDA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetsELTIPODESCSAIDA(this, value);
+				OpenAccessEnhancedSetsELTIPODESCSAIDA(this, value);
 			}
 		}
 		
@@ -290,11 +290,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetnOMERESPONSAVEL(this);
+				return OpenAccessEnhancedGetnOMERESPONSAVEL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetnOMERESPONSAVEL(this, value);
+				OpenAccessEnhancedSetnOMERESPONSAVEL(this, value);
 			}
 		}
 		
@@ -304,11 +304,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGettIPOOPMONTADORACONC(this);
+				return OpenAccessEnhancedGettIPOOPMONTADORACONC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSettIPOOPMONTADORACONC(this, value);
+				OpenAccessEnhancedSettIPOOPMONTADORACONC(this, value);
 			}
 		}
 		
@@ -323,11 +323,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetiESUBSTITUTOTRIB(this);
+				return OpenAccessEnhancedGetiESUBSTITUTOTRIB(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetiESUBSTITUTOTRIB(this, value);
+				OpenAccessEnhancedSetiESUBSTITUTOTRIB(this, value);
 			}
 		}
 		
@@ -342,11 +342,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcNAEFISCAL(this);
+				return OpenAccessEnhancedGetcNAEFISCAL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcNAEFISCAL(this, value);
+				OpenAccessEnhancedSetcNAEFISCAL(this, value);
 			}
 		}
 		
@@ -361,11 +361,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGettRABDIVISAOESTOQUE(this);
+				return OpenAccessEnhancedGettRABDIVISAOESTOQUE(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSettRABDIVISAOESTOQUE(this, value);
+				OpenAccessEnhancedSettRABDIVISAOESTOQUE(this, value);
 			}
 		}
 		
@@ -376,11 +376,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetuSARIMPCOMPLETOPDVSIMPLESNAC(this);
+				return OpenAccessEnhancedGetuSARIMPCOMPLETOPDVSIMPLESNAC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetuSARIMPCOMPLETOPDVSIMPLESNAC(this, value);
+				OpenAccessEnhancedSetuSARIMPCOMPLETOPDVSIMPLESNAC(this, value);
 			}
 		}
 		
@@ -391,11 +391,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetaDFRETEFOBTOTNOTA(this);
+				return OpenAccessEnhancedGetaDFRETEFOBTOTNOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetaDFRETEFOBTOTNOTA(this, value);
+				OpenAccessEnhancedSetaDFRETEFOBTOTNOTA(this, value);
 			}
 		}
 		
@@ -405,11 +405,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGeteSTARQECFCOMERCIALIZADO(this);
+				return OpenAccessEnhancedGeteSTARQECFCOMERCIALIZADO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSeteSTARQECFCOMERCIALIZADO(this, value);
+				OpenAccessEnhancedSeteSTARQECFCOMERCIALIZADO(this, value);
 			}
 		}
 		
@@ -419,11 +419,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGettIPOINFARQECFCOMERCIALIZADO(this);
+				return OpenAccessEnhancedGettIPOINFARQECFCOMERCIALIZADO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSettIPOINFARQECFCOMERCIALIZADO(this, value);
+				OpenAccessEnhancedSettIPOINFARQECFCOMERCIALIZADO(this, value);
 			}
 		}
 		
@@ -434,11 +434,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetvINCULARTRANSPFORNEC(this);
+				return OpenAccessEnhancedGetvINCULARTRANSPFORNEC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetvINCULARTRANSPFORNEC(this, value);
+				OpenAccessEnhancedSetvINCULARTRANSPFORNEC(this, value);
 			}
 		}
 		
@@ -452,11 +452,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcODSUFRAMA(this);
+				return OpenAccessEnhancedGetcODSUFRAMA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcODSUFRAMA(this, value);
+				OpenAccessEnhancedSetcODSUFRAMA(this, value);
 			}
 		}
 		
@@ -471,11 +471,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetmD5CAMPOSALTERADOS(this);
+				return OpenAccessEnhancedGetmD5CAMPOSALTERADOS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetmD5CAMPOSALTERADOS(this, value);
+				OpenAccessEnhancedSetmD5CAMPOSALTERADOS(this, value);
 			}
 		}
 		
@@ -489,11 +489,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGettRANSFDIVESTOTIMIZADO(this);
+				return OpenAccessEnhancedGettRANSFDIVESTOTIMIZADO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSettRANSFDIVESTOTIMIZADO(this, value);
+				OpenAccessEnhancedSettRANSFDIVESTOTIMIZADO(this, value);
 			}
 		}
 		
@@ -503,11 +503,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetpERFILSPEDFISCAL(this);
+				return OpenAccessEnhancedGetpERFILSPEDFISCAL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetpERFILSPEDFISCAL(this, value);
+				OpenAccessEnhancedSetpERFILSPEDFISCAL(this, value);
 			}
 		}
 		
@@ -517,11 +517,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetiNCENTIVADORCULTURAL(this);
+				return OpenAccessEnhancedGetiNCENTIVADORCULTURAL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetiNCENTIVADORCULTURAL(this, value);
+				OpenAccessEnhancedSetiNCENTIVADORCULTURAL(this, value);
 			}
 		}
 		
@@ -535,11 +535,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGettIPOTRIBACORDO(this);
+				return OpenAccessEnhancedGettIPOTRIBACORDO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSettIPOTRIBACORDO(this, value);
+				OpenAccessEnhancedSettIPOTRIBACORDO(this, value);
 			}
 		}
 		
@@ -549,11 +549,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGettIPOTRIBSPED(this);
+				return OpenAccessEnhancedGettIPOTRIBSPED(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSettIPOTRIBSPED(this, value);
+				OpenAccessEnhancedSettIPOTRIBSPED(this, value);
 			}
 		}
 		
@@ -566,11 +566,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetaPROPCREDSPED(this);
+				return OpenAccessEnhancedGetaPROPCREDSPED(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetaPROPCREDSPED(this, value);
+				OpenAccessEnhancedSetaPROPCREDSPED(this, value);
 			}
 		}
 		
@@ -580,11 +580,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetiNCIDTRIBSPED(this);
+				return OpenAccessEnhancedGetiNCIDTRIBSPED(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetiNCIDTRIBSPED(this, value);
+				OpenAccessEnhancedSetiNCIDTRIBSPED(this, value);
 			}
 		}
 		
@@ -594,11 +594,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGettIPOOPEMPSPED(this);
+				return OpenAccessEnhancedGettIPOOPEMPSPED(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSettIPOOPEMPSPED(this, value);
+				OpenAccessEnhancedSettIPOOPEMPSPED(this, value);
 			}
 		}
 		
@@ -608,11 +608,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGettIPOOPVEICSPED(this);
+				return OpenAccessEnhancedGettIPOOPVEICSPED(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSettIPOOPVEICSPED(this, value);
+				OpenAccessEnhancedSettIPOOPVEICSPED(this, value);
 			}
 		}
 		
@@ -623,11 +623,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetsELOCONTIPI(this);
+				return OpenAccessEnhancedGetsELOCONTIPI(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetsELOCONTIPI(this, value);
+				OpenAccessEnhancedSetsELOCONTIPI(this, value);
 			}
 		}
 		
@@ -642,11 +642,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetnATUPESJURSPED(this);
+				return OpenAccessEnhancedGetnATUPESJURSPED(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetnATUPESJURSPED(this, value);
+				OpenAccessEnhancedSetnATUPESJURSPED(this, value);
 			}
 		}
 		
@@ -656,11 +656,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGettIPOCALCPRES(this);
+				return OpenAccessEnhancedGettIPOCALCPRES(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSettIPOCALCPRES(this, value);
+				OpenAccessEnhancedSettIPOCALCPRES(this, value);
 			}
 		}
 		
@@ -674,11 +674,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcREDPRESALIQ(this);
+				return OpenAccessEnhancedGetcREDPRESALIQ(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcREDPRESALIQ(this, value);
+				OpenAccessEnhancedSetcREDPRESALIQ(this, value);
 			}
 		}
 		
@@ -691,11 +691,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetiDPISCOFINS(this);
+				return OpenAccessEnhancedGetiDPISCOFINS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetiDPISCOFINS(this, value);
+				OpenAccessEnhancedSetiDPISCOFINS(this, value);
 			}
 		}
 		
@@ -709,11 +709,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetaLIQUOTASIMPLESNACIONAL(this);
+				return OpenAccessEnhancedGetaLIQUOTASIMPLESNACIONAL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetaLIQUOTASIMPLESNACIONAL(this, value);
+				OpenAccessEnhancedSetaLIQUOTASIMPLESNACIONAL(this, value);
 			}
 		}
 		
@@ -727,11 +727,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetiDPISCOFINSPROD(this);
+				return OpenAccessEnhancedGetiDPISCOFINSPROD(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetiDPISCOFINSPROD(this, value);
+				OpenAccessEnhancedSetiDPISCOFINSPROD(this, value);
 			}
 		}
 		
@@ -745,11 +745,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetiDPISCOFINSSERV(this);
+				return OpenAccessEnhancedGetiDPISCOFINSSERV(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetiDPISCOFINSSERV(this, value);
+				OpenAccessEnhancedSetiDPISCOFINSSERV(this, value);
 			}
 		}
 		
@@ -764,11 +764,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetpISCST(this);
+				return OpenAccessEnhancedGetpISCST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetpISCST(this, value);
+				OpenAccessEnhancedSetpISCST(this, value);
 			}
 		}
 		
@@ -782,11 +782,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetpISALIQUOTA(this);
+				return OpenAccessEnhancedGetpISALIQUOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetpISALIQUOTA(this, value);
+				OpenAccessEnhancedSetpISALIQUOTA(this, value);
 			}
 		}
 		
@@ -800,11 +800,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetpISST(this);
+				return OpenAccessEnhancedGetpISST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetpISST(this, value);
+				OpenAccessEnhancedSetpISST(this, value);
 			}
 		}
 		
@@ -818,11 +818,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcOFINSCST(this);
+				return OpenAccessEnhancedGetcOFINSCST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcOFINSCST(this, value);
+				OpenAccessEnhancedSetcOFINSCST(this, value);
 			}
 		}
 		
@@ -836,11 +836,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcOFINSALIQUOTA(this);
+				return OpenAccessEnhancedGetcOFINSALIQUOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcOFINSALIQUOTA(this, value);
+				OpenAccessEnhancedSetcOFINSALIQUOTA(this, value);
 			}
 		}
 		
@@ -850,11 +850,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcOFINSST(this);
+				return OpenAccessEnhancedGetcOFINSST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcOFINSST(this, value);
+				OpenAccessEnhancedSetcOFINSST(this, value);
 			}
 		}
 		
@@ -868,11 +868,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetpISSTALIQUOTA(this);
+				return OpenAccessEnhancedGetpISSTALIQUOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetpISSTALIQUOTA(this, value);
+				OpenAccessEnhancedSetpISSTALIQUOTA(this, value);
 			}
 		}
 	}

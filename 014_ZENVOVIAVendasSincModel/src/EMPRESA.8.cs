@@ -29,7 +29,7 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             // first. With an inherited count of 0, number 2 reaches case 2 and sends aLIQUOTAISS.
             // With a count of 3, number 5 reaches that same case. A number below the inherited
             // count gives a negative slot and falls through to the default branch.
-            switch(fieldNumber - this.OpenAccessEnhancedInheritedFieldCount)
+            switch(fieldNumber - OpenAccessEnhancedInheritedFieldCount)
             {
                 // Non-nullable value fields, here a char, use the generic ProvidedField with the
                 // field's declared type as the type argument. If a field is changed between char

@@ -262,13 +262,13 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             {
                 // Reads go through the OpenAccess accessor rather than the nEMPRESA field, so the
                 // value may be loaded on demand. Reading the field directly can skip that load.
-                return this.OpenAccessEnhancedGetnEMPRESA(this);
+                return OpenAccessEnhancedGetnEMPRESA(this);
             }
             set
             {
                 // Writes go through the OpenAccess accessor so the change is tracked. Setting the
                 // field directly is not seen when changes are saved.
-                this.OpenAccessEnhancedSetnEMPRESA(this, value);
+                OpenAccessEnhancedSetnEMPRESA(this, value);
             }
         }
         
@@ -283,11 +283,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfIE(this);
+                return OpenAccessEnhancedGetfIE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfIE(this, value);
+                OpenAccessEnhancedSetfIE(this, value);
             }
         }
         
@@ -303,11 +303,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetaLIQUOTAISS(this);
+                return OpenAccessEnhancedGetaLIQUOTAISS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetaLIQUOTAISS(this, value);
+                OpenAccessEnhancedSetaLIQUOTAISS(this, value);
             }
         }
         
@@ -323,11 +323,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfRSOCIAL(this);
+                return OpenAccessEnhancedGetfRSOCIAL(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfRSOCIAL(this, value);
+                OpenAccessEnhancedSetfRSOCIAL(this, value);
             }
         }
         
@@ -341,11 +341,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfENDERECO(this);
+                return OpenAccessEnhancedGetfENDERECO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfENDERECO(this, value);
+                OpenAccessEnhancedSetfENDERECO(this, value);
             }
         }
         
@@ -359,11 +359,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfNUMERO(this);
+                return OpenAccessEnhancedGetfNUMERO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfNUMERO(this, value);
+                OpenAccessEnhancedSetfNUMERO(this, value);
             }
         }
         
@@ -377,11 +377,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfCOMPLEMENTO(this);
+                return OpenAccessEnhancedGetfCOMPLEMENTO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfCOMPLEMENTO(this, value);
+                OpenAccessEnhancedSetfCOMPLEMENTO(this, value);
             }
         }
         
@@ -395,11 +395,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfBAIRRO(this);
+                return OpenAccessEnhancedGetfBAIRRO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfBAIRRO(this, value);
+                OpenAccessEnhancedSetfBAIRRO(this, value);
             }
         }
         
@@ -413,11 +413,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfCEP(this);
+                return OpenAccessEnhancedGetfCEP(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfCEP(this, value);
+                OpenAccessEnhancedSetfCEP(this, value);
             }
         }
         
@@ -432,11 +432,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfCNPJ(this);
+                return OpenAccessEnhancedGetfCNPJ(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfCNPJ(this, value);
+                OpenAccessEnhancedSetfCNPJ(this, value);
             }
         }
         
@@ -451,11 +451,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfTEL1(this);
+                return OpenAccessEnhancedGetfTEL1(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfTEL1(this, value);
+                OpenAccessEnhancedSetfTEL1(this, value);
             }
         }
         
@@ -469,11 +469,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfTEL2(this);
+                return OpenAccessEnhancedGetfTEL2(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfTEL2(this, value);
+                OpenAccessEnhancedSetfTEL2(this, value);
             }
         }
         
@@ -487,11 +487,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfEMAIL(this);
+                return OpenAccessEnhancedGetfEMAIL(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfEMAIL(this, value);
+                OpenAccessEnhancedSetfEMAIL(this, value);
             }
         }
         
@@ -505,11 +505,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfHOMEPAGE(this);
+                return OpenAccessEnhancedGetfHOMEPAGE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfHOMEPAGE(this, value);
+                OpenAccessEnhancedSetfHOMEPAGE(this, value);
             }
         }
         
@@ -524,11 +524,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfLANCCODFOR(this);
+                return OpenAccessEnhancedGetfLANCCODFOR(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfLANCCODFOR(this, value);
+                OpenAccessEnhancedSetfLANCCODFOR(this, value);
             }
         }
         
@@ -542,11 +542,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfINSCMUNICIPAL(this);
+                return OpenAccessEnhancedGetfINSCMUNICIPAL(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfINSCMUNICIPAL(this, value);
+                OpenAccessEnhancedSetfINSCMUNICIPAL(this, value);
             }
         }
         
@@ -562,11 +562,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfPERCJUROS(this);
+                return OpenAccessEnhancedGetfPERCJUROS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfPERCJUROS(this, value);
+                OpenAccessEnhancedSetfPERCJUROS(this, value);
             }
         }
         
@@ -580,11 +580,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfPERCMULTA(this);
+                return OpenAccessEnhancedGetfPERCMULTA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfPERCMULTA(this, value);
+                OpenAccessEnhancedSetfPERCMULTA(this, value);
             }
         }
         
@@ -599,11 +599,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfPERCMAXJUROS(this);
+                return OpenAccessEnhancedGetfPERCMAXJUROS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfPERCMAXJUROS(this, value);
+                OpenAccessEnhancedSetfPERCMAXJUROS(this, value);
             }
         }
         
@@ -617,11 +617,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetoBSERVACOES(this);
+                return OpenAccessEnhancedGetoBSERVACOES(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetoBSERVACOES(this, value);
+                OpenAccessEnhancedSetoBSERVACOES(this, value);
             }
         }
         
@@ -637,11 +637,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfCODCIDADE(this);
+                return OpenAccessEnhancedGetfCODCIDADE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfCODCIDADE(this, value);
+                OpenAccessEnhancedSetfCODCIDADE(this, value);
             }
         }
         
@@ -656,11 +656,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGettIPODESCNFPROD(this);
+                return OpenAccessEnhancedGettIPODESCNFPROD(this);
             }
             set
             {
-                this.OpenAccessEnhancedSettIPODESCNFPROD(this, value);
+                OpenAccessEnhancedSettIPODESCNFPROD(this, value);
             }
         }
         
@@ -674,11 +674,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetaLIQUOTARETFONTE(this);
+                return OpenAccessEnhancedGetaLIQUOTARETFONTE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetaLIQUOTARETFONTE(this, value);
+                OpenAccessEnhancedSetaLIQUOTARETFONTE(this, value);
             }
         }
         
@@ -693,11 +693,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetpERDESCONTO(this);
+                return OpenAccessEnhancedGetpERDESCONTO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetpERDESCONTO(this, value);
+                OpenAccessEnhancedSetpERDESCONTO(this, value);
             }
         }
         
@@ -712,11 +712,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetpERMAXDESCONTO(this);
+                return OpenAccessEnhancedGetpERMAXDESCONTO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetpERMAXDESCONTO(this, value);
+                OpenAccessEnhancedSetpERMAXDESCONTO(this, value);
             }
         }
         
@@ -732,11 +732,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetdIASLIMDESC(this);
+                return OpenAccessEnhancedGetdIASLIMDESC(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetdIASLIMDESC(this, value);
+                OpenAccessEnhancedSetdIASLIMDESC(this, value);
             }
         }
         
@@ -750,11 +750,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetcODALVARA(this);
+                return OpenAccessEnhancedGetcODALVARA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcODALVARA(this, value);
+                OpenAccessEnhancedSetcODALVARA(this, value);
             }
         }
         
@@ -768,11 +768,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetcODREMETENTE(this);
+                return OpenAccessEnhancedGetcODREMETENTE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcODREMETENTE(this, value);
+                OpenAccessEnhancedSetcODREMETENTE(this, value);
             }
         }
         
@@ -787,11 +787,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetgERARBOLETO(this);
+                return OpenAccessEnhancedGetgERARBOLETO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetgERARBOLETO(this, value);
+                OpenAccessEnhancedSetgERARBOLETO(this, value);
             }
         }
         
@@ -806,11 +806,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetcBPREFIXO(this);
+                return OpenAccessEnhancedGetcBPREFIXO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcBPREFIXO(this, value);
+                OpenAccessEnhancedSetcBPREFIXO(this, value);
             }
         }
         
@@ -825,11 +825,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetcBFABRICANTE(this);
+                return OpenAccessEnhancedGetcBFABRICANTE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcBFABRICANTE(this, value);
+                OpenAccessEnhancedSetcBFABRICANTE(this, value);
             }
         }
         
@@ -843,11 +843,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetmULTLINHADESCPRODNF(this);
+                return OpenAccessEnhancedGetmULTLINHADESCPRODNF(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmULTLINHADESCPRODNF(this, value);
+                OpenAccessEnhancedSetmULTLINHADESCPRODNF(this, value);
             }
         }
         
@@ -861,11 +861,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetnRODIASORC(this);
+                return OpenAccessEnhancedGetnRODIASORC(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetnRODIASORC(this, value);
+                OpenAccessEnhancedSetnRODIASORC(this, value);
             }
         }
         
@@ -878,11 +878,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetnRODIASPRODSMOV(this);
+                return OpenAccessEnhancedGetnRODIASPRODSMOV(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetnRODIASPRODSMOV(this, value);
+                OpenAccessEnhancedSetnRODIASPRODSMOV(this, value);
             }
         }
         
@@ -897,11 +897,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetcTRLESTOQUEZERO(this);
+                return OpenAccessEnhancedGetcTRLESTOQUEZERO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcTRLESTOQUEZERO(this, value);
+                OpenAccessEnhancedSetcTRLESTOQUEZERO(this, value);
             }
         }
         
@@ -914,11 +914,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetnRODIASCARENCIA(this);
+                return OpenAccessEnhancedGetnRODIASCARENCIA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetnRODIASCARENCIA(this, value);
+                OpenAccessEnhancedSetnRODIASCARENCIA(this, value);
             }
         }
         
@@ -932,11 +932,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGeteXPCODPRODUTOSLF(this);
+                return OpenAccessEnhancedGeteXPCODPRODUTOSLF(this);
             }
             set
             {
-                this.OpenAccessEnhancedSeteXPCODPRODUTOSLF(this, value);
+                OpenAccessEnhancedSeteXPCODPRODUTOSLF(this, value);
             }
         }
         
@@ -949,11 +949,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetdIASGERCONTRATOS(this);
+                return OpenAccessEnhancedGetdIASGERCONTRATOS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetdIASGERCONTRATOS(this, value);
+                OpenAccessEnhancedSetdIASGERCONTRATOS(this, value);
             }
         }
         
@@ -967,11 +967,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetlIBERARCODBARRA(this);
+                return OpenAccessEnhancedGetlIBERARCODBARRA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetlIBERARCODBARRA(this, value);
+                OpenAccessEnhancedSetlIBERARCODBARRA(this, value);
             }
         }
         
@@ -985,11 +985,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetuTILIZARCODPRODEXTRA(this);
+                return OpenAccessEnhancedGetuTILIZARCODPRODEXTRA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetuTILIZARCODPRODEXTRA(this, value);
+                OpenAccessEnhancedSetuTILIZARCODPRODEXTRA(this, value);
             }
         }
         
@@ -1003,11 +1003,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetcTRLESTORCSAI(this);
+                return OpenAccessEnhancedGetcTRLESTORCSAI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcTRLESTORCSAI(this, value);
+                OpenAccessEnhancedSetcTRLESTORCSAI(this, value);
             }
         }
         
@@ -1021,11 +1021,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetnDECVRUNITPROD(this);
+                return OpenAccessEnhancedGetnDECVRUNITPROD(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetnDECVRUNITPROD(this, value);
+                OpenAccessEnhancedSetnDECVRUNITPROD(this, value);
             }
         }
         

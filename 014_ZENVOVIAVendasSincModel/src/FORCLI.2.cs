@@ -51,13 +51,13 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// ORM can track and load the value; keep the property virtual and keep this call.
 			get
 			{
-				return this.OpenAccessEnhancedGetcOBRTEL(this);
+				return OpenAccessEnhancedGetcOBRTEL(this);
 			}
 			// Values longer than 11 characters break the StringLength(11) rule and will not fit
 			// the VARCHAR(11) column; null is allowed.
 			set
 			{
-				this.OpenAccessEnhancedSetcOBRTEL(this, value);
+				OpenAccessEnhancedSetcOBRTEL(this, value);
 			}
 		}
 		#endregion
@@ -88,13 +88,13 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// StringLength(6).
 			get
 			{
-				return this.OpenAccessEnhancedGetcOBRCODCIDADE(this);
+				return OpenAccessEnhancedGetcOBRCODCIDADE(this);
 			}
 			// Writing through the enhanced setter lets the ORM mark the field as changed;
 			// assigning a backing field directly would not be persisted.
 			set
 			{
-				this.OpenAccessEnhancedSetcOBRCODCIDADE(this, value);
+				OpenAccessEnhancedSetcOBRCODCIDADE(this, value);
 			}
 		}
 		#endregion
@@ -124,11 +124,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// ENTENDERECO holds up to 60 characters; null is allowed.
 			get
 			{
-				return this.OpenAccessEnhancedGeteNTENDERECO(this);
+				return OpenAccessEnhancedGeteNTENDERECO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSeteNTENDERECO(this, value);
+				OpenAccessEnhancedSeteNTENDERECO(this, value);
 			}
 		}
 		#endregion
@@ -159,11 +159,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// zeros or letters are kept as typed.
 			get
 			{
-				return this.OpenAccessEnhancedGeteNTNUMERO(this);
+				return OpenAccessEnhancedGeteNTNUMERO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSeteNTNUMERO(this, value);
+				OpenAccessEnhancedSeteNTNUMERO(this, value);
 			}
 		}
 		#endregion
@@ -193,11 +193,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// ENTCOMPLEMENTO is nullable and capped at 30 characters.
 			get
 			{
-				return this.OpenAccessEnhancedGeteNTCOMPLEMENTO(this);
+				return OpenAccessEnhancedGeteNTCOMPLEMENTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSeteNTCOMPLEMENTO(this, value);
+				OpenAccessEnhancedSeteNTCOMPLEMENTO(this, value);
 			}
 		}
 		#endregion
@@ -227,11 +227,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// ENTBAIRRO is nullable and capped at 30 characters.
 			get
 			{
-				return this.OpenAccessEnhancedGeteNTBAIRRO(this);
+				return OpenAccessEnhancedGeteNTBAIRRO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSeteNTBAIRRO(this, value);
+				OpenAccessEnhancedSeteNTBAIRRO(this, value);
 			}
 		}
 		#endregion
@@ -262,11 +262,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// limit.
 			get
 			{
-				return this.OpenAccessEnhancedGeteNTCEP(this);
+				return OpenAccessEnhancedGeteNTCEP(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSeteNTCEP(this, value);
+				OpenAccessEnhancedSeteNTCEP(this, value);
 			}
 		}
 		#endregion
@@ -296,11 +296,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// ENTTEL has the same 11-character cap as COBRTEL.
 			get
 			{
-				return this.OpenAccessEnhancedGeteNTTEL(this);
+				return OpenAccessEnhancedGeteNTTEL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSeteNTTEL(this, value);
+				OpenAccessEnhancedSeteNTTEL(this, value);
 			}
 		}
 		#endregion
@@ -331,11 +331,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// can be copied into each other without truncation.
 			get
 			{
-				return this.OpenAccessEnhancedGeteNTCODCIDADE(this);
+				return OpenAccessEnhancedGeteNTCODCIDADE(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSeteNTCODCIDADE(this, value);
+				OpenAccessEnhancedSeteNTCODCIDADE(this, value);
 			}
 		}
 		#endregion
@@ -365,11 +365,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// distinct from zero.
 			get
 			{
-				return this.OpenAccessEnhancedGetnRODIASCARENCIA(this);
+				return OpenAccessEnhancedGetnRODIASCARENCIA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetnRODIASCARENCIA(this, value);
+				OpenAccessEnhancedSetnRODIASCARENCIA(this, value);
 			}
 		}
 		#endregion
@@ -400,13 +400,13 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// '\0' is what gets written.
 			get
 			{
-				return this.OpenAccessEnhancedGettRAVARFORCLI(this);
+				return OpenAccessEnhancedGettRAVARFORCLI(this);
 			}
 			// Only one character fits the VARCHAR(1) column; as AnsiChar, characters outside the
 			// database code page may not round-trip.
 			set
 			{
-				this.OpenAccessEnhancedSettRAVARFORCLI(this, value);
+				OpenAccessEnhancedSettRAVARFORCLI(this, value);
 			}
 		}
 		#endregion
@@ -435,11 +435,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// IDPORTADOR is a nullable INTEGER; null is a valid state.
 			get
 			{
-				return this.OpenAccessEnhancedGetiDPORTADOR(this);
+				return OpenAccessEnhancedGetiDPORTADOR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetiDPORTADOR(this, value);
+				OpenAccessEnhancedSetiDPORTADOR(this, value);
 			}
 		}
 		#endregion
@@ -470,11 +470,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// defaults to '\0' when unset.
 			get
 			{
-				return this.OpenAccessEnhancedGetrETEMISS(this);
+				return OpenAccessEnhancedGetrETEMISS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetrETEMISS(this, value);
+				OpenAccessEnhancedSetrETEMISS(this, value);
 			}
 		}
 		#endregion
@@ -505,13 +505,13 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// 999.99 is the largest value and 12.345 loses its last digit.
 			get
 			{
-				return this.OpenAccessEnhancedGetpERCCOMIS(this);
+				return OpenAccessEnhancedGetpERCCOMIS(this);
 			}
 			// The property is a non-nullable decimal, so a new record stores 0.00 unless this is
 			// set.
 			set
 			{
-				this.OpenAccessEnhancedSetpERCCOMIS(this, value);
+				OpenAccessEnhancedSetpERCCOMIS(this, value);
 			}
 		}
 		#endregion
@@ -540,11 +540,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// IDGRUPO is a nullable INTEGER.
 			get
 			{
-				return this.OpenAccessEnhancedGetiDGRUPO(this);
+				return OpenAccessEnhancedGetiDGRUPO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetiDGRUPO(this, value);
+				OpenAccessEnhancedSetiDGRUPO(this, value);
 			}
 		}
 		#endregion
@@ -574,11 +574,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// CALCIPIPROD is a required one-character flag with no null state; unset means '\0'.
 			get
 			{
-				return this.OpenAccessEnhancedGetcALCIPIPROD(this);
+				return OpenAccessEnhancedGetcALCIPIPROD(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcALCIPIPROD(this, value);
+				OpenAccessEnhancedSetcALCIPIPROD(this, value);
 			}
 		}
 		#endregion
@@ -609,11 +609,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// given day reads back as midnight of that day.
 			get
 			{
-				return this.OpenAccessEnhancedGetdTEXPORTACAO(this);
+				return OpenAccessEnhancedGetdTEXPORTACAO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetdTEXPORTACAO(this, value);
+				OpenAccessEnhancedSetdTEXPORTACAO(this, value);
 			}
 		}
 		#endregion
@@ -643,11 +643,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// ADCIPIBASEICMS is a required one-character flag; unset means '\0'.
 			get
 			{
-				return this.OpenAccessEnhancedGetaDCIPIBASEICMS(this);
+				return OpenAccessEnhancedGetaDCIPIBASEICMS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetaDCIPIBASEICMS(this, value);
+				OpenAccessEnhancedSetaDCIPIBASEICMS(this, value);
 			}
 		}
 		#endregion
@@ -677,11 +677,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// CODAUXILIAR is nullable text capped at 20 characters.
 			get
 			{
-				return this.OpenAccessEnhancedGetcODAUXILIAR(this);
+				return OpenAccessEnhancedGetcODAUXILIAR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcODAUXILIAR(this, value);
+				OpenAccessEnhancedSetcODAUXILIAR(this, value);
 			}
 		}
 		#endregion
@@ -711,11 +711,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// ALIQZEROICMSSAIDAS is text, not a number, capped at 10 characters.
 			get
 			{
-				return this.OpenAccessEnhancedGetaLIQZEROICMSSAIDAS(this);
+				return OpenAccessEnhancedGetaLIQZEROICMSSAIDAS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetaLIQZEROICMSSAIDAS(this, value);
+				OpenAccessEnhancedSetaLIQZEROICMSSAIDAS(this, value);
 			}
 		}
 		#endregion
@@ -745,11 +745,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// TARE allows up to 200 characters, the widest text column in this record.
 			get
 			{
-				return this.OpenAccessEnhancedGettARE(this);
+				return OpenAccessEnhancedGettARE(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSettARE(this, value);
+				OpenAccessEnhancedSettARE(this, value);
 			}
 		}
 		#endregion
@@ -779,11 +779,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// NOMEFANTASIA is nullable and capped at 60 characters.
 			get
 			{
-				return this.OpenAccessEnhancedGetnOMEFANTASIA(this);
+				return OpenAccessEnhancedGetnOMEFANTASIA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetnOMEFANTASIA(this, value);
+				OpenAccessEnhancedSetnOMEFANTASIA(this, value);
 			}
 		}
 		#endregion
@@ -813,11 +813,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// RG is nullable text capped at 20 characters.
 			get
 			{
-				return this.OpenAccessEnhancedGetrG(this);
+				return OpenAccessEnhancedGetrG(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetrG(this, value);
+				OpenAccessEnhancedSetrG(this, value);
 			}
 		}
 		#endregion
@@ -847,11 +847,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// RGORGAOEXP is nullable and capped at 10 characters.
 			get
 			{
-				return this.OpenAccessEnhancedGetrGORGAOEXP(this);
+				return OpenAccessEnhancedGetrGORGAOEXP(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetrGORGAOEXP(this, value);
+				OpenAccessEnhancedSetrGORGAOEXP(this, value);
 			}
 		}
 		#endregion
@@ -881,11 +881,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// INSCMUNICIPAL is nullable and capped at 14 characters.
 			get
 			{
-				return this.OpenAccessEnhancedGetiNSCMUNICIPAL(this);
+				return OpenAccessEnhancedGetiNSCMUNICIPAL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetiNSCMUNICIPAL(this, value);
+				OpenAccessEnhancedSetiNSCMUNICIPAL(this, value);
 			}
 		}
 		#endregion
@@ -915,11 +915,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// CRF is nullable and capped at 30 characters.
 			get
 			{
-				return this.OpenAccessEnhancedGetcRF(this);
+				return OpenAccessEnhancedGetcRF(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcRF(this, value);
+				OpenAccessEnhancedSetcRF(this, value);
 			}
 		}
 		#endregion
@@ -949,11 +949,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// VALIDADECRF is DATE only; the time part is dropped on save.
 			get
 			{
-				return this.OpenAccessEnhancedGetvALIDADECRF(this);
+				return OpenAccessEnhancedGetvALIDADECRF(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetvALIDADECRF(this, value);
+				OpenAccessEnhancedSetvALIDADECRF(this, value);
 			}
 		}
 		#endregion
@@ -983,11 +983,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// IESUBSTITUTOTRIB is capped at 14 characters, the same as INSCMUNICIPAL.
 			get
 			{
-				return this.OpenAccessEnhancedGetiESUBSTITUTOTRIB(this);
+				return OpenAccessEnhancedGetiESUBSTITUTOTRIB(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetiESUBSTITUTOTRIB(this, value);
+				OpenAccessEnhancedSetiESUBSTITUTOTRIB(this, value);
 			}
 		}
 		#endregion
@@ -1018,11 +1018,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// the same as 0.
 			get
 			{
-				return this.OpenAccessEnhancedGetlIMITEDECREDITO(this);
+				return OpenAccessEnhancedGetlIMITEDECREDITO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetlIMITEDECREDITO(this, value);
+				OpenAccessEnhancedSetlIMITEDECREDITO(this, value);
 			}
 		}
 		#endregion
@@ -1052,11 +1052,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// NUMLICENCAANVISA is nullable and capped at 30 characters.
 			get
 			{
-				return this.OpenAccessEnhancedGetnUMLICENCAANVISA(this);
+				return OpenAccessEnhancedGetnUMLICENCAANVISA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetnUMLICENCAANVISA(this, value);
+				OpenAccessEnhancedSetnUMLICENCAANVISA(this, value);
 			}
 		}
 		#endregion
@@ -1086,11 +1086,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// VALIDADEANVISA is DATE only; the time part is not stored.
 			get
 			{
-				return this.OpenAccessEnhancedGetvALIDADEANVISA(this);
+				return OpenAccessEnhancedGetvALIDADEANVISA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetvALIDADEANVISA(this, value);
+				OpenAccessEnhancedSetvALIDADEANVISA(this, value);
 			}
 		}
 		#endregion
@@ -1119,11 +1119,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// SEQROTA is a nullable INTEGER.
 			get
 			{
-				return this.OpenAccessEnhancedGetsEQROTA(this);
+				return OpenAccessEnhancedGetsEQROTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetsEQROTA(this, value);
+				OpenAccessEnhancedSetsEQROTA(this, value);
 			}
 		}
 		#endregion
@@ -1154,11 +1154,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// nothing here keeps the two consistent.
 			get
 			{
-				return this.OpenAccessEnhancedGetdTTRAVAFORCLI(this);
+				return OpenAccessEnhancedGetdTTRAVAFORCLI(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetdTTRAVAFORCLI(this, value);
+				OpenAccessEnhancedSetdTTRAVAFORCLI(this, value);
 			}
 		}
 		#endregion
@@ -1188,11 +1188,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// ENDERECODEREFERENCIA is capped at 60 characters, like ENTENDERECO.
 			get
 			{
-				return this.OpenAccessEnhancedGeteNDERECODEREFERENCIA(this);
+				return OpenAccessEnhancedGeteNDERECODEREFERENCIA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSeteNDERECODEREFERENCIA(this, value);
+				OpenAccessEnhancedSeteNDERECODEREFERENCIA(this, value);
 			}
 		}
 		#endregion
@@ -1222,11 +1222,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// NAOEXIBIRINFOFINANCEIRA is a required one-character flag; unset means '\0'.
 			get
 			{
-				return this.OpenAccessEnhancedGetnAOEXIBIRINFOFINANCEIRA(this);
+				return OpenAccessEnhancedGetnAOEXIBIRINFOFINANCEIRA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetnAOEXIBIRINFOFINANCEIRA(this, value);
+				OpenAccessEnhancedSetnAOEXIBIRINFOFINANCEIRA(this, value);
 			}
 		}
 		#endregion
@@ -1256,11 +1256,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// separate state from any character.
 			get
 			{
-				return this.OpenAccessEnhancedGetiMPRIMIRENDENTOBSCOMPNOTA(this);
+				return OpenAccessEnhancedGetiMPRIMIRENDENTOBSCOMPNOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetiMPRIMIRENDENTOBSCOMPNOTA(this, value);
+				OpenAccessEnhancedSetiMPRIMIRENDENTOBSCOMPNOTA(this, value);
 			}
 		}
 		#endregion
@@ -1289,11 +1289,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// This is a nullable one-character flag; null is stored as database NULL.
 			get
 			{
-				return this.OpenAccessEnhancedGetiMPRIMIRENDCOBOBSCOMPNOTA(this);
+				return OpenAccessEnhancedGetiMPRIMIRENDCOBOBSCOMPNOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetiMPRIMIRENDCOBOBSCOMPNOTA(this, value);
+				OpenAccessEnhancedSetiMPRIMIRENDCOBOBSCOMPNOTA(this, value);
 			}
 		}
 		#endregion
@@ -1323,11 +1323,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// ID is a non-nullable BIGINT; a new instance holds 0 until it is assigned.
 			get
 			{
-				return this.OpenAccessEnhancedGetiD(this);
+				return OpenAccessEnhancedGetiD(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetiD(this, value);
+				OpenAccessEnhancedSetiD(this, value);
 			}
 		}
 		#endregion
@@ -1356,11 +1356,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// NSEQTRANSPORTADORAS is a nullable INTEGER.
 			get
 			{
-				return this.OpenAccessEnhancedGetnSEQTRANSPORTADORAS(this);
+				return OpenAccessEnhancedGetnSEQTRANSPORTADORAS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetnSEQTRANSPORTADORAS(this, value);
+				OpenAccessEnhancedSetnSEQTRANSPORTADORAS(this, value);
 			}
 		}
 		#endregion
@@ -1389,11 +1389,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// RESERVAUTDAV is a nullable one-character flag.
 			get
 			{
-				return this.OpenAccessEnhancedGetrESERVAUTDAV(this);
+				return OpenAccessEnhancedGetrESERVAUTDAV(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetrESERVAUTDAV(this, value);
+				OpenAccessEnhancedSetrESERVAUTDAV(this, value);
 			}
 		}
 		#endregion
@@ -1424,11 +1424,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// StringLength(33) and will not fit the column.
 			get
 			{
-				return this.OpenAccessEnhancedGetmD5CAMPOSALTERADOS(this);
+				return OpenAccessEnhancedGetmD5CAMPOSALTERADOS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetmD5CAMPOSALTERADOS(this, value);
+				OpenAccessEnhancedSetmD5CAMPOSALTERADOS(this, value);
 			}
 		}
 		#endregion
@@ -1460,13 +1460,13 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// HORAALTERACAO.
 			get
 			{
-				return this.OpenAccessEnhancedGetdTALTERACAO(this);
+				return OpenAccessEnhancedGetdTALTERACAO(this);
 			}
 			// The property is non-nullable, so an unset value is DateTime.MinValue, which the
 			// database may reject or store as an out-of-range date.
 			set
 			{
-				this.OpenAccessEnhancedSetdTALTERACAO(this, value);
+				OpenAccessEnhancedSetdTALTERACAO(this, value);
 			}
 		}
 		#endregion
@@ -1495,11 +1495,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// FNSEQTRANSPORTADORAS is a nullable INTEGER and is separate from NSEQTRANSPORTADORAS.
 			get
 			{
-				return this.OpenAccessEnhancedGetfNSEQTRANSPORTADORAS(this);
+				return OpenAccessEnhancedGetfNSEQTRANSPORTADORAS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetfNSEQTRANSPORTADORAS(this, value);
+				OpenAccessEnhancedSetfNSEQTRANSPORTADORAS(this, value);
 			}
 		}
 		#endregion
@@ -1530,11 +1530,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// itself.
 			get
 			{
-				return this.OpenAccessEnhancedGetfPLACAVEIC1(this);
+				return OpenAccessEnhancedGetfPLACAVEIC1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetfPLACAVEIC1(this, value);
+				OpenAccessEnhancedSetfPLACAVEIC1(this, value);
 			}
 		}
 		#endregion
@@ -1564,11 +1564,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// FPLACAVEIC2 has the same 7-character cap as FPLACAVEIC1.
 			get
 			{
-				return this.OpenAccessEnhancedGetfPLACAVEIC2(this);
+				return OpenAccessEnhancedGetfPLACAVEIC2(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetfPLACAVEIC2(this, value);
+				OpenAccessEnhancedSetfPLACAVEIC2(this, value);
 			}
 		}
 		#endregion
@@ -1597,11 +1597,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// FIDMOTORISTA is a nullable BIGINT, the same width as ID.
 			get
 			{
-				return this.OpenAccessEnhancedGetfIDMOTORISTA(this);
+				return OpenAccessEnhancedGetfIDMOTORISTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetfIDMOTORISTA(this, value);
+				OpenAccessEnhancedSetfIDMOTORISTA(this, value);
 			}
 		}
 		#endregion
@@ -1630,11 +1630,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// IDCRECEBERCONDRECPADRAO is a nullable INTEGER.
 			get
 			{
-				return this.OpenAccessEnhancedGetiDCRECEBERCONDRECPADRAO(this);
+				return OpenAccessEnhancedGetiDCRECEBERCONDRECPADRAO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetiDCRECEBERCONDRECPADRAO(this, value);
+				OpenAccessEnhancedSetiDCRECEBERCONDRECPADRAO(this, value);
 			}
 		}
 		#endregion
@@ -1666,13 +1666,13 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// of the DateTime is ignored and comes back however the provider fills it.
 			get
 			{
-				return this.OpenAccessEnhancedGethORAALTERACAO(this);
+				return OpenAccessEnhancedGethORAALTERACAO(this);
 			}
 			// To get a full change moment, combine this value with DTALTERACAO, for example the
 			// date from DTALTERACAO plus the TimeOfDay from this property.
 			set
 			{
-				this.OpenAccessEnhancedSethORAALTERACAO(this, value);
+				OpenAccessEnhancedSethORAALTERACAO(this, value);
 			}
 		}
 		#endregion
@@ -1702,11 +1702,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// ENVIARDANFENFE is a required one-character flag; unset means '\0'.
 			get
 			{
-				return this.OpenAccessEnhancedGeteNVIARDANFENFE(this);
+				return OpenAccessEnhancedGeteNVIARDANFENFE(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSeteNVIARDANFENFE(this, value);
+				OpenAccessEnhancedSeteNVIARDANFENFE(this, value);
 			}
 		}
 		#endregion
@@ -1735,11 +1735,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// RETEMIMPOSTOSSERVICOS is a nullable one-character flag.
 			get
 			{
-				return this.OpenAccessEnhancedGetrETEMIMPOSTOSSERVICOS(this);
+				return OpenAccessEnhancedGetrETEMIMPOSTOSSERVICOS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetrETEMIMPOSTOSSERVICOS(this, value);
+				OpenAccessEnhancedSetrETEMIMPOSTOSSERVICOS(this, value);
 			}
 		}
 		#endregion

@@ -269,7 +269,7 @@ namespace ZENVOVIA.Vendas.Sinc.Model
       // follow the alphabetical order of the field names and are the same numbers hardcoded in the
       // accessors. Inserting or removing a case shifts every later slot, and the accessors must be
       // changed to match.
-      switch (fieldNumber - this.OpenAccessEnhancedInheritedFieldCount)
+      switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
       {
         // Non-nullable char fields use ReplacingField<char>. Nullable ones, as in cases 60, 61, 81
         // and 82, use ReplacingNullableField<System.Char>. The method chosen must follow the

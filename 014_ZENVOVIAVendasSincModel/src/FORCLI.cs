@@ -190,7 +190,7 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             {
                 // The key is read through the same helper path as the other columns, so an
                 // instance managed by the ORM gets its key value through the state manager.
-                return this.OpenAccessEnhancedGetnEMPRESA(this);
+                return OpenAccessEnhancedGetnEMPRESA(this);
             }
             // Setters go through OpenAccessEnhancedSet helpers, which pass both the instance and
             // the new value. This lets the ORM see the assignment. The class uses
@@ -200,7 +200,7 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             {
                 // This changes part of the composite primary key. The new value must stay within 3
                 // characters and must not collide with another row's NEMPRESA and NFORCLI pair.
-                this.OpenAccessEnhancedSetnEMPRESA(this, value);
+                OpenAccessEnhancedSetnEMPRESA(this, value);
             }
         }
         
@@ -217,13 +217,13 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             {
                 // The key number is read through the helper like every other column. Both key
                 // parts are needed to identify one record.
-                return this.OpenAccessEnhancedGetnFORCLI(this);
+                return OpenAccessEnhancedGetnFORCLI(this);
             }
             set
             {
                 // Assigning a number already used by another record of the same company produces a
                 // duplicate composite key.
-                this.OpenAccessEnhancedSetnFORCLI(this, value);
+                OpenAccessEnhancedSetnFORCLI(this, value);
             }
         }
         
@@ -241,11 +241,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
                 // RSOCIAL is required and non-nullable, with a 60-character limit. For a string,
                 // Required rejects null and also rejects an empty string by default in
                 // DataAnnotations.
-                return this.OpenAccessEnhancedGetrSOCIAL(this);
+                return OpenAccessEnhancedGetrSOCIAL(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrSOCIAL(this, value);
+                OpenAccessEnhancedSetrSOCIAL(this, value);
             }
         }
         
@@ -261,11 +261,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             {
                 // TIPO is a single character. Required never rejects a char, so the setter accepts
                 // any char, including '\0'.
-                return this.OpenAccessEnhancedGettIPO(this);
+                return OpenAccessEnhancedGettIPO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSettIPO(this, value);
+                OpenAccessEnhancedSettIPO(this, value);
             }
         }
         
@@ -279,13 +279,13 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetiE(this);
+                return OpenAccessEnhancedGetiE(this);
             }
             set
             {
                 // IE is nullable and limited to 20 characters. The database column and the
                 // StringLength check both enforce that length.
-                this.OpenAccessEnhancedSetiE(this, value);
+                OpenAccessEnhancedSetiE(this, value);
             }
         }
         
@@ -299,11 +299,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGeteNDERECO(this);
+                return OpenAccessEnhancedGeteNDERECO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSeteNDERECO(this, value);
+                OpenAccessEnhancedSeteNDERECO(this, value);
             }
         }
         
@@ -317,13 +317,13 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetnUMERO(this);
+                return OpenAccessEnhancedGetnUMERO(this);
             }
             set
             {
                 // NUMERO allows 12 characters, but COBRNUMERO allows only 5. Copying this value
                 // into the billing number can therefore exceed that column.
-                this.OpenAccessEnhancedSetnUMERO(this, value);
+                OpenAccessEnhancedSetnUMERO(this, value);
             }
         }
         
@@ -337,11 +337,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetcOMPLEMENTO(this);
+                return OpenAccessEnhancedGetcOMPLEMENTO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcOMPLEMENTO(this, value);
+                OpenAccessEnhancedSetcOMPLEMENTO(this, value);
             }
         }
         
@@ -355,13 +355,13 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetbAIRRO(this);
+                return OpenAccessEnhancedGetbAIRRO(this);
             }
             set
             {
                 // BAIRRO allows 60 characters, but COBRBAIRRO allows only 30. A neighbourhood name
                 // longer than 30 characters fits here but not in the billing address.
-                this.OpenAccessEnhancedSetbAIRRO(this, value);
+                OpenAccessEnhancedSetbAIRRO(this, value);
             }
         }
         
@@ -378,11 +378,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
                 // CEP allows exactly 8 characters, which holds the eight digits of a Brazilian
                 // postal code without the hyphen. The punctuated form 00000-000 has 9 characters
                 // and exceeds the column.
-                return this.OpenAccessEnhancedGetcEP(this);
+                return OpenAccessEnhancedGetcEP(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcEP(this, value);
+                OpenAccessEnhancedSetcEP(this, value);
             }
         }
         
@@ -398,11 +398,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             {
                 // The phone columns allow 11 characters. That fits a 2-digit area code plus a
                 // 9-digit number only as bare digits, with no parentheses, spaces or dashes.
-                return this.OpenAccessEnhancedGettEL1(this);
+                return OpenAccessEnhancedGettEL1(this);
             }
             set
             {
-                this.OpenAccessEnhancedSettEL1(this, value);
+                OpenAccessEnhancedSettEL1(this, value);
             }
         }
         
@@ -416,11 +416,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGettEL2(this);
+                return OpenAccessEnhancedGettEL2(this);
             }
             set
             {
-                this.OpenAccessEnhancedSettEL2(this, value);
+                OpenAccessEnhancedSettEL2(this, value);
             }
         }
         
@@ -434,11 +434,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetcELULAR(this);
+                return OpenAccessEnhancedGetcELULAR(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcELULAR(this, value);
+                OpenAccessEnhancedSetcELULAR(this, value);
             }
         }
         
@@ -452,11 +452,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfAX(this);
+                return OpenAccessEnhancedGetfAX(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfAX(this, value);
+                OpenAccessEnhancedSetfAX(this, value);
             }
         }
         
@@ -470,11 +470,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGethOMEPAGE(this);
+                return OpenAccessEnhancedGethOMEPAGE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSethOMEPAGE(this, value);
+                OpenAccessEnhancedSethOMEPAGE(this, value);
             }
         }
         
@@ -488,11 +488,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGeteMAIL(this);
+                return OpenAccessEnhancedGeteMAIL(this);
             }
             set
             {
-                this.OpenAccessEnhancedSeteMAIL(this, value);
+                OpenAccessEnhancedSeteMAIL(this, value);
             }
         }
         
@@ -506,11 +506,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetcONTATO(this);
+                return OpenAccessEnhancedGetcONTATO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcONTATO(this, value);
+                OpenAccessEnhancedSetcONTATO(this, value);
             }
         }
         
@@ -526,11 +526,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             {
                 // CNPJ allows 18 characters, the exact length of the punctuated form
                 // 00.000.000/0000-00, which is 14 digits plus 4 separators. Bare digits also fit.
-                return this.OpenAccessEnhancedGetcNPJ(this);
+                return OpenAccessEnhancedGetcNPJ(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcNPJ(this, value);
+                OpenAccessEnhancedSetcNPJ(this, value);
             }
         }
         
@@ -544,11 +544,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfNOMEPAI(this);
+                return OpenAccessEnhancedGetfNOMEPAI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfNOMEPAI(this, value);
+                OpenAccessEnhancedSetfNOMEPAI(this, value);
             }
         }
         
@@ -562,11 +562,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfNOMEMAE(this);
+                return OpenAccessEnhancedGetfNOMEMAE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfNOMEMAE(this, value);
+                OpenAccessEnhancedSetfNOMEMAE(this, value);
             }
         }
         
@@ -580,11 +580,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfCONJUGE(this);
+                return OpenAccessEnhancedGetfCONJUGE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfCONJUGE(this, value);
+                OpenAccessEnhancedSetfCONJUGE(this, value);
             }
         }
         
@@ -598,11 +598,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfPROFISSAO(this);
+                return OpenAccessEnhancedGetfPROFISSAO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfPROFISSAO(this, value);
+                OpenAccessEnhancedSetfPROFISSAO(this, value);
             }
         }
         
@@ -616,11 +616,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfNATURALIDADE(this);
+                return OpenAccessEnhancedGetfNATURALIDADE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfNATURALIDADE(this, value);
+                OpenAccessEnhancedSetfNATURALIDADE(this, value);
             }
         }
         
@@ -634,13 +634,13 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfDTNASCIMENTO(this);
+                return OpenAccessEnhancedGetfDTNASCIMENTO(this);
             }
             set
             {
                 // The birth date maps to a DATE column, so any time of day assigned here is not
                 // kept.
-                this.OpenAccessEnhancedSetfDTNASCIMENTO(this, value);
+                OpenAccessEnhancedSetfDTNASCIMENTO(this, value);
             }
         }
         
@@ -654,11 +654,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetfDTCADASTRO(this);
+                return OpenAccessEnhancedGetfDTCADASTRO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfDTCADASTRO(this, value);
+                OpenAccessEnhancedSetfDTCADASTRO(this, value);
             }
         }
         
@@ -674,11 +674,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             {
                 // FOBSERVACOES is the widest text column in the class, at 3000 characters. The
                 // StringLength check matches the column length.
-                return this.OpenAccessEnhancedGetfOBSERVACOES(this);
+                return OpenAccessEnhancedGetfOBSERVACOES(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfOBSERVACOES(this, value);
+                OpenAccessEnhancedSetfOBSERVACOES(this, value);
             }
         }
         
@@ -696,11 +696,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
                 // CODCIDADE is required and, unlike the address fields around it, its column is
                 // not nullable. A record without a city code fails validation and cannot be stored
                 // with a null value.
-                return this.OpenAccessEnhancedGetcODCIDADE(this);
+                return OpenAccessEnhancedGetcODCIDADE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcODCIDADE(this, value);
+                OpenAccessEnhancedSetcODCIDADE(this, value);
             }
         }
         
@@ -717,11 +717,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
                 // OPTSIMPLES, UTILIZARPRODFORNEC and GERACREDICMS are marked S/N in their
                 // summaries. Neither the attributes nor the setters restrict the char to those two
                 // letters.
-                return this.OpenAccessEnhancedGetoPTSIMPLES(this);
+                return OpenAccessEnhancedGetoPTSIMPLES(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetoPTSIMPLES(this, value);
+                OpenAccessEnhancedSetoPTSIMPLES(this, value);
             }
         }
         
@@ -735,11 +735,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetuTILIZARPRODFORNEC(this);
+                return OpenAccessEnhancedGetuTILIZARPRODFORNEC(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetuTILIZARPRODFORNEC(this, value);
+                OpenAccessEnhancedSetuTILIZARPRODFORNEC(this, value);
             }
         }
         
@@ -755,11 +755,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             {
                 // Values are written to NUMERIC with scale 3, so the quantity keeps at most three
                 // decimal places in the database.
-                return this.OpenAccessEnhancedGetqTDPADCOMPRA(this);
+                return OpenAccessEnhancedGetqTDPADCOMPRA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetqTDPADCOMPRA(this, value);
+                OpenAccessEnhancedSetqTDPADCOMPRA(this, value);
             }
         }
         
@@ -775,11 +775,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             {
                 // This follows the same NUMERIC(15,3) rule as QTDPADCOMPRA, with a maximum of
                 // 999999999999.999.
-                return this.OpenAccessEnhancedGetqTDPADVENDA(this);
+                return OpenAccessEnhancedGetqTDPADVENDA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetqTDPADVENDA(this, value);
+                OpenAccessEnhancedSetqTDPADVENDA(this, value);
             }
         }
         
@@ -793,11 +793,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetcODALVARA(this);
+                return OpenAccessEnhancedGetcODALVARA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcODALVARA(this, value);
+                OpenAccessEnhancedSetcODALVARA(this, value);
             }
         }
         
@@ -811,11 +811,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetgERACREDICMS(this);
+                return OpenAccessEnhancedGetgERACREDICMS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetgERACREDICMS(this, value);
+                OpenAccessEnhancedSetgERACREDICMS(this, value);
             }
         }
         
@@ -829,11 +829,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetcODSUFRAMA(this);
+                return OpenAccessEnhancedGetcODSUFRAMA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcODSUFRAMA(this, value);
+                OpenAccessEnhancedSetcODSUFRAMA(this, value);
             }
         }
         
@@ -849,11 +849,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             {
                 // DTALVARA is nullable, and null means no date is recorded. It is a DATE column,
                 // so any time part is not kept.
-                return this.OpenAccessEnhancedGetdTALVARA(this);
+                return OpenAccessEnhancedGetdTALVARA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetdTALVARA(this, value);
+                OpenAccessEnhancedSetdTALVARA(this, value);
             }
         }
         
@@ -869,11 +869,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             {
                 // NDIASPARCELA is a non-nullable int, and Required never rejects it. An unset
                 // value is saved as 0 rather than as missing.
-                return this.OpenAccessEnhancedGetnDIASPARCELA(this);
+                return OpenAccessEnhancedGetnDIASPARCELA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetnDIASPARCELA(this, value);
+                OpenAccessEnhancedSetnDIASPARCELA(this, value);
             }
         }
         
@@ -888,11 +888,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             {
                 // NRODIASORC is nullable, so null and 0 are distinct here. Code reading it must
                 // handle null before any arithmetic on days.
-                return this.OpenAccessEnhancedGetnRODIASORC(this);
+                return OpenAccessEnhancedGetnRODIASORC(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetnRODIASORC(this, value);
+                OpenAccessEnhancedSetnRODIASORC(this, value);
             }
         }
         
@@ -908,11 +908,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             {
                 // Both accounting account numbers allow 18 characters and may be null
                 // independently of each other.
-                return this.OpenAccessEnhancedGetnCONTAEXPCLI(this);
+                return OpenAccessEnhancedGetnCONTAEXPCLI(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetnCONTAEXPCLI(this, value);
+                OpenAccessEnhancedSetnCONTAEXPCLI(this, value);
             }
         }
         
@@ -926,11 +926,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetnCONTAEXPFOR(this);
+                return OpenAccessEnhancedGetnCONTAEXPFOR(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetnCONTAEXPFOR(this, value);
+                OpenAccessEnhancedSetnCONTAEXPFOR(this, value);
             }
         }
         
@@ -944,11 +944,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetcOBRENDERECO(this);
+                return OpenAccessEnhancedGetcOBRENDERECO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcOBRENDERECO(this, value);
+                OpenAccessEnhancedSetcOBRENDERECO(this, value);
             }
         }
         
@@ -963,11 +963,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             get
             {
                 // COBRNUMERO is limited to 5 characters, much shorter than NUMERO's 12.
-                return this.OpenAccessEnhancedGetcOBRNUMERO(this);
+                return OpenAccessEnhancedGetcOBRNUMERO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcOBRNUMERO(this, value);
+                OpenAccessEnhancedSetcOBRNUMERO(this, value);
             }
         }
         
@@ -981,11 +981,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
         {
             get
             {
-                return this.OpenAccessEnhancedGetcOBRCOMPLEMENTO(this);
+                return OpenAccessEnhancedGetcOBRCOMPLEMENTO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcOBRCOMPLEMENTO(this, value);
+                OpenAccessEnhancedSetcOBRCOMPLEMENTO(this, value);
             }
         }
         
@@ -1000,11 +1000,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             get
             {
                 // COBRBAIRRO is limited to 30 characters, half of BAIRRO's 60.
-                return this.OpenAccessEnhancedGetcOBRBAIRRO(this);
+                return OpenAccessEnhancedGetcOBRBAIRRO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcOBRBAIRRO(this, value);
+                OpenAccessEnhancedSetcOBRBAIRRO(this, value);
             }
         }
         
@@ -1019,11 +1019,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
             get
             {
                 // COBRCEP follows the same 8-character rule as CEP, which holds bare digits only.
-                return this.OpenAccessEnhancedGetcOBRCEP(this);
+                return OpenAccessEnhancedGetcOBRCEP(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcOBRCEP(this, value);
+                OpenAccessEnhancedSetcOBRCEP(this, value);
             }
         }
     }

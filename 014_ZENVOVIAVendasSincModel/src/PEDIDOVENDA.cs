@@ -9,7 +9,7 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 	/// </summary>
 	[global::Telerik.OpenAccess.TableAttribute(@"PEDIDO_VENDA")]
 	[global::Telerik.OpenAccess.ConcurrencyControlAttribute(global::Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed)]
-	public class PEDIDOVENDA : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+	public partial class PEDIDOVENDA : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		/// <summary>
 		/// The ID getter reads this field directly and never asks the state manager to load it, so

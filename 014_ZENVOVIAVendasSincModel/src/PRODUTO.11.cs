@@ -25,7 +25,7 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 			// inherited fields, fieldNumber 3 becomes slot 0 and fieldNumber 147 becomes slot 144.
 			// A fieldNumber below the inherited count gives a negative slot and lands in the
 			// default branch.
-			switch (fieldNumber - this.OpenAccessEnhancedInheritedFieldCount)
+			switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
 			{
 				// Slots here follow the alphabetical order of the field names, from 0 to 144. This
 				// matching replace method, if any, must use the same numbering.

@@ -25,11 +25,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetaTUPCUSTOENTRADA(this);
+				return OpenAccessEnhancedGetaTUPCUSTOENTRADA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetaTUPCUSTOENTRADA(this, value);
+				OpenAccessEnhancedSetaTUPCUSTOENTRADA(this, value);
 			}
 		}
 		
@@ -43,11 +43,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetnSEQPRODUTOSPRECOSTIPOS(this);
+				return OpenAccessEnhancedGetnSEQPRODUTOSPRECOSTIPOS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetnSEQPRODUTOSPRECOSTIPOS(this, value);
+				OpenAccessEnhancedSetnSEQPRODUTOSPRECOSTIPOS(this, value);
 			}
 		}
 		
@@ -63,11 +63,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetsELTIPOPRECOLANC(this);
+				return OpenAccessEnhancedGetsELTIPOPRECOLANC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetsELTIPOPRECOLANC(this, value);
+				OpenAccessEnhancedSetsELTIPOPRECOLANC(this, value);
 			}
 		}
 		
@@ -83,11 +83,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetaTUPCCUSTOMEDIA(this);
+				return OpenAccessEnhancedGetaTUPCCUSTOMEDIA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetaTUPCCUSTOMEDIA(this, value);
+				OpenAccessEnhancedSetaTUPCCUSTOMEDIA(this, value);
 			}
 		}
 		
@@ -102,11 +102,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetnRODIASPRODSMOV(this);
+				return OpenAccessEnhancedGetnRODIASPRODSMOV(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetnRODIASPRODSMOV(this, value);
+				OpenAccessEnhancedSetnRODIASPRODSMOV(this, value);
 			}
 		}
 		
@@ -120,11 +120,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetnRODIASPRAZOENTREGAPC(this);
+				return OpenAccessEnhancedGetnRODIASPRAZOENTREGAPC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetnRODIASPRAZOENTREGAPC(this, value);
+				OpenAccessEnhancedSetnRODIASPRAZOENTREGAPC(this, value);
 			}
 		}
 		
@@ -138,11 +138,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetnRODIASPRAZOENTREGASO(this);
+				return OpenAccessEnhancedGetnRODIASPRAZOENTREGASO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetnRODIASPRAZOENTREGASO(this, value);
+				OpenAccessEnhancedSetnRODIASPRAZOENTREGASO(this, value);
 			}
 		}
 		
@@ -156,11 +156,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGettRABIPIENTRADA(this);
+				return OpenAccessEnhancedGettRABIPIENTRADA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSettRABIPIENTRADA(this, value);
+				OpenAccessEnhancedSettRABIPIENTRADA(this, value);
 			}
 		}
 		
@@ -174,11 +174,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGettRABIPISAIDA(this);
+				return OpenAccessEnhancedGettRABIPISAIDA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSettRABIPISAIDA(this, value);
+				OpenAccessEnhancedSettRABIPISAIDA(this, value);
 			}
 		}
 		
@@ -192,11 +192,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetaLIQZEROCOFINS(this);
+				return OpenAccessEnhancedGetaLIQZEROCOFINS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetaLIQZEROCOFINS(this, value);
+				OpenAccessEnhancedSetaLIQZEROCOFINS(this, value);
 			}
 		}
 		
@@ -208,11 +208,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetsUBSTITUTOTRIBUTARIO(this);
+				return OpenAccessEnhancedGetsUBSTITUTOTRIBUTARIO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetsUBSTITUTOTRIBUTARIO(this, value);
+				OpenAccessEnhancedSetsUBSTITUTOTRIBUTARIO(this, value);
 			}
 		}
 		
@@ -224,11 +224,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetoBRIGLANCGRADE(this);
+				return OpenAccessEnhancedGetoBRIGLANCGRADE(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetoBRIGLANCGRADE(this, value);
+				OpenAccessEnhancedSetoBRIGLANCGRADE(this, value);
 			}
 		}
 		
@@ -240,11 +240,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetaTUPCVENDAALTPCCUSTO(this);
+				return OpenAccessEnhancedGetaTUPCVENDAALTPCCUSTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetaTUPCVENDAALTPCCUSTO(this, value);
+				OpenAccessEnhancedSetaTUPCVENDAALTPCCUSTO(this, value);
 			}
 		}
 		
@@ -258,11 +258,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetnSEQPRODUTOSPRECOSTIPOSCOMIS(this);
+				return OpenAccessEnhancedGetnSEQPRODUTOSPRECOSTIPOSCOMIS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetnSEQPRODUTOSPRECOSTIPOSCOMIS(this, value);
+				OpenAccessEnhancedSetnSEQPRODUTOSPRECOSTIPOSCOMIS(this, value);
 			}
 		}
 		
@@ -278,11 +278,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcODORIMERCSIMPREM(this);
+				return OpenAccessEnhancedGetcODORIMERCSIMPREM(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcODORIMERCSIMPREM(this, value);
+				OpenAccessEnhancedSetcODORIMERCSIMPREM(this, value);
 			}
 		}
 		
@@ -297,11 +297,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcODTRIBICMSSIMPREM(this);
+				return OpenAccessEnhancedGetcODTRIBICMSSIMPREM(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcODTRIBICMSSIMPREM(this, value);
+				OpenAccessEnhancedSetcODTRIBICMSSIMPREM(this, value);
 			}
 		}
 		
@@ -313,11 +313,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetaDCVRFRETEPCCUSTO(this);
+				return OpenAccessEnhancedGetaDCVRFRETEPCCUSTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetaDCVRFRETEPCCUSTO(this, value);
+				OpenAccessEnhancedSetaDCVRFRETEPCCUSTO(this, value);
 			}
 		}
 		
@@ -329,11 +329,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetlANCQTDEAGREG(this);
+				return OpenAccessEnhancedGetlANCQTDEAGREG(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetlANCQTDEAGREG(this, value);
+				OpenAccessEnhancedSetlANCQTDEAGREG(this, value);
 			}
 		}
 		
@@ -345,11 +345,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetsELTIPOPRECOLANCPDV(this);
+				return OpenAccessEnhancedGetsELTIPOPRECOLANCPDV(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetsELTIPOPRECOLANCPDV(this, value);
+				OpenAccessEnhancedSetsELTIPOPRECOLANCPDV(this, value);
 			}
 		}
 		
@@ -366,11 +366,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetvRPRECOVENDA(this);
+				return OpenAccessEnhancedGetvRPRECOVENDA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetvRPRECOVENDA(this, value);
+				OpenAccessEnhancedSetvRPRECOVENDA(this, value);
 			}
 		}
 		
@@ -386,11 +386,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetmARGEMLUCRO(this);
+				return OpenAccessEnhancedGetmARGEMLUCRO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetmARGEMLUCRO(this, value);
+				OpenAccessEnhancedSetmARGEMLUCRO(this, value);
 			}
 		}
 		
@@ -401,11 +401,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcODSLF(this);
+				return OpenAccessEnhancedGetcODSLF(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcODSLF(this, value);
+				OpenAccessEnhancedSetcODSLF(this, value);
 			}
 		}
 		
@@ -421,11 +421,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetdTEXPORTACAO(this);
+				return OpenAccessEnhancedGetdTEXPORTACAO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetdTEXPORTACAO(this, value);
+				OpenAccessEnhancedSetdTEXPORTACAO(this, value);
 			}
 		}
 		
@@ -439,11 +439,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetiDCOR(this);
+				return OpenAccessEnhancedGetiDCOR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetiDCOR(this, value);
+				OpenAccessEnhancedSetiDCOR(this, value);
 			}
 		}
 		
@@ -455,11 +455,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetsUBVRICMSPRCUSTO(this);
+				return OpenAccessEnhancedGetsUBVRICMSPRCUSTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetsUBVRICMSPRCUSTO(this, value);
+				OpenAccessEnhancedSetsUBVRICMSPRCUSTO(this, value);
 			}
 		}
 		
@@ -474,11 +474,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcODUNDMEDIDAREL(this);
+				return OpenAccessEnhancedGetcODUNDMEDIDAREL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcODUNDMEDIDAREL(this, value);
+				OpenAccessEnhancedSetcODUNDMEDIDAREL(this, value);
 			}
 		}
 		
@@ -493,11 +493,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetqTDUNDMEDIDAREL(this);
+				return OpenAccessEnhancedGetqTDUNDMEDIDAREL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetqTDUNDMEDIDAREL(this, value);
+				OpenAccessEnhancedSetqTDUNDMEDIDAREL(this, value);
 			}
 		}
 		
@@ -512,11 +512,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetqTDUNDMEDIDAATUAL(this);
+				return OpenAccessEnhancedGetqTDUNDMEDIDAATUAL(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetqTDUNDMEDIDAATUAL(this, value);
+				OpenAccessEnhancedSetqTDUNDMEDIDAATUAL(this, value);
 			}
 		}
 		
@@ -528,11 +528,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetlANCAGREGITENS(this);
+				return OpenAccessEnhancedGetlANCAGREGITENS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetlANCAGREGITENS(this, value);
+				OpenAccessEnhancedSetlANCAGREGITENS(this, value);
 			}
 		}
 		
@@ -548,11 +548,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcODFISCALMESMOESTADO(this);
+				return OpenAccessEnhancedGetcODFISCALMESMOESTADO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcODFISCALMESMOESTADO(this, value);
+				OpenAccessEnhancedSetcODFISCALMESMOESTADO(this, value);
 			}
 		}
 		
@@ -567,11 +567,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcODFISCALOUTROSESTADOS(this);
+				return OpenAccessEnhancedGetcODFISCALOUTROSESTADOS(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcODFISCALOUTROSESTADOS(this, value);
+				OpenAccessEnhancedSetcODFISCALOUTROSESTADOS(this, value);
 			}
 		}
 		
@@ -586,11 +586,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcODFISCALEXTERIOR(this);
+				return OpenAccessEnhancedGetcODFISCALEXTERIOR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcODFISCALEXTERIOR(this, value);
+				OpenAccessEnhancedSetcODFISCALEXTERIOR(this, value);
 			}
 		}
 		
@@ -606,11 +606,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetlIMITEDESC(this);
+				return OpenAccessEnhancedGetlIMITEDESC(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetlIMITEDESC(this, value);
+				OpenAccessEnhancedSetlIMITEDESC(this, value);
 			}
 		}
 		
@@ -622,11 +622,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetsUBDESCPCUSTO(this);
+				return OpenAccessEnhancedGetsUBDESCPCUSTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetsUBDESCPCUSTO(this, value);
+				OpenAccessEnhancedSetsUBDESCPCUSTO(this, value);
 			}
 		}
 		
@@ -638,11 +638,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetaDCVRDIFALIQPCCUSTO(this);
+				return OpenAccessEnhancedGetaDCVRDIFALIQPCCUSTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetaDCVRDIFALIQPCCUSTO(this, value);
+				OpenAccessEnhancedSetaDCVRDIFALIQPCCUSTO(this, value);
 			}
 		}
 		
@@ -654,11 +654,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetaDCVRICMSPCCUSTO(this);
+				return OpenAccessEnhancedGetaDCVRICMSPCCUSTO(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetaDCVRICMSPCCUSTO(this, value);
+				OpenAccessEnhancedSetaDCVRICMSPCCUSTO(this, value);
 			}
 		}
 		
@@ -673,11 +673,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcSTIPI(this);
+				return OpenAccessEnhancedGetcSTIPI(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcSTIPI(this, value);
+				OpenAccessEnhancedSetcSTIPI(this, value);
 			}
 		}
 		
@@ -692,11 +692,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcSTIPIENTRADA(this);
+				return OpenAccessEnhancedGetcSTIPIENTRADA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcSTIPIENTRADA(this, value);
+				OpenAccessEnhancedSetcSTIPIENTRADA(this, value);
 			}
 		}
 		
@@ -708,11 +708,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetaBATERVRDESCONTOST(this);
+				return OpenAccessEnhancedGetaBATERVRDESCONTOST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetaBATERVRDESCONTOST(this, value);
+				OpenAccessEnhancedSetaBATERVRDESCONTOST(this, value);
 			}
 		}
 		
@@ -728,11 +728,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetoBSNF(this);
+				return OpenAccessEnhancedGetoBSNF(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetoBSNF(this, value);
+				OpenAccessEnhancedSetoBSNF(this, value);
 			}
 		}
 		
@@ -747,11 +747,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetpISCST(this);
+				return OpenAccessEnhancedGetpISCST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetpISCST(this, value);
+				OpenAccessEnhancedSetpISCST(this, value);
 			}
 		}
 		
@@ -765,11 +765,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetpISALIQUOTA(this);
+				return OpenAccessEnhancedGetpISALIQUOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetpISALIQUOTA(this, value);
+				OpenAccessEnhancedSetpISALIQUOTA(this, value);
 			}
 		}
 		
@@ -781,11 +781,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetpISST(this);
+				return OpenAccessEnhancedGetpISST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetpISST(this, value);
+				OpenAccessEnhancedSetpISST(this, value);
 			}
 		}
 		
@@ -800,11 +800,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcOFINSCST(this);
+				return OpenAccessEnhancedGetcOFINSCST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcOFINSCST(this, value);
+				OpenAccessEnhancedSetcOFINSCST(this, value);
 			}
 		}
 		
@@ -818,11 +818,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcOFINSALIQUOTA(this);
+				return OpenAccessEnhancedGetcOFINSALIQUOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcOFINSALIQUOTA(this, value);
+				OpenAccessEnhancedSetcOFINSALIQUOTA(this, value);
 			}
 		}
 		
@@ -834,11 +834,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcOFINSST(this);
+				return OpenAccessEnhancedGetcOFINSST(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcOFINSST(this, value);
+				OpenAccessEnhancedSetcOFINSST(this, value);
 			}
 		}
 		
@@ -852,11 +852,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetpISSTALIQUOTA(this);
+				return OpenAccessEnhancedGetpISSTALIQUOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetpISSTALIQUOTA(this, value);
+				OpenAccessEnhancedSetpISSTALIQUOTA(this, value);
 			}
 		}
 		
@@ -870,11 +870,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetcOFINSSTALIQUOTA(this);
+				return OpenAccessEnhancedGetcOFINSSTALIQUOTA(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetcOFINSSTALIQUOTA(this, value);
+				OpenAccessEnhancedSetcOFINSSTALIQUOTA(this, value);
 			}
 		}
 		
@@ -886,11 +886,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetpISCOFINSDIF(this);
+				return OpenAccessEnhancedGetpISCOFINSDIF(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetpISCOFINSDIF(this, value);
+				OpenAccessEnhancedSetpISCOFINSDIF(this, value);
 			}
 		}
 		
@@ -902,11 +902,11 @@ namespace ZENVOVIA.Vendas.Sinc.Model
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGetaDSEGODFRETEIPI(this);
+				return OpenAccessEnhancedGetaDSEGODFRETEIPI(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSetaDSEGODFRETEIPI(this, value);
+				OpenAccessEnhancedSetaDSEGODFRETEIPI(this, value);
 			}
 		}
 	}

@@ -24,13 +24,13 @@ namespace Zenvovia.EnvioEmail.Model
             // identical so the two stay matched.
             get // tag="openaccess,getter:OpenAccessEnhancedGet_eNT_COMPLEMENTO(this)"
             {
-                return this.OpenAccessEnhancedGet_eNT_COMPLEMENTO(this);
+                return OpenAccessEnhancedGet_eNT_COMPLEMENTO(this);
             }
             // The setter must go through the enhanced method, like the getter. A direct write to
             // the field would bypass that method.
             set // tag="openaccess,setter:OpenAccessEnhancedSet_eNT_COMPLEMENTO(this, value)"
             {
-                this.OpenAccessEnhancedSet_eNT_COMPLEMENTO(this, value);
+                OpenAccessEnhancedSet_eNT_COMPLEMENTO(this, value);
             }
         }
 
@@ -44,11 +44,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_eNT_BAIRRO(this)"
             {
-                return this.OpenAccessEnhancedGet_eNT_BAIRRO(this);
+                return OpenAccessEnhancedGet_eNT_BAIRRO(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_eNT_BAIRRO(this, value)"
             {
-                this.OpenAccessEnhancedSet_eNT_BAIRRO(this, value);
+                OpenAccessEnhancedSet_eNT_BAIRRO(this, value);
             }
         }
 
@@ -61,11 +61,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_eNT_CEP(this)"
             {
-                return this.OpenAccessEnhancedGet_eNT_CEP(this);
+                return OpenAccessEnhancedGet_eNT_CEP(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_eNT_CEP(this, value)"
             {
-                this.OpenAccessEnhancedSet_eNT_CEP(this, value);
+                OpenAccessEnhancedSet_eNT_CEP(this, value);
             }
         }
 
@@ -79,11 +79,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_eNT_TEL(this)"
             {
-                return this.OpenAccessEnhancedGet_eNT_TEL(this);
+                return OpenAccessEnhancedGet_eNT_TEL(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_eNT_TEL(this, value)"
             {
-                this.OpenAccessEnhancedSet_eNT_TEL(this, value);
+                OpenAccessEnhancedSet_eNT_TEL(this, value);
             }
         }
 
@@ -97,11 +97,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_eNT_CODCIDADE(this)"
             {
-                return this.OpenAccessEnhancedGet_eNT_CODCIDADE(this);
+                return OpenAccessEnhancedGet_eNT_CODCIDADE(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_eNT_CODCIDADE(this, value)"
             {
-                this.OpenAccessEnhancedSet_eNT_CODCIDADE(this, value);
+                OpenAccessEnhancedSet_eNT_CODCIDADE(this, value);
             }
         }
 
@@ -114,11 +114,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_nRODIASCARENCIA(this)"
             {
-                return this.OpenAccessEnhancedGet_nRODIASCARENCIA(this);
+                return OpenAccessEnhancedGet_nRODIASCARENCIA(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_nRODIASCARENCIA(this, value)"
             {
-                this.OpenAccessEnhancedSet_nRODIASCARENCIA(this, value);
+                OpenAccessEnhancedSet_nRODIASCARENCIA(this, value);
             }
         }
 
@@ -132,11 +132,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_tRAVARFORCLI(this)"
             {
-                return this.OpenAccessEnhancedGet_tRAVARFORCLI(this);
+                return OpenAccessEnhancedGet_tRAVARFORCLI(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_tRAVARFORCLI(this, value)"
             {
-                this.OpenAccessEnhancedSet_tRAVARFORCLI(this, value);
+                OpenAccessEnhancedSet_tRAVARFORCLI(this, value);
             }
         }
 
@@ -149,11 +149,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_iD_PORTADOR(this)"
             {
-                return this.OpenAccessEnhancedGet_iD_PORTADOR(this);
+                return OpenAccessEnhancedGet_iD_PORTADOR(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_iD_PORTADOR(this, value)"
             {
-                this.OpenAccessEnhancedSet_iD_PORTADOR(this, value);
+                OpenAccessEnhancedSet_iD_PORTADOR(this, value);
             }
         }
 
@@ -167,11 +167,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_rETEMISS(this)"
             {
-                return this.OpenAccessEnhancedGet_rETEMISS(this);
+                return OpenAccessEnhancedGet_rETEMISS(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_rETEMISS(this, value)"
             {
-                this.OpenAccessEnhancedSet_rETEMISS(this, value);
+                OpenAccessEnhancedSet_rETEMISS(this, value);
             }
         }
 
@@ -186,11 +186,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_pERCCOMIS(this)"
             {
-                return this.OpenAccessEnhancedGet_pERCCOMIS(this);
+                return OpenAccessEnhancedGet_pERCCOMIS(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_pERCCOMIS(this, value)"
             {
-                this.OpenAccessEnhancedSet_pERCCOMIS(this, value);
+                OpenAccessEnhancedSet_pERCCOMIS(this, value);
             }
         }
 
@@ -203,11 +203,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_iD_GRUPO(this)"
             {
-                return this.OpenAccessEnhancedGet_iD_GRUPO(this);
+                return OpenAccessEnhancedGet_iD_GRUPO(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_iD_GRUPO(this, value)"
             {
-                this.OpenAccessEnhancedSet_iD_GRUPO(this, value);
+                OpenAccessEnhancedSet_iD_GRUPO(this, value);
             }
         }
 
@@ -221,11 +221,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_cALCIPIPROD(this)"
             {
-                return this.OpenAccessEnhancedGet_cALCIPIPROD(this);
+                return OpenAccessEnhancedGet_cALCIPIPROD(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_cALCIPIPROD(this, value)"
             {
-                this.OpenAccessEnhancedSet_cALCIPIPROD(this, value);
+                OpenAccessEnhancedSet_cALCIPIPROD(this, value);
             }
         }
 
@@ -239,11 +239,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_dTEXPORTACAO(this)"
             {
-                return this.OpenAccessEnhancedGet_dTEXPORTACAO(this);
+                return OpenAccessEnhancedGet_dTEXPORTACAO(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_dTEXPORTACAO(this, value)"
             {
-                this.OpenAccessEnhancedSet_dTEXPORTACAO(this, value);
+                OpenAccessEnhancedSet_dTEXPORTACAO(this, value);
             }
         }
 
@@ -257,11 +257,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_aDCIPIBASEICMS(this)"
             {
-                return this.OpenAccessEnhancedGet_aDCIPIBASEICMS(this);
+                return OpenAccessEnhancedGet_aDCIPIBASEICMS(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_aDCIPIBASEICMS(this, value)"
             {
-                this.OpenAccessEnhancedSet_aDCIPIBASEICMS(this, value);
+                OpenAccessEnhancedSet_aDCIPIBASEICMS(this, value);
             }
         }
 
@@ -274,11 +274,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_cODAUXILIAR(this)"
             {
-                return this.OpenAccessEnhancedGet_cODAUXILIAR(this);
+                return OpenAccessEnhancedGet_cODAUXILIAR(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_cODAUXILIAR(this, value)"
             {
-                this.OpenAccessEnhancedSet_cODAUXILIAR(this, value);
+                OpenAccessEnhancedSet_cODAUXILIAR(this, value);
             }
         }
 
@@ -292,11 +292,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_aLIQZEROICMSSAIDAS(this)"
             {
-                return this.OpenAccessEnhancedGet_aLIQZEROICMSSAIDAS(this);
+                return OpenAccessEnhancedGet_aLIQZEROICMSSAIDAS(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_aLIQZEROICMSSAIDAS(this, value)"
             {
-                this.OpenAccessEnhancedSet_aLIQZEROICMSSAIDAS(this, value);
+                OpenAccessEnhancedSet_aLIQZEROICMSSAIDAS(this, value);
             }
         }
 
@@ -309,11 +309,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_tARE(this)"
             {
-                return this.OpenAccessEnhancedGet_tARE(this);
+                return OpenAccessEnhancedGet_tARE(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_tARE(this, value)"
             {
-                this.OpenAccessEnhancedSet_tARE(this, value);
+                OpenAccessEnhancedSet_tARE(this, value);
             }
         }
 
@@ -326,11 +326,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_nOME_FANTASIA(this)"
             {
-                return this.OpenAccessEnhancedGet_nOME_FANTASIA(this);
+                return OpenAccessEnhancedGet_nOME_FANTASIA(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_nOME_FANTASIA(this, value)"
             {
-                this.OpenAccessEnhancedSet_nOME_FANTASIA(this, value);
+                OpenAccessEnhancedSet_nOME_FANTASIA(this, value);
             }
         }
 
@@ -344,11 +344,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_rG(this)"
             {
-                return this.OpenAccessEnhancedGet_rG(this);
+                return OpenAccessEnhancedGet_rG(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_rG(this, value)"
             {
-                this.OpenAccessEnhancedSet_rG(this, value);
+                OpenAccessEnhancedSet_rG(this, value);
             }
         }
 
@@ -361,11 +361,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_rGORGAOEXP(this)"
             {
-                return this.OpenAccessEnhancedGet_rGORGAOEXP(this);
+                return OpenAccessEnhancedGet_rGORGAOEXP(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_rGORGAOEXP(this, value)"
             {
-                this.OpenAccessEnhancedSet_rGORGAOEXP(this, value);
+                OpenAccessEnhancedSet_rGORGAOEXP(this, value);
             }
         }
 
@@ -378,11 +378,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_iNSCMUNICIPAL(this)"
             {
-                return this.OpenAccessEnhancedGet_iNSCMUNICIPAL(this);
+                return OpenAccessEnhancedGet_iNSCMUNICIPAL(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_iNSCMUNICIPAL(this, value)"
             {
-                this.OpenAccessEnhancedSet_iNSCMUNICIPAL(this, value);
+                OpenAccessEnhancedSet_iNSCMUNICIPAL(this, value);
             }
         }
 
@@ -395,11 +395,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_cRF(this)"
             {
-                return this.OpenAccessEnhancedGet_cRF(this);
+                return OpenAccessEnhancedGet_cRF(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_cRF(this, value)"
             {
-                this.OpenAccessEnhancedSet_cRF(this, value);
+                OpenAccessEnhancedSet_cRF(this, value);
             }
         }
 
@@ -412,11 +412,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_vALIDADECRF(this)"
             {
-                return this.OpenAccessEnhancedGet_vALIDADECRF(this);
+                return OpenAccessEnhancedGet_vALIDADECRF(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_vALIDADECRF(this, value)"
             {
-                this.OpenAccessEnhancedSet_vALIDADECRF(this, value);
+                OpenAccessEnhancedSet_vALIDADECRF(this, value);
             }
         }
 
@@ -429,11 +429,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_iESUBSTITUTOTRIB(this)"
             {
-                return this.OpenAccessEnhancedGet_iESUBSTITUTOTRIB(this);
+                return OpenAccessEnhancedGet_iESUBSTITUTOTRIB(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_iESUBSTITUTOTRIB(this, value)"
             {
-                this.OpenAccessEnhancedSet_iESUBSTITUTOTRIB(this, value);
+                OpenAccessEnhancedSet_iESUBSTITUTOTRIB(this, value);
             }
         }
 
@@ -448,11 +448,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_lIMITEDECREDITO(this)"
             {
-                return this.OpenAccessEnhancedGet_lIMITEDECREDITO(this);
+                return OpenAccessEnhancedGet_lIMITEDECREDITO(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_lIMITEDECREDITO(this, value)"
             {
-                this.OpenAccessEnhancedSet_lIMITEDECREDITO(this, value);
+                OpenAccessEnhancedSet_lIMITEDECREDITO(this, value);
             }
         }
 
@@ -465,11 +465,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_nUMLICENCAANVISA(this)"
             {
-                return this.OpenAccessEnhancedGet_nUMLICENCAANVISA(this);
+                return OpenAccessEnhancedGet_nUMLICENCAANVISA(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_nUMLICENCAANVISA(this, value)"
             {
-                this.OpenAccessEnhancedSet_nUMLICENCAANVISA(this, value);
+                OpenAccessEnhancedSet_nUMLICENCAANVISA(this, value);
             }
         }
 
@@ -482,11 +482,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_vALIDADEANVISA(this)"
             {
-                return this.OpenAccessEnhancedGet_vALIDADEANVISA(this);
+                return OpenAccessEnhancedGet_vALIDADEANVISA(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_vALIDADEANVISA(this, value)"
             {
-                this.OpenAccessEnhancedSet_vALIDADEANVISA(this, value);
+                OpenAccessEnhancedSet_vALIDADEANVISA(this, value);
             }
         }
 
@@ -499,11 +499,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_sEQROTA(this)"
             {
-                return this.OpenAccessEnhancedGet_sEQROTA(this);
+                return OpenAccessEnhancedGet_sEQROTA(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_sEQROTA(this, value)"
             {
-                this.OpenAccessEnhancedSet_sEQROTA(this, value);
+                OpenAccessEnhancedSet_sEQROTA(this, value);
             }
         }
 
@@ -516,11 +516,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_dTTRAVAFORCLI(this)"
             {
-                return this.OpenAccessEnhancedGet_dTTRAVAFORCLI(this);
+                return OpenAccessEnhancedGet_dTTRAVAFORCLI(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_dTTRAVAFORCLI(this, value)"
             {
-                this.OpenAccessEnhancedSet_dTTRAVAFORCLI(this, value);
+                OpenAccessEnhancedSet_dTTRAVAFORCLI(this, value);
             }
         }
 
@@ -533,11 +533,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_eNDERECODEREFERENCIA(this)"
             {
-                return this.OpenAccessEnhancedGet_eNDERECODEREFERENCIA(this);
+                return OpenAccessEnhancedGet_eNDERECODEREFERENCIA(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_eNDERECODEREFERENCIA(this, value)"
             {
-                this.OpenAccessEnhancedSet_eNDERECODEREFERENCIA(this, value);
+                OpenAccessEnhancedSet_eNDERECODEREFERENCIA(this, value);
             }
         }
 
@@ -551,11 +551,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_nAOEXIBIRINFOFINANCEIRA(this)"
             {
-                return this.OpenAccessEnhancedGet_nAOEXIBIRINFOFINANCEIRA(this);
+                return OpenAccessEnhancedGet_nAOEXIBIRINFOFINANCEIRA(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_nAOEXIBIRINFOFINANCEIRA(this, value)"
             {
-                this.OpenAccessEnhancedSet_nAOEXIBIRINFOFINANCEIRA(this, value);
+                OpenAccessEnhancedSet_nAOEXIBIRINFOFINANCEIRA(this, value);
             }
         }
 
@@ -569,11 +569,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_iMPRIMIRENDENTOBSCOMPNOTA(this)"
             {
-                return this.OpenAccessEnhancedGet_iMPRIMIRENDENTOBSCOMPNOTA(this);
+                return OpenAccessEnhancedGet_iMPRIMIRENDENTOBSCOMPNOTA(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_iMPRIMIRENDENTOBSCOMPNOTA(this, value)"
             {
-                this.OpenAccessEnhancedSet_iMPRIMIRENDENTOBSCOMPNOTA(this, value);
+                OpenAccessEnhancedSet_iMPRIMIRENDENTOBSCOMPNOTA(this, value);
             }
         }
 
@@ -587,11 +587,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_iMPRIMIRENDCOBOBSCOMPNOTA(this)"
             {
-                return this.OpenAccessEnhancedGet_iMPRIMIRENDCOBOBSCOMPNOTA(this);
+                return OpenAccessEnhancedGet_iMPRIMIRENDCOBOBSCOMPNOTA(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_iMPRIMIRENDCOBOBSCOMPNOTA(this, value)"
             {
-                this.OpenAccessEnhancedSet_iMPRIMIRENDCOBOBSCOMPNOTA(this, value);
+                OpenAccessEnhancedSet_iMPRIMIRENDCOBOBSCOMPNOTA(this, value);
             }
         }
 
@@ -605,11 +605,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_iD(this)"
             {
-                return this.OpenAccessEnhancedGet_iD(this);
+                return OpenAccessEnhancedGet_iD(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_iD(this, value)"
             {
-                this.OpenAccessEnhancedSet_iD(this, value);
+                OpenAccessEnhancedSet_iD(this, value);
             }
         }
 
@@ -622,11 +622,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_nSEQTRANSPORTADORAS(this)"
             {
-                return this.OpenAccessEnhancedGet_nSEQTRANSPORTADORAS(this);
+                return OpenAccessEnhancedGet_nSEQTRANSPORTADORAS(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_nSEQTRANSPORTADORAS(this, value)"
             {
-                this.OpenAccessEnhancedSet_nSEQTRANSPORTADORAS(this, value);
+                OpenAccessEnhancedSet_nSEQTRANSPORTADORAS(this, value);
             }
         }
 
@@ -639,11 +639,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_rESERVAUTDAV(this)"
             {
-                return this.OpenAccessEnhancedGet_rESERVAUTDAV(this);
+                return OpenAccessEnhancedGet_rESERVAUTDAV(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_rESERVAUTDAV(this, value)"
             {
-                this.OpenAccessEnhancedSet_rESERVAUTDAV(this, value);
+                OpenAccessEnhancedSet_rESERVAUTDAV(this, value);
             }
         }
 
@@ -657,11 +657,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_mD5CAMPOSALTERADOS(this)"
             {
-                return this.OpenAccessEnhancedGet_mD5CAMPOSALTERADOS(this);
+                return OpenAccessEnhancedGet_mD5CAMPOSALTERADOS(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_mD5CAMPOSALTERADOS(this, value)"
             {
-                this.OpenAccessEnhancedSet_mD5CAMPOSALTERADOS(this, value);
+                OpenAccessEnhancedSet_mD5CAMPOSALTERADOS(this, value);
             }
         }
 
@@ -676,11 +676,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_dTALTERACAO(this)"
             {
-                return this.OpenAccessEnhancedGet_dTALTERACAO(this);
+                return OpenAccessEnhancedGet_dTALTERACAO(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_dTALTERACAO(this, value)"
             {
-                this.OpenAccessEnhancedSet_dTALTERACAO(this, value);
+                OpenAccessEnhancedSet_dTALTERACAO(this, value);
             }
         }
 
@@ -693,11 +693,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_f_NSEQTRANSPORTADORAS(this)"
             {
-                return this.OpenAccessEnhancedGet_f_NSEQTRANSPORTADORAS(this);
+                return OpenAccessEnhancedGet_f_NSEQTRANSPORTADORAS(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_f_NSEQTRANSPORTADORAS(this, value)"
             {
-                this.OpenAccessEnhancedSet_f_NSEQTRANSPORTADORAS(this, value);
+                OpenAccessEnhancedSet_f_NSEQTRANSPORTADORAS(this, value);
             }
         }
 
@@ -710,11 +710,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_f_PLACAVEIC1(this)"
             {
-                return this.OpenAccessEnhancedGet_f_PLACAVEIC1(this);
+                return OpenAccessEnhancedGet_f_PLACAVEIC1(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_f_PLACAVEIC1(this, value)"
             {
-                this.OpenAccessEnhancedSet_f_PLACAVEIC1(this, value);
+                OpenAccessEnhancedSet_f_PLACAVEIC1(this, value);
             }
         }
 
@@ -727,11 +727,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_f_PLACAVEIC2(this)"
             {
-                return this.OpenAccessEnhancedGet_f_PLACAVEIC2(this);
+                return OpenAccessEnhancedGet_f_PLACAVEIC2(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_f_PLACAVEIC2(this, value)"
             {
-                this.OpenAccessEnhancedSet_f_PLACAVEIC2(this, value);
+                OpenAccessEnhancedSet_f_PLACAVEIC2(this, value);
             }
         }
 
@@ -744,11 +744,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_f_IDMOTORISTA(this)"
             {
-                return this.OpenAccessEnhancedGet_f_IDMOTORISTA(this);
+                return OpenAccessEnhancedGet_f_IDMOTORISTA(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_f_IDMOTORISTA(this, value)"
             {
-                this.OpenAccessEnhancedSet_f_IDMOTORISTA(this, value);
+                OpenAccessEnhancedSet_f_IDMOTORISTA(this, value);
             }
         }
 
@@ -761,11 +761,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_iD_CRECEBERCONDRECPADRAO(this)"
             {
-                return this.OpenAccessEnhancedGet_iD_CRECEBERCONDRECPADRAO(this);
+                return OpenAccessEnhancedGet_iD_CRECEBERCONDRECPADRAO(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_iD_CRECEBERCONDRECPADRAO(this, value)"
             {
-                this.OpenAccessEnhancedSet_iD_CRECEBERCONDRECPADRAO(this, value);
+                OpenAccessEnhancedSet_iD_CRECEBERCONDRECPADRAO(this, value);
             }
         }
 
@@ -780,11 +780,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_hORAALTERACAO(this)"
             {
-                return this.OpenAccessEnhancedGet_hORAALTERACAO(this);
+                return OpenAccessEnhancedGet_hORAALTERACAO(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_hORAALTERACAO(this, value)"
             {
-                this.OpenAccessEnhancedSet_hORAALTERACAO(this, value);
+                OpenAccessEnhancedSet_hORAALTERACAO(this, value);
             }
         }
 
@@ -798,11 +798,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_eNVIARDANFENFE(this)"
             {
-                return this.OpenAccessEnhancedGet_eNVIARDANFENFE(this);
+                return OpenAccessEnhancedGet_eNVIARDANFENFE(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_eNVIARDANFENFE(this, value)"
             {
-                this.OpenAccessEnhancedSet_eNVIARDANFENFE(this, value);
+                OpenAccessEnhancedSet_eNVIARDANFENFE(this, value);
             }
         }
 
@@ -815,11 +815,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_rETEMIMPOSTOSSERVICOS(this)"
             {
-                return this.OpenAccessEnhancedGet_rETEMIMPOSTOSSERVICOS(this);
+                return OpenAccessEnhancedGet_rETEMIMPOSTOSSERVICOS(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_rETEMIMPOSTOSSERVICOS(this, value)"
             {
-                this.OpenAccessEnhancedSet_rETEMIMPOSTOSSERVICOS(this, value);
+                OpenAccessEnhancedSet_rETEMIMPOSTOSSERVICOS(this, value);
             }
         }
 
@@ -832,11 +832,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_tEL0800(this)"
             {
-                return this.OpenAccessEnhancedGet_tEL0800(this);
+                return OpenAccessEnhancedGet_tEL0800(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_tEL0800(this, value)"
             {
-                this.OpenAccessEnhancedSet_tEL0800(this, value);
+                OpenAccessEnhancedSet_tEL0800(this, value);
             }
         }
 
@@ -849,11 +849,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_iD_CONVENIO(this)"
             {
-                return this.OpenAccessEnhancedGet_iD_CONVENIO(this);
+                return OpenAccessEnhancedGet_iD_CONVENIO(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_iD_CONVENIO(this, value)"
             {
-                this.OpenAccessEnhancedSet_iD_CONVENIO(this, value);
+                OpenAccessEnhancedSet_iD_CONVENIO(this, value);
             }
         }
 
@@ -867,11 +867,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_eMAIL_ENVIO_DFE(this)"
             {
-                return this.OpenAccessEnhancedGet_eMAIL_ENVIO_DFE(this);
+                return OpenAccessEnhancedGet_eMAIL_ENVIO_DFE(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_eMAIL_ENVIO_DFE(this, value)"
             {
-                this.OpenAccessEnhancedSet_eMAIL_ENVIO_DFE(this, value);
+                OpenAccessEnhancedSet_eMAIL_ENVIO_DFE(this, value);
             }
         }
 
@@ -884,11 +884,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_iDENTIFICACAO_ESTRANGEIRO(this)"
             {
-                return this.OpenAccessEnhancedGet_iDENTIFICACAO_ESTRANGEIRO(this);
+                return OpenAccessEnhancedGet_iDENTIFICACAO_ESTRANGEIRO(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_iDENTIFICACAO_ESTRANGEIRO(this, value)"
             {
-                this.OpenAccessEnhancedSet_iDENTIFICACAO_ESTRANGEIRO(this, value);
+                OpenAccessEnhancedSet_iDENTIFICACAO_ESTRANGEIRO(this, value);
             }
         }
 
@@ -901,11 +901,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_iD_ROTA(this)"
             {
-                return this.OpenAccessEnhancedGet_iD_ROTA(this);
+                return OpenAccessEnhancedGet_iD_ROTA(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_iD_ROTA(this, value)"
             {
-                this.OpenAccessEnhancedSet_iD_ROTA(this, value);
+                OpenAccessEnhancedSet_iD_ROTA(this, value);
             }
         }
 
@@ -918,11 +918,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_rETEMIRRF(this)"
             {
-                return this.OpenAccessEnhancedGet_rETEMIRRF(this);
+                return OpenAccessEnhancedGet_rETEMIRRF(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_rETEMIRRF(this, value)"
             {
-                this.OpenAccessEnhancedSet_rETEMIRRF(this, value);
+                OpenAccessEnhancedSet_rETEMIRRF(this, value);
             }
         }
 
@@ -935,11 +935,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_rETEMINSS(this)"
             {
-                return this.OpenAccessEnhancedGet_rETEMINSS(this);
+                return OpenAccessEnhancedGet_rETEMINSS(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_rETEMINSS(this, value)"
             {
-                this.OpenAccessEnhancedSet_rETEMINSS(this, value);
+                OpenAccessEnhancedSet_rETEMINSS(this, value);
             }
         }
 
@@ -953,11 +953,11 @@ namespace Zenvovia.EnvioEmail.Model
         { 
             get // tag="openaccess,getter:OpenAccessEnhancedGet_eNT_CNPJ(this)"
             {
-                return this.OpenAccessEnhancedGet_eNT_CNPJ(this);
+                return OpenAccessEnhancedGet_eNT_CNPJ(this);
             }
             set // tag="openaccess,setter:OpenAccessEnhancedSet_eNT_CNPJ(this, value)"
             {
-                this.OpenAccessEnhancedSet_eNT_CNPJ(this, value);
+                OpenAccessEnhancedSet_eNT_CNPJ(this, value);
             }
         }
     }

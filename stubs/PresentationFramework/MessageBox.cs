@@ -9,7 +9,9 @@ namespace System.Windows
 
     public enum MessageBoxImage
     {
-        Hand = 16
+        Hand = 16,
+        Exclamation = 48,
+        Asterisk = 64
     }
 
     public enum MessageBoxResult

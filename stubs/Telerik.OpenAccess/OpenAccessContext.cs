@@ -143,7 +143,10 @@ namespace Telerik.OpenAccess
                 if (entry.State == State.Deleted) entry.State = State.Clean;
                 return;
             }
-            entries[entity] = new Entry { Mapping = TypeMapping.For(entity.GetType()), Instance = entity, State = State.New };
+            entry = new Entry { Mapping = TypeMapping.For(entity.GetType()), Instance = entity, State = State.New };
+            // The collections of an object that the program made (no proxy) are its own lists: they count as loaded.
+            if (!entity.GetType().Assembly.IsDynamic) entry.Loaded.UnionWith(entry.Mapping.Collections.Select(c => c.Property.Name));
+            entries[entity] = entry;
         }
 
         public void Delete(object entity)
@@ -200,6 +203,15 @@ namespace Telerik.OpenAccess
                     throw new Exceptions.LockNotGrantedException(e.Message, e);
                 }
             }
+            var inserted = entries.Values.Where(e => e.State == State.New).ToList();
+            // A deleted object leaves the collections that held it.
+            var deleted = entries.Values.Where(e => e.State == State.Deleted).Select(e => e.Instance).ToList();
+            foreach (var entry in entries.Values.Where(e => e.State != State.Deleted && deleted.Count > 0))
+                foreach (var collection in entry.Mapping.Collections.Where(c => entry.Loaded.Contains(c.Property.Name)))
+                {
+                    var list = collection.Get(entry.Instance) as IList;
+                    if (list != null) foreach (var item in deleted) list.Remove(item);
+                }
             foreach (var entry in entries.Values.ToList())
             {
                 if (entry.State == State.Deleted)
@@ -214,6 +226,11 @@ namespace Telerik.OpenAccess
                 var key = entry.Mapping.KeyOf(entry.Instance);
                 if (key != null) identityMap[key] = entry;
             }
+            // An inserted object's unset references are read through the columns they share, as for a loaded object, and are
+            // tracked from then on, so that a reference set later is written too.
+            foreach (var entry in inserted)
+                foreach (var reference in entry.Mapping.References.Where(r => r.Get(entry.Instance) == null).ToList())
+                    LoadAssociation(entry.Instance, reference.Property.Name);
         }
 
         /// <summary>Forgets the added objects, keeps the deleted ones and gives the changed ones back their loaded values.</summary>
@@ -364,7 +381,7 @@ namespace Telerik.OpenAccess
             if (conditions != null && conditions.Count > 0)
             {
                 sql += " WHERE " + string.Join(" AND ", conditions.Select((c, i) => c.Value == null ? Quote(c.Column.Name) + " IS NULL" : Quote(c.Column.Name) + " " + c.Operator + " @w" + i));
-                parameters.AddRange(conditions.Select((c, i) => (DbParameter)new FbParameter("@w" + i, ToDatabase(c.Value))).Where((p, i) => conditions[i].Value != null));
+                parameters.AddRange(conditions.Select((c, i) => (DbParameter)new FbParameter("@w" + i, ToDatabase(c.Column, c.Value))).Where((p, i) => conditions[i].Value != null));
             }
             var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(mapping.Type));
             using (var command = Command(sql, null, parameters.ToArray()))
@@ -593,7 +610,7 @@ namespace Telerik.OpenAccess
             var returning = mapping.Columns.Where(c => c.IsCalculated && IsDefault(c.Get(entry.Instance))).ToList();
             var sql = "INSERT INTO " + Quote(mapping.Table) + " (" + string.Join(", ", columns.Select(c => Quote(c.Name))) + ") VALUES ("
                 + string.Join(", ", columns.Select((c, i) => "@v" + i)) + ")";
-            var parameters = columns.Select((c, i) => (DbParameter)new FbParameter("@v" + i, ToDatabase(c.Get(entry.Instance)))).ToArray();
+            var parameters = columns.Select((c, i) => (DbParameter)new FbParameter("@v" + i, ToDatabase(c, c.Get(entry.Instance)))).ToArray();
             if (returning.Count == 0)
             {
                 Execute(transaction, sql, parameters);
@@ -613,7 +630,7 @@ namespace Telerik.OpenAccess
             var mapping = entry.Mapping;
             var changed = mapping.Columns.Where((c, i) => !c.IsCalculated && !Equals(entry.Snapshot[i], c.Get(entry.Instance))).ToList();
             if (changed.Count == 0) return;
-            var parameters = changed.Select((c, i) => (DbParameter)new FbParameter("@v" + i, ToDatabase(c.Get(entry.Instance)))).ToList();
+            var parameters = changed.Select((c, i) => (DbParameter)new FbParameter("@v" + i, ToDatabase(c, c.Get(entry.Instance)))).ToList();
             parameters.AddRange(KeyParameters(mapping, entry.Snapshot));
             Execute(transaction, "UPDATE " + Quote(mapping.Table) + " SET " + string.Join(", ", changed.Select((c, i) => Quote(c.Name) + " = @v" + i))
                 + KeyCondition(mapping, entry.Snapshot), parameters.ToArray());
@@ -725,6 +742,12 @@ namespace Telerik.OpenAccess
             if (underlying == typeof(Guid)) return value is byte[] ? new Guid((byte[])value) : new Guid(value.ToString());
             if (underlying == typeof(string) && value is byte[]) return System.Text.Encoding.Default.GetString((byte[])value);
             return Convert.ChangeType(value, underlying, CultureInfo.InvariantCulture);
+        }
+
+        private static object ToDatabase(ColumnMapping column, object value)
+        {
+            if (value is bool && column.IsNumeric) return (bool)value ? 1 : 0;
+            return ToDatabase(value);
         }
 
         private static object ToDatabase(object value)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using ZENVOVIA.Vendas.Services;
 using ZENVOVIA.Vendas.Sinc.Core.Model;
 using ZENVOVIA.Vendas.Sinc.Model;
 using System.IO;

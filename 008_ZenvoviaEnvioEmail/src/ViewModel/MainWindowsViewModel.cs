@@ -166,9 +166,12 @@ namespace Zenvovia.EnvioEmail.ViewModel
 
 		private void EnviarEmailProcesso()
 		{
+			// A senha é lida na thread da janela; o envio roda na thread do processo.
+			String senha = this.View.edtPassword.Password;
+
 			this.ExecutarProcesso("Enviando e-mail para o destinatário...", () =>
 			{
-				return this.EnviarEmail();
+				return this.EnviarEmail(senha);
 			}, (r, ex) =>
 			{
 				if (r != null && (bool)r)
@@ -195,7 +198,7 @@ namespace Zenvovia.EnvioEmail.ViewModel
 			}, this.View);
 		}
 
-		private Boolean EnviarEmail()
+		private Boolean EnviarEmail(String senha)
 		{
 			FileStream arquivo = null;
 
@@ -205,7 +208,7 @@ namespace Zenvovia.EnvioEmail.ViewModel
 				{
 					Host = smtp,
 					EnableSsl = ssl,
-					Credentials = new System.Net.NetworkCredential(login + dominio, this.View.edtPassword.Password),
+					Credentials = new System.Net.NetworkCredential(login + dominio, senha),
 					Port = Convert.ToInt16(porta)
 				};
 

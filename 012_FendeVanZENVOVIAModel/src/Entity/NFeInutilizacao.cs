@@ -1,3 +1,4 @@
+using System;
 using NHibernate.Mapping.ByCode;
 using NHibernate.Mapping.ByCode.Conformist;
 using FendeVan.Lib.NHibernate.Converter;
@@ -23,6 +24,12 @@ namespace FendeVan.ZENVOVIA.Model.Entity
         public virtual string NumeroFinal { get; set; }
         public virtual string Justificativa { get; set; }
         public virtual bool Aceito { get; set; }
+        public virtual Empresa Empresa { get; set; }
+        public virtual DateTime? DataRecibo { get; set; }
+        public virtual DateTime? HoraRecibo { get; set; }
+        public virtual string Status { get; set; }
+        public virtual string Motivo { get; set; }
+        public virtual string NumeroProtocolo { get; set; }
     }
 
     class NFeInutilizacaoMap : ClassMapping<NFeInutilizacao>
@@ -47,6 +54,12 @@ namespace FendeVan.ZENVOVIA.Model.Entity
             // Aceito is stored through BoolStrTFTypeConverter rather than as a native boolean, so
             // the column holds text values and queries on it must match that form.
             this.Property(x => x.Aceito, map => { map.Column("ACEITO"); map.Type<BoolStrTFTypeConverter>(); });
+            this.ManyToOne(x => x.Empresa, map => { map.Column("NEMPRESA"); });
+            this.Property(x => x.DataRecibo, map => { map.Column("DATA_RECIBO"); map.Type(NHibernate.NHibernateUtil.Date); });
+            this.Property(x => x.HoraRecibo, map => { map.Column("HORA_RECIBO"); map.Type(NHibernate.NHibernateUtil.Time); });
+            this.Property(x => x.Status, map => { map.Column("STATUS"); });
+            this.Property(x => x.Motivo, map => { map.Column("MOTIVO"); });
+            this.Property(x => x.NumeroProtocolo, map => { map.Column("NUMERO_PROTOCOLO"); });
         }
     }
 }

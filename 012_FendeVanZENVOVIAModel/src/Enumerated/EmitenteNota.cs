@@ -20,6 +20,10 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
 		[XmlEnum("1")]
 		[Description("Terceiros")]
 		Terceiros = 1,
+
+		// Nomes usados pelos programas para os mesmos valores.
+		Terceiro = Terceiros,
+		Fornecedor = Terceiros
 	}
 
 	public static class EmitenteNotaEnumExtension

@@ -6,7 +6,11 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
 
         OperacaoInterestadual = 2,
 
-        OperacaoExterior = 3
+        OperacaoExterior = 3,
+
+        // Nomes usados pelos programas para os mesmos valores.
+        ChamadoDentroDoEstado = OperacaoInterna,
+        ChamadoForaDoEstado = OperacaoInterestadual
     }
 
 }

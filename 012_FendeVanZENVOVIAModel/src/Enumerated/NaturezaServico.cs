@@ -12,6 +12,13 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
 
         SeuspensaDecisaoJudicial = 5,
 
-        Outros = 6
+        Outros = 6,
+
+        // Nomes usados pelos programas para os mesmos valores.
+        TributacaoNoMunicipio = TriutacaoNoMunicipio,
+        TributacaoForaDoMunicipio = TributacaoForaMunicipio,
+        Isencao = Isento,
+        Isenção = Isento,
+        ImunidadeAutoridadeJudiciaria = SeuspensaDecisaoJudicial
     }
 }

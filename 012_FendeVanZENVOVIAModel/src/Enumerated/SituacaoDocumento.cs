@@ -61,6 +61,30 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
 		[XmlEnum("X")]
 		[Description("Denegada")]
 		Denegada = 10,
+
+		// Nomes usados pelos programas para os mesmos valores.
+		Autorizada = Normal,
+		Autorizado = Normal,
+		AUTORIZADA = Normal,
+		NFeAutorizada = Normal,
+		NotaAutorizada = Normal,
+		NotaFiscalGerada = Normal,
+		Emitida = Normal,
+		Emitido = Normal,
+		DocumentoEmitido = Normal,
+		Ativa = Normal,
+		Ativo = Normal,
+		Liberada = Normal,
+		Regular = Normal,
+		NaoEmitida = Normal,
+		NaoAutorizado = Normal,
+		Cancelada = DocumentoCancelado,
+		Cancelado = DocumentoCancelado,
+		AUTORIZADA_CANCELADA = DocumentoCancelado,
+		CANCELAMENTO_AUTORIZADO = DocumentoCancelado,
+		NFeCancelada = DocumentoCancelado,
+		NotaCancelada = DocumentoCancelado,
+		NotaFiscalCancelada = DocumentoCancelado
 	}
 
 	public static class SituacaoDocumentoEnumExtension

@@ -15,6 +15,14 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
 
         Cancelado = 5,
 
-        Encerrado = 6
+        Encerrado = 6,
+
+        // Nomes usados pelos programas para os mesmos valores.
+        Autorizado = Confirmado,
+        AutorizadaRejeitada = Rejeitado,
+        Erro = Rejeitado,
+        Recebido = NaoConfirmado,
+        Cancelada = Cancelado,
+        Encerrada = Encerrado
     }
 }

@@ -7,7 +7,12 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
         /// </summary>
         producao = 1,
 
-        homologacao = 2
+        homologacao = 2,
+
+        // Nomes usados pelos programas para os mesmos valores.
+        Producao = producao,
+        Homologacao = homologacao,
+        Homologação = homologacao
     }
 
 }

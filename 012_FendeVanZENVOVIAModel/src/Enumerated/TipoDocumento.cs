@@ -11,7 +11,10 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
 
         Servicos = 2,
 
-        Ambos = 3
+        Ambos = 3,
+
+        // Nomes usados pelos programas para os mesmos valores.
+        Servico = Servicos
     }
 
 }

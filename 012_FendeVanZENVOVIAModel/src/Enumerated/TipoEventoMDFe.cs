@@ -12,6 +12,10 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
 
         InclusaoCondutor = 110114,
 
-        RegistroPassagem = 310620
+        RegistroPassagem = 310620,
+
+        // Nomes usados pelos programas para os mesmos valores.
+        Item110111 = Cancelamento,
+        Item110112 = Encerramento
     }
 }

@@ -18,6 +18,12 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
         /// <summary>
         /// Outros
         /// </summary>
-        SemPagamento = 2
+        SemPagamento = 2,
+
+        // Nomes usados pelos programas para os mesmos valores.
+        Vista = AVista,
+        Avista = AVista,
+        Prazo = APrazo,
+        Aprazo = APrazo
     }
 }

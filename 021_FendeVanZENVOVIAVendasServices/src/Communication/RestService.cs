@@ -16,7 +16,7 @@ namespace FendeVan.ZENVOVIA.Vendas.Services.Communication
         public RestService(string baseURL, ICredentials credentialInformation) {
             CredentialInformation = credentialInformation;
             Client = new RestClient();
-            Client.BaseUrl = baseURL;
+            Client.BaseUrl = new Uri(baseURL);
             Client.Timeout = 1200000;
         }
 

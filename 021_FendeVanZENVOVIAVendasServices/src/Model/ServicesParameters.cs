@@ -1,10 +1,15 @@
 using System;
+using System.Configuration;
 
 namespace FendeVan.ZENVOVIA.Vendas.Services.Model
 {
     public static class ServicesParameters
     {
-        public const string SERVIDOR_URL = "http://server.example/vendas";
+        // Endereço do servidor de vendas: configuração SERVIDOR_URL (appSettings) do programa.
+        public static string SERVIDOR_URL
+        {
+            get { return ConfigurationManager.AppSettings["SERVIDOR_URL"]; }
+        }
         
         public const string ESTABELECIMENTOS_URL = "api/estabelecimentos/";
 

@@ -5,6 +5,7 @@ using FendeVan.ZENVOVIA.Vendas.Servidor.Model.Entities;
 using FendeVan.ZENVOVIA.Vendas.Services.Communication;
 using FendeVan.ZENVOVIA.Vendas.Services.Model;
 using FendeVan.ZENVOVIA.Servidor.Model;
+using RestSharp;
 
 namespace FendeVan.ZENVOVIA.Vendas.Services.Repositories
 {

@@ -92,7 +92,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager
             ZENVOVIASincCupomFiscal.GravarDadosImportacao(informacaoImportacao, cupomFiscal);
         }
 
-        public bool EfetuarSincReducaoZ(ReducaoZ reducao)
+        public bool EfetuarSincReducaoZ(PAF_ECF.Model.Entity.ReducaoZ reducao)
         {
             if (SessionManagerServidor.SessionFactory == null) throw new Exception("Conexão com o servidor do banco de dados inativa");
             return ZENVOVIASincECFOperacoes.VerificarEfetuarSincReducaoZ(reducao);
@@ -104,7 +104,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager
             ZENVOVIASincCupomFiscal.GravarDadosMesclagemDAV(idDAVMesclagem, cupomFiscal);
         }
 
-        public object[] CooGtReducaoAnterior(ReducaoZ reducao)
+        public object[] CooGtReducaoAnterior(PAF_ECF.Model.Entity.ReducaoZ reducao)
         {
             if (SessionManagerServidor.SessionFactory == null) throw new Exception("Conexão com o servidor do banco de dados inativa");
             return ZENVOVIASincECFOperacoes.LerCooGtReducaoAnterior(reducao);

@@ -4,8 +4,6 @@ namespace zenvovia.relatorios.excel.Processamento.Adapter
 {
     public class UltimaCompraClienteAdapter
     {
-        public int CodigoCliente { get; set; }
-
         public DateTime Data { get; set; }
 
         public string NumeroDocumento { get; set; }

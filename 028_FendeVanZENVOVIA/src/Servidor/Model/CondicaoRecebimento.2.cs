@@ -9,7 +9,7 @@ namespace FendeVan.ZENVOVIA.Servidor.Model
     [Telerik.OpenAccess.ConcurrencyControlAttribute(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed)]
     [Telerik.OpenAccess.KeyGeneratorAttribute(Telerik.OpenAccess.Metadata.KeyGenerator.Autoinc)]
     [Telerik.OpenAccess.TableAttribute("CondicaoRecebimento")]
-    public class CondicaoRecebimento : System.ComponentModel.IDataErrorInfo, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
+    public partial class CondicaoRecebimento : System.ComponentModel.IDataErrorInfo, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 		#region OpenAccess Persistence Members
 

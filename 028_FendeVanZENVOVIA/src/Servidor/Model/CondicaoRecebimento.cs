@@ -3,7 +3,7 @@ namespace FendeVan.ZENVOVIA.Servidor.Model
     /// <summary>
     /// Receipt condition entity in the server model namespace.
     /// </summary>
-    public class CondicaoRecebimento
+    public partial class CondicaoRecebimento
     {
     }
 }

@@ -3,7 +3,7 @@ namespace FendeVan.ZENVOVIA.Servidor.Model
     /// <summary>
     /// Establishment entity referenced by Cliente through IdEstabelecimento.
     /// </summary>
-    public class Estabelecimento
+    public partial class Estabelecimento
     {
     }
 }

@@ -3,7 +3,7 @@ namespace FendeVan.ZENVOVIA.Servidor.Model
     /// <summary>
     /// Order entity collected in Cliente.Pedidos through its Cliente property.
     /// </summary>
-    public class Pedido
+    public partial class Pedido
     {
     }
 }

@@ -14,7 +14,7 @@ namespace FendeVan.ZENVOVIA.Servidor.Model {
     [ConcurrencyControlAttribute(OptimisticConcurrencyControlStrategy.Changed)]
     [KeyGeneratorAttribute(KeyGenerator.Autoinc)]
     [TableAttribute(@"PedidoProduto")]
-    public class PedidoProduto : System.ComponentModel.IDataErrorInfo, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
+    public partial class PedidoProduto : System.ComponentModel.IDataErrorInfo, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged, Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
         private long id;
         private long idPedido;
         private long idProduto;

@@ -3,7 +3,7 @@ namespace FendeVan.ZENVOVIA.Servidor.Model
     /// <summary>
     /// Order-product entity in the server model namespace.
     /// </summary>
-    public class PedidoProduto
+    public partial class PedidoProduto
     {
     }
 }

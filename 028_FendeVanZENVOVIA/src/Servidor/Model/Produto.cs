@@ -3,7 +3,7 @@ namespace FendeVan.ZENVOVIA.Servidor.Model
     /// <summary>
     /// Product entity in the server model namespace.
     /// </summary>
-    public class Produto
+    public partial class Produto
     {
     }
 }

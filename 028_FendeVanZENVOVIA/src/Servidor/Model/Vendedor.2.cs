@@ -17,7 +17,7 @@ namespace FendeVan.ZENVOVIA.Servidor.Model
     /// </summary>
     [KeyGenerator(KeyGenerator.Autoinc), ConcurrencyControl(OptimisticConcurrencyControlStrategy.Changed)]
     [Table("Vendedor")]
-    public class Vendedor : IDataErrorInfo, INotifyPropertyChanging, INotifyPropertyChanged
+    public partial class Vendedor : IDataErrorInfo, INotifyPropertyChanging, INotifyPropertyChanged
     {
         private long id;
     

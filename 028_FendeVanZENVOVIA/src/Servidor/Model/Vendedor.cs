@@ -3,7 +3,7 @@ namespace FendeVan.ZENVOVIA.Servidor.Model
     /// <summary>
     /// Salesperson entity in the server model namespace.
     /// </summary>
-    public class Vendedor
+    public partial class Vendedor
     {
     }
 }

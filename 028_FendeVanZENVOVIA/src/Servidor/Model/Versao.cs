@@ -3,7 +3,7 @@ namespace FendeVan.ZENVOVIA.Servidor.Model
     /// <summary>
     /// Version entity in the server model namespace.
     /// </summary>
-    public class Versao
+    public partial class Versao
     {
     }
 }

@@ -7,7 +7,6 @@ using FendeVan.ZENVOVIA.Model.Repository;
 using FendeVan.ZENVOVIA.Model.Helper;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Entity;
-using FendeVan.Lib.Commons.Extensions;
 using ClienteECFRepository = FendeVan.ZENVOVIA.Model.Repository.ClienteECFRepository;
 using ClienteRepository = FendeVan.ZENVOVIA.PAF_ECF.Model.Repository.ClienteRepository;
 using ConvenioRepository = FendeVan.ZENVOVIA.PAF_ECF.Model.Repository.ConvenioRepository;

@@ -96,16 +96,16 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
             configuracao.Cfop = configuracaoPDV.CFOPNFCe?.Codigo;
             configuracao.CfopSt= configuracaoPDV.CFOPProdutosST?.Codigo;
             configuracao.VerificarNFCePendentesAoIniciar = configuracaoPDV.VerificarNFCePendentesAoIniciar;
-            configuracao.IAT = !configuracaoPDV.IAT.HasValue || configuracaoPDV.IAT.Value != FendeVan.ZENVOVIA.Model.Enumerated.IndicadorArredondamento.Truncamento? Model.Enumerated.IndicadorArredondamento.Arredondamento : Model.Enumerated.IndicadorArredondamento.Truncamento;
+            configuracao.IAT = !configuracaoPDV.IAT.HasValue || configuracaoPDV.IAT.Value != FendeVan.ZENVOVIA.Model.Enumerated.IndicadorArredondamento.Truncamento? PAF_ECF.Model.Enumerated.IndicadorArredondamento.Arredondamento : PAF_ECF.Model.Enumerated.IndicadorArredondamento.Truncamento;
             
             if ("A" == configuracaoPDV.ModeloCodBarrasBalanca)
-                configuracao.ModeloCodBarrasBalanca = Model.Enumerated.ModeloCodBarrasBalanca.EAN13_IIIIICCCCCCV_PREÇO;
+                configuracao.ModeloCodBarrasBalanca = PAF_ECF.Model.Enumerated.ModeloCodBarrasBalanca.EAN13_IIIIICCCCCCV_PREÇO;
             else if ("X" == configuracaoPDV.ModeloCodBarrasBalanca)
-                configuracao.ModeloCodBarrasBalanca = Model.Enumerated.ModeloCodBarrasBalanca.EAN13_IIIIICCCCCCV_PESO;
+                configuracao.ModeloCodBarrasBalanca = PAF_ECF.Model.Enumerated.ModeloCodBarrasBalanca.EAN13_IIIIICCCCCCV_PESO;
             else if ("C" == configuracaoPDV.ModeloCodBarrasBalanca)
-                configuracao.ModeloCodBarrasBalanca = Model.Enumerated.ModeloCodBarrasBalanca.EAN13_IIIILLLLLLV_PREÇO;
+                configuracao.ModeloCodBarrasBalanca = PAF_ECF.Model.Enumerated.ModeloCodBarrasBalanca.EAN13_IIIILLLLLLV_PREÇO;
             else
-                configuracao.ModeloCodBarrasBalanca = Model.Enumerated.ModeloCodBarrasBalanca.EAN13_IIIILLLLLLV_PESO;
+                configuracao.ModeloCodBarrasBalanca = PAF_ECF.Model.Enumerated.ModeloCodBarrasBalanca.EAN13_IIIILLLLLLV_PESO;
 
             Configuracao = ConfiguracaoRepository.Save(configuracao);
         }

@@ -55,10 +55,10 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
             EmpresaServidor.CheckNotNull("Empresa \"{0}\" não encontrada no banco de dados do servidor do ZENVOVIA");
 
             //Carrega a Empresa corrente do ZENVOVIA Client
-            Model.Entity.Empresa empresa = this.EmpresaRepositoryLocal.FindByNumero(Convert.ToInt32(numeroEmpresa));
+            PAF_ECF.Model.Entity.Empresa empresa = this.EmpresaRepositoryLocal.FindByNumero(Convert.ToInt32(numeroEmpresa));
 
             if (empresa == null)
-                empresa = new Model.Entity.Empresa();
+                empresa = new PAF_ECF.Model.Entity.Empresa();
 
             empresa.Numero = Convert.ToInt32(EmpresaServidor.Numero);
             empresa.RazaoSocial = EmpresaServidor.RazaoSocial;

@@ -26,9 +26,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
             }
         }
 
-        private FormaPagamentoRepository di2;
+        private FendeVan.ZENVOVIA.PAF_ECF.Model.Repository.FormaPagamentoRepository di2;
         [Inject]
-        public FormaPagamentoRepository FormaPagamentoRepositoryLocal
+        public FendeVan.ZENVOVIA.PAF_ECF.Model.Repository.FormaPagamentoRepository FormaPagamentoRepositoryLocal
         {
             get
             {
@@ -61,7 +61,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
                 pagamento.AbreGavetaFecharCupom = pagamentoConverter.AbreGavetaFecharCupom;
 
                 pagamento.MeioRecebimentoNFCe = pagamentoConverter.FormaPagamento.MeioRecebimentoNFCe.HasValue ?
-                    pagamentoConverter.FormaPagamento.MeioRecebimentoNFCe.Value : (FendeVan.SATIS.PAF_ECF.Model.Enumerated.MeioRecebimentoNFCe?)null;
+                    (FendeVan.SATIS.PAF_ECF.Model.Enumerated.MeioRecebimentoNFCe)pagamentoConverter.FormaPagamento.MeioRecebimentoNFCe.Value : (FendeVan.SATIS.PAF_ECF.Model.Enumerated.MeioRecebimentoNFCe?)null;
 
                 if (pagamentoConverter.TipoTEF.HasValue)
                     pagamento.TipoTEF = (TipoTEF)pagamentoConverter.TipoTEF.Value;

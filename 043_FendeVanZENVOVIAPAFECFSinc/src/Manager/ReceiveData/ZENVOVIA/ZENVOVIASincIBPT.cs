@@ -12,7 +12,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
     public class ZENVOVIASincIBPT
     {
         [Inject]
-        public IBPTRepository IBPTRepositoryLocal { get; set; }
+        public FendeVan.ZENVOVIA.PAF_ECF.Model.Repository.IBPTRepository IBPTRepositoryLocal { get; set; }
 
         [Inject]
         public IBPT2Repository IBPT2RepositoryServidor { get; set; }
@@ -52,7 +52,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
                 ibptLocais.Add(new IBPT()
                 {
                     VersaoLeiaute = ibpt.VersaoLeiaute,
-                    Tipo = ibpt.Tipo,
+                    Tipo = (TipoTabelaIBPT)ibpt.Tipo,
                     ExTIPI = ibpt.ExTIPI,
                     Codigo = ibpt.Codigo,
                     AliquotaNacional = ibpt.AliquotaNacional,

@@ -32,22 +32,22 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
         public ProdutoPrecoECFRepository ProdutoPrecoECFRepository { get; set; }
 
         [Inject]
-        public Model.Repository.ProdutoRepository ProdutoRepository { get; set; }
+        public PAF_ECF.Model.Repository.ProdutoRepository ProdutoRepository { get; set; }
 
         [Inject]
-        public Model.Repository.ProdutoPrecoRepository ProdutoPrecoRepository { get; set; }
+        public PAF_ECF.Model.Repository.ProdutoPrecoRepository ProdutoPrecoRepository { get; set; }
 
         [Inject]
         public ProdutoCodigoECFRepository ProdutoCodigoECFRepository { get; set; }
 
         [Inject]
-        public Model.Repository.ProdutoCodigoAuxiliarRepository ProdutoCodigoAuxiliarRepository { get; set; }
+        public PAF_ECF.Model.Repository.ProdutoCodigoAuxiliarRepository ProdutoCodigoAuxiliarRepository { get; set; }
 
         [Inject]
         public ProdutoAgregadoECFRepository ProdutoAgregadoECFRepository { get; set; }
 
         [Inject]
-        public Model.Repository.ProdutoIndiceProducaoRepository ProdutoIndiceProducaoRepository { get; set; }
+        public PAF_ECF.Model.Repository.ProdutoIndiceProducaoRepository ProdutoIndiceProducaoRepository { get; set; }
 
         [Inject]
         public EmpresaRepository EmpresaServidorRepository { get; set; }
@@ -62,7 +62,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
         public MaquinaRegistradoraRepository MaquinaRegistradoraRepository { get; set; }
         
         [Inject]
-        public AmbienteProdutoRepository AmbienteProdutoRepository { get; set; }
+        public FendeVan.SATIS.PAF_ECF.Model.Repository.AmbienteProdutoRepository AmbienteProdutoRepository { get; set; }
 
         [Inject]
         public ParametroRepository ParametroRepository { get; set; }
@@ -140,8 +140,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
                                 LancarItensIndiceProducao = produtoConverter.LancarItensIndiceProducao,
                                 PrecoCusto = produtoConverter.PrecoCusto,
                                 IPPT = produtoConverter.IndicadorProducao == "P"
-                                           ? IndicadorProducao.Parcial
-                                           : IndicadorProducao.Total,
+                                           ? PAF_ECF.Model.Enumerated.IndicadorProducao.Parcial
+                                           : PAF_ECF.Model.Enumerated.IndicadorProducao.Total,
                                 LerPesoBalanca = produtoConverter.LerPesoBalanca,
                                 NCM = produtoConverter.NCM,
                                 CEST = produtoConverter.CEST,

@@ -24,7 +24,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
         public VendaProdutoRepository VendaProdutoRepository { get; set; }
 
         [Inject]
-        public EmpresaRepository EmpresaRepository { get; set; }
+        public FendeVan.ZENVOVIA.Model.Repository.EmpresaRepository EmpresaRepository { get; set; }
 
         [Inject]
         public ConfiguracaoNFeRepository ConfiguracaoNFeRepository { get; set; }
@@ -39,16 +39,16 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
         public ClienteRepository ClienteRepository { get; set; }
 
         [Inject]
-        public ComissionadoRepository ComissionadoRepository { get; set; }
+        public FendeVan.ZENVOVIA.PAF_ECF.Model.Repository.ComissionadoRepository ComissionadoRepository { get; set; }
 
         [Inject]
-        public ProdutoRepository ProdutoRepository { get; set; }
+        public FendeVan.ZENVOVIA.PAF_ECF.Model.Repository.ProdutoRepository ProdutoRepository { get; set; }
 
         [Inject]
-        public ConvenioRepository ConvenioRepository { get; set; }
+        public FendeVan.ZENVOVIA.PAF_ECF.Model.Repository.ConvenioRepository ConvenioRepository { get; set; }
 
         [Inject]
-        public ConvenioPlanoRepository ConvenioPlanoRepository { get; set; }
+        public FendeVan.ZENVOVIA.PAF_ECF.Model.Repository.ConvenioPlanoRepository ConvenioPlanoRepository { get; set; }
 
         [Inject]
         public FornecedorClienteRepository FornecedorClienteRepository { get; set; }

@@ -30,7 +30,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.SendData.ZENVOVIA
         [Inject]
         public PDVConfiguracaoRepository PDVConfiguracaoRepository { get; set; }
         [Inject]
-        public ProdutoRepository ProdutoRepositoryServidor { get; set; }
+        public FendeVan.ZENVOVIA.Model.Repository.ProdutoRepository ProdutoRepositoryServidor { get; set; }
         [Inject]
         public CSTTributacaoICMSRepository CSTTributacaoICMSRepository { get; set; }
         [Inject]
@@ -48,7 +48,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.SendData.ZENVOVIA
         [Inject]
         public MaquinaRegistradoraRepository MaquinaRegistradoraRepository { get; set; }
         [Inject]
-        public ComissionadoRepository ComissionadoRepositoryServidor { get; set; }
+        public FendeVan.ZENVOVIA.Model.Repository.ComissionadoRepository ComissionadoRepositoryServidor { get; set; }
         [Inject]
         public ConfiguracaoPisCofinsRepository ConfiguracaoPisCofinsRepository { get; set; }
         [Inject]
@@ -56,9 +56,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.SendData.ZENVOVIA
         [Inject]
         public FendeVan.ZENVOVIA.Model.Repository.ReducaoZRepository ReducaoZRepository { get; set; }
         [Inject]
-        public ConvenioPlanoRepository ConvenioPlanoRepositoryServidor { get; set; }
+        public FendeVan.ZENVOVIA.Model.Repository.ConvenioPlanoRepository ConvenioPlanoRepositoryServidor { get; set; }
         [Inject]
-        public ConvenioRepository ConvenioRepositoryServidor { get; set; }
+        public FendeVan.ZENVOVIA.Model.Repository.ConvenioRepository ConvenioRepositoryServidor { get; set; }
         [Inject]
         public ParametroRepository ParametroRepository { get; set; }
         [Inject]

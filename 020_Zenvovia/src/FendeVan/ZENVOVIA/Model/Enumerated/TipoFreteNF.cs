@@ -10,6 +10,9 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
         ContratacaoFretePorContaTerceiros = 2,
         TransporteProprioPorContaRemetente = 3,
         TransporteProprioPorContaDestinatario = 4,
-        SemOcorrencia = 9
+        SemOcorrencia = 9,
+
+        // Nomes usados pelos programas para os mesmos valores.
+        NaoDisponivel = SemOcorrencia
     }
 }

@@ -1,7 +1,5 @@
 using NHibernate.Mapping.ByCode.Conformist;
 using FendeVan.Lib.NHibernate.Converter;
-using FendeVan.Lib.NHibernate.Mapper.CharFlag;
-using FendeVan.Lib.NHibernate.Mapper.StringBool;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
 using System;
 

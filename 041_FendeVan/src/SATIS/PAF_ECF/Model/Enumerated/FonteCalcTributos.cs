@@ -4,6 +4,13 @@ namespace FendeVan.SATIS.PAF_ECF.Model.Enumerated
     {
         IBPT = 1,
         Propria,
-        NaoCalcular
+        NaoCalcular,
+        // As mesmas fontes sob os nomes usados pelo núcleo e pela sincronização.
+        Ibpt = IBPT,
+        SemCalculo = NaoCalcular,
+        TabelaAnual = Propria,
+        TabelaPromocionalMensal = Propria,
+        APacanaPublicus = Propria,
+        Outros = Propria
     }
 }

@@ -6,10 +6,10 @@ namespace FendeVan.SATIS.PAF_ECF.Model.Enumerated
 {
     public enum MeioImpressaoEnvioNFCe
     {
-        SomenteImpressao,
-        SomenteEnvioEmail,
-        ImpressaoEnvioEmail,
-        NaoImprimirNaoEnviaremail
+        SomenteImpressao = 1,
+        SomenteEnvioEmail = 2,
+        ImpressaoEnvioEmail = 3,
+        NaoImprimirNaoEnviaremail = 4
     }
 
     public static class MeioImpressaoEnvioNFCeExtension

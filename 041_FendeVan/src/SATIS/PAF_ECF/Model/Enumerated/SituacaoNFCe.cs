@@ -6,11 +6,13 @@ namespace FendeVan.SATIS.PAF_ECF.Model.Enumerated
 {
     public enum SituacaoNFCe
     {
-        Pendente, 
+        Pendente = 1,
         EnviadaConfirmada,
         EnviadaComErro,
         Contingencia,
-        Cancelada
+        Cancelada,
+        Confirmada = EnviadaConfirmada,
+        Rejeitada = EnviadaComErro
     }
 
     public static class SituacaoNFCeExtension

@@ -62,9 +62,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Entity
             Property<decimal?>(x => x.AliquotaTributosMunicipal, map => map.Column("aliquota_tributos_municipal"));
             Property<decimal?>(x => x.ValorTributosMunicipal, map => map.Column("valor_tributos_municipal"));            
 			Property<string>(x => x.NCM, map => map.Column("ncm"));
-			Property<bool>(x => x.PisST, map => { map.Column("pis_st"); map.Type(typeof(FendeVan.Lib.NHibernate.Converter.BoolStrTFTypeConverter)); });
-			Property<bool>(x => x.CofinsST, map => { map.Column("cofins_st"); map.Type(typeof(FendeVan.Lib.NHibernate.Converter.BoolStrTFTypeConverter)); });
-			Property<bool>(x => x.ParticipaConvenio, map => { map.Column("participa_convenio"); map.Type(typeof(FendeVan.Lib.NHibernate.Converter.BoolStrTFTypeConverter)); });
+			Property<bool>(x => x.PisST, map => { map.Column("pis_st"); map.Type(typeof(FendeVan.Lib.NHibernate.Converter.BoolStrTFTypeConverter), null); });
+			Property<bool>(x => x.CofinsST, map => { map.Column("cofins_st"); map.Type(typeof(FendeVan.Lib.NHibernate.Converter.BoolStrTFTypeConverter), null); });
+			Property<bool>(x => x.ParticipaConvenio, map => { map.Column("participa_convenio"); map.Type(typeof(FendeVan.Lib.NHibernate.Converter.BoolStrTFTypeConverter), null); });
             Property<FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated.Situacao?>(x => x.Situacao, map => map.Column("situacao"));
 			Property<FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated.ProdutoTipo?>(x => x.Tipo, map => map.Column("tipo"));
 			ManyToOne(x => x.CupomFiscal, map => map.Column("id_cupom_fiscal"));

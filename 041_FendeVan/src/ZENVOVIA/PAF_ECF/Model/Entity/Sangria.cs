@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
-using FendeVan.Lib.Util;
 using NHibernate.Mapping.ByCode.Conformist;
 using FendeVan.Lib.NHibernate.Converter;
-using FendeVan.Lib.NHibernate.Mapper.StringBool;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Entity
 {

@@ -1,8 +1,6 @@
 using System;
-using FendeVan.Lib.Util;
 using NHibernate.Mapping.ByCode.Conformist;
 using FendeVan.Lib.NHibernate.Converter;
-using FendeVan.Lib.NHibernate.Mapper.StringBool;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Entity
 {

@@ -4,5 +4,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated
     {
         Trucamento = 1
         , Arredondamento = 2
+        , T = Trucamento
+        , Truncamento = Trucamento
+        , A = Arredondamento
     }
 }

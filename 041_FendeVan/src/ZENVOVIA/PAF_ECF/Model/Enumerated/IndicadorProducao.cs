@@ -4,5 +4,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated
     {
         Proprio = 1
         , Terceiros
+        , Parcial = Proprio
+        , Total = Terceiros
     }
 }

@@ -5,12 +5,6 @@ using PrireFen.Commons;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated
 {
-    public enum LeituraMemoriaFiscalTipoFiltro
-    {
-        Data,
-        SequenciaReducoes
-    }
-
     public static class LeituraMemoriaFiscalTipoFiltroExtension
     {
         private static Dictionary<LeituraMemoriaFiscalTipoFiltro, string> values = new Dictionary<LeituraMemoriaFiscalTipoFiltro, string>() 

@@ -6,15 +6,24 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated
 {
     public enum MeioRecebimento
     {
-        CartaoOutros,
-        CartaoCredito,
-        CartaoDebito,
-        Troca,
-        Cheque,
-        Carne,
-        Boleto,
-        Outros,
-        Dinheiro
+        CartaoOutros = 9,
+        CartaoCredito = 2,
+        CartaoDebito = 3,
+        Troca = 5,
+        Cheque = 4,
+        Carne = 6,
+        Boleto = 7,
+        Outros = 8,
+        Dinheiro = 1,
+        // Os mesmos meios sob os nomes usados pelas telas e pela sincronização.
+        Cartao_Credito = CartaoCredito,
+        Cartao_Debito = CartaoDebito,
+        BoletoBancario = Boleto,
+        PIX_Transferencia = Troca,
+        ContaCliente = Carne,
+        ConvenioEmpresa = Carne,
+        TicketLoteria = Outros,
+        ChequeCompartilhado = CartaoOutros
     }
 
     public static class MeioRecebimentoExtension

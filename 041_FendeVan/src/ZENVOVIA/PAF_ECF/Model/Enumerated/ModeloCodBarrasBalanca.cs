@@ -7,13 +7,19 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated
     public enum ModeloCodBarrasBalanca
     {
         [StringValue("2CCCC0TTTTTT DV")]
-        A,
+        A = 1,
         [StringValue("2CCCCCCTTTTT DV")]
         X,
         [StringValue("2CCCCCTTTTTT DV")]
         C,
         [StringValue("34 CAIXAS, 12 UNIDADES, 231,56 KG")]
-        Z
+        Z,
+        // Sem modelo de código de barras de balança configurado.
+        Nulo = 0,
+        EAN13_IIIIICCCCCCV_PREÇO = A,
+        EAN13_IIIIICCCCCCV_PESO = X,
+        EAN13_IIIILLLLLLV_PREÇO = C,
+        EAN13_IIIILLLLLLV_PESO = Z
     }
 
     public static class ModeloCodBarrasBalancaExtension

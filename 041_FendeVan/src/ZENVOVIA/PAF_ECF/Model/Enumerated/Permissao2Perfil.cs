@@ -6,7 +6,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated
 {
     public enum Permissao2Perfil
     {
-        LancarDescontoAcimaLimiteItem
+        LancarDescontoAcimaLimiteItem = 0x00001
     }
     public static class Permissao2PerfilExtension
     {

@@ -4,5 +4,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated
     {
         Produto = 1
         , Servico
+        , Normal = Produto
+        , IndustriaComercio = Produto
+        , Servicos = Servico
     }
 }

@@ -7,8 +7,12 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated
 {
     public enum ModoImpressao
     {
-        Video,
-        Impressora
+        Video = 1,
+        Impressora,
+        // Impressão não confirmada (valor padrão).
+        NaoImprimir = 0,
+        Visualizar = Video,
+        imprimindo = Impressora
     }
     public static class ModoImpressaoExtension
     {
@@ -31,7 +35,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated
             return (int)e;
         }
 
-        public static ModoImpressao EnumByDescricao(string modelo)
+        public static ModoImpressao EnumByDescricao(this string modelo)
         {
             if (ModoImpressaoExtension.values.ContainsValue(modelo))
                 return ModoImpressaoExtension.values.Where(p => p.Value == modelo).Select(p => p.Key).FirstOrDefault();

@@ -3,6 +3,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated
     public enum TipoAliquota
     {
         ICMS = 1,
-        ISS
+        ISS,
+        ISSQN = ISS
     }
 }

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using NHibernate.Linq;
 using FendeVan.Lib.NHibernate.RepositoryBase;
-using FendeVan.ZENVOVIA.Commons;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
 using System.Linq.Expressions;
 

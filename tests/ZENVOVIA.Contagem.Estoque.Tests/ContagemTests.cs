@@ -1,0 +1,107 @@
+using System;
+using System.IO;
+using System.Linq;
+using Xunit;
+using Zenvovia.Tests.Shared;
+using ZENVOVIA.Contagem.Estoque.Model;
+using ZENVOVIA.Contagem.Estoque.Processamento;
+
+namespace ZENVOVIA.Contagem.Estoque.Tests
+{
+    /// <summary>
+    /// Stock counts through ContagemProcess as MainWindowViewModel drives it (products loaded as IniciarSistema loads
+    /// them, company and ini set as App sets them) on a database made from the schema. The program keeps one model for
+    /// the whole run (ZENVOVIADataBaseConnection), so the tests share it.
+    /// </summary>
+    public class ContagemTests : IClassFixture<ContagemTests.Banco>
+    {
+        public class Banco
+        {
+            public readonly string Caminho = TestDatabases.CreateFirebird("contagem-estoque");
+
+            public Banco()
+            {
+                // Each product has 3 units counted on 2026-01-10.
+                TestDatabases.Execute(Caminho,
+                    "insert into EMPRESAS (NEMPRESA, F_RSOCIAL, F_CNPJ) values ('001', 'LOJA MODELO', '11222333000181')",
+                    "insert into PRODUTOS (NEMPRESA, CODPRODUTO, DESCRICAO, F_CODBARRA, F_QTDESTINICIAL, F_DTESTINICIAL, ID) values ('001', 'P1', 'PARAFUSO', '7890000000011', 3, '2026-01-10', 11)",
+                    "insert into PRODUTOS (NEMPRESA, CODPRODUTO, DESCRICAO, F_CODBARRA, F_QTDESTINICIAL, F_DTESTINICIAL, ID) values ('001', 'P2', 'PORCA', '7890000000028', 3, '2026-01-10', 12)",
+                    "insert into PRODUTOS (NEMPRESA, CODPRODUTO, DESCRICAO, F_CODBARRA, F_QTDESTINICIAL, F_DTESTINICIAL, ID) values ('001', 'P3', 'ARRUELA', '7890000000035', 3, '2026-01-10', 13)");
+                var ini = Path.Combine(TestDatabases.Folder, Path.GetFileNameWithoutExtension(Caminho) + ".ini");
+                File.WriteAllLines(ini, new[] { "Database=localhost/3050:" + Caminho, "User_Name=" + TestDatabases.FirebirdUser, "Password=" + TestDatabases.FirebirdPassword });
+                GlobalParameters.NumeroEmpresa = "001";
+                GlobalParameters.ArquivoIni = ini;
+            }
+        }
+
+        private readonly Banco banco;
+
+        public ContagemTests(Banco banco)
+        {
+            this.banco = banco;
+            System.Windows.MessageBox.UltimaMensagem = null;
+        }
+
+        private string Linha(string sql)
+        {
+            return Convert.ToString(TestDatabases.Scalar(banco.Caminho, sql), System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        [Fact]
+        public void Contagem_aberta_contada_alterada_e_fechada_grava_historico_e_estoque_inicial()
+        {
+            var process = new ContagemProcess();
+            var produtos = process.BuscarTodosProdutos();
+            var dataContagem = new DateTime(2026, 2, 3);
+
+            var contagem = process.IniciarContagem(dataContagem);
+            Assert.True(contagem != null, System.Windows.MessageBox.UltimaMensagem);
+            Assert.True(process.IncluirItem(contagem, 2, produtos.Single(p => p.CODPRODUTO == "P1")), System.Windows.MessageBox.UltimaMensagem);
+            Assert.True(process.IncluirItem(contagem, 4, produtos.Single(p => p.CODPRODUTO == "P2")), System.Windows.MessageBox.UltimaMensagem);
+            Assert.True(process.IncluirItem(contagem, 3, produtos.Single(p => p.CODPRODUTO == "P1")), System.Windows.MessageBox.UltimaMensagem);
+            Assert.Equal("P1|5.00;P2|4.00", Linha("select list(CODPRODUTO || '|' || QTDECONTADA, ';') from (select CODPRODUTO, QTDECONTADA from CONTESTOQUEITEM where ID_CONTESTOQUE = " + contagem.ID + " order by CODPRODUTO)"));
+
+            // The program resumes the open count on its next start.
+            Assert.Same(contagem, process.VerificarAbertos());
+            Assert.StartsWith("Existe uma contagem do dia 03/02/2026", System.Windows.MessageBox.UltimaMensagem);
+            System.Windows.MessageBox.UltimaMensagem = null;
+
+            // Alterar: the edit dialog writes the quantity on the item, then the view model saves.
+            contagem.CONTESTOQUEITEMs.Single(i => i.CODPRODUTO == "P1").QTDECONTADA = 7;
+            process.GravarAlterarItemSeExistir();
+            // Excluir.
+            process.ExcluirItemContagem(contagem, contagem.CONTESTOQUEITEMs.Single(i => i.CODPRODUTO == "P2"));
+            Assert.Equal("P1", string.Join(",", contagem.CONTESTOQUEITEMs.Select(i => i.CODPRODUTO)));
+
+            // Fechar Contagem, as the view model does it.
+            contagem.FECHADO = true;
+            Assert.Same(contagem, process.FecharContEstoque(contagem));
+            process.FecharContagemEstoque(contagem);
+
+            Assert.Null(System.Windows.MessageBox.UltimaMensagem);
+            var item = Linha("select ID from CONTESTOQUEITEM where ID_CONTESTOQUE = " + contagem.ID);
+            Assert.Equal("1|P1|7.00", Linha("select FECHADO || '|' || list(CODPRODUTO || '|' || QTDECONTADA) from CONTESTOQUE c join CONTESTOQUEITEM i on i.ID_CONTESTOQUE = c.ID where c.ID = " + contagem.ID + " group by FECHADO"));
+            Assert.Equal("001|P1|" + item + "|0|2026-02-03|3.00|2026-01-10", Linha("select NEMPRESA || '|' || CODPRODUTO || '|' || ID_CONTESTOQUEITEM || '|' || TIPOALTERACAO || '|' || DTALTERACAO || '|' || QTDEINICIAL || '|' || DTINICIALANTERIOR from PRODUTOHISTORICOESTOQUEINICIAL"));
+            Assert.Equal("P1|7.000|2026-02-03;P2|3.000|2026-01-10;P3|3.000|2026-01-10", Linha("select list(CODPRODUTO || '|' || F_QTDESTINICIAL || '|' || F_DTESTINICIAL, ';') from (select * from PRODUTOS order by CODPRODUTO)"));
+            Assert.Null(process.VerificarAbertos());
+        }
+
+        [Fact]
+        public void Contagem_cancelada_some_com_seus_itens()
+        {
+            var process = new ContagemProcess();
+            var produtos = process.BuscarTodosProdutos();
+
+            var contagem = process.IniciarContagem(new DateTime(2026, 3, 1));
+            Assert.True(process.IncluirItem(contagem, 1, produtos.Single(p => p.CODPRODUTO == "P3")), System.Windows.MessageBox.UltimaMensagem);
+            Assert.Equal("1", Linha("select count(*) from CONTESTOQUEITEM where ID_CONTESTOQUE = " + contagem.ID));
+
+            process.ExcluirContagem(contagem);
+
+            Assert.Null(System.Windows.MessageBox.UltimaMensagem);
+            Assert.Equal("0", Linha("select count(*) from CONTESTOQUE where ID = " + contagem.ID));
+            Assert.Equal("0", Linha("select count(*) from CONTESTOQUEITEM where ID_CONTESTOQUE = " + contagem.ID));
+            Assert.Null(process.VerificarAbertos());
+        }
+    }
+}
