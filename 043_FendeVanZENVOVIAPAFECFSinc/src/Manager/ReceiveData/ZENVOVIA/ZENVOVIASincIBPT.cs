@@ -52,7 +52,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
                 ibptLocais.Add(new IBPT()
                 {
                     VersaoLeiaute = ibpt.VersaoLeiaute,
-                    Tipo = (TipoTabelaIBPT)ibpt.Tipo,
+                    Tipo = (PAF_ECF.Model.Enumerated.TipoTabelaIBPT)ibpt.Tipo,
                     ExTIPI = ibpt.ExTIPI,
                     Codigo = ibpt.Codigo,
                     AliquotaNacional = ibpt.AliquotaNacional,
