@@ -1,7 +1,6 @@
 namespace Zenvovia.EnvioEmail.Model {
     // The table, key and company data of EMPRESA that EmpresaProcess and InfoBoleto read and EMPRESA.cs does not map.
     [Telerik.OpenAccess.TableAttribute("EMPRESAS")]
-    [Telerik.OpenAccess.ConcurrencyControlAttribute(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed)]
     public partial class EMPRESA {
         [Telerik.OpenAccess.ColumnAttribute("NEMPRESA", IsPrimaryKey=true, IsNullable=false, OpenAccessType=Telerik.OpenAccess.OpenAccessType.OADVarChar, Length=3, Scale=0, SqlType="VARCHAR")]
         [Telerik.OpenAccess.StorageAttribute("_nEMPRESA")]

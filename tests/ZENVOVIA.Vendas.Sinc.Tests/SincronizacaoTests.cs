@@ -17,8 +17,7 @@ namespace ZENVOVIA.Vendas.Sinc.Tests
     /// Runs SincController's steps as the program does (the connection, the version check, then the four
     /// transmissions for type 1 or the reception of orders for type 2, each on a worker thread, the run stopping at
     /// the first step that fails) with the arguments set as App sets them, against a database made from the schema
-    /// and the sales server on 127.0.0.1. The program's own configuration (002's App.config) is this process's for
-    /// the run, with the server address pointed at the local server.
+    /// and the sales server on 127.0.0.1.
     /// </summary>
     public class SincronizacaoTests : IClassFixture<SincronizacaoTests.Ambiente>
     {
@@ -60,18 +59,6 @@ namespace ZENVOVIA.Vendas.Sinc.Tests
                     "insert into PEDIDO_VENDA (ID, NEMPRESA, IDENTIFICACAO_SERVIDOR, ID_CLIENTE, ID_COMISSIONADO) values (1, '001', 20, 100, 70)");
                 Ini = Path.Combine(TestDatabases.Folder, Path.GetFileNameWithoutExtension(Caminho) + ".ini");
                 File.WriteAllLines(Ini, new[] { "Database=localhost/3050:" + Caminho, "User_Name=" + TestDatabases.FirebirdUser, "Password=" + TestDatabases.FirebirdPassword });
-
-                var programa = ConfigurationManager.OpenMappedExeConfiguration(
-                    new ExeConfigurationFileMap { ExeConfigFilename = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZENVOVIA.Vendas.Sinc.exe.config") },
-                    ConfigurationUserLevel.None);
-                var configuracao = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-                configuracao.ConnectionStrings.ConnectionStrings.Remove("ZENVOVIAConnection");
-                configuracao.ConnectionStrings.ConnectionStrings.Add(programa.ConnectionStrings.ConnectionStrings["ZENVOVIAConnection"]);
-                configuracao.AppSettings.Settings.Remove("SERVIDOR_URL");
-                configuracao.AppSettings.Settings.Add("SERVIDOR_URL", Servidor.Url);
-                configuracao.Save(ConfigurationSaveMode.Modified);
-                ConfigurationManager.RefreshSection("connectionStrings");
-                ConfigurationManager.RefreshSection("appSettings");
             }
 
             public void Dispose()
@@ -98,44 +85,67 @@ namespace ZENVOVIA.Vendas.Sinc.Tests
             }
         }
 
-        /// <summary>The arguments as App.Application_Startup sets them: ini, company "1", processing type, price type 2.</summary>
-        private Exception Sincronizar(int tipo)
+        /// <summary>
+        /// One start of the program: a new application domain with the program's configuration (002's App.config, its
+        /// server address pointed at the local server), where <see cref="Programa"/> runs the steps. Gives the message of
+        /// the step that failed, or null.
+        /// </summary>
+        private string Sincronizar(int tipo)
         {
-            GlobalParameters.ArquivoZenvoviaIni = ambiente.Ini;
-            GlobalParameters.NumeroEmpresa = "1".PadLeft(3, '0');
-            GlobalParameters.TipoProcessamento = (TipoProcessamento)tipo;
-            GlobalParameters.NSeqTipoPreco = 2;
+            var arquivoConfiguracao = Path.Combine(TestDatabases.Folder, "vendas-sinc-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".exe.config");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZENVOVIA.Vendas.Sinc.exe.config"), arquivoConfiguracao);
+            var configuracao = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = arquivoConfiguracao }, ConfigurationUserLevel.None);
+            configuracao.AppSettings.Settings["SERVIDOR_URL"].Value = servidor.Url;
+            configuracao.Save(ConfigurationSaveMode.Modified);
+            var dominio = AppDomain.CreateDomain("ZENVOVIA.Vendas.Sinc", null,
+                new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = arquivoConfiguracao });
+            var programa = (Programa)dominio.CreateInstanceAndUnwrap(typeof(Programa).Assembly.FullName, typeof(Programa).FullName);
+            return programa.Executar(ambiente.Ini, tipo);
+        }
 
-            // The steps in SincController.Executar's order.
-            var controller = new SincronizacaoEnvioCtrl();
-            var processos = new List<ProcessoInfo>
+        public class Programa : MarshalByRefObject
+        {
+            /// <summary>
+            /// The arguments as App.Application_Startup sets them (ini, company "1", processing type, price type 2),
+            /// then SincController's steps in its order, each on a worker thread, stopping at the first that fails.
+            /// </summary>
+            public string Executar(string ini, int tipo)
             {
-                (ProcessoInfo)typeof(SincController).GetMethod("CriarProcessoInfoValidacaoConexao", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(new SincController(null), null),
-                controller.CriarProcessoValidarVersao(null)
-            };
-            if (GlobalParameters.TipoProcessamento == TipoProcessamento.EnviarDados)
-            {
-                processos.Add(controller.CriarProcessoInfoTransmicaoVendedores(null));
-                processos.Add(controller.CriarProcessoInfoTransmicaoClientes(null));
-                processos.Add(controller.CriarProcessoInfoTransmicaoProdutos(null));
-                processos.Add(controller.CriarProcessoInfoTransmicaoCondicaoRecebimento(null));
-            }
-            else
-                processos.Add(controller.CriarProcessoInfoRecepcaoPedidos(null));
+                GlobalParameters.ArquivoZenvoviaIni = ini;
+                GlobalParameters.NumeroEmpresa = "1".PadLeft(3, '0');
+                GlobalParameters.TipoProcessamento = (TipoProcessamento)tipo;
+                GlobalParameters.NSeqTipoPreco = 2;
 
-            foreach (var processo in processos)
-            {
-                try
+                var controller = new SincronizacaoEnvioCtrl();
+                var processos = new List<ProcessoInfo>
                 {
-                    Task.Run(processo.Acao).Wait();
-                }
-                catch (AggregateException e)
+                    (ProcessoInfo)typeof(SincController).GetMethod("CriarProcessoInfoValidacaoConexao", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(new SincController(null), null),
+                    controller.CriarProcessoValidarVersao(null)
+                };
+                if (GlobalParameters.TipoProcessamento == TipoProcessamento.EnviarDados)
                 {
-                    return e.InnerException;
+                    processos.Add(controller.CriarProcessoInfoTransmicaoVendedores(null));
+                    processos.Add(controller.CriarProcessoInfoTransmicaoClientes(null));
+                    processos.Add(controller.CriarProcessoInfoTransmicaoProdutos(null));
+                    processos.Add(controller.CriarProcessoInfoTransmicaoCondicaoRecebimento(null));
                 }
+                else
+                    processos.Add(controller.CriarProcessoInfoRecepcaoPedidos(null));
+
+                foreach (var processo in processos)
+                {
+                    try
+                    {
+                        Task.Run(processo.Acao).Wait();
+                    }
+                    catch (AggregateException e)
+                    {
+                        return e.InnerException.Message;
+                    }
+                }
+                return null;
             }
-            return null;
         }
 
         private static JObject Pedido(long id, int cliente, string vendedor, long? condicao, params object[] itens)
@@ -193,14 +203,14 @@ namespace ZENVOVIA.Vendas.Sinc.Tests
             Assert.All(servidor.Transmissoes, t => Assert.Equal("LOJA-001|s3nh4",
                 t.Value["Identificacao"]["IdentificacaoEstabelecimento"] + "|" + t.Value["Identificacao"]["SenhaEstabelecimento"]));
 
-            Assert.Equal(new[] { "07|JOAO|2.5|joao|j07", "08|MARIA|3.0|maria|m08" },
+            Assert.Equal(new[] { "07|JOAO|2.5|joao|j07", "08|MARIA|3|maria|m08" },
                 servidor.Transmissao("api/transmissaovendedores/")["Vendedores"].Select(v => Campos(v, "Codigo", "Nome", "Comissao", "Login", "Senha")).OrderBy(v => v));
             // Clients are FORCLI rows of type 1 or 2.
             Assert.Equal(new[] { "10|MERCADO CENTRAL|11222333000181", "11|ANA SOUZA|12345678909" },
                 servidor.Transmissao("api/transmissaoclientes/")["Clientes"].Select(c => Campos(c, "Codigo", "Nome", "CnpjCpf")).OrderBy(c => c));
             // P1 takes its type-2 band with the highest quantity; P2 its band's discount and commission but its own
             // price; P3 has no band and is inactive since yesterday.
-            Assert.Equal(new[] { "P1|PARAFUSO|9.0|8.0|3.0|15.0|True", "P2|PORCA|2.0|4.0|1.0|5.0|True", "P3|ARRUELA|1.0|0.0|0.0|0.0|False" },
+            Assert.Equal(new[] { "P1|PARAFUSO|9|8|3|15|True", "P2|PORCA|2|4|1|5|True", "P3|ARRUELA|1|0|0|0|False" },
                 servidor.Transmissao("api/transmissaoprodutos/")["Produtos"]
                     .Select(p => Campos(p, "Codigo", "Descricao", "ValorUnitario", "PercentualDesconto", "Comissao", "LimiteDesconto", "Habilitado")).OrderBy(p => p));
             Assert.Equal(new[] { "3|A VISTA", "4|30/60 DIAS" },
@@ -228,14 +238,14 @@ namespace ZENVOVIA.Vendas.Sinc.Tests
             // The server is asked for the orders after the last one stored.
             Assert.Equal("?identificacao=LOJA-001&senha=s3nh4&idMinimo=21", servidor.ConsultasPedidos.Single());
             Assert.Equal(string.Join("\n",
-                    (ultimoId + 1) + "|001|2026-12-01|14:30:00|21|100|70|3|07|C21|PEDIDO 21",
-                    (ultimoId + 4) + "|001|2026-12-01|14:30:00|22|110|80||08|C22|PEDIDO 22"),
-                Linhas("select ID, NEMPRESA, cast(DATA as varchar(10)), cast(HORA as varchar(8)), IDENTIFICACAO_SERVIDOR, ID_CLIENTE, ID_COMISSIONADO, ID_CONDICAO_RECEBIMENTO, " +
+                    (ultimoId + 1) + "|001|2026-12-01|14:30:00.0000|21|100|70|3|07|C21|PEDIDO 21",
+                    (ultimoId + 4) + "|001|2026-12-01|14:30:00.0000|22|110|80||08|C22|PEDIDO 22"),
+                Linhas("select ID, NEMPRESA, cast(DATA as varchar(10)), cast(HORA as varchar(13)), IDENTIFICACAO_SERVIDOR, ID_CLIENTE, ID_COMISSIONADO, ID_CONDICAO_RECEBIMENTO, " +
                     "NRO_PEDIDO_COD_VENDEDOR, NRO_PEDIDO_COMPLEMENTO, OBSERVACAO from PEDIDO_VENDA where IDENTIFICACAO_SERVIDOR > 20 order by ID"));
             Assert.Equal(string.Join("\n",
-                    (ultimoId + 2) + "|" + (ultimoId + 1) + "|1001|2.00|10.00|1.00|20.00|19.00|2.50",
-                    (ultimoId + 3) + "|" + (ultimoId + 1) + "|1002|5.00|2.00|0.00|10.00|10.00|2.50",
-                    (ultimoId + 5) + "|" + (ultimoId + 4) + "|1003|3.00|1.00|0.00|3.00|3.00|2.50"),
+                    (ultimoId + 2) + "|" + (ultimoId + 1) + "|1001|2|10|1|20|19|2.5",
+                    (ultimoId + 3) + "|" + (ultimoId + 1) + "|1002|5|2|0|10|10|2.5",
+                    (ultimoId + 5) + "|" + (ultimoId + 4) + "|1003|3|1|0|3|3|2.5"),
                 Linhas("select ID, ID_PEDIDO_VENDA, ID_PRODUTO, QUANTIDADE, VALOR_UNITARIO, VALOR_DESCONTO, VALOR_TOTAL_BRUTO, VALOR_TOTAL_LIQUIDO, PERCENTUAL_COMISSAO " +
                     "from PEDIDO_VENDA_PRODUTO where ID > " + ultimoId + " order by ID"));
         }
@@ -252,7 +262,7 @@ namespace ZENVOVIA.Vendas.Sinc.Tests
 
             var erro = Sincronizar(2);
 
-            Assert.Equal("Comissionado 99 não encontrado", erro.Message);
+            Assert.Equal("Comissionado 99 não encontrado", erro);
             Assert.Equal(pedidos, Linhas("select count(*) from PEDIDO_VENDA"));
             Assert.Equal("", Linhas("select ID from PEDIDO_VENDA where IDENTIFICACAO_SERVIDOR >= 100"));
         }
@@ -268,7 +278,7 @@ namespace ZENVOVIA.Vendas.Sinc.Tests
 
             var erro = Sincronizar(1);
 
-            Assert.Equal("Versão do sistema incompatível com o servidor.\nÉ necessário atualiza-lo.", erro.Message);
+            Assert.Equal("Versão do sistema incompatível com o servidor.\nÉ necessário atualiza-lo.", erro);
             Assert.Empty(servidor.Transmissoes);
         }
     }

@@ -52,10 +52,10 @@ namespace ZENVOVIA.Vendas.Sinc.Core
                         ? versoes.Where(w => w.Descricao == "ZENVOVIA.Vendas.Sinc").SingleOrDefault()
                         : null;
 
-                    // Only a record described as "ZENVOVIA.Vendas.Sinc" with a value of exactly 1.01
+                    // Only a record described as "ZENVOVIA.Vendas.Sinc" with a value of exactly VERSAO
                     // is accepted. A missing record, a null list and any other value all stop the
                     // sync.
-                    if (versao == null || 1.01m != versao.Valor)
+                    if (versao == null || GlobalParameters.VERSAO != versao.Valor)
                         throw new Exception("Versão do sistema incompatível com o servidor.\nÉ necessário atualiza-lo.");
                 },
                 Erro = ex =>

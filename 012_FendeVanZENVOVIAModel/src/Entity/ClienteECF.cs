@@ -31,6 +31,7 @@ namespace FendeVan.ZENVOVIA.Model.Entity
         public virtual string CEP { get; set; }
         public virtual bool Travado { get; set; }
         public virtual string Grupo { get; set; }
+        public virtual string Email { get; set; }
         public virtual Convenio Convenio { get; set; }
 
         #endregion
@@ -126,6 +127,8 @@ namespace FendeVan.ZENVOVIA.Model.Entity
             {
                 map.Column("GRUPO");
             });
+
+            Property(x => x.Email, map => map.Column("EMAIL"));
 
             Property(x => x.Travado, map =>
             {

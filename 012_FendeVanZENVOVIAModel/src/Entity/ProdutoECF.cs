@@ -102,6 +102,8 @@ namespace FendeVan.ZENVOVIA.Model.Entity
 
         public virtual String CSOSN { get; set; }
         public virtual Decimal PercentualLimiteDesconto { get; set; }
+        public virtual String CEST { get; set; }
+        public virtual Decimal PercentualStConsumidorFinal { get; set; }
 
         /// <summary>
         /// Builds the tamper-check hash from nine fields in a fixed order; reordering, adding or

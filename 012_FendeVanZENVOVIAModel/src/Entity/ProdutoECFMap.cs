@@ -55,6 +55,8 @@ namespace FendeVan.ZENVOVIA.Model.Entity
 
             Property(x => x.PercentualLimiteDesconto, map => map.Column("LIMITEDESC"));
 
+            Property(x => x.PercentualStConsumidorFinal, map => map.Column("PERCSTCONSUMIDORFINAL"));
+
             // Holds the id of the default price type as a plain value, not as a link to an entity.
             Property(x => x.CodigoTipoPrecoPadrao, map => map.Column("NSEQPRODUTOSPRECOSTIPOS"));
 
@@ -159,6 +161,8 @@ namespace FendeVan.ZENVOVIA.Model.Entity
             ManyToOne(x => x.ConfiguracaoPisCofinsProduto, map => map.Column("ID_PISCOFINS_PRODUTO"));
 
             ManyToOne(x => x.ConfiguracaoPisCofinsEmpresa, map => map.Column("ID_PISCOFINS_EMPRESA"));
+
+            Property(x => x.CEST, map => map.Column("CEST_CODIGO"));
         }
     }
 }

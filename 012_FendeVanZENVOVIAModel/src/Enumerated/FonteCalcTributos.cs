@@ -9,6 +9,13 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
 
         Propria = 2,
 
-        NaoCalcular = 3
+        NaoCalcular = 3,
+
+        // Os mesmos valores sob os nomes usados pela sincronização do PAF-ECF.
+        Ibpt = IBPT,
+
+        APacanaPublicus = Propria,
+
+        Outros = NaoCalcular
     }
 }

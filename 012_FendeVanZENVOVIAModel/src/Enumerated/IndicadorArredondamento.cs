@@ -6,6 +6,7 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
         /// Values start at 1, so a zero value is neither mode.
         /// </summary>
         Trucamento = 1,
-        Arredondamento = 2
+        Arredondamento = 2,
+        Truncamento = Trucamento
     }
 }

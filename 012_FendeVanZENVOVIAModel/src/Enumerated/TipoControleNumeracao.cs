@@ -7,7 +7,10 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
         /// </summary>
         NumeracaoGeradaPeloSistema = 0,
 
-        NumeracaoGeradaPeloManualmente = 1
+        NumeracaoGeradaPeloManualmente = 1,
+
+        // Numeração dada pelo ECF (documentos enviados pelo PAF-ECF).
+        ECF = 2
     }
 
 }

@@ -14,7 +14,10 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
         Ambos = 3,
 
         // Nomes usados pelos programas para os mesmos valores.
-        Servico = Servicos
+        Servico = Servicos,
+
+        // Documento fiscal do ECF, com produtos e serviços.
+        NotaFiscal = Ambos
     }
 
 }

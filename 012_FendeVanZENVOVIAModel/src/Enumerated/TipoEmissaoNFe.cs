@@ -17,6 +17,8 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
         /// <summary>
         /// Values 7 and 8 are not defined; 9 is an external code, not a count.
         /// </summary>
-        ContingênciaOflineNFCe = 9
+        ContingênciaOflineNFCe = 9,
+
+        ContingenciaOffLine = ContingênciaOflineNFCe
     }
 }

@@ -12,6 +12,7 @@ using System.Globalization;
 using System.Linq;
 using SATISPAFECF = FendeVan.SATIS.PAF_ECF.Model.Enumerated;
 using PAFECF = FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated;
+using TipoEmissao = FendeVan.ZENVOVIA.Model.Enumerated.TipoEmissaoNFe;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
 {
