@@ -428,4 +428,22 @@ using FendeVan.Lib.Commons.Utility;
             }
             return UTF8Equivalent;
         }
+
+        /// <summary>
+        /// Caixa do texto que os programas gravam, conforme o parâmetro do ERP (PARAMETROS.TIPOCHARCASE),
+        /// que o programa informa ao conectar: com caixa alta o texto vai em maiúsculas.
+        /// </summary>
+        public static bool CaixaAlta { get; set; }
+
+        /// <summary>
+        /// Retorna o texto na caixa configurada (CaixaAlta): em maiúsculas, ou como veio.
+        /// </summary>
+        public static string ConfigTipoCaixa(this string str)
+        {
+            if (str == null || !CaixaAlta)
+            {
+                return str;
+            }
+            return str.ToUpper();
+        }
     }

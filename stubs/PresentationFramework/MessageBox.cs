@@ -24,6 +24,12 @@ namespace System.Windows
         /// <summary>The text of the last message shown.</summary>
         public static string UltimaMensagem { get; set; }
 
+        public static MessageBoxResult Show(string messageBoxText)
+        {
+            UltimaMensagem = messageBoxText;
+            return MessageBoxResult.OK;
+        }
+
         public static MessageBoxResult Show(string messageBoxText, string caption, MessageBoxButton button, MessageBoxImage icon)
         {
             UltimaMensagem = messageBoxText;

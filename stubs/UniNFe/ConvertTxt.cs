@@ -92,12 +92,15 @@ namespace NFe.ConvertTxt
         public string NCM;
         public int CEST;
         public string CFOP;
+        public string uCom;
         public double qCom;
         public double vUnCom;
         public double vProd;
         public string cEANTrib;
         public double vFrete;
         public double vDesc;
+        public double vSeg;
+        public double vOutro;
         public TpcnIndicadorTotal indTot;
     }
 
@@ -114,24 +117,38 @@ namespace NFe.ConvertTxt
         public TpcnOrigemMercadoria orig;
         public string CST;
         public int CSOSN;
+        public double vBC;
+        public double pICMS;
         public double vICMS;
+        public double vBCST;
         public double vICMSST;
+        public double vBCFCPST;
+        public double pFCPST;
+        public double vFCPST;
     }
 
     public class IPI
     {
         public string CST;
+        public double vBC;
+        public double pIPI;
         public double vIPI;
     }
 
     public class PIS
     {
         public string CST;
+        public double vBC;
+        public double pPIS;
+        public double vPIS;
     }
 
     public class COFINS
     {
         public string CST;
+        public double vBC;
+        public double pCOFINS;
+        public double vCOFINS;
     }
 
     public class Total
@@ -285,12 +302,15 @@ namespace NFe.ConvertTxt
             item.Prod.NCM = Texto(prod, "NCM");
             item.Prod.CEST = Int(Texto(prod, "CEST"));
             item.Prod.CFOP = Texto(prod, "CFOP");
+            item.Prod.uCom = Texto(prod, "uCom");
             item.Prod.qCom = Dbl(Texto(prod, "qCom"));
             item.Prod.vUnCom = Dbl(Texto(prod, "vUnCom"));
             item.Prod.vProd = Dbl(Texto(prod, "vProd"));
             item.Prod.cEANTrib = Texto(prod, "cEANTrib");
             item.Prod.vFrete = Dbl(Texto(prod, "vFrete"));
             item.Prod.vDesc = Dbl(Texto(prod, "vDesc"));
+            item.Prod.vSeg = Dbl(Texto(prod, "vSeg"));
+            item.Prod.vOutro = Dbl(Texto(prod, "vOutro"));
             item.Prod.indTot = Texto(prod, "indTot") == "1" ? TpcnIndicadorTotal.tiSomaTotalNFe : TpcnIndicadorTotal.tiVazio;
 
             // Each tax group holds one subgroup by situation (ICMS00, ICMSSN102, IPITrib, PISAliq...):
@@ -300,12 +320,29 @@ namespace NFe.ConvertTxt
             item.Imposto.ICMS.orig = (TpcnOrigemMercadoria)Int(Campo(icms, "orig"));
             item.Imposto.ICMS.CST = Campo(icms, "CST");
             item.Imposto.ICMS.CSOSN = Int(Campo(icms, "CSOSN"));
+            item.Imposto.ICMS.vBC = Dbl(Campo(icms, "vBC"));
+            item.Imposto.ICMS.pICMS = Dbl(Campo(icms, "pICMS"));
             item.Imposto.ICMS.vICMS = Dbl(Campo(icms, "vICMS"));
+            item.Imposto.ICMS.vBCST = Dbl(Campo(icms, "vBCST"));
             item.Imposto.ICMS.vICMSST = Dbl(Campo(icms, "vICMSST"));
-            item.Imposto.IPI.CST = Campo(Grupo(imposto, "IPI"), "CST");
-            item.Imposto.IPI.vIPI = Dbl(Campo(Grupo(imposto, "IPI"), "vIPI"));
-            item.Imposto.PIS.CST = Campo(Grupo(imposto, "PIS"), "CST");
-            item.Imposto.COFINS.CST = Campo(Grupo(imposto, "COFINS"), "CST");
+            item.Imposto.ICMS.vBCFCPST = Dbl(Campo(icms, "vBCFCPST"));
+            item.Imposto.ICMS.pFCPST = Dbl(Campo(icms, "pFCPST"));
+            item.Imposto.ICMS.vFCPST = Dbl(Campo(icms, "vFCPST"));
+            XElement ipi = Grupo(imposto, "IPI");
+            item.Imposto.IPI.CST = Campo(ipi, "CST");
+            item.Imposto.IPI.vBC = Dbl(Campo(ipi, "vBC"));
+            item.Imposto.IPI.pIPI = Dbl(Campo(ipi, "pIPI"));
+            item.Imposto.IPI.vIPI = Dbl(Campo(ipi, "vIPI"));
+            XElement pis = Grupo(imposto, "PIS");
+            item.Imposto.PIS.CST = Campo(pis, "CST");
+            item.Imposto.PIS.vBC = Dbl(Campo(pis, "vBC"));
+            item.Imposto.PIS.pPIS = Dbl(Campo(pis, "pPIS"));
+            item.Imposto.PIS.vPIS = Dbl(Campo(pis, "vPIS"));
+            XElement cofins = Grupo(imposto, "COFINS");
+            item.Imposto.COFINS.CST = Campo(cofins, "CST");
+            item.Imposto.COFINS.vBC = Dbl(Campo(cofins, "vBC"));
+            item.Imposto.COFINS.pCOFINS = Dbl(Campo(cofins, "pCOFINS"));
+            item.Imposto.COFINS.vCOFINS = Dbl(Campo(cofins, "vCOFINS"));
             item.infAdProd = Texto(det, "infAdProd") ?? "";
             return item;
         }

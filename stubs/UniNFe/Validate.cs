@@ -44,7 +44,11 @@ namespace NFe.Validate
             }
             catch (XmlException ex)
             {
-                TipoArqXml.cRetornoTipoArq = ex.Message;
+                // UniNFe runs on the Portuguese framework, whose message for content that is not
+                // XML at all the importers compare with; Mono's is in English.
+                TipoArqXml.cRetornoTipoArq = ex.Message.StartsWith("Data at the root level is invalid")
+                    ? String.Format("Dados no nível raiz inválidos. Linha {0}, posição {1}.", ex.LineNumber, ex.LinePosition)
+                    : ex.Message;
             }
         }
 

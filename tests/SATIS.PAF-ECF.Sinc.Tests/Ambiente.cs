@@ -37,6 +37,7 @@ namespace SATIS.PAF_ECF.Sinc.Tests
         public string Firebird { get; private set; }
         public string Postgres { get; private set; }
         public IKernel Kernel { get; private set; }
+        public Configuration ConfiguracaoServidor { get; private set; }
 
         public Ambiente()
         {
@@ -63,6 +64,10 @@ namespace SATIS.PAF_ECF.Sinc.Tests
                 PortaPostgreSQL = "5432",
                 UsuarioPostgreSQL = "postgres",
                 SenhaPostgreSQL = "postgres",
+                CodigoSangria = "",
+                CodigoSuprimento = "",
+                ModoGaveta = "",
+                LayoutNFCe = "",
                 ConfiguracaoSincronizacaoZENVOVIA = new ConfiguracaoSincronizacaoZENVOVIA
                 {
                     NumeroEmpresa = "1",
@@ -83,7 +88,7 @@ namespace SATIS.PAF_ECF.Sinc.Tests
         /// <summary>As InicializacaoConexao.ConfigurarConexaoLocal, with the schema made from the mappings.</summary>
         private void ConectarLocal(ConfiguracaoPAF configuracaoPAF, PathInfo pathInfo)
         {
-            var connectionString = "Server={0}; Port={1}; Database={2}; User={3}; Password={4}".ToFormat("127.0.0.1", configuracaoPAF.PortaPostgreSQL, Postgres, configuracaoPAF.UsuarioPostgreSQL, configuracaoPAF.SenhaPostgreSQL);
+            var connectionString = "Server={0}; Port={1}; Database={2}; User Id={3}; Password={4}".ToFormat("127.0.0.1", configuracaoPAF.PortaPostgreSQL, Postgres, configuracaoPAF.UsuarioPostgreSQL, configuracaoPAF.SenhaPostgreSQL);
             var configuration = NHibernateConfigHelper.CreateDefaultConfiguration("SATIS.PAF-ECF.Model");
             configuration.DataBaseIntegration(dbi =>
             {
@@ -107,6 +112,7 @@ namespace SATIS.PAF_ECF.Sinc.Tests
                 dbi.Driver<FirebirdClientDriver>();
                 dbi.ConnectionString = connectionString;
             });
+            ConfiguracaoServidor = configuration;
             Kernel.Get<SessionManager>("SESSION_MANAGER_SERVIDOR")
                 .InitializeContext(connectionString, configuration, FendeVan.ZENVOVIA.Model.Utility.ModelUtil.EntityMappedTypes(), false, true);
         }
@@ -148,7 +154,7 @@ namespace SATIS.PAF_ECF.Sinc.Tests
 
         private static string ConnectionString(string database)
         {
-            return "Server=127.0.0.1; Port=5432; Database=" + database + "; User=postgres; Password=postgres; Pooling=false";
+            return "Server=127.0.0.1; Port=5432; Database=" + database + "; User Id=postgres; Password=postgres; Pooling=false";
         }
 
         private static void ExecutarPostgres(string database, string sql)

@@ -158,17 +158,17 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Model
         {
             switch (unidade)
             {
-                case TCTeInfCteInfCTeNormInfCargaInfQCUnid.M3:
+                case TCTeInfCteInfCTeNormInfCargaInfQCUnid.Item00:
                     return "M3";
-                case TCTeInfCteInfCTeNormInfCargaInfQCUnid.KG:
+                case TCTeInfCteInfCTeNormInfCargaInfQCUnid.Item01:
                     return "KG";
-                case TCTeInfCteInfCTeNormInfCargaInfQCUnid.TON:
+                case TCTeInfCteInfCTeNormInfCargaInfQCUnid.Item02:
                     return "TONELADAS";
-                case TCTeInfCteInfCTeNormInfCargaInfQCUnid.UNID:
+                case TCTeInfCteInfCTeNormInfCargaInfQCUnid.Item03:
                     return "UNIDADE";
-                case TCTeInfCteInfCTeNormInfCargaInfQCUnid.LITROS:
+                case TCTeInfCteInfCTeNormInfCargaInfQCUnid.Item04:
                     return "LITROS";
-                case TCTeInfCteInfCTeNormInfCargaInfQCUnid.MMBTU:
+                case TCTeInfCteInfCTeNormInfCargaInfQCUnid.Item05:
                     return "MMBTU";
             }
             return "";

@@ -36,13 +36,13 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Model
             // document is not constructed.
             this.dataEmissao = DateTime.Parse(CTeOrigem.CTe.infCte.ide.dhEmi);
 
-            // forPag Item1 maps to FormaPagamento, Item0 to Avista, anything else to Aprazo;
+            // forPag Item1 maps to SemPagamento, Item0 to AVista, anything else to APrazo;
             // SingleOrDefault yields null if no adapter matches and throws if two do.
             this.TipoPagamento = CTeOrigem.CTe.infCte.ide.forPag == TCTeInfCteIdeForPag.Item1
-                                     ? GlobalParameters.TiposPagamentos.SingleOrDefault(w => w.TipoPagamento == FendeVan.ZENVOVIA.Model.Enumerated.TipoPagamento.FormaPagamento)
+                                     ? GlobalParameters.TiposPagamentos.SingleOrDefault(w => w.TipoPagamento == FendeVan.ZENVOVIA.Model.Enumerated.TipoPagamento.SemPagamento)
                                      : CTeOrigem.CTe.infCte.ide.forPag == TCTeInfCteIdeForPag.Item0
-                                           ? GlobalParameters.TiposPagamentos.SingleOrDefault(w => w.TipoPagamento == FendeVan.ZENVOVIA.Model.Enumerated.TipoPagamento.Avista)
-                                           : GlobalParameters.TiposPagamentos.SingleOrDefault(w => w.TipoPagamento == FendeVan.ZENVOVIA.Model.Enumerated.TipoPagamento.Aprazo);
+                                           ? GlobalParameters.TiposPagamentos.SingleOrDefault(w => w.TipoPagamento == FendeVan.ZENVOVIA.Model.Enumerated.TipoPagamento.AVista)
+                                           : GlobalParameters.TiposPagamentos.SingleOrDefault(w => w.TipoPagamento == FendeVan.ZENVOVIA.Model.Enumerated.TipoPagamento.APrazo);
         }
 
         #endregion
@@ -137,13 +137,13 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Model
         }
 
         /// <summary>
-        /// Reads the sender (rem) address, the same source as the Fornecedor properties below.
+        /// Reads the issuer (emit) address: the carrier is the CT-e's issuer.
         /// </summary>
         public string CodigoMunicipioTransportadora
         {
             get
             {
-                return CTeOrigem.CTe.infCte.rem.enderReme.cMun;
+                return CTeOrigem.CTe.infCte.emit.enderEmit.cMun;
             }
         }
 
@@ -151,7 +151,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Model
         {
             get
             {
-                return CTeOrigem.CTe.infCte.rem.enderReme.xMun;
+                return CTeOrigem.CTe.infCte.emit.enderEmit.xMun;
             }
         }
 
@@ -159,7 +159,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Model
         {
             get
             {
-                return CTeOrigem.CTe.infCte.rem.enderReme.UF.ToString();
+                return CTeOrigem.CTe.infCte.emit.enderEmit.UF.ToString();
             }
         }
 
@@ -274,13 +274,13 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Model
                     case TCTeInfCteIdeTpEmis.Item1:
                         return FormaEmissaoCTe.Normal;
                     case TCTeInfCteIdeTpEmis.Item4:
-                        return FormaEmissaoCTe.EPEC;
+                        return FormaEmissaoCTe.EPEC_pela_SVC;
                     case TCTeInfCteIdeTpEmis.Item5:
-                        return FormaEmissaoCTe.FSDA;
+                        return FormaEmissaoCTe.Contingência_FSDA;
                     case TCTeInfCteIdeTpEmis.Item7:
-                        return FormaEmissaoCTe.SVC_RS;
+                        return FormaEmissaoCTe.Autorização_pela_SVC_RS;
                     case TCTeInfCteIdeTpEmis.Item8:
-                        return FormaEmissaoCTe.SVC_SP;
+                        return FormaEmissaoCTe.Autorização_pela_SVC_SP;
                     default:
                         return FormaEmissaoCTe.Normal;
                 }

@@ -10,16 +10,13 @@ using Ninject;
 using NHibernate.Util;
 using FendeVan.Lib.NHibernate.Module;
 using FendeVan.ZENVOVIA.Model.Entity;
-using FendeVan.ZENVOVIA.Model.Enum;
 using FendeVan.ZENVOVIA.Model.Module;
-using FendeVan.ZENVOVIA.NFe.Importacao.Domain;
-using FendeVan.ZENVOVIA.NFe.Importacao.Domain.Entities;
 using FendeVan.ZENVOVIA.NFe.Importacao.Helpers;
 using FendeVan.ZENVOVIA.NFe.Importacao.Modules;
 using FendeVan.ZENVOVIA.NFe.Importacao.Processamento;
 using FendeVan.ZENVOVIA.NFe.Importacao.View;
 using FendeVan.ZENVOVIA.NFe.Importacao.ViewModel;
-using Command = FendeVan.ZENVOVIA.NFe.Importacao.Commands.Command;
+using Command = FendeVan.ZENVOVIA.NFe.Importacao.Model.Command;
 
 namespace FendeVan.ZENVOVIA.NFe.Importacao.Model
 {

@@ -126,6 +126,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
             var cteRecebida = new CTeRecebida(cte, arquivo);
 
             cteRecebida.Fornecedor = this.FornecedorCtrl.RecuperarCriarFornecedorCliente(cteRecebida, AtualizarFornecedores);
+            cteRecebida.Cliente = this.FornecedorCtrl.RecuperarCriarFornecedorCliente(cteRecebida, AtualizarFornecedores, false);
 
             cteRecebida.Transportadora = this.TransportadoraCtrl.RecuperarCriarTransportadora(cteRecebida);
 

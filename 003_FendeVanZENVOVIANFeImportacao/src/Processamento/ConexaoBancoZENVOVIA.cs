@@ -1,4 +1,3 @@
-using FendeVan.Lib.Commons.Log;
 
 using NHibernate.Cfg;
 using FendeVan.Lib.NHibernate.Helper;

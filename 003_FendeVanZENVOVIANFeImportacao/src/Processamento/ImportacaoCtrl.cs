@@ -1,13 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
+using System.Windows;
 using FendeVan.ZENVOVIA.Model;
 using FendeVan.ZENVOVIA.NFe.Importacao.Model;
+using FendeVan.ZENVOVIA.NFe.Importacao.Processamento.Validacao;
 using Ninject;
 using FendeVan.Lib.NHibernate.RepositoryBase;
 using NHibernate.Linq;
 using FendeVan.ZENVOVIA.Model.Entity;
-using FendeVan.Lib.Helpers;
 using FendeVan.ZENVOVIA.Model.Repository;
 
 namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
@@ -43,6 +45,75 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
 
 		public Dictionary<CTeRecebida, List<long?>> CTeExistentes { get; private set; }
 		public List<CTeRecebida> CTeIgnoradas { get; private set; }
+
+		/// <summary>
+		/// Checks every document with CTeValidador. Errors are shown and thrown; with
+		/// validarWarnings, warnings are thrown with an inner exception "WARNING", so the caller
+		/// may ask whether to go on.
+		/// </summary>
+		public void Validar(List<CTeRecebida> ctes, bool validarWarnings)
+		{
+			var validador = new CTeValidador();
+			var erros = new StringBuilder();
+			var warnings = new StringBuilder();
+
+			foreach (var cte in ctes)
+			{
+				var errosCTe = validador.Validar(cte);
+				errosCTe.AddRange(validador.ValidarParametroImportacaoCTe(cte.ParametrosImportacao));
+				AdicionarMensagens(erros, cte, errosCTe);
+
+				if (validarWarnings)
+					AdicionarMensagens(warnings, cte, validador.VerificarWarnings(cte));
+			}
+
+			if (erros.Length > 0)
+			{
+				MessageBox.Show(erros.ToString(), "Erro", MessageBoxButton.OK, MessageBoxImage.Error);
+				throw new Exception(erros.ToString());
+			}
+
+			if (warnings.Length > 0)
+				throw new Exception(warnings + "\nDeseja continuar a importação?", new Exception("WARNING"));
+		}
+
+		private static void AdicionarMensagens(StringBuilder texto, CTeRecebida cte, List<string> mensagens)
+		{
+			if (mensagens.Count == 0)
+				return;
+
+			texto.AppendLine(String.Format("CT-e {0} - {1}:", cte.Numero, cte.NomeEmitente));
+			foreach (var mensagem in mensagens)
+				texto.AppendLine("   " + mensagem);
+		}
+
+		/// <summary>
+		/// Fills CTeExistentes with the documents of the list already imported for the company
+		/// (same access key), each with the ids of its freight records.
+		/// </summary>
+		public void PesquisarNotasCadastradas(List<CTeRecebida> ctes)
+		{
+			CTeExistentes = new Dictionary<CTeRecebida, List<long?>>();
+
+			foreach (var cte in ctes)
+			{
+				var ids = CompraCTransRepository.InTransaction(() => CompraCTransRepository.FindIdsByChaveNFe(GlobalParameters.Empresa, cte.ChaveCTe));
+				if (ids.Count > 0)
+					CTeExistentes.Add(cte, ids);
+			}
+		}
+
+		/// <summary>
+		/// Imports the documents; existing ones are replaced when substituirNotasExistentes is
+		/// set, else they are left out and listed in CTeIgnoradas.
+		/// </summary>
+		public void Executar(List<CTeRecebida> ctes, bool substituirNotasExistentes, bool zerarPisCofins)
+		{
+			CTeIgnoradas = new List<CTeRecebida>();
+			PesquisarNotasCadastradas(ctes);
+
+			ProcessarImportacao(ctes, substituirNotasExistentes, zerarPisCofins);
+		}
 
 		/// <summary>
 		/// CTeExistentes and CTeIgnoradas must be set before this runs, since every document is
@@ -90,7 +161,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
 							VerNosLancamentos = "T"
 						};
 
-					EspecieRepository.InTransaction(() => EspecieRepository.Save(especie));
+					especie = EspecieRepository.InTransaction(() => EspecieRepository.Save(especie));
 				}
 				else
 				{
@@ -100,7 +171,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
 						especie.VerNosLancamentos = "T";
 					}
 
-					EspecieRepository.InTransaction(() => EspecieRepository.Save(especie));
+					especie = EspecieRepository.InTransaction(() => EspecieRepository.Save(especie));
 				}
 
 				// Insere a Nova Serie

@@ -6,9 +6,7 @@ using FendeVan.ZENVOVIA.NFe.Importacao.Model;
 using Ninject;
 using FendeVan.Lib.NHibernate.RepositoryBase;
 using NHibernate.Linq;
-using FendeVan.Lib.Mensagem;
 using FendeVan.ZENVOVIA.Model.Entity;
-using FendeVan.Lib.Helpers;
 using FendeVan.ZENVOVIA.Model.Repository;
 
 namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento

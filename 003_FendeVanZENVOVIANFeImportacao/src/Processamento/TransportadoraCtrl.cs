@@ -1,4 +1,3 @@
-using FendeVan.Lib.Commons.Util;
 using FendeVan.Lib.NHibernate.RepositoryBase;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Repository;

@@ -1,11 +1,8 @@
 using FendeVan.ZENVOVIA.NFe.Importacao.Helpers;
 using Telerik.Windows.Controls;
 using System.Windows.Controls;
-using FendeVan.ZENVOVIA.NFe.Importacao.Comum;
-using Jaldalor.Commons.Components;
 using System.Windows;
 using FendeVan.ZENVOVIA.NFe.Importacao.ViewModel;
-using ZENVOVIA.BuscarXMLReceita.Comum;
 
 namespace FendeVan.ZENVOVIA.NFe.Importacao.View
 {

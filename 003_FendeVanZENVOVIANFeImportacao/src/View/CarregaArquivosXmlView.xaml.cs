@@ -2,10 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using FendeVan.ZENVOVIA.NFe.Importacao.Helpers;
 using Telerik.Windows.Controls;
-using FendeVan.ZENVOVIA.NFe.Importacao.NFe;
 using FendeVan.ZENVOVIA.Model.Entity;
-using FendeVan.ZENVOVIA.Model.Dao;
-using FendeVan.ZENVOVIA.NFe.Importacao.Comum;
 
 using FendeVan.ZENVOVIA.NFe.Importacao.Model;
 using System.Windows.Threading;

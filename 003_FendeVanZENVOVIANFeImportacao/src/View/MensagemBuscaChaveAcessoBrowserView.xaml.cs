@@ -1,5 +1,4 @@
 using FendeVan.ZENVOVIA.NFe.Importacao.Helpers;
-using FendeVan.ZENVOVIA.NFe.Importacao.NFe;
 using FendeVan.ZENVOVIA.NFe.Importacao.ViewModel;
 using System.Windows.Controls;
 using Telerik.Windows.Controls;

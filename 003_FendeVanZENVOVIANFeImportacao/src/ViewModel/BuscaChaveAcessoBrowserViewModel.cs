@@ -36,7 +36,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
             Gecko.Xpcom.Initialize(XPCOM_Path);
 
             Processo = new Processo();
-            BuscarXml = new global::ZENVOVIA.BuscarXMLReceita.BuscarXml(global::ZENVOVIA.BuscarXMLReceita.TipoXmlEnum.Cte);
+            BuscarXml = new global::ZENVOVIA.BuscarXMLReceita.BuscarXml(global::ZENVOVIA.BuscarXMLReceita.TipoXmlEnum.CTe);
 
             FecharCommand = new Command(o => View.Close());
 

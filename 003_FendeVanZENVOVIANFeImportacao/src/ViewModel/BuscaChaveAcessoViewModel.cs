@@ -31,7 +31,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
         public BuscaChaveAcessoViewModel()
         {
             Processo = new Processo();
-            BuscarXml = new global::ZENVOVIA.BuscarXMLReceita.BuscarXml(global::ZENVOVIA.BuscarXMLReceita.TipoXmlEnum.Cte);
+            BuscarXml = new global::ZENVOVIA.BuscarXMLReceita.BuscarXml(global::ZENVOVIA.BuscarXMLReceita.TipoXmlEnum.CTe);
 
             // All commands use the view field, so View must be assigned before any of them can
             // run.

@@ -7,7 +7,6 @@ using NFe.Components;
 using NFe.Settings;
 using FendeVan.ZENVOVIA.NFe.Importacao.Helpers;
 using System.Windows.Threading;
-using FendeVan.ZENVOVIA.NFe.Importacao.CTe.Modelo;
 
 
 namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel

@@ -33,8 +33,8 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Model {
         // One bill means cash payment and two or more mean term payment; SingleOrDefault returns
         // null if no type matches and throws if GlobalParameters lists the same type twice.
         this.TipoPagamento = nfeOrigem.Cobr.Dup.Count == 1 ?
-          GlobalParameters.TiposPagamentos.SingleOrDefault(w => w.TipoPagamento == FendeVan.ZENVOVIA.Model.Enumerated.TipoPagamento.Vista) :
-          GlobalParameters.TiposPagamentos.SingleOrDefault(w => w.TipoPagamento == FendeVan.ZENVOVIA.Model.Enumerated.TipoPagamento.Prazo);
+          GlobalParameters.TiposPagamentos.SingleOrDefault(w => w.TipoPagamento == FendeVan.ZENVOVIA.Model.Enumerated.TipoPagamento.AVista) :
+          GlobalParameters.TiposPagamentos.SingleOrDefault(w => w.TipoPagamento == FendeVan.ZENVOVIA.Model.Enumerated.TipoPagamento.APrazo);
         foreach (global::NFe.ConvertTxt.Dup item in nfeOrigem.Cobr.Dup) {
           NFeCobranca cobr = new NFeCobranca(item);
           this.Cobrancas.Add(cobr);
@@ -120,6 +120,51 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Model {
     public string MunicipioEmitente {
       get {
         return NFeOrigem.emit.enderEmit.xMun;
+      }
+    }
+
+    public string CnpjCpfEmitente {
+      get {
+        return NFeOrigem.emit.CNPJ ?? NFeOrigem.emit.CPF;
+      }
+    }
+
+    public string NomeFantasia {
+      get {
+        return NFeOrigem.emit.xFant;
+      }
+    }
+
+    public string Ie {
+      get {
+        return NFeOrigem.emit.IE;
+      }
+    }
+
+    public string Endereco {
+      get {
+        return NFeOrigem.emit.enderEmit.xLgr;
+      }
+    }
+
+    public string Complemento {
+      get {
+        return NFeOrigem.emit.enderEmit.xCpl;
+      }
+    }
+
+    /// <summary>
+    /// The NF-e's issuer group carries no e-mail: always null.
+    /// </summary>
+    public string EmailEmitente {
+      get {
+        return null;
+      }
+    }
+
+    public string TelefoneEmitente {
+      get {
+        return NFeOrigem.emit.enderEmit.fone;
       }
     }
 

@@ -22,6 +22,18 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Model
 		private ObsPadrao obsPadrao;
 		private decimal custo;		
 
+		/// <summary>
+		/// One item (det) of the received invoice; the unit and quantity start as the supplier's,
+		/// until a ProdutoFornecedorNFe with its conversion factor is linked.
+		/// </summary>
+		public NFeRecebidaItem(Det det, NFeRecebida nfeRecebida)
+		{
+			NFeDetalheOrigem = det;
+			NFeRecebida = nfeRecebida;
+			unidadeMedida = det.Prod.uCom;
+			quantidadeComercial = det.Prod.qCom;
+		}
+
 		public Det NFeDetalheOrigem { get; private set; }
 
 		public NFeRecebida NFeRecebida { get; private set; }

@@ -2,7 +2,6 @@ using System;
 using Ninject;
 using Ninject.Modules;
 using FendeVan.Lib.NHibernate.Manager;
-using FendeVan.Lib.NHibernate.NInject;
 using FendeVan.ZENVOVIA.NFe.Importacao.Model;
 using FendeVan.ZENVOVIA.NFe.Importacao.Processamento;
 using FendeVan.ZENVOVIA.NFe.Importacao.ViewModel;

@@ -1,4 +1,6 @@
+using System;
 using NHibernate.Cfg;
+using FendeVan.ZENVOVIA.NFe.Importacao.Helpers;
 using NHibernate.Dialect;
 using NHibernate.Driver;
 using FendeVan.Lib.NHibernate.Helper;
@@ -62,6 +64,43 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
 
         public ConexaoBancoZENVOVIA()
         {
+        }
+
+        /// <summary>
+        /// Opens the ERP database named by the ini file and loads into GlobalParameters the company
+        /// (NumeroEmpresa), the ERP parameters, the cost composition and NF-e settings of the company,
+        /// and whether the user works as a PDV (a PDV configured and no price types).
+        /// </summary>
+        public void Conectar()
+        {
+            ConfigurarSessionManager();
+
+            EmpresaRepository.InTransaction(() =>
+            {
+                GlobalParameters.Empresa = RecuperarEmpresa();
+                if (GlobalParameters.Empresa == null)
+                    throw new Exception("Empresa " + GlobalParameters.NumeroEmpresa + " não cadastrada no ZENVOVIA.");
+                GlobalParameters.Parametro = ParametroRepository.FindFirstOrDefault();
+                GlobalParameters.ImportadorComposicaoCusto = ImportadorComposicaoCustoRepository.FindByEmpresa(GlobalParameters.Empresa);
+                GlobalParameters.ConfigNFE = ConfiguracaoNFeRepository.FindByEmpresa(GlobalParameters.Empresa);
+                GlobalParameters.UsuarioPDV = PdvConfiguracaoRepository.FindByEmpresa(GlobalParameters.Empresa) != null
+                    && TipoPrecoRepository.FindTipoPrecoByEmpresa(GlobalParameters.Empresa).Count == 0;
+            });
+
+            // Texts the importer records follow the ERP's case setting.
+            StringExtension.CaixaAlta = GlobalParameters.Parametro.CaixaAlta;
+        }
+
+        /// <summary>
+        /// Firebird connection string from the ini's User_Name, Password and Database
+        /// ("host/port:path").
+        /// </summary>
+        private string MontarStringConexao()
+        {
+            var ini = new PropertiesHelper().Load(GlobalParameters.ArquivoIni);
+
+            return String.Format("User={0};Password={1};Database={2};Dialect=3;Charset=NONE;Pooling=True",
+                                 ini.Get("User_Name"), ini.Get("Password"), ini.Get("Database"));
         }
 
         /// <summary>

@@ -61,7 +61,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                     cidade = new Cidade()
                     {
                         Codigo = CidadeRepository.GetProximoCodigo(),
-                        CodigoIbge = nfeRecebida.CodigoMunicipioEmitente.ToString(),
+                        CodigoIBGE = nfeRecebida.CodigoMunicipioEmitente.ToString(),
                         Nome = nfeRecebida.MunicipioEmitente,
                         Ativo = true,
                         Pais = GlobalParameters.Empresa.Cidade.Pais,
@@ -78,25 +78,26 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                 // defaults for the fields the invoice does not carry.
                 fornecedor = new FornecedorCliente
                 {
-                    CNPJCPF = nfeRecebida.CnpjCpfEmitente,
-                    Nome = nfeRecebida.NomeEmitente,
+                    CNPJ = nfeRecebida.CnpjCpfEmitente,
+                    RazaoSocial = nfeRecebida.NomeEmitente,
                     NomeFantasia = nfeRecebida.NomeFantasia,
-                    RGI = nfeRecebida.Ie,
-                    Nfor_Clie = FornecedorClienteRepository.GerarNForCli(),
+                    IE = nfeRecebida.Ie,
+                    Codigo = FornecedorClienteRepository.GerarNForCli(),
+                    Empresa = GlobalParameters.Empresa,
                     Pessoa = Pessoa.Juridica,
                     Ativo = true,
                     NaoSugerirNoInventario = false,
                     Cidade = cidade,
-                    CEP = nfeRecebida.CepEmitente,
+                    CEP = nfeRecebida.CepEmitente.ToString("00000000"),
                     Endereco = nfeRecebida.Endereco,
                     Complemento = nfeRecebida.Complemento,
-                    Numero = nfeRecebida.Numero,
+                    Numero = nfeRecebida.LogradouroNumeroEmitente,
                     Email = nfeRecebida.EmailEmitente,
                     Sexo = Sexo.Masculino,
                     TipoCliente = TipoCliente.Normal,
                     TipoSuframa = TipoSuframa.Ativo,
                     TipoTransacao = TipoTransacao.Integral,
-                    Fone = nfeRecebida.TelefoneEmitente,
+                    Telefone = nfeRecebida.TelefoneEmitente,
                     FornecedorMercosul = false,
                     FavorecidoEletronica = false,
                     TipoZFM = 0,
@@ -113,9 +114,9 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                 fornecedor.NomeFantasia = nfeRecebida.NomeFantasia;
                 fornecedor.Endereco = nfeRecebida.Endereco;
                 fornecedor.Complemento = nfeRecebida.Complemento;
-                fornecedor.CEP = nfeRecebida.CepEmitente;
+                fornecedor.CEP = nfeRecebida.CepEmitente.ToString("00000000");
                 fornecedor.Email = nfeRecebida.EmailEmitente;
-                fornecedor.Fone = nfeRecebida.TelefoneEmitente;
+                fornecedor.Telefone = nfeRecebida.TelefoneEmitente;
             }
 
             fornecedor = FornecedorClienteRepository.InTransaction<FornecedorCliente>(() => FornecedorClienteRepository.Save(fornecedor));

@@ -2,13 +2,13 @@ using NHibernate.Util;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Enumerated;
 using FendeVan.ZENVOVIA.Model.Repository;
-using FendeVan.ZENVOVIA.NFe.Importacao.Context;
 using FendeVan.ZENVOVIA.NFe.Importacao.Model;
-using FendeVan.ZENVOVIA.NFe.Importacao.Repository;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using PrireFen.Commons.Util.Validator;
+using System.Text;
+using System.Windows;
+using FendeVan.ZENVOVIA.NFe.Importacao.Processamento.Validacao;
 using FendeVan.Lib.Commons.Utility;
 using FendeVan.Lib.NHibernate.RepositoryBase;
 
@@ -42,6 +42,150 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
 
         public List<NFeRecebida> NotasIgnoradas { get; private set; }
         
+        /// <summary>
+        /// Checks every note with NFeValidador. Errors are shown and thrown; with validarWarnings,
+        /// warnings are thrown with an inner exception "WARNING", so the caller may ask whether to
+        /// go on.
+        /// </summary>
+        public void Validar(List<NFeRecebida> notas, bool validarWarnings)
+        {
+            var validador = new NFeValidador();
+            var erros = new StringBuilder();
+            var warnings = new StringBuilder();
+
+            foreach (var nota in notas)
+            {
+                AdicionarMensagens(erros, nota, validador.Validar(nota));
+
+                if (validarWarnings)
+                    AdicionarMensagens(warnings, nota, validador.VerificarWarnings(nota));
+            }
+
+            if (erros.Length > 0)
+            {
+                MessageBox.Show(erros.ToString(), "Erro", MessageBoxButton.OK, MessageBoxImage.Error);
+                throw new Exception(erros.ToString());
+            }
+
+            if (warnings.Length > 0)
+                throw new Exception(warnings + "\nDeseja continuar a importação?", new Exception("WARNING"));
+        }
+
+        private static void AdicionarMensagens(StringBuilder texto, NFeRecebida nota, List<string> mensagens)
+        {
+            if (mensagens.Count == 0)
+                return;
+
+            texto.AppendLine(String.Format("NF-e {0} - {1}:", nota.Numero, nota.NomeEmitente));
+            foreach (var mensagem in mensagens)
+                texto.AppendLine("   " + mensagem);
+        }
+
+        /// <summary>
+        /// Fills NotasExistentes with the notes of the list already imported for the company (same
+        /// access key), each with the ids of its purchases.
+        /// </summary>
+        public void PesquisarNotasCadastradas(List<NFeRecebida> notas)
+        {
+            NotasExistentes = new Dictionary<NFeRecebida, List<long?>>();
+
+            foreach (var nota in notas)
+            {
+                var ids = CompraNFRepository.InTransaction(() => CompraNFRepository.FindIdsByChaveNFe(GlobalParameters.Empresa, nota.ChaveNFe));
+                if (ids.Count > 0)
+                    NotasExistentes.Add(nota, ids);
+            }
+        }
+
+        /// <summary>
+        /// Imports the notes; existing ones are replaced when substituirNotasExistentes is set,
+        /// else they are left out and listed in NotasIgnoradas.
+        /// </summary>
+        public void Executar(List<NFeRecebida> notas, bool substituirNotasExistentes)
+        {
+            NotasIgnoradas = new List<NFeRecebida>();
+            PesquisarNotasCadastradas(notas);
+
+            ProcessarImportacao(notas, substituirNotasExistentes);
+        }
+
+        /// <summary>
+        /// One purchase line from the note item: the product (found or created and updated by
+        /// ProdutoCtrl, and linked to the supplier's product), quantity and unit value in catalogue units, the note's values and taxes with
+        /// the entry codes of the item's tax conversion, then each tax moved to its destination
+        /// column.
+        /// </summary>
+        private CompraProduto CriarCompraProduto(Compra compra, NFeRecebidaItem item, NFeRecebida nota)
+        {
+            var produto = ProdutoCtrl.CriarAtualizarProduto(item, nota);
+
+            // The supplier's product is linked to the company product it was imported as, so the
+            // next note of the supplier finds it.
+            item.ProdutoFornecedorNFe.Produto = produto;
+            item.ProdutoFornecedorNFe.Codigo = produto.Codigo;
+            item.ProdutoFornecedorNFe.CriarItem = false;
+            item.ProdutoFornecedorNFe.Id = ProdutoFornecedorNFeRepository.InTransaction(t => ProdutoFornecedorNFeRepository.Save(item.ProdutoFornecedorNFe)).Id;
+
+            var parametros = item.ParametrosImportacaoNFe;
+            var prod = item.NFeDetalheOrigem.Prod;
+            var imposto = item.NFeDetalheOrigem.Imposto;
+
+            var compraProduto = new CompraProduto
+            {
+                Empresa = compra.Empresa,
+                Compra = compra,
+                Data = compra.Data,
+                Referencia = compra.Referencia,
+                Produto = produto,
+                CodigoProduto = produto.Codigo,
+                IdProdutoHistorico = ProdutoHistoricoRepository.InTransactionS(() => ProdutoHistoricoRepository.BuscarUltimoRegistro(GlobalParameters.Empresa, produto.Codigo)),
+                Quantidade = item.QuantidadeComercial,
+                ValorUnitario = (double)item.ValorUnitarioOriginal,
+                ValorTotal = item.ValorTotal,
+                ValorDesconto = item.ValorDesconto,
+                ValorFrete = prod.vFrete,
+                ValorSeguro = prod.vSeg,
+                ValorOutrasDespesasAcessorias = prod.vOutro,
+                IndicadorVrTotalProduto = item.IndicativoVrTotalProd,
+                ObsPadrao = item.ObsPadrao,
+                ControlaEstoque = "T",
+                IncrementaEstoque = "T",
+                Cfop = parametros.Cfop != null ? parametros.Cfop.Codigo : item.Cfop,
+                Csosn = parametros.Csosn != null ? parametros.Csosn.Codigo : null,
+                CodigoSituacaoTributariaICMS = parametros.SituacaoTributariaICMS != null ? parametros.SituacaoTributariaICMS.Codigo : null,
+                CodigoOrigemMercadoria = parametros.OrigemMercadoria != null ? parametros.OrigemMercadoria.Codigo : item.CodigoOrigemMercadoria,
+                CstIpi = parametros.CstIpi,
+                CstPIS = parametros.CstPIS,
+                CstCOFINS = parametros.CstCOFINS,
+                ValorBaseICMS = imposto.ICMS.vBC,
+                AliquotaIcms = imposto.ICMS.pICMS,
+                ValorICMS = imposto.ICMS.vICMS,
+                ValorICMSAproveitado = parametros.AproveitarIcms ? imposto.ICMS.vICMS : 0,
+                ValorBaseST = imposto.ICMS.vBCST,
+                ValorST = imposto.ICMS.vICMSST,
+                ValorBaseFcpST = imposto.ICMS.vBCFCPST,
+                AliquotaFcpSt = imposto.ICMS.pFCPST,
+                ValorFcpST = imposto.ICMS.vFCPST,
+                ValorBaseIPI = imposto.IPI.vBC,
+                AliquotaIPI = imposto.IPI.pIPI,
+                ValorIPI = imposto.IPI.vIPI,
+                ValorBasePIS = imposto.PIS.vBC,
+                AliquotaPIS = imposto.PIS.pPIS,
+                ValorPIS = imposto.PIS.vPIS,
+                ValorBaseCOFINS = imposto.COFINS.vBC,
+                AliquotaCOFINS = imposto.COFINS.pCOFINS,
+                ValorCOFINS = imposto.COFINS.vCOFINS
+            };
+
+            AjustarICMS(item, compraProduto);
+            AjustarIPI(item, compraProduto);
+            AjustarICMSST(item, compraProduto);
+            AjustarPIS(item, compraProduto);
+            AjustarCOFINS(item, compraProduto);
+
+            return compraProduto;
+        }
+
         /// <summary>
         /// Runs one pass per received note. Notes already imported are either added to
         /// NotasIgnoradas or have their old records deleted first. Deletions commit in their own
@@ -250,7 +394,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
         private static void AjustarICMS(NFeRecebidaItem item, CompraProduto compraProduto)
         {
             var destinoColuna = (CampoDestinoICMS)item.ParametrosImportacaoNFe.CampoDestinoICMS.Value;
-            if (destinoColuna == CampoDestinoICMS.ValorICMSIsento)
+            if (destinoColuna == CampoDestinoICMS.Isento)
             {
                 // The base, not the tax, becomes the exempt amount, and both the tax and the base
                 // are cleared.
@@ -259,7 +403,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                 compraProduto.ValorBaseICMS = 0;
             }
 
-            if (destinoColuna == CampoDestinoICMS.ValorICMSOutras)
+            if (destinoColuna == CampoDestinoICMS.Outras)
             {
                 // With no base, the net item value is used instead. For example, total 100 and
                 // discount 10 give 90 in ICMS "outras".
@@ -280,7 +424,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
         private static void AjustarIPI(NFeRecebidaItem item, CompraProduto compraProduto)
         {
             var destinoColuna = (CampoDestinoIPI)item.ParametrosImportacaoNFe.CampoDestinoIPI.Value;
-            if (destinoColuna == CampoDestinoIPI.IsentoIPI)
+            if (destinoColuna == CampoDestinoIPI.Isento)
             {
                 compraProduto.ValorIPIIsento = compraProduto.ValorBaseIPI > 0
                     ? compraProduto.ValorBaseIPI
@@ -289,7 +433,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                 compraProduto.ValorBaseIPI = 0;
             }
 
-            if (destinoColuna == CampoDestinoIPI.IPIOutras)
+            if (destinoColuna == CampoDestinoIPI.Outras)
             {
                 compraProduto.ValorIPIOutras = compraProduto.ValorBaseIPI > 0
                     ? compraProduto.ValorBaseIPI
@@ -298,7 +442,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                 compraProduto.ValorBaseIPI = 0;
             }
 
-            if (destinoColuna == CampoDestinoIPI.ICMSOutras)
+            if (destinoColuna == CampoDestinoIPI.SomarOutrasICMS)
             {
                 // This adds onto whatever ICMS "outras" already holds at this point, rather than
                 // replacing it.
@@ -307,7 +451,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                 compraProduto.ValorBaseIPI = 0;
             }
 
-            if (destinoColuna == CampoDestinoIPI.DespesasAcessorias)
+            if (destinoColuna == CampoDestinoIPI.DestacarIPISomarOutrasICMS)
             {
                 // In this case the IPI and its base are kept, and both the IPI and the accessory
                 // expenses are added to ICMS "outras".
@@ -322,14 +466,14 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
         private static void AjustarICMSST(NFeRecebidaItem item, CompraProduto compraProduto)
         {
             var destinoColuna = (CampoDestinoICMSST)item.ParametrosImportacaoNFe.CampoDestinoICMSST.Value;
-            if (destinoColuna == CampoDestinoICMSST.ICMSOutras)
+            if (destinoColuna == CampoDestinoICMSST.SomarOutrasIMCS)
             {
                 // This adds ST onto the current ICMS "outras", but the ST value and base
                 // themselves stay in place.
                 compraProduto.ValorICMSOutras += compraProduto.ValorST;
             }
 
-            if (destinoColuna == CampoDestinoICMSST.Isento)
+            if (destinoColuna == CampoDestinoICMSST.ZerarICMSST)
             {
                 compraProduto.ValorST = 0;
                 compraProduto.ValorBaseST = 0;
@@ -356,7 +500,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
         private static void AjustarCOFINS(NFeRecebidaItem item, CompraProduto compraProduto)
         {
             var destinoColuna = (CampoDestinoCOFINS)item.ParametrosImportacaoNFe.CampoDestinoCOFINS.Value;
-            if (destinoColuna == CampoDestinoCOFINS.NaoIncidente)
+            if (destinoColuna == CampoDestinoCOFINS.ZerarCOFINS)
             {
                 compraProduto.ValorBaseCOFINS = 0;
                 compraProduto.AliquotaCOFINS = 0;
@@ -371,7 +515,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
         private static void AjustarPIS(NFeRecebidaItem item, CompraProduto compraProduto)
         {
             var destinoColuna = (CampoDestinoPIS)item.ParametrosImportacaoNFe.CampoDestinoPIS.Value;
-            if (destinoColuna == CampoDestinoPIS.NaoIncidente)
+            if (destinoColuna == CampoDestinoPIS.ZerarPIS)
             {
                 compraProduto.ValorBasePIS = 0;
                 compraProduto.AliquotaPIS = 0;
@@ -408,7 +552,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                 Serie = nfeRecebida.Serie == null ? null : nfeRecebida.Serie.Sigla,
                 ChaveNFe = nfeRecebida.ChaveNFe,
                 SituacaoDocumento = SituacaoDocumento.Normal,
-                TipoDocumento = TipoDocumento.Saida,
+                TipoDocumento = TipoDocumento.Produtos,
                 ValorContabil = nfeRecebida.Valor,
                 ValorFrete = nfeRecebida.NFeOrigem.Total.ICMSTot.vFrete,
                 ValorISSRetido = "F",

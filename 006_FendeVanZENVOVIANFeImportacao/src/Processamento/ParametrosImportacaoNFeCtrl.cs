@@ -125,7 +125,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                 // The save runs on a worker thread. The generated Id is copied back onto the
                 // caller's instance, so other code may see that Id change while the save is still
                 // running.
-                var temp = this.ParametrosImportacaoNFeRepository.InTransaction((ParametrosImportacaoNFe t) =>
+                var temp = this.ParametrosImportacaoNFeRepository.InTransaction(t =>
                 {
                     return this.ParametrosImportacaoNFeRepository.Save(parametrosImportacaoNFe);
                 });
@@ -296,7 +296,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                     Descricao = StringExtension.ConfigTipoCaixa("CFOP Criada na Importação do XML da NFe de Entrada"),
                     ExportaContabil = true
                 };
-                cfopOrigem = this.CfopRepository.InTransaction((Cfop t) => this.CfopRepository.Save(cfopOrigem));
+                cfopOrigem = this.CfopRepository.InTransaction(t => this.CfopRepository.Save(cfopOrigem));
             }
             return cfopOrigem;
         }
@@ -316,7 +316,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                     Codigo = item.Csosn,
                     Descricao = StringExtension.ConfigTipoCaixa("CSOSN Criada na Importação do XML da NFe de Entrada")
                 };
-                csosnOrigem = this.CsosnRepository.InTransaction((Csosn t) => this.CsosnRepository.Save(csosnOrigem));
+                csosnOrigem = this.CsosnRepository.InTransaction(t => this.CsosnRepository.Save(csosnOrigem));
             }
             return csosnOrigem;
         }
@@ -338,7 +338,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                     Codigo = item.CodigoOrigemMercadoria,
                     Descricao = StringExtension.ConfigTipoCaixa("Origem Criada na Importação do XML da NFe de Entrada")
                 };
-                origemMercadoria = this.CSTOrigemMercadoriaRepository.InTransaction((CSTOrigemMercadoria t) => this.CSTOrigemMercadoriaRepository.Save(origemMercadoria));
+                origemMercadoria = this.CSTOrigemMercadoriaRepository.InTransaction(t => this.CSTOrigemMercadoriaRepository.Save(origemMercadoria));
             }
             return origemMercadoria;
         }
@@ -360,7 +360,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                     Codigo = item.CodigoSituacaoTributariaICMS,
                     Descricao = StringExtension.ConfigTipoCaixa("Situação Tributária Criada na Importação do XML da NFe de Entrada")
                 };
-                situacaoTributaria = this.SituacaoTributariaICMSRepository.InTransaction((SituacaoTributariaICMS t) => this.SituacaoTributariaICMSRepository.Save(situacaoTributaria));
+                situacaoTributaria = this.SituacaoTributariaICMSRepository.InTransaction(t => this.SituacaoTributariaICMSRepository.Save(situacaoTributaria));
             }
             return situacaoTributaria;
         }

@@ -242,6 +242,58 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
             }
         }
 
+        /// <summary>
+        /// A new product (not saved) from the invoice item: the supplier's code when the parameter
+        /// says so, else the next free code; the supplier's description (with the item's additional
+        /// info when the parameter says so); the unit, NCM, CEST, GTIN and cost of the item; the
+        /// product side of its tax conversion; and the company's cost composition.
+        /// </summary>
+        public Produto CriarProduto(NFeRecebidaItem item, NFeRecebida nota)
+        {
+            var parametros = item.ParametrosImportacaoNFe;
+            var composicao = GlobalParameters.ImportadorComposicaoCusto;
+            var descricao = GlobalParameters.Parametro.IncluirInfoAdicionalProduto && !string.IsNullOrEmpty(item.InfoAdicional)
+                ? item.DescricaoInfoAdicional
+                : item.NFeDetalheOrigem.Prod.xProd;
+            var cest = item.CEST != 0 ? CestRepository.InTransaction(() => CestRepository.FindByCodigo(item.CEST.ToString())) : null;
+
+            var produto = new Produto
+            {
+                Empresa = GlobalParameters.Empresa,
+                Codigo = GlobalParameters.Parametro.UtilizarCodigoProdutoFornecedor ? item.Codigo : ProdutoRepository.InTransaction(() => CalcularCodigoProximoItem()),
+                Descricao = StringExtension.ConfigTipoCaixa(descricao.Length > 60 ? descricao.Substring(0, 60) : descricao),
+                UnidadeMedida = item.UnidadeMedidaProduto,
+                Ncm = item.NCM,
+                Cest = cest != null ? cest.Codigo : null,
+                Gtin = item.GTIN != null && !item.GTIN.Contains("SEM GTIN") ? item.GTIN : null,
+                PrecoCusto = item.Custo,
+                ControlaEstoque = true,
+                CstIpi = CstIpiRepository.InTransaction(() => ObterCstIpi()),
+                CSTOrigemMercadoria = parametros.OrigemMercadoriaProduto ?? CSTOrigemMercadoriaRepository.InTransaction(() => CSTOrigemMercadoriaRepository.FindByCodigo(item.CodigoOrigemMercadoria)),
+                Csosn = parametros.CsosnProduto,
+                CSTTributacaoICMS = parametros.SituacaoTributariaICMSProduto != null ? CstTributacaoIcmsRepository.InTransaction(() => CstTributacaoIcmsRepository.FindByCodigo(parametros.SituacaoTributariaICMSProduto.Codigo)) : null,
+                TipoItemSPEEDFiscal = parametros.TipoItemSpedFiscal,
+                CodigoPosseMercadoria = parametros.CodigoPosseMercadoria,
+                CfopSaidaMesmoEstado = parametros.CfopProdutoMesmoEstado,
+                CfopSaidaOutroEstado = parametros.CfopProdutoOutrosEstados,
+                CfopSaidaExterior = parametros.CfopProdutoExterior,
+                DataAlteracao = DateTime.Now,
+                HoraAlteracao = DateTime.Now
+            };
+
+            if (composicao != null)
+            {
+                produto.SubtrairValorDescontoPrecoCusto = composicao.SubtrairValorDescontoPrecoCusto;
+                produto.AdicionarValorFretePrecoCustoProduto = composicao.AdicionarValorFretePrecoCustoProduto;
+                produto.SubtrairValorICMSPrecoCusto = composicao.SubtrairValorICMSPrecoCusto;
+                produto.AdicionarValorICMSaoPrecoCusto = composicao.AdicionarValorICMSaoPrecoCusto;
+                produto.AdicionarValorIPIPrecoCusto = composicao.AdicionarValorIPIPrecoCusto;
+                produto.AdicionarValorSTaoPrecoCusto = composicao.AdicionarValorSTaoPrecoCusto;
+            }
+
+            return produto;
+        }
+
         private string CalcularCodigoProximoItem()
         {
             return ProdutoRepository.CalularProximoCodigo(GlobalParameters.Empresa);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using FendeVan.ZENVOVIA.Model.Repository;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.NFe.Importacao.Model;
@@ -36,6 +37,60 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
         public void Limpar()
         {
             ProdutosFornecedoresNFe = new List<ProdutoFornecedorNFe>();
+        }
+
+        /// <summary>
+        /// Finds the link between the supplier's product of the item and a catalogue product: first
+        /// among the links of this load, then in the database (by additional info and description, by
+        /// code and description, or by code, as the parameters say). An unknown one is created
+        /// unsaved, unlinked and marked to create the product, with factor 1 and the item's unit.
+        /// </summary>
+        public ProdutoFornecedorNFe RecuperarCriarProdutoFornecedorNFe(NFeRecebida nfeRecebida, NFeRecebidaItem item)
+        {
+            var parametro = GlobalParameters.Parametro;
+            var descricao = item.NFeDetalheOrigem.Prod.xProd;
+
+            var produtoFornecedorNFe = ProdutosFornecedoresNFe.FirstOrDefault(p =>
+                p.CodigoFornecedor == item.Codigo
+                && p.FornecedorCliente == nfeRecebida.Fornecedor
+                && (!parametro.UtilizarDescricaoProdutoConsulta || p.DescricaoFornecedor == descricao));
+            if (produtoFornecedorNFe != null)
+                return produtoFornecedorNFe;
+
+            produtoFornecedorNFe = ProdutoFornecedorNFeRepository.InTransaction(() =>
+            {
+                if (parametro.ValidarProdtudoInfoAdcDesc)
+                    return ProdutoFornecedorNFeRepository.FindByInfoAdicionalEDescricao(GlobalParameters.Empresa, descricao, item.InfoAdicional);
+                if (parametro.UtilizarDescricaoProdutoConsulta)
+                    return ProdutoFornecedorNFeRepository.FindByCodigoFornecedor(GlobalParameters.Empresa, item.Codigo, nfeRecebida.CnpjCpfEmitente, descricao);
+                return ProdutoFornecedorNFeRepository.FindByCodigoFornecedor(GlobalParameters.Empresa, item.Codigo, nfeRecebida.CnpjCpfEmitente);
+            });
+
+            if (produtoFornecedorNFe == null)
+            {
+                produtoFornecedorNFe = new ProdutoFornecedorNFe
+                {
+                    Empresa = GlobalParameters.Empresa,
+                    FornecedorCliente = nfeRecebida.Fornecedor,
+                    CodigoFornecedor = item.Codigo,
+                    DescricaoFornecedor = descricao,
+                    DescricaoProduto = descricao,
+                    InfoAdicional = item.InfoAdicional,
+                    UnidadeMedidaCadastrar = item.UnidadeMedida,
+                    FatorConversao = 1,
+                    CriarItem = true
+                };
+            }
+            else if (produtoFornecedorNFe.Produto != null)
+            {
+                // The last purchase's unit value feeds the unit-price warning.
+                var ultimaCompra = ProdutoUltimaCompraRepository.InTransaction(() =>
+                    ProdutoUltimaCompraRepository.FindByEmpresaCodigo(GlobalParameters.Empresa, produtoFornecedorNFe.Produto.Codigo));
+                produtoFornecedorNFe.Produto.ValorUnitarioUltimaCompra = ultimaCompra == null ? null : ultimaCompra.ValorUnitarioUltimaCompra;
+            }
+
+            ProdutosFornecedoresNFe.Add(produtoFornecedorNFe);
+            return produtoFornecedorNFe;
         }
 
         /// <summary>

@@ -39,6 +39,14 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.View
                 viewModel.SalvarConfiguracoes();
         }
 
+        private void RadAutoCompleteBox_LostFocus(object sender, RoutedEventArgs e)
+        {
+            // Text typed that matches no item is cleared, so the box shows only what was chosen.
+            var comboBox = sender as ComboBox;
+            if (comboBox != null && comboBox.SelectedItem == null)
+                comboBox.Text = string.Empty;
+        }
+
         private void RadAutoCompleteBox_GotFocus(object sender, RoutedEventArgs e)
         {
             // The combo boxes raise GotFocus for inner parts too; only a TextBox source gets its

@@ -1,4 +1,3 @@
-using ZENVOVIA.NFe.LoteDistribuicaoNFe;
 using System.Windows;
 using System.Windows.Controls;
 using Telerik.Windows.Controls.GridView;

@@ -37,7 +37,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
             // any GeckoWebBrowser is created in Execute.
             Gecko.Xpcom.Initialize(assemblyDir); 
             Processo = new Processo();
-            BuscarXml = new BuscarXml(TipoXmlEnum.NfceMG);
+            BuscarXml = new BuscarXml(TipoXmlEnum.NFCeMg);
 
             FecharCommand = new Command(
                         o =>
@@ -167,7 +167,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
         {
             return Processo.Iniciar(
                 titulo: titulo,
-                info: null,
+                antesExecutar: null,
                 processoExecutar: processoExecutar,
                 aposFinalizar: (r, ex) =>
                 {

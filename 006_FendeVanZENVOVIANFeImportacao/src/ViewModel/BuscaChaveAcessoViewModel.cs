@@ -30,7 +30,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
         public BuscaChaveAcessoViewModel ()
         {            
             Processo = new Processo();
-            BuscarXml = new BuscarXml(TipoXmlEnum.NfeAN);
+            BuscarXml = new BuscarXml(TipoXmlEnum.NFe);
 
             FecharCommand = new Command(
                         p =>
@@ -112,7 +112,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
         {
             return Processo.Iniciar(
                 titulo: titulo,
-                info: null,
+                antesExecutar: null,
                 processoExecutar: processoExecutar,
                 aposFinalizar: (r, ex) =>
                 {

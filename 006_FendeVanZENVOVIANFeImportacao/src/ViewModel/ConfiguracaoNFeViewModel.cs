@@ -387,6 +387,13 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
             {
                 return unidadeSelecionadaConv;
             }
+            set
+            {
+                if (unidadeSelecionadaConv == value)
+                    return;
+                unidadeSelecionadaConv = value;
+                OnPropertyChanged("UnidadeSelecionadaConv");
+            }
         }
 
         public string UnidadeProcuradaConv
@@ -715,6 +722,49 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
             viewModel.Executar(parametrosImportacaoNFe, View);
             CanExecute = true;
             View.GridImpostosProdutos.Rebind();
+        }
+
+        /// <summary>
+        /// The items that come in the supplier's unit UnidadeEntradaConv and have no company product
+        /// get UnidadeSelecionadaConv as the unit of the product to create.
+        /// </summary>
+        private void ConverterUnidadeMedida()
+        {
+            if (ItensNFeRecebida == null || string.IsNullOrEmpty(UnidadeEntradaConv) || string.IsNullOrEmpty(UnidadeSelecionadaConv))
+                return;
+
+            foreach (NFeRecebidaItem item in ItensNFeRecebida)
+            {
+                if (item.Produto == null && item.UnidadeMedida == UnidadeEntradaConv)
+                    item.UnidadeMedidaProduto = UnidadeSelecionadaConv;
+            }
+
+            OnPropertyChanged("UnidadesDestino");
+            View.GridProdutos.Rebind();
+        }
+
+        /// <summary>
+        /// The items that come in the supplier's unit UnidadeEntradaFator (and, when one is chosen,
+        /// go to the product unit UnidadeDestinoFator) get FatorConversao; mode 0 applies it to every
+        /// such item, mode 1 only to those with no linked company product, as AplicarMargemLucro.
+        /// </summary>
+        private void AplicarFatorConversao()
+        {
+            if (ItensNFeRecebida == null || FatorConversao <= 0)
+                return;
+
+            foreach (NFeRecebidaItem item in ItensNFeRecebida)
+            {
+                if (!string.IsNullOrEmpty(UnidadeEntradaFator) && item.UnidadeMedida != UnidadeEntradaFator)
+                    continue;
+                if (!string.IsNullOrEmpty(UnidadeDestinoFator) && item.UnidadeMedidaProduto != UnidadeDestinoFator)
+                    continue;
+
+                if (TipoAplicacaoFator == 0 || (TipoAplicacaoFator == 1 && item.Produto == null))
+                    item.FatorConversao = FatorConversao;
+            }
+
+            View.GridProdutos.Rebind();
         }
 
         private void AplicarMargemLucro()

@@ -2,7 +2,6 @@ using PrireFen.UniNFe.Exceptions;
 using PrireFen.UniNFe.Helper;
 using PrireFen.UniNFe.Manager;
 using FendeVan.Lib.Commons.Utility;
-using FendeVan.Lib.Commons.Utility.Extensions;
 using FendeVan.Lib.NHibernate.RepositoryBase;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Enumerated;
@@ -163,7 +162,7 @@ namespace ZENVOVIA.DFe.CTe.Manager
 
             cteProcessamento.EventosEnvio.Last().EventoRetorno = eventoRetorno;
 
-            if (retorno.infEvento.cStat == "135" && cteProcessamento.EventosEnvio.Last().TipoEvento == TipoEventoCTE.PrestacaoServicoEmDesacordo)
+            if (retorno.infEvento.cStat == "135" && cteProcessamento.EventosEnvio.Last().TipoEvento == TipoEventoCTe.ServicoEmDesacordo)
             {
                 // Only an accepted disagreement event changes the document's situation.
                 cteProcessamento.SituacaoDocumento = "5";

@@ -1,3 +1,4 @@
+using FendeVan.Lib.NHibernate.Converter;
 using NHibernate.Mapping.ByCode;
 using NHibernate.Mapping.ByCode.Conformist;
 using NHibernate.Type;
@@ -16,6 +17,13 @@ namespace FendeVan.ZENVOVIA.Model.Entity
         public virtual string Nome { get; set; }
         public virtual string CodigoIBGE { get; set; }
         public virtual UF UF { get; set; }
+
+        public virtual bool Ativo { get; set; }
+
+        /// <summary>
+        /// Código do país da cidade.
+        /// </summary>
+        public virtual string Pais { get; set; }
 
         #endregion
     }
@@ -40,6 +48,8 @@ namespace FendeVan.ZENVOVIA.Model.Entity
             {
                 map.Column("CODIGO_IBGE");
             });
+            Property(x => x.Ativo, map => { map.Column("ATIVO"); map.Type(typeof(BoolStrTFTypeConverter), null); });
+            Property(x => x.Pais, map => map.Column("CODPAIS"));
 
             ManyToOne(x => x.UF, map =>
             {

@@ -90,6 +90,32 @@ namespace FendeVan.ZENVOVIA.Model.Entity
 
         public virtual String Hash { get; set; }
 
+        public virtual String NomeFantasia { get; set; }
+
+        public virtual SpecificClasses.Pessoa Pessoa { get; set; }
+
+        public virtual Boolean Ativo { get; set; }
+
+        public virtual Boolean NaoSugerirNoInventario { get; set; }
+
+        public virtual SpecificClasses.Sexo Sexo { get; set; }
+
+        public virtual SpecificClasses.TipoCliente TipoCliente { get; set; }
+
+        public virtual SpecificClasses.TipoSuframa TipoSuframa { get; set; }
+
+        public virtual SpecificClasses.TipoTransacao TipoTransacao { get; set; }
+
+        public virtual Boolean FornecedorMercosul { get; set; }
+
+        public virtual Boolean FavorecidoEletronica { get; set; }
+
+        public virtual Int32 TipoZFM { get; set; }
+
+        public virtual Boolean Motorista { get; set; }
+
+        public virtual DateTime? DataPrimeiraCompra { get; set; }
+
         /// <summary>
         /// Hash covers only Codigo, RazaoSocial and CNPJ, in that order; changing the set or order
         /// changes every stored Hash.

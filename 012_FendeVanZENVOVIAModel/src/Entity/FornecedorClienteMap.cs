@@ -62,6 +62,19 @@ namespace FendeVan.ZENVOVIA.Model.Entity
 			// properties keep the default mapping.
 			Property(x => x.GerarCreditoICMS, map => { map.Column("GERACREDICMS"); map.Type(typeof(BoolStrTFTypeConverter), null); });
 			Property(x => x.ReservarProdutoDavPV, map => { map.Column("RESERVAUTDAV"); map.Type(typeof(BoolStrTFTypeConverter), null); });
+			Property(x => x.NomeFantasia, map => map.Column("NOME_FANTASIA"));
+			Property(x => x.Pessoa, map => map.Column("PESSOA"));
+			Property(x => x.Ativo, map => { map.Column("ATIVO"); map.Type(typeof(BoolStrTFTypeConverter), null); });
+			Property(x => x.NaoSugerirNoInventario, map => { map.Column("NAOSUGERIRINVENTARIO"); map.Type(typeof(BoolStrTFTypeConverter), null); });
+			Property(x => x.Sexo, map => map.Column("SEXO"));
+			Property(x => x.TipoCliente, map => map.Column("TIPOCLIENTE"));
+			Property(x => x.TipoSuframa, map => map.Column("TIPOSUFRAMA"));
+			Property(x => x.TipoTransacao, map => map.Column("TIPOTRANSACAO"));
+			Property(x => x.FornecedorMercosul, map => { map.Column("FORNECEDORMERCOSUL"); map.Type(typeof(BoolStrTFTypeConverter), null); });
+			Property(x => x.FavorecidoEletronica, map => { map.Column("FAVORECIDOELETRONICA"); map.Type(typeof(BoolStrTFTypeConverter), null); });
+			Property(x => x.TipoZFM, map => map.Column("TIPOZFM"));
+			Property(x => x.Motorista, map => { map.Column("MOTORISTA"); map.Type(typeof(BoolStrTFTypeConverter), null); });
+			Property(x => x.DataPrimeiraCompra, map => { map.Column("DTPRIMEIRACOMPRA"); map.Type(NHibernate.NHibernateUtil.Date); });
 		}
 	}
 }

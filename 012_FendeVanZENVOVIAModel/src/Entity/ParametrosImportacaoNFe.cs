@@ -73,5 +73,10 @@ namespace FendeVan.ZENVOVIA.Model.Entity
         /// Not nullable, so a new instance starts as false.
         /// </summary>
         public virtual bool AproveitarIcms { get; set; }
+
+        /// <summary>
+        /// Código do produto no fornecedor, quando a comparação é por item/fornecedor (não gravado).
+        /// </summary>
+        public virtual string Codigo_Fornecedor { get; set; }
     }
 }

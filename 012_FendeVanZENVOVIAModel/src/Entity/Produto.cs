@@ -98,6 +98,14 @@ namespace FendeVan.ZENVOVIA.Model.Entity
 
         public virtual String Descricao { get; set; }
 
+        /// <summary>
+        /// Texto em que a pesquisa de produtos procura: código e descrição.
+        /// </summary>
+        public virtual string TextoPesquisa
+        {
+            get { return Codigo + " - " + Descricao; }
+        }
+
         public virtual String Ncm { get; set; }
 
         public virtual Boolean ControlaEstoque { get; set; }

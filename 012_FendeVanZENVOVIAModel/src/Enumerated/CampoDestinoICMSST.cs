@@ -12,6 +12,12 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
         ZerarICMSST = 1,
 
         [StringValue("Somar em Outras ICMS")]
-        SomarOutrasIMCS = 2
+        SomarOutrasIMCS = 2,
+
+        /// <summary>
+        /// Outras ICMS recebe o valor contábil do item (total - desconto + ST + FCP ST)
+        /// </summary>
+        [StringValue("Valor Contábil em Outras ICMS")]
+        ValorContabil = 3
     }
 }

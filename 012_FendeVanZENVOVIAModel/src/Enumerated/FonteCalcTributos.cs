@@ -11,8 +11,9 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
 
         NaoCalcular = 3,
 
-        // Os mesmos valores sob os nomes usados pela sincronização do PAF-ECF.
-        Ibpt = IBPT,
+        // Os mesmos valores sob os nomes usados pela sincronização do PAF-ECF: o NCM com alíquotas
+        // próprias vai ao PAF-ECF como fonte IBPT (tabela de alíquotas do NCM).
+        Ibpt = Propria,
 
         APacanaPublicus = Propria,
 

@@ -7,7 +7,7 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
         /// <summary>
         /// O texto do atributo [StringValue] do membro, ou null quando o membro não o tem.
         /// </summary>
-        public static string GetStringValue(Enum value)
+        public static string GetStringValue(this Enum value)
         {
             var campo = value.GetType().GetField(value.ToString());
             var atributos = campo == null ? null : (StringValueAttribute[])campo.GetCustomAttributes(typeof(StringValueAttribute), false);

@@ -18,12 +18,6 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
         /// <summary>
         /// Outros
         /// </summary>
-        SemPagamento = 2,
-
-        // Nomes usados pelos programas para os mesmos valores.
-        Vista = AVista,
-        Avista = AVista,
-        Prazo = APrazo,
-        Aprazo = APrazo
+        SemPagamento = 2
     }
 }

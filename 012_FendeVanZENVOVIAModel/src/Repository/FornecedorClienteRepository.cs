@@ -114,5 +114,16 @@ namespace FendeVan.ZENVOVIA.Model.Repository
 
             return result;
         }
+
+        /// <summary>
+        /// Every supplier and client (FORCLI) of the company, whatever its Tipo, sorted by RazaoSocial.
+        /// </summary>
+        public List<FornecedorCliente> FindForCliByEmpresa(Empresa empresa)
+        {
+            return SessionManager.Session.Query<FornecedorCliente>()
+                .Where(w => w.Empresa == empresa)
+                .Fetch(f => f.Empresa)
+                .OrderBy(o => o.RazaoSocial).ToList<FornecedorCliente>();
+        }
     }
 }

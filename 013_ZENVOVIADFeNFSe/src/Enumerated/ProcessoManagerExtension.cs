@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using PrireFen.UniNFe.Enumerados.Attribute;
-using PrireFen.UniNFe.Enumerados.Enumerado;
 
 namespace ZENVOVIA.DFe.NFSe.Enumerated
 {

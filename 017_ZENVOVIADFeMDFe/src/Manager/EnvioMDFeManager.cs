@@ -139,7 +139,7 @@ namespace ZENVOVIA.DFe.MDFe.Manager
                 cMDF = mDFeProcessamento.CodigoNumerico,
                 cDV = mDFeProcessamento.DigitoVerificador.ToString(),
                 modal = TModalMD.Item1,
-                dhEmi = mDFeProcessamento.DataEmissao.FormatDateUTC(mDFeProcessamento.HoraEmissao),
+                dhEmi = DateTimeUtil.FormatDateUTC(mDFeProcessamento.DataEmissao, mDFeProcessamento.HoraEmissao),
                 tpEmis = tpEmis,
                 procEmi = TMDFeInfMDFeIdeProcEmi.Item0,
                 verProc = "1.01",
@@ -426,7 +426,7 @@ namespace ZENVOVIA.DFe.MDFe.Manager
         private List<TUnidCarga> UnidadesCarga(MDFeUnidadeTransporte unidadeTransp)
         {
 
-            Func<MDFeUnidadeTranporteUnidadeCarga, List<TUnidCargaLacUnidCarga>> unidadesCarga = (MDFeUnidadeTranporteUnidadeCarga unidadeCarga) =>
+            Func<MDFeUnidadeTranporteUnidadeCarga, List<TUnidCargaLacUnidCarga>> lacresUnidadeCarga = (MDFeUnidadeTranporteUnidadeCarga unidadeCarga) =>
             {
                 List<TUnidCargaLacUnidCarga> lacresZENVOVIA = new List<TUnidCargaLacUnidCarga>();
                 foreach (MDFeLacre lacreZENVOVIA in unidadeCarga.Lacres)
@@ -458,7 +458,7 @@ namespace ZENVOVIA.DFe.MDFe.Manager
                 {
                     idUnidCarga = unidadeCarga.Identificacao,
                     qtdRat = unidadeCarga.QuantidadeRateada.ToString(),
-                    lacUnidCarga = unidadesCarga(unidadeCarga),
+                    lacUnidCarga = lacresUnidadeCarga(unidadeCarga),
                     tpUnidCarga = tipoUnidadeCarga(unidadeCarga.Tipo)
                 });
             }
@@ -631,7 +631,7 @@ namespace ZENVOVIA.DFe.MDFe.Manager
                 MDFe = mDFeProcessamento,
                 Ambiente = mDFeProcessamento.Ambiente,
                 DataRecibo = DateTimeUtil.Parse(retorno.protMDFe.infProt.dhRecbto, "yyyy-MM-ddTHH:mm:sszzz"),
-                HoraRecibo = DateTime.ParseExact(retorno.protMDFe.infProt.dhRecbto, "yyyy-MM-ddTHH:mm:sszzz", CultureInfo.InvariantCulture).ParseWithoutMili(),
+                HoraRecibo = DateTimeUtil.ParseWithoutMili(DateTime.ParseExact(retorno.protMDFe.infProt.dhRecbto, "yyyy-MM-ddTHH:mm:sszzz", CultureInfo.InvariantCulture)),
                 Motivo = retorno.xMotivo,
                 NumeroRecibo = retorno.protMDFe.infProt.nProt,
                 Status = retorno.cStat,
@@ -686,7 +686,7 @@ namespace ZENVOVIA.DFe.MDFe.Manager
                 ChaveMDFe = retorno.protMDFe.infProt.chMDFe,
                 Data = DateTimeUtil.Parse(retorno.protMDFe.infProt.dhRecbto, "yyyy-MM-ddTHH:mm:sszzz"),
                 DigestValue = retorno.protMDFe.infProt.digVal != null ? retorno.protMDFe.infProt.digVal.ToString() : "",
-                Hora = DateTime.ParseExact(retorno.protMDFe.infProt.dhRecbto, "yyyy-MM-ddTHH:mm:sszzz", CultureInfo.InvariantCulture).ParseWithoutMili(),
+                Hora = DateTimeUtil.ParseWithoutMili(DateTime.ParseExact(retorno.protMDFe.infProt.dhRecbto, "yyyy-MM-ddTHH:mm:sszzz", CultureInfo.InvariantCulture)),
                 MDFe = mDFeProcessamento,
                 Motivo = retorno.xMotivo,
                 MotivoMDFe = retorno.protMDFe.infProt.xMotivo,

@@ -1,7 +1,6 @@
 using Ninject;
 using FendeVan.Lib.NHibernate.Helper;
 using FendeVan.Lib.NHibernate.Manager;
-using FendeVan.Lib.Util;
 using FendeVan.ZENVOVIA.Model.Repository;
 using FendeVan.ZENVOVIA.Model.Utility;
 using zenvovia.nfse.importacao.Helpers;

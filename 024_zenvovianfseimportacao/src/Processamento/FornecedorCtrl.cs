@@ -1,5 +1,4 @@
 using Ninject;
-using FendeVan.Lib.Util;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Repository;
 using zenvovia.nfse.importacao.Model;

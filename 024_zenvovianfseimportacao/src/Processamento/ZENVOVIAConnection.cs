@@ -1,7 +1,6 @@
 using NHibernate;
 using NHibernate.Cfg;
 using NHibernate.Tool.hbm2ddl;
-using FendeVan.Lib.Helper;
 using FendeVan.ZENVOVIA.Model;
 using FendeVan.ZENVOVIA.Model.Entity;
 using zenvovia.nfse.importacao.Model;

@@ -84,6 +84,17 @@ namespace FendeVan.Lib.NHibernate.RepositoryBase
                 .ExecuteUpdate();
         }
 
+        /// <summary>
+        /// Limpa, na tabela informada, a coluna que aponta para o identificador informado (desfaz o vínculo).
+        /// </summary>
+        public void UpdateIdToNull(string table, long? id, string idColumn)
+        {
+            SessionManager.Session
+                .CreateSQLQuery(String.Format("UPDATE {0} SET {1} = NULL WHERE {1} = :id", table, idColumn))
+                .SetParameter("id", id)
+                .ExecuteUpdate();
+        }
+
         public virtual void InsertBatch(IList<T> entities)
         {
             foreach (T entity in entities)

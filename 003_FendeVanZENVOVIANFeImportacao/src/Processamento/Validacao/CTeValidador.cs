@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using FendeVan.Lib.Commons.Message;
-using FendeVan.Lib.Commons.Validation;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.NFe.Importacao.Model;
 

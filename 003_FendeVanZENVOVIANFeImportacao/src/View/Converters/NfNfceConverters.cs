@@ -3,7 +3,6 @@ using System.Windows.Data;
 using System.Linq;
 using System.Text;
 using System.Collections.ObjectModel;
-using FendeVan.ZENVOVIA.Model.Dto;
 using FendeVan.ZENVOVIA.Model.Entity;
 
 namespace FendeVan.ZENVOVIA.NFe.Importacao.View.Converters

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.NFe.Importacao.Model;
 
 namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento.Validacao
@@ -96,6 +97,76 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento.Validacao
                     resultado.Add("Valor unitário do produto na nota difere do valor unitário da última compra");
                 }
             }
+            return resultado;
+        }
+
+        /// <summary>
+        /// An item must be linked to a product or marked to create one, with a unit to create it
+        /// with, and a conversion factor above zero.
+        /// </summary>
+        public List<string> ValidarProdutoFornecedorNFe(NFeRecebidaItem item)
+        {
+            var resultado = new List<string>();
+
+            if (item.Produto == null && !item.CriarItem)
+                resultado.Add("Ítens sem produto relacionado e não marcados para cadastrar");
+
+            if (item.Produto == null && item.CriarItem && string.IsNullOrEmpty(item.UnidadeMedidaProduto))
+                resultado.Add("Ítens marcados para cadastrar sem unidade de medida");
+
+            if (item.FatorConversao <= 0)
+                resultado.Add("Ítens com fator de conversão menor ou igual a zero");
+
+            return resultado;
+        }
+
+        /// <summary>
+        /// The entry side of a tax conversion: CFOP, origin, ICMS CST or CSOSN, and the destination
+        /// column of each tax, which the import reads.
+        /// </summary>
+        public List<string> ValidarParametroImportacaoNFe(ParametrosImportacaoNFe parametro)
+        {
+            var resultado = new List<string>();
+
+            if (parametro.Cfop == null)
+                resultado.Add("Conversão do imposto sem informação de CFOP");
+
+            if (parametro.OrigemMercadoria == null)
+                resultado.Add("Conversão do imposto sem CST de Origem");
+
+            if (parametro.SituacaoTributariaICMS == null && parametro.Csosn == null)
+                resultado.Add("Conversão do imposto sem CST ou CSOSN do ICMS");
+
+            if (parametro.CampoDestinoICMS == null || parametro.CampoDestinoICMSST == null || parametro.CampoDestinoIPI == null
+                || parametro.CampoDestinoPIS == null || parametro.CampoDestinoCOFINS == null)
+                resultado.Add("Conversão do imposto sem campo de destino do ICMS, ICMS ST, IPI, PIS ou COFINS");
+
+            return resultado;
+        }
+
+        /// <summary>
+        /// The product side of a tax conversion (output CFOPs, ICMS CST or CSOSN, SPED item type),
+        /// which the products take when they are created or their taxes updated. With
+        /// validarSempre false it is checked only when some item of the conversion creates a
+        /// product or the taxes of the products are updated.
+        /// </summary>
+        public List<string> ValidarParametroImportacaoProduto(ParametrosImportacaoNFe parametro, bool validarSempre)
+        {
+            var resultado = new List<string>();
+
+            if (!validarSempre && !GlobalParameters.Parametro.AtualizarTributacoesProduto
+                && !ParametrosImportacaoNFeCtrl.RecuperarItensParametro(parametro).Any(i => i.Produto == null && i.CriarItem))
+                return resultado;
+
+            if (parametro.CfopProdutoMesmoEstado == null || parametro.CfopProdutoOutrosEstados == null)
+                resultado.Add("Conversão do imposto do produto sem CFOP de saída no estado ou para outros estados");
+
+            if (parametro.SituacaoTributariaICMSProduto == null && parametro.CsosnProduto == null)
+                resultado.Add("Conversão do imposto do produto sem CST ou CSOSN do ICMS");
+
+            if (string.IsNullOrEmpty(parametro.TipoItemSpedFiscal))
+                resultado.Add("Conversão do imposto do produto sem tipo do item no SPED Fiscal");
+
             return resultado;
         }
 
