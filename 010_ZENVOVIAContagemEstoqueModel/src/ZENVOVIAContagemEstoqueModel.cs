@@ -67,5 +67,4 @@ namespace ZENVOVIA.Contagem.Estoque.Model
             return backendConfiguration;
         }
     }
-
 }

@@ -278,16 +278,6 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities {
       }
     }
     
-    [global::Telerik.OpenAccess.StorageAttribute("lembrarremessa")]
-    [global::Telerik.OpenAccess.ColumnAttribute("LEMBRARREMESSA", OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.String, IsNullable=true, Length=1, Scale=0, SqlType="VARCHAR")]
-    public virtual global::System.Nullable<char> Lembrarremessa {
-      get {
-        return OpenAccessEnhancedGetlembrarremessa(this);
-      }
-      set {
-        OpenAccessEnhancedSetlembrarremessa(this, value);
-      }
-    }
     
     [global::Telerik.OpenAccess.ColumnAttribute("INFO_ALTER_NFSE_PJF", OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.String, IsNullable=true, Length=1, Scale=0, SqlType="VARCHAR")]
     [global::Telerik.OpenAccess.StorageAttribute("infoalternfsepjf")]
@@ -322,16 +312,6 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities {
       }
     }
     
-    [global::Telerik.OpenAccess.StorageAttribute("atualizartranspnfe")]
-    [global::Telerik.OpenAccess.ColumnAttribute("ATUALIZARTRANSPNFE", OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.String, IsNullable=true, Length=1, Scale=0, SqlType="VARCHAR")]
-    public virtual global::System.Nullable<char> Atualizartranspnfe {
-      get {
-        return OpenAccessEnhancedGetatualizartranspnfe(this);
-      }
-      set {
-        OpenAccessEnhancedSetatualizartranspnfe(this, value);
-      }
-    }
     
     [global::Telerik.OpenAccess.StorageAttribute("atualizacaoautomaticahash")]
     [global::Telerik.OpenAccess.ColumnAttribute("ATUALIZACAO_AUTOMATICA_HASH", OpenAccessType=global::Telerik.OpenAccess.OpenAccessType.VarChar, IsNullable=true, Length=32, Scale=0, SqlType="VARCHAR")]

@@ -6,69 +6,10 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities
 	public partial class PARAMETRO : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
 
-		/// <summary>
-		/// Every property in this class follows one pattern. The Storage attribute names the
-		/// backing field that the OpenAccess enhancer works with, and the Column attribute fixes
-		/// the database column, its type, its nullability and its length. Renaming a Storage value,
-		/// or a property whose accessor names are built from it, will break the mapping between the
-		/// property and its column.
-		/// </summary>
-		[Telerik.OpenAccess.Storage("ctrlsenha")]
-		[Telerik.OpenAccess.Column("CTRLSENHA", OpenAccessType=OpenAccessType.Char, IsNullable=true, Length=1, Scale=0, SqlType="VARCHAR")]
-		public virtual Nullable<char> Ctrlsenha
-		{
-			// Reads go through the enhanced accessor rather than a plain field, so the ORM can
-			// load the value and track it before returning it.
-			get
-			{
-				return OpenAccessEnhancedGetctrlsenha(this);
-			} 
-			// Writes go through the enhanced setter so the change is recorded for the next commit.
-			// A value assigned to the field directly would not be persisted.
-			set
-			{
-				OpenAccessEnhancedSetctrlsenha(this, value);
-			}
-		}
 		
 		
-		/// <summary>
-		/// This is stored as a one-character VARCHAR and surfaces as a nullable char, so null means
-		/// the column holds no value. Any string longer than one character cannot be represented
-		/// here.
-		/// </summary>
-		[Telerik.OpenAccess.Column("INFOSENHA", OpenAccessType=OpenAccessType.Char, IsNullable=true, Length=1, Scale=0, SqlType="VARCHAR")]
-		[Telerik.OpenAccess.Storage("infosenha")]
-		public virtual Nullable<char> Infosenha
-		{
-			get
-			{
-				return OpenAccessEnhancedGetinfosenha(this);
-			} 
-			set
-			{
-				OpenAccessEnhancedSetinfosenha(this, value);
-			}
-		}
 		
 		
-		/// <summary>
-		/// The column allows at most 2 characters. A longer value is not trimmed by this class, so
-		/// it reaches the database as it is.
-		/// </summary>
-		[Telerik.OpenAccess.Column("CONORDEMSERVICO", OpenAccessType=OpenAccessType.StringVariableLength, IsNullable=true, Length=2, Scale=0, SqlType="VARCHAR")]
-		[Telerik.OpenAccess.Storage("conordemservico")]
-		public virtual string Conordemservico
-		{
-			get
-			{
-				return OpenAccessEnhancedGetconordemservico(this);
-			} 
-			set
-			{
-				OpenAccessEnhancedSetconordemservico(this, value);
-			}
-		}
 		
 		
 		/// <summary>
@@ -391,23 +332,6 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities
 		}
 		
 		
-		/// <summary>
-		/// This is a nullable SMALLINT surfaced as short?, so it stores values from -32768 to
-		/// 32767. Null means the value is unset, not zero.
-		/// </summary>
-		[Telerik.OpenAccess.Column("CONCENTROCUSTO", OpenAccessType=OpenAccessType.Int16, IsNullable=true, Length=0, Scale=0, SqlType="SMALLINT")]
-		[Telerik.OpenAccess.Storage("concentrocusto")]
-		public virtual Nullable<short> Concentrocusto
-		{
-			get
-			{
-				return OpenAccessEnhancedGetconcentrocusto(this);
-			} 
-			set
-			{
-				OpenAccessEnhancedSetconcentrocusto(this, value);
-			}
-		}
 		
 		
 		[Telerik.OpenAccess.Column("CTRLCAMPOS_GERCENTROCUSTO", OpenAccessType=OpenAccessType.StringVariableLength, IsNullable=true, Length=200, Scale=0, SqlType="VARCHAR")]
@@ -440,41 +364,8 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities
 		}
 		
 		
-		/// <summary>
-		/// This is a nullable SMALLINT like the other CON... numeric settings, so the same short
-		/// range and the same meaning of null apply.
-		/// </summary>
-		[Telerik.OpenAccess.Column("CONCTRANSP", OpenAccessType=OpenAccessType.Int16, IsNullable=true, Length=0, Scale=0, SqlType="SMALLINT")]
-		[Telerik.OpenAccess.Storage("conctransp")]
-		public virtual Nullable<short> Conctransp
-		{
-			get
-			{
-				return OpenAccessEnhancedGetconctransp(this);
-			} 
-			set
-			{
-				OpenAccessEnhancedSetconctransp(this, value);
-			}
-		}
 		
 		
-		/// <summary>
-		/// The column holds at most 4 characters.
-		/// </summary>
-		[Telerik.OpenAccess.Column("CONPRODAPTOT", OpenAccessType=OpenAccessType.StringVariableLength, IsNullable=true, Length=4, Scale=0, SqlType="VARCHAR")]
-		[Telerik.OpenAccess.Storage("conprodaptot")]
-		public virtual string Conprodaptot
-		{
-			get
-			{
-				return OpenAccessEnhancedGetconprodaptot(this);
-			} 
-			set
-			{
-				OpenAccessEnhancedSetconprodaptot(this, value);
-			}
-		}
 		
 		
 		[Telerik.OpenAccess.Column("CTRLCAMPOS_GERCHEQUES", OpenAccessType=OpenAccessType.StringVariableLength, IsNullable=true, Length=200, Scale=0, SqlType="VARCHAR")]
@@ -537,41 +428,8 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities
 		}
 		
 		
-		/// <summary>
-		/// This is a nullable SMALLINT. Null and zero are distinct stored states.
-		/// </summary>
-		[Telerik.OpenAccess.Column("CONCPAGARCHEQUES", OpenAccessType=OpenAccessType.Int16, IsNullable=true, Length=0, Scale=0, SqlType="SMALLINT")]
-		[Telerik.OpenAccess.Storage("concpagarcheques")]
-		public virtual Nullable<short> Concpagarcheques
-		{
-			get
-			{
-				return OpenAccessEnhancedGetconcpagarcheques(this);
-			} 
-			set
-			{
-				OpenAccessEnhancedSetconcpagarcheques(this, value);
-			}
-		}
 		
 		
-		/// <summary>
-		/// The column type is DATE, so only the date part of the value is relevant to the column.
-		/// Null means no date is stored.
-		/// </summary>
-		[Telerik.OpenAccess.Column("ULTDTGERCONTRATOS", OpenAccessType=OpenAccessType.Date, IsNullable=true, Length=0, Scale=0, SqlType="DATE")]
-		[Telerik.OpenAccess.Storage("ultdtgercontratos")]
-		public virtual Nullable<DateTime> Ultdtgercontratos
-		{
-			get
-			{
-				return OpenAccessEnhancedGetultdtgercontratos(this);
-			} 
-			set
-			{
-				OpenAccessEnhancedSetultdtgercontratos(this, value);
-			}
-		}
 		
 		
 		[Telerik.OpenAccess.Column("CTRLCAMPOS_GERCONTRATOS", OpenAccessType=OpenAccessType.StringVariableLength, IsNullable=true, Length=200, Scale=0, SqlType="VARCHAR")]
@@ -638,23 +496,6 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities
 		}
 		
 		
-		/// <summary>
-		/// This is a nullable SMALLINT, mapped separately from CONCENTROCUSTO, so each holds its
-		/// own value.
-		/// </summary>
-		[Telerik.OpenAccess.Column("CONCENTROCUSTOTRANSF", OpenAccessType=OpenAccessType.Int16, IsNullable=true, Length=0, Scale=0, SqlType="SMALLINT")]
-		[Telerik.OpenAccess.Storage("concentrocustotransf")]
-		public virtual Nullable<short> Concentrocustotransf
-		{
-			get
-			{
-				return OpenAccessEnhancedGetconcentrocustotransf(this);
-			} 
-			set
-			{
-				OpenAccessEnhancedSetconcentrocustotransf(this, value);
-			}
-		}
 		
 		
 		/// <summary>
@@ -751,114 +592,16 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities
 		}
 		
 		
-		/// <summary>
-		/// This is a free text column of up to 50 characters, and it may be null.
-		/// </summary>
-		[Telerik.OpenAccess.Column("AGREGADO", OpenAccessType=OpenAccessType.StringVariableLength, IsNullable=true, Length=50, Scale=0, SqlType="VARCHAR")]
-		[Telerik.OpenAccess.Storage("agregado")]
-		public virtual string Agregado
-		{
-			get
-			{
-				return OpenAccessEnhancedGetagregado(this);
-			} 
-			set
-			{
-				OpenAccessEnhancedSetagregado(this, value);
-			}
-		}
 		
 		
-		/// <summary>
-		/// This is a text column of up to 30 characters, and it may be null.
-		/// </summary>
-		[Telerik.OpenAccess.Column("ECF", OpenAccessType=OpenAccessType.StringVariableLength, IsNullable=true, Length=30, Scale=0, SqlType="VARCHAR")]
-		[Telerik.OpenAccess.Storage("ecf")]
-		public virtual string Ecf
-		{
-			get
-			{
-				return OpenAccessEnhancedGetecf(this);
-			} 
-			set
-			{
-				OpenAccessEnhancedSetecf(this, value);
-			}
-		}
 		
 		
-		/// <summary>
-		/// The column is limited to 6 characters. Values must be written in a form that fits that
-		/// width.
-		/// </summary>
-		[Telerik.OpenAccess.Column("REFULTLEITURAMFISCAL", OpenAccessType=OpenAccessType.StringVariableLength, IsNullable=true, Length=6, Scale=0, SqlType="VARCHAR")]
-		[Telerik.OpenAccess.Storage("refultleituramfiscal")]
-		public virtual string Refultleituramfiscal
-		{
-			get
-			{
-				return OpenAccessEnhancedGetrefultleituramfiscal(this);
-			} 
-			set
-			{
-				OpenAccessEnhancedSetrefultleituramfiscal(this, value);
-			}
-		}
 		
 		
-		/// <summary>
-		/// This is a single character stored as VARCHAR(1), and it may be null.
-		/// </summary>
-		[Telerik.OpenAccess.Column("ULTACESSOTRAVOUPROD", OpenAccessType=OpenAccessType.Char, IsNullable=true, Length=1, Scale=0, SqlType="VARCHAR")]
-		[Telerik.OpenAccess.Storage("ultacessotravouprod")]
-		public virtual Nullable<char> Ultacessotravouprod
-		{
-			get
-			{
-				return OpenAccessEnhancedGetultacessotravouprod(this);
-			} 
-			set
-			{
-				OpenAccessEnhancedSetultacessotravouprod(this, value);
-			}
-		}
 		
 		
-		/// <summary>
-		/// This is a nullable SMALLINT with the same range and null meaning as the other SMALLINT
-		/// settings.
-		/// </summary>
-		[Telerik.OpenAccess.Column("CONCORES", OpenAccessType=OpenAccessType.Int16, IsNullable=true, Length=0, Scale=0, SqlType="SMALLINT")]
-		[Telerik.OpenAccess.Storage("concores")]
-		public virtual Nullable<short> Concores
-		{
-			get
-			{
-				return OpenAccessEnhancedGetconcores(this);
-			} 
-			set
-			{
-				OpenAccessEnhancedSetconcores(this, value);
-			}
-		}
 		
 		
-		/// <summary>
-		/// This is a single character stored as VARCHAR(1), and it may be null.
-		/// </summary>
-		[Telerik.OpenAccess.Column("ATUSINFPDV107", OpenAccessType=OpenAccessType.Char, IsNullable=true, Length=1, Scale=0, SqlType="VARCHAR")]
-		[Telerik.OpenAccess.Storage("atusinfpdv107")]
-		public virtual Nullable<char> Atusinfpdv107
-		{
-			get
-			{
-				return OpenAccessEnhancedGetatusinfpdv107(this);
-			} 
-			set
-			{
-				OpenAccessEnhancedSetatusinfpdv107(this, value);
-			}
-		}
 		
 		
 		/// <summary>

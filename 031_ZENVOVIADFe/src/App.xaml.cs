@@ -2,12 +2,9 @@ using System;
 using System.Windows;
 using System.Windows.Threading;
 using Microsoft.Win32;
-using FendeVan.Lib.NHibernate.Configuration;
 using FendeVan.Lib.NHibernate.Manager;
 using ZENVOVIA.DFe.Controller;
 using ZENVOVIA.DFe.Model;
-using ZENVOVIA.DFe.Utils;
-using ZENVOVIA.DFe.Utils.Enum;
 
 namespace ZENVOVIA.DFe
 {

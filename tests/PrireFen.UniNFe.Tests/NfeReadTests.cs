@@ -134,8 +134,7 @@ namespace PrireFen.UniNFe.Tests
         {
             File.WriteAllText(arquivo, "NOTA FISCAL 1234");
             var tipo = new ValidarXML(arquivo, 31).TipoArqXml;
-            var doLeitor = Assert.Throws<System.Xml.XmlException>(() => new System.Xml.XmlDocument().LoadXml("NOTA FISCAL 1234"));
-            Assert.Equal(doLeitor.Message, tipo.cRetornoTipoArq);
+            Assert.Equal("Dados no nível raiz inválidos. Linha 1, posição 1.", tipo.cRetornoTipoArq);
         }
     }
 }

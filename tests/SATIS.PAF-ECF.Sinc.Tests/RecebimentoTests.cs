@@ -88,6 +88,14 @@ namespace SATIS.PAF_ECF.Sinc.Tests
                 Assert.Equal("JOSE DA SILVA", a.LocalScalar("select razao_social_pesquisa from cliente where codigo = 501"));
                 Assert.Equal("T", a.LocalScalar("select demitido from comissionado where codigo = '8'"));
                 Assert.Equal("F", a.LocalScalar("select demitido from comissionado where codigo = '7'"));
+
+                // Uma nova sincronização atualiza os registros já copiados, sem duplicá-los.
+                a.Erp("UPDATE VW_CLIENTES_ECF SET RSOCIAL = 'José da Silva Junior' WHERE NFORCLI = 501");
+                manager.Sincronizar(Ambiente.NumeroSerie.HashMD5().ToLower());
+                Assert.Equal(1L, a.LocalScalar("select count(*) from cliente"));
+                Assert.Equal("José da Silva Junior", a.LocalScalar("select razao_social from cliente where codigo = 501"));
+                Assert.Equal(2L, a.LocalScalar("select count(*) from produto"));
+                Assert.Equal(1L, a.LocalScalar("select count(*) from empresa"));
             }
         }
     }

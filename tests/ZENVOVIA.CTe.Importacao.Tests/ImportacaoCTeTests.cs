@@ -130,6 +130,7 @@ namespace ZENVOVIA.CTe.Importacao.Tests
             Assert.Equal(4, Convert.ToInt32(Valor("select count(*) from CTEIMPORTACAOINFODOC where NSEQCOMPRASCTRANSP = " + id)));
             Assert.Equal(2, Convert.ToInt32(Valor("select count(*) from CTEIMPORTACAOINFODOC where ISCOMPLEMENTO = 'T' and NSEQCOMPRASCTRANSP = " + id)));
             Assert.Equal(id, Convert.ToInt64(Valor("select COMPRASCTRANSPNSEQ from NFENTRADAS where ID_TEMP = 901")));
+            Assert.Equal("T", Valor("select ATIVO from FORCLI where CNPJ = '11222333000181'"));
 
             // The entry CFOP chosen for the origin CFOP 5353 is kept for the next load.
             Assert.Equal("1353", arquivosImportacao.CarregarArquivos(new[] { Arquivo("cte-exemplo.xml") }, false).Single().CFOP.Codigo);

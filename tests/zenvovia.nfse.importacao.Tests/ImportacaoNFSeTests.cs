@@ -187,6 +187,8 @@ namespace zenvovia.nfse.importacao.Tests
                 GlobalParameters.NumeroEmpresa = "002";
                 programa.Kernel.Get<ConexaoBancoZENVOVIA>().Conectar();
                 Assert.Null(Factory.VerificarModeloImportacaoNFSeCidade(Convert.ToInt32(GlobalParameters.Empresa.Cidade.CodigoIBGE)));
+                // Connecting made the company's composition-cost row.
+                Assert.Equal(1, Convert.ToInt32(Valor("select count(*) from IMPORTADOR_COMPOSICAO_CUSTO where NEMPRESA = '002'")));
             }
             finally
             {
@@ -254,12 +256,12 @@ namespace zenvovia.nfse.importacao.Tests
         [Fact]
         public void Fornecedor_existente_so_e_atualizado_quando_o_parametro_manda()
         {
-            var arquivo = ArquivoTemporario("<CompNfse xmlns=\"http://www.abrasf.org.br/ABRASF/arquivos/nfse.xsd\">" + InfNfseAbrasf("202300000000801", "66777888000199", "Jardins do Vale Ltda") + "</CompNfse>");
-            Carregar(arquivo);
-            TestDatabases.Execute(programa.Caminho, "update FORCLI set RSOCIAL = 'NOME ALTERADO NO ERP' where CNPJ = '66777888000199'");
+            Carregar(ArquivoTemporario("<CompNfse xmlns=\"http://www.abrasf.org.br/ABRASF/arquivos/nfse.xsd\">" + InfNfseAbrasf("202300000000801", "66777888000199", "Jardins do Vale Ltda") + "</CompNfse>"));
+            // A later note of the same supplier under a new name.
+            var arquivo = ArquivoTemporario("<CompNfse xmlns=\"http://www.abrasf.org.br/ABRASF/arquivos/nfse.xsd\">" + InfNfseAbrasf("202300000000802", "66777888000199", "Jardins do Vale Paisagismo Ltda") + "</CompNfse>");
 
             Carregar(arquivo);
-            Assert.Equal("NOME ALTERADO NO ERP", Valor("select RSOCIAL from FORCLI where CNPJ = '66777888000199'"));
+            Assert.Equal("JARDINS DO VALE LTDA", Valor("select RSOCIAL from FORCLI where CNPJ = '66777888000199'"));
 
             // As the load dialog saves its "update suppliers" choice.
             var parametros = programa.Kernel.Get<ParametroRepository>();
@@ -274,7 +276,7 @@ namespace zenvovia.nfse.importacao.Tests
                 GlobalParameters.Parametro.AtualizarPrestadorNFSe = false;
                 parametros.InTransaction(delegate { parametros.Save(GlobalParameters.Parametro); });
             }
-            Assert.Equal("JARDINS DO VALE LTDA|1", Linha("select RSOCIAL, (select count(*) from FORCLI where CNPJ = '66777888000199') from FORCLI where CNPJ = '66777888000199'"));
+            Assert.Equal("JARDINS DO VALE PAISAGISMO LTDA|1", Linha("select RSOCIAL, (select count(*) from FORCLI where CNPJ = '66777888000199') from FORCLI where CNPJ = '66777888000199'"));
         }
 
         [Fact]

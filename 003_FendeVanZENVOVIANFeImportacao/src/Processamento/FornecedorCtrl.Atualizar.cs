@@ -38,6 +38,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                     Codigo = FornecedorClienteRepository.InTransaction(() => CidadeRepository.GetProximoCodigo()),
                     CodigoIBGE = endereco.cMun,
                     Nome = endereco.xMun,
+                    Ativo = true,
                     UF = FornecedorClienteRepository.InTransaction(() => UFRepository.FindBySigla(endereco.UF.ToString()))
                 };
 
@@ -53,7 +54,8 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                     Tipo = tipo,
                     CNPJ = cnpjCpf,
                     RazaoSocial = nome,
-                    IE = ie
+                    IE = ie,
+                    Ativo = true
                 };
             }
 

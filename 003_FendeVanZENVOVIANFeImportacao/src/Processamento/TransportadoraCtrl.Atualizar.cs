@@ -27,6 +27,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                 {
                     Codigo = CidadeRepository.InTransaction(() => CidadeRepository.GetProximoCodigo()),
                     CodigoIBGE = cteRecebida.CodigoMunicipioTransportadora,
+                    Ativo = true,
                     Nome = StringExtension.ConfigTipoCaixa(cteRecebida.MunicipioTransportadora),
                     UF = UFRepository.InTransaction(() => UFRepository.FindBySigla(cteRecebida.UFTransportadora))
                 };

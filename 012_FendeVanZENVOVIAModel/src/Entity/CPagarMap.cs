@@ -20,7 +20,7 @@ namespace FendeVan.ZENVOVIA.Model.Entity
 			Id(x => x.NSeqCPagar, map =>
 				{
 					map.Column("NSEQCPAGAR");
-					map.Generator(Generators.Sequence, g => g.Params(new { sequence_name = "G_CPAGAR" }));
+					map.Generator(Generators.Sequence, g => g.Params(new { sequence = "G_CPAGAR" }));
 				});
 			Property(x => x.Referencia, map =>
                 {

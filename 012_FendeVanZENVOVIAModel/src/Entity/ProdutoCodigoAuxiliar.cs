@@ -63,7 +63,7 @@ namespace FendeVan.ZENVOVIA.Model.Entity
                 map.Column("ID");
                 // Same shared G_SEQ_IDS sequence as the other sequenced tables, so ids here are
                 // never reused by them.
-                map.Generator(Generators.Sequence, g => g.Params(new { sequence_name = "G_SEQ_IDS" }));
+                map.Generator(Generators.Sequence, g => g.Params(new { sequence = "G_SEQ_IDS" }));
             });
 
             this.Property(x => x.CodigoAuxiliar, map => map.Column("CODPRODUTOAUX"));

@@ -25,7 +25,7 @@ namespace FendeVan.ZENVOVIA.Model.Entity
                 // New ids come from the database sequence G_SEQ_IDS, so the sequence must exist
                 // and the Id stays null until the row is saved.
                 map.Generator(NHibernate.Mapping.ByCode.Generators.Sequence, g => g.Params(new {
-                    sequence_name = "G_SEQ_IDS"
+                    sequence = "G_SEQ_IDS"
                 }));
             });
 

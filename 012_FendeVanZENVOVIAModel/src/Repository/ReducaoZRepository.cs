@@ -60,7 +60,7 @@ namespace FendeVan.ZENVOVIA.Model.Repository
         {
             // This subquery takes the latest DataMovimento earlier than the given date, over all
             // ReducaoZ rows.
-            var query =this.SessionManager.Session.Query<ReducaoZ>().Where(w => w.DataMovimento < dataMovimento).Select(s => s.DataMovimento);
+            var query =this.SessionManager.Session.Query<ReducaoZ>().Where(w => w.Empresa.Numero == empresa.Numero && w.MaquinaRegistradora == maquina && w.DataMovimento < dataMovimento).Select(s => s.DataMovimento);
 
             // Returns null when no reading for this company and register falls on that latest
             // date.

@@ -15,7 +15,7 @@ namespace FendeVan.ZENVOVIA.Model.Utility
         /// Responsável pela geração da Hash do Hash do Registro Protegido
         /// </summary>
         /// <param name="valoresCampos">Array com os campos formatados conforme layout</param>
-        public static string Gerar(string[] valoresCampos)
+        public static string Gerar(params string[] valoresCampos)
         {
             // An empty array yields the hash of an empty string; a null array throws before any
             // hashing.

@@ -7,7 +7,6 @@ using FendeVan.ZENVOVIA.WS.Core.Repositories;
 using FendeVan.ZENVOVIA.WS.Core.Service;
 using FendeVan.ZENVOVIA.WS.Model;
 using FendeVan.ZENVOVIA.WS.Model.Entities;
-using FendeVan.ZENVOVIA.WS.Model.Extensions;
 using FendeVan.ZENVOVIA.WS.ViewModel;
 using FendeVan.ZENVOVIA.WS.Core.Helpers;
 

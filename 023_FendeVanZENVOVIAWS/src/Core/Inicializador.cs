@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using FendeVan.ZENVOVIA.WS.Model;
 using FendeVan.ZENVOVIA.WS.Model.Entities;
-using FendeVan.ZENVOVIA.WS.Model.Extensions;
 using FendeVan.ZENVOVIA.WS.Module;
 using Ninject;
 

@@ -1,12 +1,7 @@
-using FendeVan.SAC.Services.Utils;
-using FendeVan.ZENVOVIA.Model.Base;
-using FendeVan.ZENVOVIA.WS.Business;
 using FendeVan.ZENVOVIA.WS.Model;
 using FendeVan.ZENVOVIA.WS.View;
 using FendeVan.ZENVOVIA.WS.ViewModel;
-using ZENVOVIA.WS.Business.DAO;
 using Telerik.OpenAccess;
-using PrireFen.Utils;
 
 namespace FendeVan.ZENVOVIA.WS.Core
 {

@@ -1,6 +1,4 @@
-using PrireFen.Utils;
 using FendeVan.SAC.Model;
-using FendeVan.ZENVOVIA.Model;
 using FendeVan.ZENVOVIA.WS.Core;
 using FendeVan.ZENVOVIA.WS.Model;
 using FendeVan.ZENVOVIA.WS.ViewModel;
@@ -8,7 +6,6 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Input;
 using System;
-using ZENVOVIA.WS.Business.DAO;
 
 namespace FendeVan.ZENVOVIA.WS.View
 {

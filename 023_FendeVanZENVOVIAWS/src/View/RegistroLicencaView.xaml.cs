@@ -1,4 +1,3 @@
-using PrireFen.Utils;
 using FendeVan.ZENVOVIA.WS.ViewModel;
 using System.ComponentModel;
 using System.Windows;

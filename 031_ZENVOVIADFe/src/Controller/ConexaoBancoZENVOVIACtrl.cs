@@ -12,7 +12,6 @@ using ZENVOVIA.DFe.Helpers;
 using ZENVOVIA.DFe.Model;
 using System;
 using System.IO;
-using static FendeVan.Lib.Basic.StringExtension;
 
 namespace ZENVOVIA.DFe.Controller
 {
@@ -106,7 +105,7 @@ namespace ZENVOVIA.DFe.Controller
             // Replace below throws.
             for (int i = 1; i < chaveData.Length; i++)
             {
-                if (IsEmpty(pathBase))
+                if (pathBase.IsEmpty())
                 {
                     pathBase = chaveData[i];
                     continue;

@@ -238,16 +238,16 @@ namespace ZENVOVIA.DFe.Controller
             // check, processing stops after it.
             if (processoManagerMDFe.ConsultaServico())
             {
-                var classeStatushServico = ProcessoManagerMDFe.StatusServico.DescriptionClass();
+                var classeStatushServico = ProcessoManagerMDFe.ConsultarStatusServico.DescriptionClass();
 
                 var instanciaStatushServico = Activator.CreateInstance(aplicativoDFe.AssemblyName(), classeStatushServico);
                 var managerExecucaoStatusServico = (AbstractManager)instanciaStatushServico.Unwrap();
 
                 kernel.Inject(managerExecucaoStatusServico);
 
-                ExecutarProcesso(ProcessoManagerMDFe.StatusServico.Description(null), () => managerExecucaoStatusServico.Executar(new object[] { Entidades.Empresa, Entidades.ConfiguracaoNFe }, true), true, true);
+                ExecutarProcesso(ProcessoManagerMDFe.ConsultarStatusServico.Description(null), () => managerExecucaoStatusServico.Executar(new object[] { Entidades.Empresa, Entidades.ConfiguracaoNFe }, true), true, true);
 
-                if (processoManagerMDFe == ProcessoManagerMDFe.StatusServico)
+                if (processoManagerMDFe == ProcessoManagerMDFe.ConsultarStatusServico)
                 {
                     return;
                 }

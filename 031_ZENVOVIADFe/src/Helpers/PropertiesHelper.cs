@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using static FendeVan.Lib.Basic.StringExtension;
 
 namespace ZENVOVIA.DFe.Helpers
 {

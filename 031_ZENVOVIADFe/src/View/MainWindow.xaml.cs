@@ -4,8 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using ZENVOVIA.DFe.Controller;
 using ZENVOVIA.DFe.Model;
-using ZENVOVIA.DFe.Utils;
-using ZENVOVIA.DFe.Utils.Enum;
 using ZENVOVIA.DFe.ViewModel;
 using FendeVan.Lib.NHibernate.Manager;
 using Telerik.Windows.Controls;

@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Input;
 using ZENVOVIA.DFe.Controller;
-using ZENVOVIA.DFe.IController;
 using ZENVOVIA.DFe.Model;
 using ZENVOVIA.DFe.View;
 using Ninject;

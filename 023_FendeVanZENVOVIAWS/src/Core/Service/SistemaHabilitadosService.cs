@@ -4,6 +4,7 @@ using FendeVan.ZENVOVIA.WS.Model.Entities;
 using RestSharp;
 using System;
 using System.Collections.Generic;
+using Habilitacao = FendeVan.SAC.Model.Habilitacao;
 
 namespace FendeVan.ZENVOVIA.WS.Core.Service
 {

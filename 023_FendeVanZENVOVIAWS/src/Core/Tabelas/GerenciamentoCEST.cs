@@ -1,4 +1,3 @@
-using lib.jaldalor.commons.Extensions;
 using FendeVan.SAC.Model.Entities;
 using FendeVan.ZENVOVIA.WS.Core.Helpers;
 using FendeVan.ZENVOVIA.WS.Core.Repositories;

@@ -2,8 +2,6 @@ using System.IO;
 using Ninject;
 using FendeVan.ZENVOVIA.PAF_ECF.Commons.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Config.Core.Repository;
-using FendeVan.ZENVOVIA.PAF_ECF.Config.Core.Util;
-using FendeVan.ZENVOVIA.PAF_ECF.Core.Util;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Repository;
 using Encoding = System.Text.Encoding;

@@ -10,9 +10,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
     using NHibernate;
     using Lib.Commons;
     using Lib.NHibernate;
-    using Lib.NHibernate.Interfaces;
     using Lib.NHibernate.RepositoryBase;
-    using Lib.NHibernate.RepositoryGeneric;
 
 
     public class LeiauteIdentificacaoEstabelecimentoManager

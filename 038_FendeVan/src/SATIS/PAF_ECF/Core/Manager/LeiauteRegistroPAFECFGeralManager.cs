@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Entity;
-using FendeVan.ZENVOVIA.PAF_ECF.Core.Factory;
 
 namespace FendeVan.SATIS.PAF_ECF.Core.Manager
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using Ninject;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Repository;
-using FendeVan.ZENVOVIA.Model.Repository.Filters;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Config.Core.Repository;
 

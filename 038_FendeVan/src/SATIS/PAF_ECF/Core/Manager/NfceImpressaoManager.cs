@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Ninject;
 using NHibernate.Util;
-using FendeVan.Lib.Commons.Extensions;
 using FendeVan.SATIS.PAF_ECF.Core.Command.ImpressoraFiscal;
 using FendeVan.SATIS.PAF_ECF.Relatorio.Manager;
 using FendeVan.SATIS.PAF_ECF.Relatorio.Model;

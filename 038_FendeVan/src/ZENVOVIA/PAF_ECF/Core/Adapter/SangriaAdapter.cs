@@ -1,7 +1,6 @@
 using System;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Interface;
 using Ninject;
-using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Entity;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Enity;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
 

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Text;
 using Ninject;
 using Ninject.Modules;
-using FendeVan.Lib.Commons.Extension;
 using FendeVan.Lib.NHibernate.Module;
 using FendeVan.Lib.NHibernate.RepositoryBase;
 using FendeVan.SATIS.PAF_ECF.Core.Controller;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Ninject;
-using FendeVan.Lib.Commons.Extensions;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Repository;

@@ -1,6 +1,5 @@
 namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
 {
-    using Commands;
     using Model;
     using Ninject;
     using Model;
@@ -10,22 +9,17 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
     using Leiaute.DavEmitido.Model;
     using Leiaute.Entity;
     using Manager.Adapter;
-    using Model.Repository;
     using Utility;
     using NHibernate;
     using Lib.Commons;
     using Lib.NHibernate;
-    using Lib.NHibernate.Interfaces;
     using Lib.NHibernate.RepositoryBase;
-    using Lib.NHibernate.RepositoryGeneric;
     using PAF_ECF.Commons.Model;
     using PAF_ECF.Core.Command.ImpressoraFiscal;
     using ZENVOVIA.Model.Repository;
     using ZENVOVIA.Model.Entity;
     using Sinc.Manager;
     using Sinc.Utility;
-    using Model.Message;
-    using ZENVOVIA.Model.Manager.Adapter;
 
     public class LeiauteDavEmitidosManager
     {

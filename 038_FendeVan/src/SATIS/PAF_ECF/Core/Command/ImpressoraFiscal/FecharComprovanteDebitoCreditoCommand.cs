@@ -1,12 +1,9 @@
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
-using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Fiscal;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Command.Adapter;
 using FendeVan.ZENVOVIA.PAF_ECF.Commons.Model;
-using FendeVan.ZENVOVIA.PAF_ECF.Core.Service;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Command;
 using Ninject;
-using FendeVan.ZENVOVIA.PAF_ECF.Core.Util;
 using System;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated;
 using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Utility;

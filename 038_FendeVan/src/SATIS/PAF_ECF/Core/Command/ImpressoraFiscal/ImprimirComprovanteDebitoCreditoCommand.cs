@@ -1,6 +1,5 @@
 using Ninject;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
-using FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Layout;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated;
 
 namespace FendeVan.SATIS.PAF_ECF.Core.Command.ImpressoraFiscal

@@ -4,7 +4,6 @@ using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Interface;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated;
 using FendeVan.ZENVOVIA.PAF_ECF.Commons.Model;
-using FendeVan.ZENVOVIA.PAF_ECF.Commons.Extension;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Enity;
 using FendeVan.SATIS.PAF_ECF.Core.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;

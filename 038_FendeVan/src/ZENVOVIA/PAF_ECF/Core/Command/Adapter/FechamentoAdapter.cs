@@ -5,7 +5,6 @@ using System.Text;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Enumerated;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Interface;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
-using FendeVan.ZENVOVIA.PAF_ECF.Commons.Extension;
 
 using FendeVan.ZENVOVIA.PAF_ECF.Commons.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;

@@ -1,5 +1,4 @@
 using System;
-using FendeVan.Lib.StringExtensions;
 using FendeVan.SATIS.PAF_ECF.Core.Command.ImpressoraFiscal;
 using FendeVan.SATIS.PAF_ECF.Core.Exceptions;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Command.Adapter;

@@ -9,7 +9,6 @@ using FendeVan.SATIS.PAF_ECF.Core.Controller;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Repository;
 using FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager;
 using Ninject;
-using LOG = FendeVan.Lib.Commons.LogUtil;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal
 {

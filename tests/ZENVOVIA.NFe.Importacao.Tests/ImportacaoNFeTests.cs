@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using FendeVan.Lib.NHibernate.Module;
+using FendeVan.ZENVOVIA.Model.Entity;
+using FendeVan.ZENVOVIA.Model.Enumerated;
+using FendeVan.ZENVOVIA.Model.Module;
+using FendeVan.ZENVOVIA.Model.Repository;
+using FendeVan.ZENVOVIA.NFe.Importacao.Model;
+using FendeVan.ZENVOVIA.NFe.Importacao.Modules;
+using FendeVan.ZENVOVIA.NFe.Importacao.Processamento;
+using FendeVan.ZENVOVIA.NFe.Importacao.Processamento.Validacao;
+using Ninject;
+using Xunit;
+using Zenvovia.Tests.Shared;
+
+namespace ZENVOVIA.NFe.Importacao.Tests
+{
+    /// <summary>
+    /// Loads the NF-e files beside this file and imports them as the main window does, through the classes that
+    /// MainWindowViewModel gets from Ninject: ConexaoBancoZENVOVIA.Conectar on the ini that App receives,
+    /// ArquivosImportacao.CarregarArquivos, the choices of the grid and of the tax-conversion screens, then
+    /// ImportacaoCtrl.Validar, PesquisarNotasCadastradas and Executar. The database is made from the schema, with
+    /// company 001 (Belo Horizonte), the ERP parameters, a payment condition and the entry/output tax codes.
+    /// The rules (NFeValidador, unit conversion factor) follow, in the same class since both use GlobalParameters.
+    /// </summary>
+    public class ImportacaoNFeTests
+    {
+        private const string ChaveNova = "35261111222333000181550010000045671000045671";
+        private const string ChaveImportada = "31261055666777000199550010000007891000007891";
+
+        private string banco;
+        private StandardKernel kernel;
+        private ArquivosImportacao arquivosImportacao;
+        private ImportacaoCtrl importacao;
+
+        private void Conectar()
+        {
+            banco = TestDatabases.CreateFirebird("nfe-importacao");
+            TestDatabases.Execute(banco,
+                "insert into UFS (UF, NOME) values ('MG', 'MINAS GERAIS')",
+                "insert into UFS (UF, NOME) values ('SP', 'SAO PAULO')",
+                "insert into CIDADES (CODCIDADE, CIDADE, UF, CODIGO_IBGE, CODPAIS) values ('1', 'BELO HORIZONTE', 'MG', '3106200', '1058')",
+                "insert into EMPRESAS (NEMPRESA, F_RSOCIAL, F_CNPJ, F_CODCIDADE) values ('001', 'LOJA MODELO LTDA', '12345678000195', '1')",
+                "insert into PARAMETROS (NSEQPARAMETROS, TIPOCHARCASE, IMPORTAR_CPAGAR_NFE) values (1, '1', 'T')",
+                "insert into IMPORTADOR_COMPOSICAO_CUSTO (ID, NEMPRESA, INCIPIENTPCUSTO) values (1, '001', 'T')",
+                "insert into CRECEBERCONDRECPADRAO (ID, NEMPRESA, DESCRICAO, TIPORECEBIMENTO) values (1, '001', 'BOLETO', 1)",
+                "insert into ESPECIES (NSEQESPECIES, ESPECIE, CODESPECIE, DESCRICAO) values (1, 'NFE', '55', 'NOTA FISCAL ELETRONICA')",
+                "insert into CFOP (CODFISCAL, DESCRICAO) values ('1102', 'COMPRA PARA COMERCIALIZACAO')",
+                "insert into CFOP (CODFISCAL, DESCRICAO) values ('5102', 'VENDA DE MERCADORIA')",
+                "insert into CFOP (CODFISCAL, DESCRICAO) values ('6102', 'VENDA DE MERCADORIA')",
+                "insert into CSTORIMERC (CODORIMERC, DESCRICAO) values ('0', 'NACIONAL')",
+                "insert into CSTTRIBICMS (CODTRIBICMS, DESCRICAO) values ('00', 'TRIBUTADA INTEGRALMENTE')",
+                "insert into CSTIPI (CODCSTIPI, DESCRICAO) values ('53', 'SAIDA NAO TRIBUTADA')");
+            var ini = Path.Combine(TestDatabases.Folder, Path.GetFileNameWithoutExtension(banco) + ".ini");
+            File.WriteAllLines(ini, new[] { "User_Name=" + TestDatabases.FirebirdUser, "Password=" + TestDatabases.FirebirdPassword, "Database=localhost/3050:" + banco });
+
+            // As App.Application_Startup and MainWindowViewModel.IniciarSistema set them up.
+            GlobalParameters.ArquivoIni = ini;
+            GlobalParameters.NumeroEmpresa = "001";
+            kernel = new StandardKernel(new NinjectSettings { AllowNullInjection = true }, new NHibernateDefaultModule(), new RepositoryModule(), new ImportadorModule());
+            kernel.Get<ConexaoBancoZENVOVIA>().Conectar();
+            arquivosImportacao = kernel.Get<ArquivosImportacao>();
+            importacao = kernel.Get<ImportacaoCtrl>();
+        }
+
+        private static string Arquivo(string nome)
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, nome);
+        }
+
+        /// <summary>
+        /// Loads the files (supplier and carrier updated) and makes the choices of the grid's "Edicao" columns and of
+        /// the tax-conversion screens, which save each new conversion on closing.
+        /// </summary>
+        private List<NFeRecebida> Carregar(params string[] arquivos)
+        {
+            var notas = arquivosImportacao.CarregarArquivos(arquivos.Select(Arquivo).ToArray(), true, true);
+            var condicao = kernel.Get<CondicaoRecebimentoPadraoRepository>();
+            var parametros = kernel.Get<ParametrosImportacaoNFeRepository>();
+            var cfops = kernel.Get<CfopRepository>();
+            var csts = kernel.Get<SituacaoTributariaICMSRepository>();
+            foreach (var nota in notas)
+            {
+                nota.CondicaoPagamento = condicao.InTransaction(() => condicao.FindCondicoesRecebimentoPadrao(GlobalParameters.Empresa)).Single();
+                nota.TipoFrete = GlobalParameters.TiposFretes.First();
+                nota.DataEntrada = new DateTime(2026, 11, 6);
+                foreach (var parametro in nota.ParametrosImportacao.Where(p => p.Id == null))
+                {
+                    parametro.Cfop = cfops.InTransaction(() => cfops.FindByCodigo("1102"));
+                    parametro.OrigemMercadoria = parametro.OrigemMercadoriaOrigem;
+                    parametro.SituacaoTributariaICMS = parametro.SituacaoTributariaICMSOrigem;
+                    parametro.CstIpi = parametro.CstIpiOrigem;
+                    parametro.CstPIS = parametro.CstPISOrigem;
+                    parametro.CstCOFINS = parametro.CstCOFINSOrigem;
+                    parametro.CampoDestinoICMS = (int)CampoDestinoICMS.InformarValorICMS;
+                    parametro.CampoDestinoICMSST = (int)CampoDestinoICMSST.InformarValorICMSST;
+                    parametro.CampoDestinoIPI = (int)CampoDestinoIPI.InformarValorIPI;
+                    parametro.CampoDestinoPIS = (int)CampoDestinoPIS.InformarValorPIS;
+                    parametro.CampoDestinoCOFINS = (int)CampoDestinoCOFINS.InformarValorCOFINS;
+                    parametro.CfopProdutoMesmoEstado = cfops.InTransaction(() => cfops.FindByCodigo("5102"));
+                    parametro.CfopProdutoOutrosEstados = cfops.InTransaction(() => cfops.FindByCodigo("6102"));
+                    parametro.SituacaoTributariaICMSProduto = csts.InTransaction(() => csts.FindByCodigo("00"));
+                    parametro.TipoItemSpedFiscal = "00";
+                    parametro.Id = parametros.InTransaction(t => parametros.Save(parametro)).Id;
+                }
+            }
+            return notas;
+        }
+
+        private void Importar(List<NFeRecebida> notas, bool sobrescrever)
+        {
+            importacao.Validar(notas, false);
+            importacao.PesquisarNotasCadastradas(notas);
+            importacao.Executar(notas, sobrescrever);
+        }
+
+        private object Valor(string sql)
+        {
+            return TestDatabases.Scalar(banco, sql);
+        }
+
+        [Fact]
+        public void NFe_de_fornecedor_novo_e_importada_com_fornecedor_produto_compra_e_contas_e_a_ja_importada_e_achada()
+        {
+            Conectar();
+            // The first note, imported once: its supplier and product are created and linked.
+            Importar(Carregar("nfe-ja-importada.xml"), false);
+            var compraAnterior = Convert.ToInt64(Valor("select NSEQCOMPRAS from NFENTRADAS where CHAVE_NFE = '" + ChaveImportada + "'"));
+
+            // Both notes and a file that is no NF-e: the file is skipped; the imported note's product is found.
+            var notas = Carregar("nfe-fornecedor-novo.xml", "nfe-ja-importada.xml", "nao-e-nfe.xml");
+            Assert.Equal(new[] { "Comercial Gama Ltda", "Distribuidora Alfa Ltda" }, notas.Select(n => n.NomeEmitente));
+            var jaImportada = notas[0];
+            var nova = notas[1];
+            Assert.NotNull(jaImportada.Itens.Single().Produto);
+            Assert.Null(nova.Itens.Single().Produto);
+            Assert.True(nova.Itens.Single().CriarItem);
+            Assert.Equal("CX", nova.Itens.Single().UnidadeMedidaProduto);
+            Assert.Equal(TipoPagamento.APrazo, nova.TipoPagamento.TipoPagamento);
+            Assert.Equal(2, nova.Cobrancas.Count);
+
+            importacao.PesquisarNotasCadastradas(notas);
+            Assert.Equal(new List<long?> { compraAnterior }, importacao.NotasExistentes[jaImportada]);
+            Assert.False(importacao.NotasExistentes.ContainsKey(nova));
+            Importar(notas, false);
+            Assert.Equal(new[] { jaImportada }, importacao.NotasIgnoradas);
+            Assert.Equal(1, Convert.ToInt32(Valor("select count(*) from NFENTRADAS where CHAVE_NFE = '" + ChaveImportada + "'")));
+
+            // The new supplier, from the issuer group, and its city.
+            var nforcli = Convert.ToInt64(Valor("select NFORCLI from FORCLI where CNPJ = '11222333000181'"));
+            Assert.Equal("Distribuidora Alfa Ltda", Valor("select RSOCIAL from FORCLI where NFORCLI = " + nforcli));
+            Assert.Equal("Alfa", Valor("select NOME_FANTASIA from FORCLI where NFORCLI = " + nforcli));
+            Assert.Equal("111222333444", Valor("select IE from FORCLI where NFORCLI = " + nforcli));
+            Assert.Equal("01310100", Valor("select CEP from FORCLI where NFORCLI = " + nforcli));
+            Assert.Equal("1500", Valor("select NUMERO from FORCLI where NFORCLI = " + nforcli));
+            Assert.Equal("3550308", Valor("select c.CODIGO_IBGE from FORCLI f join CIDADES c on c.CODCIDADE = f.CODCIDADE where f.NFORCLI = " + nforcli));
+
+            // The new product: the supplier's description in the ERP's case (TIPOCHARCASE 1), unit, NCM, GTIN.
+            var codigo = (string)Valor("select CODPRODUTO from PRODUTOSFORNECEDORESNFE where CODPRODUTOFORNECEDOR = 'A-100'");
+            Assert.Equal("PARAFUSO SEXTAVADO 10MM", Valor("select DESCRICAO from PRODUTOS where CODPRODUTO = '" + codigo + "'"));
+            Assert.Equal("CX", Valor("select CODUNDMEDIDA from PRODUTOS where CODPRODUTO = '" + codigo + "'"));
+            Assert.Equal("73181500", Valor("select CODNCM from PRODUTOS where CODPRODUTO = '" + codigo + "'"));
+            Assert.Equal("7891234567895", Valor("select GTIN from PRODUTOS where CODPRODUTO = '" + codigo + "'"));
+            Assert.Equal(2, Convert.ToInt32(Valor("select count(*) from PRODUTOS")));
+
+            // The purchase, its invoice and its line.
+            var compra = Convert.ToInt64(Valor("select NSEQCOMPRAS from NFENTRADAS where CHAVE_NFE = '" + ChaveNova + "'"));
+            Assert.Equal(nforcli, Convert.ToInt64(Valor("select NFORCLI from COMPRAS where NSEQCOMPRAS = " + compra)));
+            Assert.Equal(new DateTime(2026, 11, 6), Valor("select DATA from COMPRAS where NSEQCOMPRAS = " + compra));
+            Assert.Equal("000004567", Valor("select NF from NFENTRADAS where NSEQCOMPRAS = " + compra));
+            Assert.Equal(137.5, Convert.ToDouble(Valor("select VRCONTABIL from NFENTRADAS where NSEQCOMPRAS = " + compra)));
+            Assert.Equal(15.0, Convert.ToDouble(Valor("select VRICMS from NFENTRADAS where NSEQCOMPRAS = " + compra)));
+            Assert.Equal(12.5, Convert.ToDouble(Valor("select VRIPI from NFENTRADAS where NSEQCOMPRAS = " + compra)));
+            Assert.Equal(codigo, Valor("select CODPRODUTO from COMPRASPRODUTOS where NSEQCOMPRAS = " + compra));
+            Assert.Equal(10.0, Convert.ToDouble(Valor("select QUANTIDADE from COMPRASPRODUTOS where NSEQCOMPRAS = " + compra)));
+            Assert.Equal(125.0, Convert.ToDouble(Valor("select VRTOTAL from COMPRASPRODUTOS where NSEQCOMPRAS = " + compra)));
+            Assert.Equal("1102", Valor("select CODFISCALPROD from COMPRASPRODUTOS where NSEQCOMPRAS = " + compra));
+            Assert.Equal(12.0, Convert.ToDouble(Valor("select ALIQICMS from COMPRASPRODUTOS where NSEQCOMPRAS = " + compra)));
+            Assert.Equal(2.06, Convert.ToDouble(Valor("select PISVR from COMPRASPRODUTOS where NSEQCOMPRAS = " + compra)), 6);
+
+            // The payable, one instalment a duplicate.
+            var cpagar = Valor("select NSEQCPAGAR from CPAGARCOMPRAS where NSEQCOMPRAS = " + compra);
+            Assert.Equal(2, Convert.ToInt32(Valor("select count(*) from CPAGARPARC where NSEQCPAGAR = " + cpagar)));
+            Assert.Equal(137.5, Convert.ToDouble(Valor("select sum(VRPRINCIPAL) from CPAGARPARC where NSEQCPAGAR = " + cpagar)));
+        }
+    }
+}
