@@ -638,6 +638,49 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities
         /// Highest key in use; a new key should take a number above 79.
         /// </summary>
         HABILITACAO_ZENVOVIA_VERSAO_TRAVADA = 79,
+
+        // Names the WS program reads: the same keys as above under the names of its services and managers.
+        UrlSecurityUserGetByLogin = SAC_WS_SECURITY_USERS_URL,
+        ParameterUser = SAC_WS_SECURITY_USERS_USERNAME_PARAM,
+        ParameterPass = SAC_WS_SECURITY_USERS_PASSWORD_PARAM,
+        UrlPessoaGetBySecurityUser = SAC_WS_PESSOAS_URL,
+        ParameterIdSecurityUser = SAC_WS_PESSOAS_SECURITYUSER_PARAM,
+        UrlSistemaHabilitadosRetornarSistemaHabilitados = SAC_WS_SH_URL,
+        ParameterIdPessoa = SAC_WS_SH_PESSOA_PARAM,
+        ParameterSiglaSistemaVersao = SAC_WS_SH_SISTEMA_PARAM,
+        UrlTabelaIbptInfoGetInfo = SAC_WS_TABELAIBPTINFOS_URL,
+        ParameterIdEmpresa = SAC_WS_TABELAIBPTINDOS_ID_PARAM,
+        UrlIbptGetTabela = SAC_WS_IBPTS_URL,
+        ParameterSistema = SAC_WS_IBPTS_VERSAO_PARAM,
+        DataAtualizacaoIBPT = DATA_ATUALIZACAO_IBPT,
+        UrlDateTimeGetDataAtual = SAC_WS_DATETIME_URL,
+        DATA_BLOQUEIO = LICENCA_DATA_BLOQUEIO,
+        DATA_BLOQUEIO_SESSAO = LICENCA_DATA_ULTIMA_VALIDACAO,
+        DataRegistroHabilitacao = HABILITACAO_DATA_ULTIMA_VALIDACAO,
+        ParameterUf = SAC_WS_IBPTS_UF_PARAM,
+        CESTDataUltimaAtualizacao = DATA_ATUALIZACAO_CEST,
+        UrlTabelaSegmentosInfoGetInfo = SAC_WS_TABELACESTSEGMENTOSINFOS_URL,
+        UrlCestCodigosGetTabela = SAC_WS_CEST_CODIGOS_URL,
+        UrlCestSegmentosGetTabela = SAC_WS_CEST_SEGMENTOS_URL,
+        UrlSistemaHabilitadosGetZenvoviaEdfInfo = SAC_WS_INFO_EDF_URL,
+        DataAtualizacaoTabelas = DATA_ATUALIZACAO_TABELAS_GERAL,
+        UrlTabelaAtividadeInfoGetInfo = SAC_WS_TABELA_ATIVIDADES_INFOS_URL,
+
+        HABILITACAO_SAC_HABILITADO = 80,
+
+        HABILITACAO_SAC_DATA_BLOQUEIO = 81,
+
+        HABILITACAO_ZENVOVIA_MANUAL_HABILITADO = 82,
+
+        HABILITACAO_ZENVOVIA_MANUAL_DATA_BLOQUEIO = 83,
+
+        HABILITACAO_ZENVOVIA_NFCE_HABILITADO = 84,
+
+        HABILITACAO_ZENVOVIA_NFCE_DATA_BLOQUEIO = 85,
+
+        SAC_WS_TOTALIZAR_ACESSO_URL = 86,
+
+        SAC_WS_TOTALIZAR_ACESSO_PARAM = 87,
     }
     
     /// <summary>
@@ -669,5 +712,14 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities
         /// A licence of this kind is marked to skip licence validation.
         /// </summary>
         NaoValidarLicenca = 3,
+
+        /// <summary>
+        /// A licence registered through the SAC web services: the name the WS program gives Normal.
+        /// </summary>
+        Web = Normal,
+
+        HABILITACAO = 4,
+
+        Temporaria = 5,
     }
 }

@@ -9,7 +9,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
 using System.Security.Cryptography.Xml;
+using System.Text;
 using System.Threading;
 using System.Xml;
 using System.Xml.Linq;
@@ -111,6 +113,13 @@ namespace NFe.Service
             return id == null ? null : new string(id.Value.Where(char.IsDigit).ToArray());
         }
 
+        /// <summary>The SHA-1 digest (Base64) of an unsigned request, standing for the digest of the document it names.</summary>
+        private static string Digest(XElement requisicao)
+        {
+            using (SHA1 sha1 = SHA1.Create())
+                return Convert.ToBase64String(sha1.ComputeHash(Encoding.UTF8.GetBytes(requisicao.ToString(SaveOptions.DisableFormatting))));
+        }
+
         private static string Modelo(XElement requisicao)
         {
             string ns = requisicao.Name.NamespaceName.ToLower();
@@ -155,30 +164,35 @@ namespace NFe.Service
                         Elemento(ns, "ch" + modelo, Chave(requisicao)),
                         Elemento(ns, "dhRecbto", dhRecbto),
                         Elemento(ns, "nProt", Protocolo(empresa)),
-                        Elemento(ns, "digVal", digest == null ? null : digest.Value),
+                        Elemento(ns, "digVal", digest == null ? Digest(requisicao) : digest.Value),
                         Elemento(ns, "cStat", "100"),
                         Elemento(ns, "xMotivo", "Autorizado o uso do " + (modelo == "MDFe" ? "MDF-e" : modelo == "CTe" ? "CT-e" : "NF-e")))));
             }
             return retorno;
         }
 
-        /// <summary>Answer of an event: registered and linked to the document, with its protocol.</summary>
+        /// <summary>
+        /// Answer of an event: registered and linked to the document, with its protocol; refused (250) when
+        /// it is addressed to a state (cOrgao) other than the one of the document's key, its first two digits.
+        /// </summary>
         private static XElement RetornoEvento(Empresa empresa, XElement requisicao)
         {
             XNamespace ns = requisicao.Name.Namespace;
             string modelo = Modelo(requisicao);
+            string chave = Chave(requisicao), cOrgao = Valor(requisicao, "cOrgao");
+            bool rejeitado = chave != null && cOrgao != null && cOrgao != "90" && cOrgao != "91" && !chave.StartsWith(cOrgao);
             return new XElement(ns + ("retEvento" + modelo), new XAttribute("versao", (string)requisicao.Attribute("versao") ?? "3.00"),
                 new XElement(ns + "infEvento",
                     Elemento(ns, "tpAmb", Valor(requisicao, "tpAmb") ?? empresa.AmbienteCodigo.ToString()),
                     Elemento(ns, "verAplic", "UniNFe-Stub"),
                     Elemento(ns, "cOrgao", Valor(requisicao, "cOrgao")),
-                    Elemento(ns, "cStat", "135"),
-                    Elemento(ns, "xMotivo", "Evento registrado e vinculado a " + (modelo == "MDFe" ? "MDF-e" : modelo == "CTe" ? "CT-e" : "NF-e")),
-                    Elemento(ns, "ch" + modelo, Chave(requisicao)),
+                    Elemento(ns, "cStat", rejeitado ? "250" : "135"),
+                    Elemento(ns, "xMotivo", rejeitado ? "Rejeição: UF diverge da UF autorizadora" : "Evento registrado e vinculado a " + (modelo == "MDFe" ? "MDF-e" : modelo == "CTe" ? "CT-e" : "NF-e")),
+                    Elemento(ns, "ch" + modelo, chave),
                     Elemento(ns, "tpEvento", Valor(requisicao, "tpEvento")),
                     Elemento(ns, "nSeqEvento", Valor(requisicao, "nSeqEvento")),
                     Elemento(ns, "dhRegEvento", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:sszzz")),
-                    Elemento(ns, "nProt", Protocolo(empresa))));
+                    Elemento(ns, "nProt", rejeitado ? null : Protocolo(empresa))));
         }
 
         /// <summary>

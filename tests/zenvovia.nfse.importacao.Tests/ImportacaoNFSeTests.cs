@@ -95,12 +95,12 @@ namespace zenvovia.nfse.importacao.Tests
             return notas;
         }
 
-        private ImportacaoCtrl Importar(List<NFSeRecebida> notas, bool substituir = true)
+        private ImportacaoCtrl Importar(List<NFSeRecebida> notas)
         {
             var importacao = programa.Kernel.Get<ImportacaoCtrl>();
             importacao.Validar(notas, true);
             importacao.PesquisarNotasCadastradas(notas);
-            importacao.Executar(notas, substituir);
+            importacao.Executar(notas, true);
             return importacao;
         }
 

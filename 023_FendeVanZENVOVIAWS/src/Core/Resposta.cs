@@ -42,6 +42,16 @@ namespace FendeVan.ZENVOVIA.WS.Core
             EnviarResposta(tipo, valor, exitCode);
         }
 
+        public void RegistrarResposta(TipoResposta tipo)
+        {
+            RegistrarResposta(tipo, "", 1);
+        }
+
+        public void RegistrarResposta(TipoResposta tipo, string valor)
+        {
+            RegistrarResposta(tipo, valor, 1);
+        }
+
         /// <summary>
         /// Every failure exits with code 1, and success exits with 0.
         /// </summary>

@@ -121,6 +121,7 @@ namespace zenvovia.nfse.schema.model.Abrasf.JuizDeFora
         public decimal ValorIr { get; set; }
         public decimal ValorCsll { get; set; }
         public sbyte IssRetido { get; set; }
+        public decimal ValorIssRetido { get; set; }
         public decimal OutrasRetencoes { get; set; }
         public decimal BaseCalculo { get; set; }
         public decimal Aliquota { get; set; }

@@ -169,14 +169,6 @@ namespace zenvovia.nfse.schema.model.NFeJF.JuizDeFora
         public string Item { get; set; }
         [XmlIgnore]
         public ItemChoiceType ItemElementName { get; set; }
-
-        /// <summary>
-        /// O CNPJ ou o CPF informado.
-        /// </summary>
-        public override string ToString()
-        {
-            return Item;
-        }
     }
 
     [XmlType(Namespace = Ns.PortalFacil, IncludeInSchema = false)]

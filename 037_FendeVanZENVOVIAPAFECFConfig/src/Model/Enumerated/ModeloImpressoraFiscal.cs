@@ -26,25 +26,6 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Config.Model.Enumerated
 
         NFCeImpVirtual = 650,
 
-        // Os nomes dos modelos de cada fabricante usados pela configuração (036).
-        ED = Bematech,
-
-        ET = BematechMP2000_MP6000,
-
-        MP20 = Daruma,
-
-        MP2100 = DarumaNFCe,
-
-        MP4200 = ElginFIT,
-
-        MP6000TH = ElginIF6000TH,
-
-        MP5100TH = ElginK,
-
-        MP40 = ElginX5,
-
-        MP5200FIT = Elgin,
-
         // Impressora sem equipamento fiscal (InicializacaoCore).
         Virtual = DAVImpVirtual,
     }

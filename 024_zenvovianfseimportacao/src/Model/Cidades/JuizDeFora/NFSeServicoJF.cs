@@ -56,7 +56,7 @@ namespace zenvovia.nfse.importacao.Model.Cidades.JuizDeFora
 
         public override decimal VrIssRetido
         {
-            get { return servico.Valores.ValorDeducoes; }
+            get { return servico.Valores.ValorIssRetido; }
         }
 
 

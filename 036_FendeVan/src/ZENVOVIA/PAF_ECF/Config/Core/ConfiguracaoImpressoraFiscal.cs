@@ -23,34 +23,34 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Config.Core
 		public void Executar(string pastaPAF, ConfiguracaoPAF configuracao)
 		{
 			// Several models share one vendor routine, and the Elgin models differ only in the
-			// model name written to the template; MP4200 and MP5200FIT both use ELGIN_FIT. A model
+			// model name written to the template; ElginFIT and Elgin both use ELGIN_FIT. A model
 			// not listed here, or no model at all, leaves the folder untouched.
 			switch (configuracao.ModeloImpressoraFiscal) {
-				case ModeloImpressoraFiscal.ED:
+				case ModeloImpressoraFiscal.Bematech:
 					ConfigurarBematech(pastaPAF, configuracao);
 					break;
-				case ModeloImpressoraFiscal.ET:
+				case ModeloImpressoraFiscal.BematechMP2000_MP6000:
 					ConfigurarBematech(pastaPAF, configuracao);
 					break;
-				case ModeloImpressoraFiscal.MP20:
+				case ModeloImpressoraFiscal.Daruma:
 					ConfigurarDaruma(pastaPAF, configuracao);
 					break;
-				case ModeloImpressoraFiscal.MP2100:
+				case ModeloImpressoraFiscal.DarumaNFCe:
 					ConfigurarDaruma(pastaPAF, configuracao);
 					break;
-				case ModeloImpressoraFiscal.MP4200:
+				case ModeloImpressoraFiscal.ElginFIT:
 					ConfigurarElgin(pastaPAF, configuracao, "ELGIN_FIT");
 					break;
-				case ModeloImpressoraFiscal.MP6000TH:
+				case ModeloImpressoraFiscal.ElginIF6000TH:
 					ConfigurarElgin(pastaPAF, configuracao, "ELGIN_IF6000TH");
 					break;
-				case ModeloImpressoraFiscal.MP5100TH:
+				case ModeloImpressoraFiscal.ElginK:
 					ConfigurarElgin(pastaPAF, configuracao, "ELGIN_K");
 					break;
-				case ModeloImpressoraFiscal.MP40:
+				case ModeloImpressoraFiscal.ElginX5:
 					ConfigurarElgin(pastaPAF, configuracao, "ELGIN_X5");
 					break;
-				case ModeloImpressoraFiscal.MP5200FIT:
+				case ModeloImpressoraFiscal.Elgin:
 					ConfigurarElgin(pastaPAF, configuracao, "ELGIN_FIT");
 					break;
 			}

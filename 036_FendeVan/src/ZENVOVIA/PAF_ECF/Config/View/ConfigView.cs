@@ -370,12 +370,12 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Config.View {
 
         private ConfiguracaoPAF MontarConfiguracao() {
 
-            // Sincronizacao is always Sim. LayoutNFCe takes the combo text, which is empty when
+            // Sincronizacao is always ZENVOVIA. LayoutNFCe takes the combo text, which is empty when
             // nothing is selected.
             ConfiguracaoPAF config = new ConfiguracaoPAF {
                 PortaComunicacao = GetPortaComunicacao(),
                 ModeloImpressoraFiscal = GetModeloImpressora(),
-                Sincronizacao = Sincronizacao.Sim,
+                Sincronizacao = Sincronizacao.ZENVOVIA,
                 CodigoSangria = this.tbCodSangria.Text,
                 CodigoSuprimento = this.tbCodSuprimento.Text,
                 ModoGaveta = this.tbModoGaveta.Text,
@@ -548,6 +548,10 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Config.View {
                 servicoEmExecucao = svcPostgresJaldalor.Status.Equals(ServiceControllerStatus.Running);
             }
             catch (InvalidOperationException) {
+                servicoEmExecucao = false;
+            }
+            catch (NotImplementedException) {
+                // Mono has no Windows services: there is none to find, as above.
                 servicoEmExecucao = false;
             }
 
