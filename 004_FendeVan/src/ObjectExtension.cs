@@ -27,4 +27,12 @@ using System;
                 throw new NullReferenceException(message);
             }
         }
+
+        /// <summary>
+        /// Indica se o objeto é nulo
+        /// </summary>
+        public static bool IsNull(this object obj)
+        {
+            return obj == null;
+        }
     }

@@ -35,5 +35,17 @@ namespace System.Windows
             UltimaMensagem = messageBoxText;
             return MessageBoxResult.OK;
         }
+
+        public static MessageBoxResult Show(Window owner, string messageBoxText, string caption, MessageBoxButton button, MessageBoxImage icon)
+        {
+            UltimaMensagem = messageBoxText;
+            return MessageBoxResult.OK;
+        }
+
+        public static MessageBoxResult Show(Window owner, string messageBoxText, string caption, MessageBoxButton button, MessageBoxImage icon, MessageBoxResult defaultResult)
+        {
+            UltimaMensagem = messageBoxText;
+            return MessageBoxResult.OK;
+        }
     }
 }

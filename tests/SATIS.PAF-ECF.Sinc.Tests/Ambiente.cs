@@ -170,8 +170,12 @@ namespace SATIS.PAF_ECF.Sinc.Tests
         {
             Local.SessionFactory.Dispose();
             Servidor.SessionFactory.Dispose();
-            try { ExecutarPostgres("postgres", "DROP DATABASE IF EXISTS " + Postgres); } catch { }
+            NpgsqlConnection.ClearAllPools();
+            try { ExecutarPostgres("postgres", "DROP DATABASE IF EXISTS " + Postgres + " WITH (FORCE)"); } catch { }
             try { File.Delete(Firebird); } catch { }
+            // Config = App + "\\Config": here the backslash stays in the names of the folder and its files.
+            foreach (var entrada in Directory.GetFileSystemEntries(Path.GetTempPath(), Postgres + "*"))
+                try { if (Directory.Exists(entrada)) Directory.Delete(entrada, true); else File.Delete(entrada); } catch { }
         }
 
         /// <summary>The bindings of 038's CoreModule that the sync needs.</summary>

@@ -20,10 +20,13 @@ namespace ZENVOVIA.DFe.Tests
         public readonly string Banco = TestDatabases.CreateFirebird("dfe");
         private Process transmissor;
 
-        public Execucao(string certificado = "")
+        public Execucao()
         {
             Aplicacao = Path.Combine(Pasta, "app");
             Directory.CreateDirectory(Aplicacao);
+            // The company's A1 certificate file (self-signed, password "senha"), made with openssl.
+            Openssl("req -x509 -newkey rsa:2048 -nodes -days 365 -subj \"/CN=TRANSPORTES TESTE LTDA:" + CNPJ + "\" -keyout chave.pem -out certificado.pem");
+            Openssl("pkcs12 -export -in certificado.pem -inkey chave.pem -out certificado-a1.pfx -passout pass:senha -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1");
             foreach (var arquivo in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory).Where(a => a.EndsWith(".dll") || a.EndsWith(".exe")))
                 File.Copy(arquivo, Path.Combine(Aplicacao, Path.GetFileName(arquivo)));
             File.WriteAllText(Path.Combine(Pasta, "zenvovia.ini"), "Database=localhost/3050:" + Banco + "\nUser_Name=SYSDBA\nPassword=masterkey\n");
@@ -37,18 +40,56 @@ namespace ZENVOVIA.DFe.Tests
                 "VALUES ('001', 'TRANSPORTES TESTE LTDA', '" + CNPJ + "', '0012345670012', 'RUA DOS TESTES', '100', 'CENTRO', '30110000', '1', '3133334444', 'dfe@teste.com.br', 0, 0, 0)",
                 "INSERT INTO CONFIGNFE (ID, NEMPRESA, AMBIENTE, TIPOCERTIFICADO, ARQUIVO_ASSDIG_PFX, SENHA_ASSDIG, CONTINGENCIA, CONTINGENCIA_NFCE, APENAS_GERAR_XML, GERAR_SEM_ASSINATURA_DIG, " +
                 "ENVIAR_EMAIL, OBTERCERTIFICADOREPOSITORIOWIN, EMITE_NFE, EMITE_NFSE, ENVIARPDF_EMAIL, VALIDADECERTIFICADO) " +
-                "VALUES (1, '001', 2, 'A1', '" + certificado + "', 'senha', 1, 1, 'F', 'F', 'F', 'F', 'T', 'F', 'F', '2030-01-01')");
+                "VALUES (1, '001', 2, 'A1', '" + Path.Combine(Pasta, "certificado-a1.pfx") + "', 'senha', 1, 1, 'F', 'F', 'F', 'F', 'T', 'F', 'F', '2030-01-01')");
+        }
+
+        private void Openssl(string argumentos)
+        {
+            var info = new ProcessStartInfo("openssl", argumentos) { WorkingDirectory = Pasta, UseShellExecute = false, RedirectStandardError = true };
+            using (var processo = Process.Start(info))
+            {
+                string saida = processo.StandardError.ReadToEnd();
+                processo.WaitForExit();
+                Assert.True(processo.ExitCode == 0, saida);
+            }
         }
 
         /// <summary>
+        /// An MDF-e of the company from Belo Horizonte to São Paulo (id 100, key of MG), carried by the company's own
+        /// truck with one driver, one NF-e unloaded in São Paulo and a seal, in the given situation.
+        /// </summary>
+        public void InserirMDFe(int situacao)
+        {
+            TestDatabases.Execute(Banco,
+                "INSERT INTO TRANSPORTADORAS (NSEQTRANSPORTADORAS, F_RSOCIAL, F_CNPJ, F_IE, F_CODCIDADE, TIPO_PROPRIETARIO) VALUES (1, 'TRANSPORTES TESTE LTDA', '" + CNPJ + "', '0012345670012', '1', 2)",
+                "INSERT INTO VEICULOS (ID, NSEQTRANSPORTADORAS, PLACA, DESCRICAO, RNTC, CODCIDADE, TIPO_CARROCERIA, TIPO_RODADO, TARA_KG, CAPACIDADE_KG, CAPACIDADE_M3) VALUES (1, 1, 'ABC1D23', 'TRUCK', '12345678', '1', 2, 1, 8000, 20000, 60)",
+                "INSERT INTO MOTORISTAS (ID, NOME, CPF) VALUES (1, 'JOAO DA SILVA', '12345678909')",
+                "INSERT INTO MDFE (ID, NEMPRESA, REFERENCIA, DATA, DATA_EMISSAO, HORA_EMISSAO, NUMERO, CODIGO_NUMERICO, CHAVE_ACESSO, DIGITO_VERIFICADOR, AMBIENTE, TIPO_EMITENTE, TIPO_TRANSPORTE, " +
+                "MODALIDADE, FORMA_EMISSAO, UF_CARREGAMENTO, UF_DESCARREGAMENTO, QUANTIDADE_NFE, QUANTIDADE_NF, VALOR_TOTAL, PESO_BRUTO, UNIDADE_MEDIDA, SITUACAO) " +
+                "VALUES (100, '001', '2412', '2024-12-10', '2024-12-10', '08:30:00', '1', '00000001', '" + ChaveMDFe + "', 8, 2, 2, 0, 1, 1, 'MG', 'SP', 1, 0, 1500, 1000, 1, " + situacao + ")",
+                "INSERT INTO MDFE_ROD (ID, ID_MDFE, NSEQTRANSPORTADORAS, ID_VEICULO) VALUES (101, 100, 1, 1)",
+                "INSERT INTO MDFE_ROD_MOTORISTAS (ID, ID_MDFE, ID_MOTORISTA) VALUES (102, 100, 1)",
+                "INSERT INTO MDFE_MUN_CARREGAMENTO (ID, ID_MDFE, CODCIDADE) VALUES (103, 100, '1')",
+                "INSERT INTO MDFE_MUN_DESCARREGAMENTO (ID, ID_MDFE, CODCIDADE) VALUES (104, 100, '2')",
+                "INSERT INTO MDFE_NFE (ID, ID_MDFE, ID_MDFE_MUN_DESCARREGAMENTO, SAIDA_ENTRADA, DATA_EMISSAO, NUMERO_DOC, VALOR_TOTAL, CHAVE_NFE, REENTREGA) " +
+                "VALUES (105, 100, 104, 1, '2024-12-10', '555', 1500, '31241212345678000190550010000005551000005551', 'F')",
+                "INSERT INTO MDFE_PRODUTO_PRED (ID, ID_MDFE, TP_CARGA, PRODUTO, NCM) VALUES (106, 100, 5, 'CARGA GERAL', '84715010')",
+                "INSERT INTO MDFE_LACRES (ID, ID_MDFE, NUMERO_LACRE) VALUES (107, 100, 'L123')");
+        }
+
+        public const string ChaveMDFe = "31241212345678000190580010000000011000000018";
+
+        /// <summary>
         /// The UniNFe transmitter that the MDF-e processes look for as C:\Unimake\UniNFe\uninfe.exe: under Mono that is a
-        /// file of that name in the working folder, and a running process named uninfe.
+        /// file of that name in the working folder, and a running process named uninfe (a native one: Mono lists the
+        /// others as mono-sgen). A copy of cat stands for it, running until its input closes.
         /// </summary>
         public void InstalarTransmissor()
         {
-            File.Copy(Path.Combine(Aplicacao, "ZENVOVIA.DFe.Tests.exe"), Path.Combine(Aplicacao, @"C:\Unimake\UniNFe\uninfe.exe"));
-            File.Copy(Path.Combine(Aplicacao, "ZENVOVIA.DFe.Tests.exe"), Path.Combine(Aplicacao, "uninfe.exe"));
-            transmissor = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Aplicacao, "uninfe.exe") + "\" --transmissor") { UseShellExecute = false, RedirectStandardInput = true });
+            // cp, since under MONO_IOMAP this process would turn the name's "\" into folders.
+            foreach (var nome in new[] { "uninfe", @"""C:\Unimake\UniNFe\uninfe.exe""" })
+                Process.Start(new ProcessStartInfo("cp", "/bin/cat " + nome) { WorkingDirectory = Aplicacao, UseShellExecute = false }).WaitForExit();
+            transmissor = Process.Start(new ProcessStartInfo(Path.Combine(Aplicacao, "uninfe")) { UseShellExecute = false, RedirectStandardInput = true });
         }
 
         /// <summary>Runs the program as the ERP starts it: application, NFS-e standard, ini, company, ids, process.</summary>

@@ -13,18 +13,11 @@ namespace ZENVOVIA.DFe.Tests
     /// ZENVOVIA.DFe's process below its window, as App and MainWindowViewModel join it: the six arguments set
     /// GlobalParameters as App.Application_Startup does, and ProcessamentoCtrl.Executar runs with the view model's
     /// logger on a single-threaded context standing for the window's dispatcher; the rows are written out as XML.
-    /// With "--transmissor" (copied as uninfe.exe) it only stays running, as the UniNFe transmitter the MDF-e
-    /// processes look for, until its input closes.
     /// </summary>
     public static class Programa
     {
         public static int Main(string[] args)
         {
-            if (args.Length == 1 && args[0] == "--transmissor")
-            {
-                Console.In.ReadToEnd();
-                return 0;
-            }
             if (args.Length != 6)
                 return -1;
 

@@ -185,5 +185,68 @@ namespace ZENVOVIA.NFe.Importacao.Tests
             Assert.Equal(2, Convert.ToInt32(Valor("select count(*) from CPAGARPARC where NSEQCPAGAR = " + cpagar)));
             Assert.Equal(137.5, Convert.ToDouble(Valor("select sum(VRPRINCIPAL) from CPAGARPARC where NSEQCPAGAR = " + cpagar)));
         }
+        [Fact]
+        public void Regras_do_validador_e_da_conversao_de_unidade()
+        {
+            // The parameters that Conectar loads, here without a database: a non-PDV user would need price types.
+            GlobalParameters.Parametro = new Parametro { AvisarValoresUnitarios = true };
+            GlobalParameters.ImportadorComposicaoCusto = new ImportadorComposicaoCusto { AdicionarValorIPIPrecoCusto = true };
+            GlobalParameters.UsuarioPDV = true;
+            new ParametrosImportacaoNFeCtrl();
+            var leitura = new global::NFe.ConvertTxt.nfeRead();
+            leitura.ReadFromXml(Arquivo("nfe-fornecedor-novo.xml"));
+            var nota = new NFeRecebida(leitura.nfe);
+            var item = new NFeRecebidaItem(leitura.nfe.det.Single(), nota);
+            nota.Itens.Add(item);
+            var validador = new NFeValidador();
+
+            // No payment condition, no freight type, an item neither linked nor to be created.
+            Assert.Equal(new[] { "Nota fiscal sem informação de tipo de pagamento padrão", "Nota fiscal sem informação de tipo de frete", "Ítens sem produto relacionado e não marcados para cadastrar" },
+                validador.Validar(nota));
+            var ctrl = new ImportacaoCtrl();
+            var erro = Assert.Throws<Exception>(() => ctrl.Validar(new List<NFeRecebida> { nota }, true));
+            Assert.Null(erro.InnerException);
+            Assert.StartsWith("NF-e 4567 - Distribuidora Alfa Ltda:", System.Windows.MessageBox.UltimaMensagem);
+
+            // To be created, but with no unit: the unit is asked for.
+            nota.CondicaoPagamento = new CondicaoRecebimentoPadrao();
+            nota.TipoFrete = GlobalParameters.TiposFretes.First();
+            item.ProdutoFornecedorNFe = new ProdutoFornecedorNFe { FatorConversao = 1, CriarItem = true };
+            Assert.Equal(new[] { "Ítens marcados para cadastrar sem unidade de medida" }, validador.ValidarProdutoFornecedorNFe(item));
+            item.UnidadeMedidaProduto = "CX";
+            Assert.Empty(validador.Validar(nota));
+
+            // Factor 1: the supplier's quantity and unit value; the cost adds the IPI per unit (composition of the company).
+            Assert.Equal(10.0, item.QuantidadeComercial);
+            Assert.Equal(12.5m, item.ValorUnitarioOriginal);
+            Assert.Equal(13.75m, item.Custo);
+            // A box of 12: 120 units and the value per unit; with no product linked yet, the cost keeps the supplier's
+            // unit value and only the IPI is divided by the factor.
+            item.FatorConversao = 12;
+            Assert.Equal(120.0, item.QuantidadeComercial);
+            Assert.Equal(1.04167m, item.ValorUnitarioOriginal);
+            Assert.Equal(12.60417m, item.Custo);
+            // The quantity typed back gives the factor; a zero quantity gives factor 0, which the validator refuses.
+            item.QuantidadeComercial = 50;
+            Assert.Equal(5m, item.FatorConversao);
+            item.QuantidadeComercial = 0;
+            Assert.Equal(new[] { "Ítens com fator de conversão menor ou igual a zero" }, validador.ValidarProdutoFornecedorNFe(item));
+            item.FatorConversao = 1;
+
+            // A linked product whose last purchase had another unit value: a warning, which Validar throws as "WARNING".
+            item.Produto = new Produto { Codigo = "000001", ValorUnitarioUltimaCompra = 12m };
+            erro = Assert.Throws<Exception>(() => ctrl.Validar(new List<NFeRecebida> { nota }, true));
+            Assert.Equal("WARNING", erro.InnerException.Message);
+            Assert.Contains("Valor unitário do produto na nota difere do valor unitário da última compra", erro.Message);
+            ctrl.Validar(new List<NFeRecebida> { nota }, false);
+
+            // A tax conversion with nothing chosen: entry side refused; product side only when asked for or needed.
+            var parametro = new ParametrosImportacaoNFe();
+            Assert.Equal(4, validador.ValidarParametroImportacaoNFe(parametro).Count);
+            Assert.Empty(validador.ValidarParametroImportacaoProduto(parametro, false));
+            Assert.Equal(3, validador.ValidarParametroImportacaoProduto(parametro, true).Count);
+            GlobalParameters.Parametro.AtualizarTributacoesProduto = true;
+            Assert.Equal(3, validador.ValidarParametroImportacaoProduto(parametro, false).Count);
+        }
     }
 }

@@ -24,6 +24,21 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.View
             viewModel.IniciarSistema();
         }
 
+        private void DocumentoTipos_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
+        {
+            // Choosing a document type adds it to the note's types, or takes it out when it is there.
+            var comboBox = (System.Windows.Controls.ComboBox)sender;
+            var nota = comboBox.DataContext as NFeRecebida;
+            var documentoTipo = comboBox.SelectedItem as FendeVan.ZENVOVIA.Model.Entity.DocumentoTipo;
+            if (nota == null || documentoTipo == null)
+                return;
+
+            if (!nota.DocumentoTipos.Remove(documentoTipo))
+                nota.DocumentoTipos.Add(documentoTipo);
+            comboBox.SelectedItem = null;
+            GridNotas.Rebind();
+        }
+
         private void GridNotas_MouseDoubleClick(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
             var gridNotas = ((Telerik.Windows.Controls.RadGridView)sender);

@@ -6,6 +6,7 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
         ContaCliente = 2,
 
         // Nomes usados pelos programas para os mesmos valores.
-        Comanda = ContaCliente
+        Comanda = ContaCliente,
+        ControleMesa = Mesa
     }
 }

@@ -7,6 +7,9 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
         /// </summary>
         Trucamento = 1,
         Arredondamento = 2,
-        Truncamento = Trucamento
+        Truncamento = Trucamento,
+        // Os mesmos valores sob os nomes usados pelo núcleo do PAF-ECF.
+        TRUNCAMENTO = Trucamento,
+        Coeficiente = Arredondamento
     }
 }

@@ -42,6 +42,29 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
 
         OutrosRelatoriosGerenciais = 18,
 
-        ComprovanteDebitoCredito = 19
+        ComprovanteDebitoCredito = 19,
+
+        ReducaoMesa = 20,
+
+        TotalizadoresNaoFiscais = 21,
+
+        ComprovanteInternoPDV = 22,
+
+        ComprovanteInternoVinculadoPDV = 23,
+
+        // As mesmas operações sob os nomes usados pelos leiautes do PAF-ECF.
+        LeituraX = LeitruaX,
+
+        LeituraMemoriaFiscalIntervaloZ = LeituraMemoriaFiscal,
+
+        LeituraMemoriaFiscalIntervaloCOO = LeituraMemoriaFiscal,
+
+        RelatorioGerencial = OutrosRelatoriosGerenciais,
+
+        RelatorioGerencialVinculado = ComprovantePagamento,
+
+        CupomVincularCartao = ComprovanteDebitoCredito,
+
+        AbrirGaveta = AcionarGaveta
     }
 }

@@ -6,8 +6,6 @@ using FendeVan.Lib.NHibernate;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Enumerated;
 using FendeVan.ZENVOVIA.Model.Repository;
-using ZENVOVIA.DFe.NFSe.Information.ABRASFv200;
-using ZENVOVIA.DFe.NFSe.Information.Helpers.ABRASFv200;
 using ZENVOVIA.DFe.NFSe.Model;
 using ZENVOVIA.DFe.NFSe.Model.Serialize.ABRASFv200;
 using System;

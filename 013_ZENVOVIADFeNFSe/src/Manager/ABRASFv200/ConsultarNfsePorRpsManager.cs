@@ -3,7 +3,6 @@ using PrireFen.UniNFe.Exceptions;
 using PrireFen.UniNFe.Helper;
 using PrireFen.UniNFe.Manager;
 using PrireFen.UniNFe.Model;
-using PrireFen.UniNFe.Util;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Enumerated;
 using FendeVan.ZENVOVIA.Model.Repository;

@@ -6,7 +6,6 @@ using PrireFen.UniNFe.Helper;
 using PrireFen.UniNFe.Manager;
 using ZENVOVIA.DFe.NFSe.Helper;
 using ZENVOVIA.DFe.NFSe.Model.Serialize.ABRASFv200;
-using FendeVan.Lib.NHibernate.Helpers;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Enumerated;
 using FendeVan.ZENVOVIA.Model.Repository;

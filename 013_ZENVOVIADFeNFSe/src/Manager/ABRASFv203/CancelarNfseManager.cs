@@ -4,7 +4,6 @@ using System.Linq;
 using PrireFen.UniNFe.Exceptions;
 using PrireFen.UniNFe.Helper;
 using PrireFen.UniNFe.Manager;
-using FendeVan.Lib.NHibernate.Helpers;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Enumerated;
 using FendeVan.ZENVOVIA.Model.Repository;

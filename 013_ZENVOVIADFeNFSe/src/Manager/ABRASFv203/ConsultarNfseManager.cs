@@ -5,7 +5,6 @@ using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Enumerated;
 using FendeVan.ZENVOVIA.Model.Repository;
 using Ninject;
-using ZENVOVIA.DFe.Commons;
 using ZENVOVIA.DFe.NFSe.Model.Serialize.ABRASFv203;
 using System;
 using System.Collections.Generic;

@@ -13,7 +13,6 @@ using ZENVOVIA.DFe.NFSe.Helper;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Enumerated;
 using PrireFen.UniNFe.Exceptions;
-using FendeVan.Lib.Framework.Core.Extension;
 
 namespace ZENVOVIA.DFe.NFSe.Manager.BAURU_SP
 {

@@ -13,7 +13,6 @@ using ZENVOVIA.DFe.NFSe.Helper;
 using FendeVan.ZENVOVIA.Model.Entity;
 using ZENVOVIA.DFe.NFSe.Model.Serialize.BAURU_SP;
 using FendeVan.ZENVOVIA.Model.Enumerated;
-using FendeVan.Lib.Framework.Core.Extension;
 using System.Linq;
 using PrireFen.UniNFe.Exceptions;
 

@@ -8,9 +8,6 @@ using FendeVan.ZENVOVIA.Model.Enumerated;
 using FendeVan.ZENVOVIA.Model.Repository;
 using Ninject;
 using PrireFen.UniNFe.Exceptions;
-using PrireFen.UniNFe.Model.NFSe;
-using PrireFen.UniNFe.Model.UniDANFe;
-using FendeVan.ZENVOVIA.Model.Entity.VO;
 
 namespace ZENVOVIA.DFe.NFSe.Manager.GINFES
 {

@@ -1,7 +1,5 @@
 using PrireFen.UniNFe.Exceptions;
-using PrireFen.UniNFe.Inteface;
 using PrireFen.UniNFe.Manager;
-using PrireFen.UniNFe.Model.UniNFeMetadata;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Enumerated;
 using FendeVan.ZENVOVIA.Model.Repository;

@@ -1,8 +1,6 @@
 using PrireFen.UniNFe.Exceptions;
-using PrireFen.UniNFe.Inteface;
 using PrireFen.UniNFe.Manager;
 using PrireFen.UniNFe.Model;
-using PrireFen.UniNFe.Model.UniNFeMetadata;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Enumerated;
 using FendeVan.ZENVOVIA.Model.Repository;

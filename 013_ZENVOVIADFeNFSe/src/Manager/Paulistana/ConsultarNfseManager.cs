@@ -1,9 +1,7 @@
 using PrireFen.UniNFe.Helper;
 using PrireFen.UniNFe.Exceptions;
-using PrireFen.UniNFe.Inteface;
 using PrireFen.UniNFe.Manager;
 using PrireFen.UniNFe.Model;
-using PrireFen.UniNFe.Model.UniNFeMetadata;
 
 namespace ZENVOVIA.DFe.NFSe.Manager.Paulistana
 {

@@ -10,7 +10,6 @@ using Ninject;
 using PrireFen.UniNFe.Manager;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Repository;
-using PrireFen.UniNFe.Manager.Common;
 
 namespace ZENVOVIA.DFe.NFSe.Manager.WEBISS
 {

@@ -2,7 +2,6 @@ using Ninject;
 using PrireFen.UniNFe.Exceptions;
 using PrireFen.UniNFe.Helper;
 using PrireFen.UniNFe.Manager;
-using FendeVan.ZENVOVIA.CrossCutting.ImplAdapter.ExtensorClasse;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Repository;
 using ZENVOVIA.DFe.NFSe.Helper;

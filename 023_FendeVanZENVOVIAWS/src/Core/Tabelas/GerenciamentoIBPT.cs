@@ -196,7 +196,7 @@ namespace FendeVan.ZENVOVIA.WS.Core.Tabelas
                             Descricao = ibpt.Descricao,
                             ExTipi = ibpt.ExTIPI,
                             Id = ++sequenciaAtual,
-                            Tipo = ibpt.Tipo,
+                            Tipo = (IBPTTipo)ibpt.Tipo,
                             VersaoLeiaute = tabelaAtual.VersaoAtual
                         });
                     }
@@ -256,7 +256,7 @@ namespace FendeVan.ZENVOVIA.WS.Core.Tabelas
                             Descricao = ibpt.Descricao,
                             ExTIPI = ibpt.ExTIPI,
                             Id = ++sequencia,
-                            Tipo = ibpt.Tipo,
+                            Tipo = (IBPTTipo)ibpt.Tipo,
                             VersaoLeiaute = tabelaAtual.VersaoAtual
                         });
                     }

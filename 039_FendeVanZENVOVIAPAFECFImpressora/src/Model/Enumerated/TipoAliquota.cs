@@ -3,6 +3,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Enumerated
     public enum TipoAliquota
     {
         ICMS,
-        ISS
+        ISS,
+        // O nome com que a programação de alíquota ICMS (033) lê o mesmo valor.
+        IcmsIss = ICMS
     }
 }

@@ -22,7 +22,6 @@ using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Commons.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Enumerated;
-using FendeVan.PrireFen.Commons.Extension;
 
 namespace FendeVan.SATIS.PAF_ECF.Controller
 {

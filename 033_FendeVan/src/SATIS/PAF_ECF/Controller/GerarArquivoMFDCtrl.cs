@@ -12,7 +12,6 @@ using FendeVan.PrireFen.WPF;
 using FendeVan.SATIS.PAF_ECF.Core.Command.ImpressoraFiscal;
 using FendeVan.SATIS.PAF_ECF.View;
 using FendeVan.ZENVOVIA.PAF_ECF.Controller;
-using FendeVan.PrireFen.Commons;
 using FendeVan.ZENVOVIA.PAF_ECF.Manager;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using System.Diagnostics;

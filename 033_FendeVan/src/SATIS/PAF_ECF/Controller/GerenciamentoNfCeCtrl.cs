@@ -71,7 +71,7 @@ namespace FendeVan.SATIS.PAF_ECF.Controller
         /// </summary>
         public void AbrirGerenciamentoNFCe(ConsultaManager consultaManager, Int32 maxLength)
         {
-            telaGerenciamento = new GerenciarNFCeView(this, consultaManager, tefSatisHabilitado: false, maxLength: maxLength);
+            telaGerenciamento = new GerenciarNFCeView(this, consultaManager, somenteSituacaoNormal: false, maxLength: maxLength);
             telaGerenciamento.ShowDialog();
         }
 

@@ -13,12 +13,9 @@ using FendeVan.ZENVOVIA.PAF_ECF.Controller;
 using FendeVan.ZENVOVIA.PAF_ECF.Commons.Model;
 using FendeVan.SATIS.PAF_ECF.Core.Manager;
 using FendeVan.ZENVOVIA.PAF_ECF.Model;
-using FendeVan.ZENVOVIA.PAF_ECF.Commons.Injection;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Manager;
-using FendeVan.PrireFen.Commons;
 using FendeVan.ZENVOVIA.PAF_ECF.View.Command;
-using FendeVan.ZENVOVIA.PAF_ECF.Object;
 
 namespace FendeVan.SATIS.PAF_ECF.Controller
 {

@@ -9,10 +9,8 @@ using Ninject;
 using FendeVan.ZENVOVIA.PAF_ECF.Controller;
 using FendeVan.SATIS.PAF_ECF.View;
 using FendeVan.PrireFen.WPF;
-using FendeVan.PrireFen.Commons;
 using FendeVan.ZENVOVIA.PAF_ECF.Manager;
 using FendeVan.ZENVOVIA.PAF_ECF.Model;
-using FendeVan.ZENVOVIA.PAF_ECF.Commons.Injection;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 
 namespace FendeVan.SATIS.PAF_ECF.Controller

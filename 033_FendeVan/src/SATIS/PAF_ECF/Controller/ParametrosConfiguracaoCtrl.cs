@@ -36,7 +36,7 @@ namespace FendeVan.SATIS.PAF_ECF.Controller
             // state is restored and the sync is started in every case.
             try
             {
-                EstadoCtrl.Alterar(Estado.Processando);
+                EstadoCtrl.Alterar(EstadoCtrl.PROCESSANDO);
                 return ProcessoManager.Executar("Emitindo Relatório de Parametros de Configuração...", ParametrosConfiguracaoManager.Executar);
             }
             finally

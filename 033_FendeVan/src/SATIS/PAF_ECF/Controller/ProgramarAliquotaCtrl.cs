@@ -16,13 +16,9 @@ using FendeVan.SATIS.PAF_ECF.Core.Command.ImpressoraFiscal;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Enity;
 using FendeVan.SATIS.PAF_ECF.View;
 using FendeVan.ZENVOVIA.PAF_ECF.Manager;
-using FendeVan.PrireFen.Commons;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Enumerated;
-using FendeVan.ZENVOVIA.PAF_ECF.Commons.View;
 using System.Windows.Controls;
-using FendeVan.PrireFen.WPF.UserControl;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
-using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Class;
 
 namespace FendeVan.SATIS.PAF_ECF.Controller
 {

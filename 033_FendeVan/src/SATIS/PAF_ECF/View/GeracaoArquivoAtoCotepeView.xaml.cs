@@ -12,7 +12,6 @@ using System.Windows;
 using System.Windows.Controls;
 using FendeVan.PrireFen.WPF;
 using System.Windows.Input;
-using FendeVan.PrireFen.Commons;
 
 namespace FendeVan.SATIS.PAF_ECF.View
 {

@@ -11,7 +11,6 @@ using System.Windows.Input;
 
 using FendeVan.SATIS.PAF_ECF.Controller;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Exceptions;
-using FendeVan.PrireFen.Commons.Extension;
 
 
 namespace FendeVan.SATIS.PAF_ECF.View

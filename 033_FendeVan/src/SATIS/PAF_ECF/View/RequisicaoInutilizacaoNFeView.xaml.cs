@@ -11,7 +11,6 @@ using System.Windows.Controls;
 using FendeVan.PrireFen.WPF;
 using System.Windows.Input;
 using FendeVan.SATIS.PAF_ECF.Controller;
-using FendeVan.PrireFen.Commons;
 
 namespace FendeVan.SATIS.PAF_ECF.View
 {

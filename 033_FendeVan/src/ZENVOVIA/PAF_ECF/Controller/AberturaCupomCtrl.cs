@@ -9,7 +9,6 @@
  * state: it is set before opening and restored by TratarErro on most failures.
  */
 using Ninject;
-using FendeVan.Lib.Extension;
 using FendeVan.Lib.NHibernate.RepositoryBase;
 using FendeVan.PrireFen.WPF.Utility;
 using FendeVan.SATIS.PAF_ECF.Core.Exceptions;
@@ -161,7 +160,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
 
             try
             {
-                EstadoCtrl.Alterar(EstadoEnum.Processando.ToDescription());
+                EstadoCtrl.Alterar(EstadoCtrl.PROCESSANDO);
                 // The chosen printer becomes the active one before the opening runs. TratarErro
                 // restores the configured printer when the opening fails, except on an
                 // access-denied error.

@@ -21,8 +21,7 @@ using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Manager.Interface;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Utility;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service;
-using FendeVan.ZENVOVIA.PAF_ECF.Core.Operations.Cupom.Param;
-using FendeVan.NORVALIX.PAF_ECF.Controller;
+using FendeVan.SATIS.PAF_ECF.Controller;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.Controller

@@ -11,7 +11,6 @@ using FendeVan.ZENVOVIA.PAF_ECF.Manager;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
 using System.Windows;
 using FendeVan.PrireFen.WPF.Utility;
-using FendeVan.Lib.Extension;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
 {
@@ -52,7 +51,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
             var retorno = false;
             try
             {
-                EstadoCtrl.Alterar(EstadoEnum.Processando.ToDescription());
+                EstadoCtrl.Alterar(EstadoCtrl.PROCESSANDO);
                 if (parametro is CupomFiscal)
                     return retorno = ProcessoManager.Executar<CupomFiscal>("Cancelando o cupom...", () => { return CupomFiscalManager.CancelarCupom((CupomFiscal) parametro); });
 

@@ -5,7 +5,6 @@
  * rule the dialog's number must meet.
  */
 using Ninject;
-using FendeVan.Lib.Extension;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Manager;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Manager;
@@ -58,7 +57,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
         {
             try
             {
-                EstadoCtrl.Alterar(EstadoEnum.Processando.ToDescription());
+                EstadoCtrl.Alterar(EstadoCtrl.PROCESSANDO);
                 // AposCancelarItem is the callback that receives the cancelled item after
                 // CancelarItem succeeds.
                 var retorno = ProcessoManager.Executar<object>("Cancelando item do cupom...", CupomFiscalManager.CancelarItem, numeroItemCancelar, AposCancelarItem);

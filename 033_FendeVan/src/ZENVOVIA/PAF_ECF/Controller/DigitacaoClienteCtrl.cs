@@ -6,9 +6,7 @@
  * each get a new virtual printer object. A cancelled dialog returns false and opens nothing.
  */
 using System;
-using FendeVan.ZENVOVIA.PAF_ECF.Core.Application;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
-using FendeVan.ZENVOVIA.PAF_ECF.Core.Model.Exception;
 using FendeVan.ZENVOVIA.PAF_ECF.Manager;
 using FendeVan.ZENVOVIA.PAF_ECF.View;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Manager;

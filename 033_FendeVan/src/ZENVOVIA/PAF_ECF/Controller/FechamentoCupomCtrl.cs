@@ -10,7 +10,6 @@
  */
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Exceptions;
-using FendeVan.ZENVOVIA.PAF_ECF.Core.Extension;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Manager;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Utility;
@@ -36,7 +35,6 @@ using System.Windows.Controls;
 using FendeVan.PrireFen.WPF.Utility;
 using FendeVan.SATIS.PAF_ECF.Core.Command.ImpressoraFiscal;
 using FendeVan.SATIS.PAF_ECF.Relatorio.Model;
-using SATIS.PAF_ECF.Commons;
 using FendeVan.SATIS.PAF_ECF.Core.Model;
 using FendeVan.SATIS.PAF_ECF.Core.Manager;
 

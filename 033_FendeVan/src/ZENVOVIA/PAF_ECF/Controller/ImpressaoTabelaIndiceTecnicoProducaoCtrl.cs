@@ -8,13 +8,9 @@ using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Manager;
 using FendeVan.ZENVOVIA.PAF_ECF.Model;
 using FendeVan.SATIS.PAF_ECF.Core.Manager;
-using FendeVan.SATIS.PAF_ECF.Relatorio.Report;
-using FendeVan.SATIS.PAF_ECF.Relatorio.DataSet;
 using FendeVan.ZENVOVIA.PAF_ECF.Relatorio.Model;
-using FendeVan.PrireFen.WPF.Report;
 using Ninject;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Manager;
-using FendeVan.ZENVOVIA.PAF_ECF.Relatorio.Report.Template;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal;
 

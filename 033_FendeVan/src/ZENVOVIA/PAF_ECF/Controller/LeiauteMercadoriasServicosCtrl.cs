@@ -5,7 +5,6 @@
  * ExibirMensagemSincSucesso, which shows a notification that opens the file when clicked.
  */
 using System;
-using FendeVan.SATIS.PAF_ECF.Core.View;
 using FendeVan.SATIS.PAF_ECF.Core.Manager;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Manager;

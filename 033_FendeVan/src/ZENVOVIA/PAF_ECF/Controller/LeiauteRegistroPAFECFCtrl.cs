@@ -12,7 +12,6 @@ using System.Linq;
 using System.Windows.Controls;
 using System.Windows;
 
-using FendeVan.SATIS.PAF_ECF.Core.View;
 using FendeVan.SATIS.PAF_ECF.Core.Manager;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Manager;

@@ -9,11 +9,9 @@
 using System;
 using System.Collections.Generic;
 
-using FendeVan.ZENVOVIA.PAF_ECF.Core.Application;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Manager;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal;
-using FendeVan.ZENVOVIA.PAF_ECF.Commons.Exception;
 using FendeVan.ZENVOVIA.PAF_ECF.View;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated;
 using System.Windows.Controls;

@@ -5,7 +5,6 @@ using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Repository;
 using FendeVan.ZENVOVIA.PAF_ECF.View;
 using System;
-using PrireFen.Commons.Extension;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.Controller

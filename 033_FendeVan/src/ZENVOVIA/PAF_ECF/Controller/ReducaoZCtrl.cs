@@ -1,5 +1,4 @@
 using Ninject;
-using PrireFen.Commons.Extension;
 using FendeVan.PrireFen.WPF.Utility;
 using FendeVan.ZENVOVIA.PAF_ECF.Commons.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal;

@@ -4,7 +4,6 @@ using Ninject;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
 using FendeVan.ZENVOVIA.PAF_ECF.View;
-using PrireFen.Commons.Extension;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
 {

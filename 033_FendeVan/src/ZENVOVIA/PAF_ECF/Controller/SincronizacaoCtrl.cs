@@ -1,5 +1,4 @@
 using Ninject;
-using PrireFen.Commons.Extension;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Manager;
 using FendeVan.ZENVOVIA.PAF_ECF.Manager;
 using FendeVan.ZENVOVIA.PAF_ECF.Model;
@@ -43,7 +42,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
         /// <summary>
         /// Executa processo de sincronização automática (Recebe todos os dados do servidor)
         /// </summary>
-        public Boolean ReceberCompleto(Object parametro)
+        public Boolean ReceberCompleto(Object parametro = null)
         {
             if (!ValidarSincronizacoes()) { return false; }
             try
@@ -67,7 +66,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
         /// <summary>
         /// Executa processo de sincronização automática (Envia todos os dados para o servidor)
         /// </summary>
-        public Boolean EnviarCompleto(Object parametro)
+        public Boolean EnviarCompleto(Object parametro = null)
         {
             if (!ValidarSincronizacoes()) { return false; }
             try

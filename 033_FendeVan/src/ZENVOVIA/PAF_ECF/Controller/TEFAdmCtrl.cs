@@ -8,7 +8,6 @@
  */
 using System;
 
-using FendeVan.ZENVOVIA.PAF_ECF.Core.Application;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Manager;
 using FendeVan.ZENVOVIA.PAF_ECF.View;

@@ -18,7 +18,7 @@ using FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated;
 using System.Dynamic;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using Ninject;
-using FendeVan.NORVALIX.PAF_ECF.Controller;
+using FendeVan.SATIS.PAF_ECF.Controller;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal;
 using Service = FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service;
 
@@ -1650,7 +1650,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Manager
                 // Any other printer that implements IImpressoraNFCe also gets the NFC-e open set,
                 // filtered into the same field as the previous branch. This check reaches only
                 // types the earlier tests did not match.
-                if (Entidades.ImpressoraFiscal is FendeVan.NORVALIX.PAF_ECF.ImpressoraFiscal.Service.Interface.IImpressoraNFCe) return FiltrarAcoes(ref acoesNFCeAberta, AcaoTipo.NFCeAberta);
+                if (Entidades.ImpressoraFiscal is FendeVan.SATIS.PAF_ECF.ImpressoraFiscal.Service.Interface.IImpressoraNFCe) return FiltrarAcoes(ref acoesNFCeAberta, AcaoTipo.NFCeAberta);
 
                 // Fallback for a fiscal printer: F6 and Ctrl+F6 close, F10 cancels the coupon, F11
                 // cancels an item, F4 and F5 sell, and Ctrl+G opens the drawer.

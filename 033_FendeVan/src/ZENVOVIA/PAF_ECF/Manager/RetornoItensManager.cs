@@ -36,7 +36,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Manager
             List<ConflitoPrecoException> conflitosPreco = new List<ConflitoPrecoException>();
             // The per-item permission type is named with its full namespace and is matched
             // separately from the other two conflict types.
-            List<NORVALIX.PAF_ECF.Core.Exceptions.UsuarioSemAcessoExceptionVendaItem> usuariosSemAcessoVendaItem = new List<NORVALIX.PAF_ECF.Core.Exceptions.UsuarioSemAcessoExceptionVendaItem>();
+            List<SATIS.PAF_ECF.Core.Exceptions.UsuarioSemAcessoExceptionVendaItem> usuariosSemAcessoVendaItem = new List<SATIS.PAF_ECF.Core.Exceptions.UsuarioSemAcessoExceptionVendaItem>();
             foreach (var erro in erros)
             {
                 if (erro is ConflitoProdutoException)
@@ -47,9 +47,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Manager
                 {
                     conflitosPreco.Add((ConflitoPrecoException)erro);
                 }
-                else if (erro is NORVALIX.PAF_ECF.Core.Exceptions.UsuarioSemAcessoExceptionVendaItem)
+                else if (erro is SATIS.PAF_ECF.Core.Exceptions.UsuarioSemAcessoExceptionVendaItem)
                 {
-                    usuariosSemAcessoVendaItem.Add((NORVALIX.PAF_ECF.Core.Exceptions.UsuarioSemAcessoExceptionVendaItem)erro);
+                    usuariosSemAcessoVendaItem.Add((SATIS.PAF_ECF.Core.Exceptions.UsuarioSemAcessoExceptionVendaItem)erro);
                 }
                 else
                 {

@@ -10,7 +10,7 @@
  * operation keeps failing.
  */
 using Ninject;
-using FendeVan.NORVALIX.PAF_ECF.Core.Manager.Interface;
+using FendeVan.SATIS.PAF_ECF.Core.Manager.Interface;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Exceptions;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Manager.Interface;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;

@@ -12,7 +12,7 @@ using System.Windows.Input;
 using FendeVan.ZENVOVIA.PAF_ECF.Controller;
 using FendeVan.ZENVOVIA.PAF_ECF.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
-using FendeVan.NORVALIX.PAF_ECF.Core.Model;
+using FendeVan.SATIS.PAF_ECF.Core.Model;
 using System.Windows.Controls;
 using System;
 

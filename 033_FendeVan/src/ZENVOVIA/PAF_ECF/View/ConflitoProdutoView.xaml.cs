@@ -5,7 +5,6 @@
  * focus to the first row so keys reach the list. Enter or a double-click closes the dialog with
  * true, Escape with false, and the caller then reads ProdutoSelecionado.
  */
-using NORVALIX.FendeVan.Commons.Extensions;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;

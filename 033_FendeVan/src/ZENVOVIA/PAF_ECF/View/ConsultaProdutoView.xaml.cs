@@ -6,7 +6,6 @@
  * shows or hides the auxiliary code panel after a pick, and KeyDownComplementar refreshes stock on
  * F5. Callers read the chosen product through ProdutoSelecionado.
  */
-using NORVALIX.FendeVan.Commons.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -7,7 +7,7 @@ using System.Windows;
 using System.Windows.Input;
 using FendeVan.ZENVOVIA.PAF_ECF.Controller;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
-using FendeVan.NORVALIX.PAF_ECF.Core.Model;
+using FendeVan.SATIS.PAF_ECF.Core.Model;
 using System.Windows.Controls;
 using FendeVan.ZENVOVIA.PAF_ECF.Model;
 

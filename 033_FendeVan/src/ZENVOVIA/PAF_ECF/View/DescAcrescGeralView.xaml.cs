@@ -15,8 +15,6 @@ using System.Windows.Documents;
 using System.Windows.Input;
 using System.Windows.Threading;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
-using FendeVan.PrireFen.WPF.Config;
-using FendeVan.PrireFen.WPF.Helper;
 using FendeVan.ZENVOVIA.PAF_ECF.Controller;
 
 

@@ -11,8 +11,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Threading;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
-using FendeVan.PrireFen.WPF.Config;
-using FendeVan.PrireFen.WPF.Helper;
 using FendeVan.ZENVOVIA.PAF_ECF.Controller;
 
 

@@ -13,8 +13,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Threading;
 using FendeVan.ZENVOVIA.PAF_ECF.Controller;
-using FendeVan.PrireFen.WPF.Config;
-using FendeVan.PrireFen.WPF.Helper;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
 using FendeVan.SATIS.PAF_ECF.Core.Model;
 

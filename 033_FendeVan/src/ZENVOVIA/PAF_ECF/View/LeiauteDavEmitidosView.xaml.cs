@@ -9,7 +9,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using FendeVan.PrireFen.CoreUtils;
 using FendeVan.ZENVOVIA.PAF_ECF.Controller;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.View

@@ -9,7 +9,6 @@ using FendeVan.ZENVOVIA.PAF_ECF.Controller;
 using System;
 using System.Windows.Input;
 using FendeVan.ZENVOVIA.PAF_ECF.Model;
-using FendeVan.PrireFen.WPF.Mapper;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
 using FendeVan.ZENVOVIA.PAF_ECF.Core;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service;

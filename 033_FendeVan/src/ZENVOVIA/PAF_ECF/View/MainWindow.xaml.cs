@@ -20,12 +20,9 @@ using Ninject;
 using Ninject.Parameters;
 using FendeVan.ZENVOVIA.PAF_ECF.Controller;
 using FendeVan.ZENVOVIA.PAF_ECF.TEFs.Model;
-using FendeVan.ZENVOVIA.PAF_ECF.Core.Common;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal;
-using FendeVan.ZENVOVIA.PAF_ECF.Core.Command.Relatorios;
 using System.ComponentModel;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Command;
-using FendeVan.ZENVOVIA.PAF_ECF.Exceptions;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Utility;
 using FendeVan.PrireFen.WPF.Utility;
 

@@ -8,7 +8,6 @@ using System.Windows;
 using System.Windows.Input;
 using System;
 using FendeVan.ZENVOVIA.PAF_ECF.Controller;
-using FendeVan.PrireFen.WPF.Mapper;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.View
 {

@@ -4,7 +4,6 @@
  * closes with a true result only when InValidation, given controller.Validar and NumeroCupom,
  * returns true. Escape cancels.
  */
-using FendeVan.SATIS.PAF_ECF.Core.IProxy;
 using FendeVan.ZENVOVIA.PAF_ECF.Controller;
 using System;
 using System.Windows;

@@ -4,7 +4,6 @@
  * DataContext. Return closes with a true result only when InValidation returns true, given
  * controller.Validar, Valor, valorMaximo and valorMinimo, in that order. Escape cancels.
  */
-using FendeVan.SATIS.PAF_ECF.Core.IProxy;
 using FendeVan.ZENVOVIA.PAF_ECF.Controller;
 using System;
 using System.Windows;

@@ -6,7 +6,6 @@ using System.Windows;
 using FendeVan.ZENVOVIA.PAF_ECF.Controller;
 using System;
 using System.Windows.Input;
-using FendeVan.PrireFen.WPF.Mapper;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.View
 {

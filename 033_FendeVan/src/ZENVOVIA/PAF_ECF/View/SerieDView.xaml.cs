@@ -9,8 +9,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Threading;
 using FendeVan.ZENVOVIA.PAF_ECF.Controller;
-using FendeVan.PrireFen.WPF.Config;
-using FendeVan.PrireFen.WPF.Helper;
 
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.View

@@ -7,7 +7,6 @@ using System.Windows.Input;
 using FendeVan.ZENVOVIA.PAF_ECF.Controller;
 using System;
 using System.Windows.Threading;
-using FendeVan.PrireFen.WPF.Mapper;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.View
 {

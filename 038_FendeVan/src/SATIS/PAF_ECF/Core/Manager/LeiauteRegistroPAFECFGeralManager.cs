@@ -40,7 +40,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
         public EquipamentoFiscalRepository EquipamentoFiscalRepository { get; set; }
 
         [Inject]
-        public EmpresaRepository EmpresaRepository { get; set; }
+        public FendeVan.ZENVOVIA.Model.Repository.EmpresaRepository EmpresaRepository { get; set; }
         
         [Inject]
         public Entidades Entidades { get; set; }
@@ -58,7 +58,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
             var parametrosGeracao = parametros as ParametrosGeracaoLeiaute;
 
             List<String> registroPAF = (List<String>)this.LeiauteIdentificacaoEstabelecimentoManager.Executar(parametros);
-            registroPAF.AddRange(this.LeiauteDavEmitidosManager.Executar(parametros) as List<String>);
+            registroPAF.AddRange(this.LeiauteDavEmitidosManager.GerarRegistros(parametros) as List<String>);
             
             var empresa = EmpresaRepository.FindByNumero(Entidades.Empresa.Numero.ToString().PadLeft(3, '0'));
 

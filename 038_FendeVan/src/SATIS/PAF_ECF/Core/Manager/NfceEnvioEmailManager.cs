@@ -230,7 +230,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
                                              venda.VendaNF.Serie.Descricao,
                                              venda.VendaNF.ChaveNFe,
                                              vendaProtocolo.Motivo,
-                                             venda.CnpjCpfCliente != null ? venda.CnpjCpfCliente.FormatCnpjCpf() : venda.Cliente.CNPJ.FormatCnpjCpf(),
+                                             venda.CnpjCpfCliente != null ? venda.CnpjCpfCliente.FormatCnpjCpf(false) : venda.Cliente.CNPJ.FormatCnpjCpf(false),
                                              this.NfceImpressaoManager.UrlSefazUF[this.Entidades.Empresa.UF], // Coloca o endereço de consulta de NF-e para a UF da empresa
                                              this.Entidades.Empresa.RazaoSocial,
                                              this.Entidades.Empresa.Endereco + ", " + this.Entidades.Empresa.Cidade + "-" + this.Entidades.Empresa.UF,

@@ -145,13 +145,13 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
 
             var nfce = new NFCe
             {
-                EmpresaCNPJ = Entidades.Empresa.CNPJ.FormatCnpjCpf(),
+                EmpresaCNPJ = Entidades.Empresa.CNPJ.FormatCnpjCpf(false),
                 EmpresaIE = Entidades.Empresa.InscricaoEstadual,
                 EmpresaRazao = Entidades.Empresa.RazaoSocial,
                 EmpresaTelefone = Entidades.Empresa.Telefone1,
                 EmpresaEndereco = Entidades.Empresa.Endereco + ", " + Entidades.Empresa.Cidade + "-" + Entidades.Empresa.UF,
 
-                ConsumidorCNPJ = clienteNota != null ? clienteNota.CNPJ.FormatCnpjCpf() : !string.IsNullOrEmpty(venda.CnpjCpfCliente) ? venda.CnpjCpfCliente.ExtractNumbers().FormatCnpjCpf() : null,
+                ConsumidorCNPJ = clienteNota != null ? clienteNota.CNPJ.FormatCnpjCpf(false) : !string.IsNullOrEmpty(venda.CnpjCpfCliente) ? venda.CnpjCpfCliente.ExtractNumbers().FormatCnpjCpf(false) : null,
                 ConsumidorNome = clienteNota != null ? clienteNota.RazaoSocial : venda.RazaoSocialCliente,
                 ConsumidorEndereco = clienteNota != null ? clienteNota.Endereco + ", " + clienteNota.Numero + ", " + clienteNota.Complemento + ", " + clienteNota.Bairro + ", " + ((clienteNota.Cidade != null) ? (clienteNota.Cidade.Nome + "-" + clienteNota.Cidade.UF.Sigla) :  "") : venda.EnderecoCliente,
 

@@ -46,7 +46,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Inicializacao
         [Inject] public InicializacaoConexao InicializacaoConexao { get; set; }
         [Inject] public ConfiguracaoPAFRepository ConfiguracaoPAFRepository { get; set; }
         [Inject] public CupomFiscalManager CupomFiscalManager { get; set; }
-        [Inject] public EmpresaRepository EmpresaRepository { get; set; }
+        [Inject] public FendeVan.ZENVOVIA.PAF_ECF.Model.Repository.EmpresaRepository EmpresaRepository { get; set; }
         [Inject] public ConfiguracaoRepository ConfiguracaoRepository { get; set; }
         [Inject] public EquipamentoFiscalRepository EquipamentoFiscalRepository { get; set; }
         [Inject] public PathInfo PathInfo { get; set; }

@@ -41,10 +41,10 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
         private Queue itensVender = System.Collections.Queue.Synchronized(new Queue());
         private bool processandoItem = false;
         private IList<Exception> erros = new List<Exception>();
-        private IList<FormaPagamento> formasPagamento;
+        private IList<PAF_ECF.Model.Entity.FormaPagamento> formasPagamento;
         public decimal ValorTotalItensCupomAberto { get; set; }
         public int Volumes { get; set; }
-        public IList<FormaPagamento> FormasPagamento
+        public IList<PAF_ECF.Model.Entity.FormaPagamento> FormasPagamento
         {
             get
             {

@@ -75,7 +75,21 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
         #region methods
 
 
+        /// <summary>
+        /// Gera e assina o arquivo de DAV emitidos, devolvendo o seu caminho
+        /// </summary>
         public object Executar(object parametros)
+        {
+            var linhas = (List<String>)GerarRegistros(parametros);
+            System.IO.File.WriteAllLines(parametrosGeracao.PathArquivo, linhas, System.Text.Encoding.Default);
+            Leiaute.Utility.Assinador.Assinar(parametrosGeracao.PathArquivo, "<RSA_PRIVATE_KEY_MODULUS>", "<RSA_PRIVATE_KEY_EXPONENT>");
+            return parametrosGeracao.PathArquivo;
+        }
+
+        /// <summary>
+        /// Registros D2/D3 dos DAV emitidos no período
+        /// </summary>
+        public object GerarRegistros(object parametros)
         {
             parametrosGeracao = parametros as ParametrosGeracaoLeiaute;
             DavEmitidoGeracao geracaoVendas = new DavEmitidoGeracao();
@@ -106,7 +120,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
         {
             try
             {
-                Empresa empresaZENVOVIA = this.EmpresaRepository.FindByNumero(entidades.Empresa.Numero.ToString().PadLeft(3,'0'));
+                FendeVan.ZENVOVIA.Model.Entity.Empresa empresaZENVOVIA = this.EmpresaRepository.FindByNumero(entidades.Empresa.Numero.ToString().PadLeft(3,'0'));
 
                 List<Venda> vendasDavZenvovia = this.VendaRepository.FindDavEmitidosByEmpresaPeriodo(empresaZENVOVIA, this.parametrosGeracao.DataInicial, this.parametrosGeracao.DataFinal) as List<Venda>;
 

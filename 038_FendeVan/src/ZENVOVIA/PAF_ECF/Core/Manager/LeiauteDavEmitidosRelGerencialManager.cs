@@ -98,7 +98,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
             catch
             { }
             ParametrosGeracaoLeiaute parametrosGeracao = parametros as ParametrosGeracaoLeiaute;
-            Empresa empresaZENVOVIA = this.EmpresaRepository.FindByNumero(entidades.Empresa.Numero.ToString().PadLeft(3,'0'));
+            FendeVan.ZENVOVIA.Model.Entity.Empresa empresaZENVOVIA = this.EmpresaRepository.FindByNumero(entidades.Empresa.Numero.ToString().PadLeft(3,'0'));
             List<Venda> vendasDavZenvovia = this.VendaRepository.FindDavEmitidosByEmpresaPeriodo(empresaZENVOVIA, parametrosGeracao.DataInicial, parametrosGeracao.DataFinal) as List<Venda>;
             
             ImprimirRelatorioGerencialCommand.Executar(GetCabecalhoRelatorio(parametrosGeracao));

@@ -107,7 +107,10 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
             this.produtosSelecionados = produtosSelecionados == null ? null : produtosSelecionados as List<PAF_ECF.Model.Entity.Produto>;
             estoqueGeracao.PopularEstoque += new EventHandler<EstoqueEventArgs>(this.PopularEstoque);
             estoqueGeracao.PopularIndentificacaoArquivo += new EventHandler<EstoqueIdentificacaoEventArgs>(this.PopularIndentificacaoArquivo);
-            return estoqueGeracao.Executar();
+            var linhas = (List<String>)estoqueGeracao.Executar();
+            System.IO.File.WriteAllLines(nomeArquivo, linhas, System.Text.Encoding.Default);
+            Leiaute.Utility.Assinador.Assinar(nomeArquivo, "<RSA_PRIVATE_KEY_MODULUS>", "<RSA_PRIVATE_KEY_EXPONENT>");
+            return nomeArquivo;
         }
 
         private string nomeArquivo = null;

@@ -45,7 +45,10 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
             this.parametrosGeracao = parametrosGeracao as ParametrosGeracaoLeiaute;
             mercadoriaLayout.PopularMercadoria += new EventHandler<MercadoriaEventArgs>(PopularMercadoria);
             mercadoriaLayout.PopularIndentificacaoArquivo += new EventHandler<MercadoriaIdentificacaoEventArgs>(PopularIndentificacaoArquivo);
-            return mercadoriaLayout.Executar();
+            var linhas = (List<String>)mercadoriaLayout.Executar();
+            System.IO.File.WriteAllLines(this.parametrosGeracao.PathArquivo, linhas, System.Text.Encoding.Default);
+            Leiaute.Utility.Assinador.Assinar(this.parametrosGeracao.PathArquivo, "<CHAVE_PRIVADA_MODULO>", "<CHAVE_PRIVADA_EXPOENTE>");
+            return this.parametrosGeracao.PathArquivo;
         }
 
         private void PopularIndentificacaoArquivo(object sender, MercadoriaIdentificacaoEventArgs args)
@@ -84,9 +87,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
             }
         }
 
-        private List<Produto> GetMercadorias(List<ProdutoECF> produtosZENVOVIA)
+        private List<Leiaute.Entity.Produto> GetMercadorias(List<ProdutoECF> produtosZENVOVIA)
         {
-            List<Produto> listaProdutosLayout = new List<Produto>();
+            List<Leiaute.Entity.Produto> listaProdutosLayout = new List<Leiaute.Entity.Produto>();
             
             foreach (ProdutoECF produto in produtosZENVOVIA)
                 listaProdutosLayout.Add(this.GetProdutoLeiaute(produto));
@@ -94,9 +97,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
             return listaProdutosLayout;
         }
 
-        private Produto GetProdutoLeiaute(ProdutoECF produtoZENVOVIA)
+        private Leiaute.Entity.Produto GetProdutoLeiaute(ProdutoECF produtoZENVOVIA)
         {
-            Produto produtoLeiaute = new Produto();            
+            Leiaute.Entity.Produto produtoLeiaute = new Leiaute.Entity.Produto();            
             produtoLeiaute.CnpjEmpresa = this.Entidades.EquipamentoFiscal.CNPJ;
             produtoLeiaute.Codigo = produtoZENVOVIA.Codigo;
             produtoLeiaute.Descricao = produtoZENVOVIA.Descricao;

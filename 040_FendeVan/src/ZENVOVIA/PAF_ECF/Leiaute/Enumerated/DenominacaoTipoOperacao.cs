@@ -28,6 +28,20 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Enumerated
         /// <summary>
         /// Relatório gerencial
         /// </summary>
-        RelatorioGerencial
+        RelatorioGerencial,
+        /// <summary>
+        /// Comprovante interno do PDV (DAV, pré-venda, conferência).
+        /// </summary>
+        ComprovanteInternoPDV,
+        /// <summary>
+        /// Emissões de Leitura X, Redução Z, Leitura da Memória Fiscal e totalizadores não fiscais.
+        /// </summary>
+        EmissaoLeituraX,
+        EmissaoReducaoZ,
+        EmissaoMFD,
+        EmissaoTotalizadoresNaoFiscais,
+        // Os mesmos tipos sob os nomes usados pelo núcleo do PAF-ECF.
+        ComprovanteNaoFiscalVinculado = ComprovanteCreditoDebito,
+        ComprovanteNaoFiscalNaoVinculado = ComprovanteNaoFiscal
     }
 }

@@ -95,7 +95,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Command.Adapter
             get {
                 return new Aliquota()
                 {
-                    Tipo = (cupomFiscalItem.Tipo.Value == FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated.ProdutoTipo.Servico ? TipoAliquota.ISS : TipoAliquota.ICMS),
+                    Tipo = (cupomFiscalItem.Tipo.Value == FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated.ProdutoTipo.Servico ? PAF_ECF.ImpressoraFiscal.Model.Enumerated.TipoAliquota.ISS : PAF_ECF.ImpressoraFiscal.Model.Enumerated.TipoAliquota.ICMS),
                     Valor = cupomFiscalItem.Aliquota.Value
                     
                 };

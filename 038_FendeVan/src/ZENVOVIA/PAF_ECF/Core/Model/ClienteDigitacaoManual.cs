@@ -1,4 +1,4 @@
-namespace FendeVan.SATIS.PAF_ECF.Core.Model
+namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Model
 {
     /// <summary>
     /// Consumidor digitado no cupom, sem cadastro.

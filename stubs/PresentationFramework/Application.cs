@@ -1,0 +1,11 @@
+// Stand-in for WPF's Application (PresentationFramework) under Mono, for the tests of WPF parts' classes: the current
+// application, whose main window (none) owns their messages.
+namespace System.Windows
+{
+    public class Application
+    {
+        public static Application Current { get; } = new Application();
+
+        public Window MainWindow { get; set; }
+    }
+}
