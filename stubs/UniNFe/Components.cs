@@ -55,6 +55,7 @@ namespace NFe.Components
             public const string PedSitNfse = "-ped-sitnfse.xml";
             public const string PedSitNfseRps = "-ped-sitnfserps.xml";
             public const string PedCanNfse = "-ped-cannfse.xml";
+            public const string PedLoteRps = "-ped-loterps.xml";
             public const string MDFe = "-mdfe.xml";
             public const string EnvLot = "-env-lot.xml";
             public const string PedRec = "-ped-rec.xml";
@@ -71,6 +72,7 @@ namespace NFe.Components
             public const string SitNfse = "-sitnfse.xml";
             public const string SitNfseRps = "-sitnfserps.xml";
             public const string CanNfse = "-cannfse.xml";
+            public const string LoteRps = "-loterps.xml";
             public const string ProRec_XML = "-pro-rec.xml";
             public const string Sta_XML = "-sta.xml";
             public const string Eve = "-eve.xml";

@@ -36,6 +36,7 @@ namespace NFe.Service
             { Propriedade.ExtEnvio.PedSitNfse, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.SitNfse, RetornoNFSe) },
             { Propriedade.ExtEnvio.PedSitNfseRps, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.SitNfseRps, RetornoNFSe) },
             { Propriedade.ExtEnvio.PedCanNfse, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.CanNfse, RetornoNFSe) },
+            { Propriedade.ExtEnvio.PedLoteRps, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.LoteRps, RetornoNFSe) },
         };
 
         public void ProcessaArquivo(int emp, string arquivo)

@@ -246,10 +246,10 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                 // The operation is treated as in-state only when the company's state abbreviation
                 // equals the issuer's state. Any difference, including a missing value on either
                 // side, makes it out-of-state.
-                IndicadorDestinoOperacaoNFe destino = IndicadorDestinoOperacaoNFe.ChamadoDentroDoEstado;
+                IndicadorDestinoOperacaoNFe destino = IndicadorDestinoOperacaoNFe.OperacaoInterna;
                 if (empresa.UF.Sigla != nota.UFEmitente)
                 {
-                    destino = IndicadorDestinoOperacaoNFe.ChamadoForaDoEstado;
+                    destino = IndicadorDestinoOperacaoNFe.OperacaoInterestadual;
                 }
                 
                 // The reference is the entry month as "yyyyMM", for example "202403". The same
@@ -576,7 +576,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                 ValorPIS = compra.Produtos.Sum(s => s.ValorPIS),
                 ValorFcpSt = compra.Produtos.Sum(s => s.ValorFcpST),
                 OrigemNFe = 1,
-                TipoFreteNf = nfeRecebida.TipoFrete != null ? nfeRecebida.TipoFrete.TipoFreteNF : TipoFreteNF.NaoDisponivel,
+                TipoFreteNf = nfeRecebida.TipoFrete != null ? nfeRecebida.TipoFrete.TipoFreteNF : TipoFreteNF.SemOcorrencia,
 
                 Placa = nfeRecebida.NFeOrigem.Transp != null ? nfeRecebida.NFeOrigem.Transp.veicTransp.placa : null,
                 PresoBruto = vol != null ? (double) vol.pesoB : 0,

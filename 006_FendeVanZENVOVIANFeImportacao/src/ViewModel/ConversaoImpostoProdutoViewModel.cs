@@ -631,6 +631,34 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
 
                 return null;
             }
+            set
+            {
+                // The description chosen in the list is stored as the possession code.
+                ParametroImportacaoNFe.CodigoPosseMercadoria = ((PosseMercadoria[])Enum.GetValues(typeof(PosseMercadoria)))
+                    .Where(w => w.Description() == value).Select(s => (int?)s).FirstOrDefault();
+                OnPropertyChanged("PosseMercadoria");
+            }
+        }
+
+        /// <summary>
+        /// The SPED item type of the products, shown by its description and stored as its two-digit
+        /// code ("00" resale goods ... "99" others).
+        /// </summary>
+        public string TipoItem
+        {
+            get
+            {
+                if (ParametroImportacaoNFe == null || string.IsNullOrEmpty(ParametroImportacaoNFe.TipoItemSpedFiscal))
+                    return null;
+
+                return ((TipoItemSpedFiscal)Convert.ToInt32(ParametroImportacaoNFe.TipoItemSpedFiscal)).Description();
+            }
+            set
+            {
+                ParametroImportacaoNFe.TipoItemSpedFiscal = ((TipoItemSpedFiscal[])Enum.GetValues(typeof(TipoItemSpedFiscal)))
+                    .Where(w => w.Description() == value).Select(s => ((int)s).ToString("00")).FirstOrDefault();
+                OnPropertyChanged("TipoItem");
+            }
         }
 
         public bool CsosnOrigemVisivel

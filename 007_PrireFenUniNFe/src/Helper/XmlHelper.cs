@@ -18,6 +18,11 @@ namespace PrireFen.UniNFe.Helper
             public static readonly string RetLoteRps = Propriedade.ExtRetorno.RetEnvLoteRps;
             public static readonly string ErrLoteRps = "-ret-loterps.err";
             public static readonly string PedSitLoteRps = Propriedade.ExtEnvio.PedSitLoteRps;
+            public static readonly string RetPedSitLoteRps = Propriedade.ExtRetorno.SitLoteRps;
+            public static readonly string ErrPedSitLoteRps = "-sitloterps.err";
+            public static readonly string PedLoteRps = Propriedade.ExtEnvio.PedLoteRps;
+            public static readonly string RetPedLoteRps = Propriedade.ExtRetorno.LoteRps;
+            public static readonly string ErrPedLoteRps = "-loterps.err";
             public static readonly string PedSitNfse = Propriedade.ExtEnvio.PedSitNfse;
             public static readonly string RetPedSitNfse = Propriedade.ExtRetorno.SitNfse;
             public static readonly string ErrPedSitNfse = "-sitnfse.err";

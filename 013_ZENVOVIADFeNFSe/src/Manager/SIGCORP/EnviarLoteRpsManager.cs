@@ -6,7 +6,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.SIGCORP
     /// Declares no members, so every AbstractManager step for this provider runs the base class
     /// behavior unchanged.
     /// </summary>
-    class EnviarLoteRpsManager : AbstractManager
+    abstract class EnviarLoteRpsManager : AbstractManager
     { 
     }
 }

@@ -498,6 +498,55 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.FINTEL
 
     [Serializable]
     [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    [XmlRoot(Namespace = "http://www.abrasf.org.br/nfse.xsd", IsNullable = false)]
+    public class ConsultarSituacaoLoteRpsEnvio
+    {
+        public tcIdentificacaoPrestador Prestador { get; set; } = new tcIdentificacaoPrestador();
+
+        public string Protocolo { get; set; }
+    }
+
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    [XmlRoot(Namespace = "http://www.abrasf.org.br/nfse.xsd", IsNullable = false)]
+    public class ConsultarSituacaoLoteRpsResposta
+    {
+        public string NumeroLote { get; set; }
+
+        public sbyte Situacao { get; set; }
+
+        public ListaMensagemRetorno ListaMensagemRetorno { get; set; }
+    }
+
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    [XmlRoot(Namespace = "http://www.abrasf.org.br/nfse.xsd", IsNullable = false)]
+    public class ConsultarLoteRpsEnvio
+    {
+        public tcIdentificacaoPrestador Prestador { get; set; } = new tcIdentificacaoPrestador();
+
+        public string Protocolo { get; set; }
+    }
+
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    [XmlRoot(Namespace = "http://www.abrasf.org.br/nfse.xsd", IsNullable = false)]
+    public class ConsultarLoteRpsResposta
+    {
+        public sbyte Situacao { get; set; }
+
+        [XmlElement("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
+        [XmlElement("ListaMensagemRetornoLote", typeof(ListaMensagemRetornoLote))]
+        [XmlElement("ListaNfse", typeof(ConsultarNfseFaixaRespostaListaNfse))]
+        public object Item { get; set; }
+    }
+
+    [Serializable]
+    [DesignerCategory("code")]
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcCompNfse
     {

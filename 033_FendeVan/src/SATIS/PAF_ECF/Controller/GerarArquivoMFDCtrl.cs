@@ -84,7 +84,7 @@ namespace FendeVan.SATIS.PAF_ECF.Controller
                         // The command object itself is passed, together with
                         // AposGerarEspelhoMFDArquivo as the callback.
                         return ProcessoManager.Executar("Emitindo Geração do Arquivo MFD por Data...",
-                                                        GerarArquivoMFDDataCommand, arquivoMFDData, AposGerarEspelhoMFDArquivo);
+                                                        GerarArquivoMFDDataCommand.Executar, arquivoMFDData, AposGerarEspelhoMFDArquivo);
 
                         #endregion
                     }
@@ -110,7 +110,7 @@ namespace FendeVan.SATIS.PAF_ECF.Controller
                         };
 
                         return ProcessoManager.Executar("Emitindo Geração do Arquivo MFD por COO...",
-                                                         GerarArquivoMFDCooCommand, arquivoMFDData, AposGerarEspelhoMFDArquivo);
+                                                         GerarArquivoMFDCooCommand.Executar, arquivoMFDData, AposGerarEspelhoMFDArquivo);
                         #endregion
                     }
                 }

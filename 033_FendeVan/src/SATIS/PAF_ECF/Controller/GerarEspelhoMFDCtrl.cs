@@ -77,7 +77,7 @@ namespace FendeVan.SATIS.PAF_ECF.Controller
                         };
 
                         return ProcessoManager.Executar("Emitindo Geração do Espelho MFD por Data...",
-                                                        GerarEspelhoMFDDataCommand, arquivoMFDData, AposGerarEspelhoMFDArquivo);
+                                                        GerarEspelhoMFDDataCommand.Executar, arquivoMFDData, AposGerarEspelhoMFDArquivo);
 
                         #endregion
                     }
@@ -98,7 +98,7 @@ namespace FendeVan.SATIS.PAF_ECF.Controller
                         // The date and COO runs share AposGerarEspelhoMFDArquivo as their
                         // callback.
                         return ProcessoManager.Executar("Emitindo Geração do Espelho MFD por COO...",
-                                                         GerarEspelhoMFDCooCommand, arquivoMFDCoo, AposGerarEspelhoMFDArquivo);
+                                                         GerarEspelhoMFDCooCommand.Executar, arquivoMFDCoo, AposGerarEspelhoMFDArquivo);
                         #endregion
                     }
                 }

@@ -116,7 +116,7 @@ namespace FendeVan.SATIS.PAF_ECF.Controller
             // settings. Both paths pass an object array holding the settings and the sale code.
             if (Entidades.ImpressoraFiscalConfigurada is NFCeImpVirtual)
             {
-                var confImpressao = new ConfiguracaoImpressaoNFCe(mostrarDuasVias: true);
+                var confImpressao = new ConfiguracaoImpressaoNFCe(true);
 
                 if (!confImpressao.Confirmado)
                     return false;

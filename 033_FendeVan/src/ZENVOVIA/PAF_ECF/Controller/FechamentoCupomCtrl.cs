@@ -593,8 +593,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
                 return ProcessoManager.Executar<object>(
                             "Fechando {0}...".ToFormat(ImpressorasUtil.Params.Titulo),
                             CupomFiscalManager.FecharCupom,
-                            pagamentos: pagamentos,
-                            result: AposFecharCupom
+                            pagamentos,
+                            AposFecharCupom
                         );
             }
             finally
@@ -1063,7 +1063,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
         {
             // Reuses the settings confirmed in ProcessarFechamentoCupom. AposImpressaoDAV is
             // handed over as the result callback, and it checks for errors and retries.
-            return ProcessoManager.Executar<object>("Imprimindo DAV...", ImpressaoDAVManager.Executar, configuracaoImpressao, result: AposImpressaoDAV);
+            return ProcessoManager.Executar<object>("Imprimindo DAV...", ImpressaoDAVManager.Executar, configuracaoImpressao, AposImpressaoDAV);
         }
 
         /// <summary>
@@ -1073,7 +1073,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
         private bool ImprimirNFCe()
         {
             /* Chama o processo que efetua a impressão da NFC-e */
-            return ProcessoManager.Executar<object>("Imprimindo NFCe...", NfceImpressaoManager.Executar, new object[] { configuracaoImpressaoNFCe, Entidades.CupomFiscalFechado.CodVendaNFCe }, result: AposImpressaoNFCe);
+            return ProcessoManager.Executar<object>("Imprimindo NFCe...", NfceImpressaoManager.Executar, new object[] { configuracaoImpressaoNFCe, Entidades.CupomFiscalFechado.CodVendaNFCe }, AposImpressaoNFCe);
         }
 
         /// <summary>

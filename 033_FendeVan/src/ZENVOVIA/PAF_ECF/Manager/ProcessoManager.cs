@@ -121,5 +121,19 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Manager
 
             return p.Executar();
         }
+
+        /// <summary>
+        /// Forms for a handler that takes and returns object (commands and managers) with a parameter of any type,
+        /// whose type T can't be inferred from the arguments.
+        /// </summary>
+        public Boolean Executar(String mensagem, Func<object, object> processHandler, object obj)
+        {
+            return Executar<object>(mensagem, processHandler.Invoke, obj);
+        }
+
+        public Boolean Executar(String mensagem, Func<object, object> processHandler, object obj, Action<object> resultHandler)
+        {
+            return Executar<object>(mensagem, processHandler.Invoke, obj, resultHandler.Invoke);
+        }
     }
 }

@@ -33,7 +33,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Inicializacao
         {
             AtualizadorBancoDados.VerificarAtualizacoes(configuracaoPAF);
 
-            var connectionString = "Server={0}; Port={1}; Database={2}; User={3}; Password={4}".ToFormat("127.0.0.1", configuracaoPAF.PortaPostgreSQL, PathInfo.DatabaseName, configuracaoPAF.UsuarioPostgreSQL, configuracaoPAF.SenhaPostgreSQL);
+            var connectionString = "Server={0}; Port={1}; Database={2}; User Id={3}; Password={4}".ToFormat("127.0.0.1", configuracaoPAF.PortaPostgreSQL, PathInfo.DatabaseName, configuracaoPAF.UsuarioPostgreSQL, configuracaoPAF.SenhaPostgreSQL);
 
             var defaultConfiguration = NHibernateConfigHelper.CreateDefaultConfiguration("SATIS.PAF-ECF.Model");
             defaultConfiguration.DataBaseIntegration(dbi =>

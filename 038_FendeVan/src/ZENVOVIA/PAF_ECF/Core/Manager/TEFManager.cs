@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
+using FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated;
 using FendeVan.ZENVOVIA.PAF_ECF.TEFs.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.TEFs.Model.Enumerated;
 using FendeVan.ZENVOVIA.PAF_ECF.TEFs.Service;
@@ -33,14 +34,17 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
             tef.ExecutarADM();
         }
 
-        public void ExecutarCRT(TEFEvents events, Rede rede, string numeroCupom, decimal valor)
+        /// <summary>
+        /// O tipo de TEF da forma de pagamento tem os mesmos valores da rede do TEF
+        /// </summary>
+        public void ExecutarCRT(TEFEvents events, TipoTEF rede, string numeroCupom, decimal valor)
         {
-            CriarTEF(events, rede).ExecutarCRT(numeroCupom, valor);
+            CriarTEF(events, (Rede)rede).ExecutarCRT(numeroCupom, valor);
         }
 
-        public void ExecutarCHQ(TEFEvents events, Rede rede, string numeroCupom, decimal valor)
+        public void ExecutarCHQ(TEFEvents events, TipoTEF rede, string numeroCupom, decimal valor)
         {
-            CriarTEF(events, rede).ExecutarCHQ(numeroCupom, valor);
+            CriarTEF(events, (Rede)rede).ExecutarCHQ(numeroCupom, valor);
         }
 
         private IEnumerable<TEF> TEFsInstalados(TEFEvents events)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service;
+using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated;
 using FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager;
 using Ninject;
@@ -9,8 +10,8 @@ using Ninject;
 namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Utility
 {
     /// <summary>
-    /// Regras que dependem do modo da impressora configurada: a impressora fiscal emite cupons, as virtuais
-    /// emitem DAV, pré-venda, nota série D, controle de mesa, conta de cliente, NF-e ou NFC-e.
+    /// Regras que dependem do modo da impressora: a impressora fiscal emite cupons, as virtuais emitem DAV,
+    /// pré-venda, nota série D, controle de mesa, conta de cliente, NF-e ou NFC-e.
     /// </summary>
     public class ImpressorasUtil
     {
@@ -22,33 +23,38 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Utility
 
         private static readonly Dictionary<Type, ParametrosImpressora> parametrosVirtuais = new Dictionary<Type, ParametrosImpressora>()
         {
-            { typeof(DAVImpVirtual), new ParametrosImpressora(CupomFiscalTipo.DAV, PermissaoPerfil.EmitirDAV, PermissaoPerfil.CancelarItemDAV) },
-            { typeof(PreVendaImpVirtual), new ParametrosImpressora(CupomFiscalTipo.PreVenda, PermissaoPerfil.EmitirPreVenda, PermissaoPerfil.CancelarItemPreVenda) },
-            { typeof(SerieDImpVirtual), new ParametrosImpressora(CupomFiscalTipo.SerieD, PermissaoPerfil.EmitirSerieD, PermissaoPerfil.CancelarItemSerieD) },
-            { typeof(ControleMesaImpVirtual), new ParametrosImpressora(CupomFiscalTipo.ControleMesa, PermissaoPerfil.RegistrarItemControleMesa, PermissaoPerfil.CancelarItemControleMesa) },
-            { typeof(ContaClienteImpVirtual), new ParametrosImpressora(CupomFiscalTipo.ContaCliente, PermissaoPerfil.RegistrarItemContaCliente, PermissaoPerfil.CancelarItemContaCliente) },
-            { typeof(NFeImpVirtual), new ParametrosImpressora(CupomFiscalTipo.NFe, PermissaoPerfil.EmitirCupomFiscal, PermissaoPerfil.CancelarItemCupomFiscal) },
-            { typeof(NFCeImpVirtual), new ParametrosImpressora(CupomFiscalTipo.NFCe, PermissaoPerfil.EmitirCupomFiscal, PermissaoPerfil.CancelarItemCupomFiscal) }
+            { typeof(DAVImpVirtual), new ParametrosImpressora("DAV", CupomFiscalTipo.DAV, PermissaoPerfil.EmitirDAV, PermissaoPerfil.CancelarItemDAV, c => c.NumeroDAV) },
+            { typeof(PreVendaImpVirtual), new ParametrosImpressora("Pré-Venda", CupomFiscalTipo.PreVenda, PermissaoPerfil.EmitirPreVenda, PermissaoPerfil.CancelarItemPreVenda, c => c.NumeroPreVenda) },
+            { typeof(SerieDImpVirtual), new ParametrosImpressora("Nota Série D", CupomFiscalTipo.SerieD, PermissaoPerfil.EmitirSerieD, PermissaoPerfil.CancelarItemSerieD, c => c.NumeroNFSerieD) },
+            { typeof(ControleMesaImpVirtual), new ParametrosImpressora("Controle de Mesa", CupomFiscalTipo.ControleMesa, PermissaoPerfil.RegistrarItemControleMesa, PermissaoPerfil.CancelarItemControleMesa, c => c.NumeroControleMesa) },
+            { typeof(ContaClienteImpVirtual), new ParametrosImpressora("Conta de Cliente", CupomFiscalTipo.ContaCliente, PermissaoPerfil.RegistrarItemContaCliente, PermissaoPerfil.CancelarItemContaCliente, c => c.NumeroContaCliente) },
+            { typeof(NFeImpVirtual), new ParametrosImpressora("NF-e", CupomFiscalTipo.NFe, PermissaoPerfil.EmitirCupomFiscal, PermissaoPerfil.CancelarItemCupomFiscal, c => c.COO) },
+            { typeof(NFCeImpVirtual), new ParametrosImpressora("NFC-e", CupomFiscalTipo.NFCe, PermissaoPerfil.EmitirCupomFiscal, PermissaoPerfil.CancelarItemCupomFiscal, c => c.COO) }
         };
 
         private static readonly ParametrosImpressora parametrosImpressoraFiscal =
-            new ParametrosImpressora(CupomFiscalTipo.Cupom, PermissaoPerfil.EmitirCupomFiscal, PermissaoPerfil.CancelarItemCupomFiscal);
+            new ParametrosImpressora("Cupom Fiscal", CupomFiscalTipo.Cupom, PermissaoPerfil.EmitirCupomFiscal, PermissaoPerfil.CancelarItemCupomFiscal, c => c.COO);
 
         /// <summary>
-        /// Parâmetros do modo da impressora configurada
+        /// Parâmetros do modo da impressora em uso
         /// </summary>
         public ParametrosImpressora Params
         {
-            get
+            get { return GetParams(Entidades.ImpressoraFiscal.GetType()); }
+        }
+
+        /// <summary>
+        /// Parâmetros do modo de um tipo de impressora
+        /// </summary>
+        public ParametrosImpressora GetParams(Type tipoImpressora)
+        {
+            ParametrosImpressora modo;
+            if (!parametrosVirtuais.TryGetValue(tipoImpressora, out modo))
+                modo = parametrosImpressoraFiscal;
+            return new ParametrosImpressora(modo.Titulo, modo.TipoDocumento, modo.PerfilAberturaCupom, modo.PerfilCancelarItemCupomFiscal, modo.numeroDocumento)
             {
-                ParametrosImpressora modo;
-                if (!parametrosVirtuais.TryGetValue(Entidades.ImpressoraFiscal.GetType(), out modo))
-                    modo = parametrosImpressoraFiscal;
-                return new ParametrosImpressora(modo.TipoDocumento, modo.PerfilAberturaCupom, modo.PerfilCancelarItemCupomFiscal)
-                {
-                    ImpressoraFiscal = Entidades.ImpressoraFiscal
-                };
-            }
+                Entidades = Entidades
+            };
         }
 
         /// <summary>
@@ -76,15 +82,20 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Utility
 
     public class ParametrosImpressora
     {
-        public ParametrosImpressora(CupomFiscalTipo tipoDocumento, PermissaoPerfil perfilAberturaCupom, PermissaoPerfil perfilCancelarItemCupomFiscal)
+        internal readonly Func<CupomFiscal, string> numeroDocumento;
+
+        public ParametrosImpressora(string titulo, CupomFiscalTipo tipoDocumento, PermissaoPerfil perfilAberturaCupom, PermissaoPerfil perfilCancelarItemCupomFiscal, Func<CupomFiscal, string> numeroDocumento)
         {
+            Titulo = titulo;
             TipoDocumento = tipoDocumento;
             PerfilAberturaCupom = perfilAberturaCupom;
             PerfilCancelarItemCupomFiscal = perfilCancelarItemCupomFiscal;
+            this.numeroDocumento = numeroDocumento;
         }
 
-        internal FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service.Interface.IImpressoraFiscal ImpressoraFiscal { get; set; }
+        internal Entidades Entidades { get; set; }
 
+        public string Titulo { get; private set; }
         public Situacao SituacaoInicial { get { return Situacao.Normal; } }
         public CupomFiscalTipo TipoDocumento { get; private set; }
         public PermissaoPerfil PerfilAberturaCupom { get; private set; }
@@ -95,7 +106,15 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Utility
         /// </summary>
         public int GerarNumeroUltimoItem()
         {
-            return ImpressoraFiscal.NumeroUltimoItemVendido();
+            return Entidades.ImpressoraFiscal.NumeroUltimoItemVendido();
+        }
+
+        /// <summary>
+        /// Número do documento aberto, no modo da impressora
+        /// </summary>
+        public string NumeroDocumento()
+        {
+            return Entidades.CupomFiscalAberto == null ? null : numeroDocumento(Entidades.CupomFiscalAberto);
         }
     }
 }

@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using FendeVan.ZENVOVIA.PAF_ECF.Config.Model.Enumerated;
+using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
+using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
+using FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated;
+using Xunit;
+
+namespace SATIS.PAF_ECF.Core.Tests
+{
+    /// <summary>
+    /// The sale through CupomFiscalManager, as the program's screens call it: AbrirCupom with
+    /// { cliente, número, tipo }, VenderItem with what was typed, FecharCupom with the payments.
+    /// </summary>
+    public class CupomFiscalTests
+    {
+        internal static IList<Exception> Vender(Ambiente a, params string[] digitacoes)
+        {
+            var erros = new List<Exception>();
+            a.CupomFiscalManager.ErrosProcessamentoItens += e => erros.AddRange(e);
+            foreach (var digitacao in digitacoes)
+                a.CupomFiscalManager.VenderItem(digitacao);
+            a.CupomFiscalManager.AguardarProcessamentoItensVender();
+            System.Threading.Thread.Sleep(300);
+            return erros;
+        }
+
+        internal static CupomFiscal Abrir(Ambiente a)
+        {
+            var manager = a.CupomFiscalManager;
+            return manager.AbrirCupom(new object[] { null, null, a.Get<FendeVan.ZENVOVIA.PAF_ECF.Core.Utility.ImpressorasUtil>().Params.TipoDocumento });
+        }
+
+        internal static PagamentoCupom Pagamento(Ambiente a, string descricao, decimal valor)
+        {
+            return new PagamentoCupom { FormaPagamento = a.CupomFiscalManager.FormasPagamento.Single(f => f.Descricao == descricao), ValorPagar = valor };
+        }
+
+        [Fact]
+        public void DAVAbertoVendidoEFechadoNaImpressoraVirtual()
+        {
+            using (var a = new Ambiente(ModeloImpressoraFiscal.DAVImpVirtual, "DAVIMPVIRTUAL"))
+            {
+                var aberto = Abrir(a);
+                Assert.Equal(CupomFiscalTipo.DAV, aberto.Tipo);
+                Assert.Equal("1", aberto.NumeroDAV);
+
+                Assert.Empty(Vender(a, "2*7891234567895"));
+                Assert.Equal(5.00m, a.CupomFiscalManager.ValorTotalCupomAberto());
+
+                var fechado = a.CupomFiscalManager.FecharCupom(new List<PagamentoCupom> { Pagamento(a, "Dinheiro", 5m) });
+                Assert.Null(a.Entidades.CupomFiscalAberto);
+                Assert.Equal(1L, Convert.ToInt64(a.LocalScalar("SELECT COUNT(*) FROM cupom_fiscal WHERE numero_dav = '1'")));
+            }
+        }
+    }
+}
