@@ -140,6 +140,15 @@ static void escrever(char *buffer, const char *valor)
     if (n < espaco) buffer[n] = '\0';
 }
 
+/* Campo de largura fixa (CNPJ, IE do proprietário): o valor e, no resto do buffer, espaços */
+static void escreverCampo(char *buffer, const char *valor)
+{
+    size_t espaco = strlen(buffer), n = strlen(valor);
+    if (n > espaco) n = espaco;
+    memcpy(buffer, valor, n);
+    memset(buffer + n, ' ', espaco - n);
+}
+
 static void escreverNumero(char *buffer, int64 valor, int largura)
 {
     char texto[32];
@@ -704,7 +713,7 @@ EXPORTA int Bematech_FI_CNPJMFD(char *cnpj)
 {
     carregar();
     status(0, 0, 0);
-    escrever(cnpj, e.cnpj);
+    escreverCampo(cnpj, e.cnpj);
     return gravar(1);
 }
 
@@ -712,7 +721,7 @@ EXPORTA int Bematech_FI_InscricaoEstadualMFD(char *ie)
 {
     carregar();
     status(0, 0, 0);
-    escrever(ie, e.ie);
+    escreverCampo(ie, e.ie);
     return gravar(1);
 }
 

@@ -198,24 +198,98 @@ namespace NFe.Service
 
         /// <summary>
         /// Answer of a municipal NFS-e service: XxxEnvio is answered by XxxResposta and PedidoXxx by
-        /// RetornoXxx, with the request's lot number, the receipt date and a protocol number.
+        /// RetornoXxx (PedidoConsultaXxx by RetornoConsulta). A batch gets the request's lot number, the
+        /// receipt date and a protocol number; a query of an RPS or an NFS-e gets the NFS-e, numbered by the
+        /// number asked for (the RPS's, the NFS-e's or, for a batch, its protocol); a cancellation gets its
+        /// confirmation. Bauru's service (namespace "urn") answers each request with its tcRetornoNota or
+        /// tcDadosNota.
         /// </summary>
         private static XElement RetornoNFSe(Empresa empresa, XElement requisicao)
         {
             XNamespace ns = requisicao.Name.Namespace;
             string raiz = requisicao.Name.LocalName;
+            string protocolo = Protocolo(empresa);
+            if (ns == "urn")
+                return RetornoNotaBauru(requisicao, protocolo);
             string nome = raiz.EndsWith("Envio") ? raiz.Substring(0, raiz.Length - "Envio".Length) + "Resposta"
+                : raiz.StartsWith("PedidoConsulta") ? "RetornoConsulta"
                 : raiz.StartsWith("Pedido") ? "Retorno" + raiz.Substring("Pedido".Length) : raiz + "Resposta";
-            // The PedidoXxx/RetornoXxx standards leave the children without namespace.
-            XNamespace filhos = nome.StartsWith("Retorno") ? XNamespace.None : ns;
             XElement retorno = new XElement(ns + nome);
             if (nome.StartsWith("Retorno"))
+            {
+                // The PedidoXxx/RetornoXxx standards leave the children without namespace.
                 retorno.Add(new XElement("Cabecalho", new XAttribute("Versao", (string)requisicao.Element("Cabecalho")?.Attribute("Versao") ?? "1"),
                     new XElement("Sucesso", "true")));
-            retorno.Add(Elemento(filhos, "NumeroLote", Valor(requisicao, "NumeroLote")),
-                Elemento(filhos, "DataRecebimento", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")),
-                Elemento(filhos, "Protocolo", Protocolo(empresa)));
+                foreach (XElement chaveRps in requisicao.Descendants("ChaveRPS"))
+                {
+                    XElement chaveNFe = new XElement("ChaveNFe", new XElement("InscricaoPrestador", (string)chaveRps.Element("InscricaoPrestador")),
+                        new XElement("NumeroNFe", (string)chaveRps.Element("NumeroRPS")), new XElement("CodigoVerificacao", protocolo.Substring(protocolo.Length - 8)));
+                    if (raiz == "PedidoEnvioLoteRPS")
+                        retorno.Add(new XElement("ChaveNFeRPS", chaveNFe, new XElement(chaveRps)));
+                    else if (nome == "RetornoConsulta")
+                        retorno.Add(new XElement("NFe", chaveNFe, new XElement("DataEmissaoNFe", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")),
+                            new XElement("NumeroLote", protocolo.Substring(protocolo.Length - 9)), new XElement(chaveRps), new XElement("StatusNFe", "N")));
+                }
+                return retorno;
+            }
+
+            // ABRASF 2.0x (and the standards on its schema) qualify every element; GINFES answers by its
+            // own namespaces and the ABRASF 1.00 layout, which its managers strip before reading.
+            bool abrasf2 = ns == "http://www.abrasf.org.br/nfse.xsd";
+            string numeroLote = Valor(requisicao, "NumeroLote");
+            if (raiz.StartsWith("EnviarLoteRps"))
+                retorno.Add(Elemento(ns, "NumeroLote", numeroLote), Elemento(ns, "DataRecebimento", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")),
+                    Elemento(ns, "Protocolo", protocolo));
+            if (raiz == "EnviarLoteRpsSincronoEnvio")
+                retorno.Add(new XElement(ns + "ListaNfse", CompNfse(ns, requisicao, Valor(requisicao, "Numero"), protocolo, abrasf2)));
+            else if (raiz == "ConsultarSituacaoLoteRpsEnvio")
+                // 4: batch processed with success.
+                retorno.Add(new XElement(ns + "NumeroLote", Valor(requisicao, "Protocolo")), new XElement(ns + "Situacao", "4"));
+            else if (raiz == "ConsultarNfseRpsEnvio")
+                retorno.Add(CompNfse(ns, requisicao, Valor(requisicao, "Numero"), protocolo, abrasf2));
+            else if (raiz == "ConsultarNfseEnvio" || raiz == "ConsultarNfseFaixaEnvio" || raiz == "ConsultarLoteRpsEnvio")
+                retorno.Add(new XElement(ns + "ListaNfse", CompNfse(ns, requisicao,
+                    Valor(requisicao, "NumeroNfse") ?? Valor(requisicao, "NumeroNfseInicial") ?? Valor(requisicao, "Protocolo"), protocolo, abrasf2)));
+            else if (raiz == "CancelarNfseEnvio")
+            {
+                XElement pedido = requisicao.Descendants().FirstOrDefault(d => d.Name.LocalName == "Pedido");
+                if (pedido == null)
+                    retorno.Add(new XElement(ns + "Sucesso", "true"), new XElement(ns + "DataHora", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")));
+                else if (abrasf2)
+                    retorno.Add(new XElement(ns + "RetCancelamento", new XElement(ns + "NfseCancelamento", new XElement(ns + "Confirmacao",
+                        new XElement(pedido), new XElement(ns + "DataHora", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss"))))));
+                else
+                    retorno.Add(new XElement(ns + "Cancelamento", new XElement(ns + "Confirmacao",
+                        new XElement(pedido), new XElement(ns + "DataHoraCancelamento", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")))));
+            }
             return retorno;
+        }
+
+        /// <summary>The issued NFS-e of the RPS the request identifies, with the number given and a verification code.</summary>
+        private static XElement CompNfse(XNamespace ns, XElement requisicao, string numero, string protocolo, bool abrasf2)
+        {
+            XElement identificacaoRps = requisicao.Descendants().FirstOrDefault(d => d.Name.LocalName == "IdentificacaoRps");
+            XElement infNfse = new XElement(ns + "InfNfse", new XElement(ns + "Numero", numero),
+                new XElement(ns + "CodigoVerificacao", protocolo.Substring(protocolo.Length - 8)),
+                new XElement(ns + "DataEmissao", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")));
+            if (identificacaoRps != null)
+                infNfse.Add(abrasf2
+                    ? new XElement(ns + "DeclaracaoPrestacaoServico", new XElement(ns + "InfDeclaracaoPrestacaoServico", new XElement(ns + "Rps", new XElement(identificacaoRps))))
+                    : new XElement(identificacaoRps));
+            return new XElement(ns + "CompNfse", new XElement(ns + "Nfse", infNfse));
+        }
+
+        /// <summary>Bauru: GerarNota and CancelarNota get a tcRetornoNota with their note, ConsultarNotaPrestador the note's data.</summary>
+        private static XElement RetornoNotaBauru(XElement requisicao, string protocolo)
+        {
+            XNamespace ns = requisicao.Name.Namespace;
+            string nota = Valor(requisicao, "nota") ?? Valor(requisicao, "num_rps") ?? protocolo.Substring(protocolo.Length - 9);
+            string autenticidade = protocolo.Substring(protocolo.Length - 8);
+            if (requisicao.Name.LocalName == "ConsultarNotaPrestador")
+                return new XElement(ns + "tcDadosNota", new XElement(ns + "nota", nota), new XElement(ns + "autenticidade", autenticidade),
+                    new XElement(ns + "dt_conversao", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")), new XElement(ns + "StatusNFe", "Ativa"));
+            return new XElement(ns + "tcRetornoNota", new XElement(ns + "Resultado", "1"), new XElement(ns + "Nota", nota),
+                new XElement(ns + "autenticidade", autenticidade));
         }
     }
 

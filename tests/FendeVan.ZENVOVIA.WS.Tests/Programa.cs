@@ -29,7 +29,7 @@ namespace FendeVan.ZENVOVIA.WS.Tests
             Registry.CurrentUser.CreateSubKey(@"SOFTWARE\FendeVan\Reg\WSResp").DeleteValue("Val", false);
             AppDomain.CurrentDomain.ProcessExit += (s, e) =>
             {
-                Console.WriteLine("Resposta=" + Registry.CurrentUser.OpenSubKey(@"SOFTWARE\FendeVan\Reg\WSResp").GetValue("Val"));
+                Console.WriteLine("Resposta=" + ((string)Registry.CurrentUser.OpenSubKey(@"SOFTWARE\FendeVan\Reg\WSResp").GetValue("Val") ?? "").Replace("\n", "|"));
                 Console.WriteLine("Mensagem=" + (System.Windows.MessageBox.UltimaMensagem ?? "").Replace("\n", "|"));
             };
 

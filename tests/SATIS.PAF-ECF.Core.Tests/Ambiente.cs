@@ -26,8 +26,8 @@ namespace SATIS.PAF_ECF.Core.Tests
     /// database/zenvovia-firebird.sql, the local PostgreSQL database that AtualizadorBancoDados creates,
     /// the printer that the configuration names (chosen by Activator as the program does), the scale of
     /// SATIS.PAF-ECF.Balanca.Config.xml. Every step of InicializacaoCore.Inicializar runs, in its
-    /// order, except two that can't here: ConfigurarEnvironmentPath (Windows PATH and System32) and
-    /// GerarArquivosAutenticacao, whose EAD signature needs the withheld private key.
+    /// order, except ConfigurarEnvironmentPath (Windows PATH and System32); GerarArquivosAutenticacao
+    /// writes its file and stops at the EAD signature, whose private key is withheld.
     /// </summary>
     public sealed class Ambiente : IDisposable
     {
@@ -52,6 +52,7 @@ namespace SATIS.PAF_ECF.Core.Tests
             CadastrarErp(numeroSerie);
 
             PathInfo = new PathInfo();
+            NpgsqlConnection.ClearAllPools();
             ExecutarPostgres("DROP DATABASE IF EXISTS \"" + PathInfo.DatabaseName + "\" WITH (FORCE)");
             foreach (var pasta in new[] { PathInfo.Config, PathInfo.Lib, PathInfo.Leiautes })
             {
@@ -65,6 +66,7 @@ namespace SATIS.PAF_ECF.Core.Tests
             new ConfiguracaoPAFRepository { PathInfo = PathInfo }.Save(new ConfiguracaoPAF
             {
                 ModeloImpressoraFiscal = modelo,
+                PortaComunicacao = PortaComunicacao.COM1,
                 Sincronizacao = Sincronizacao.ZENVOVIA,
                 PortaPostgreSQL = "5432",
                 UsuarioPostgreSQL = "postgres",
@@ -83,7 +85,7 @@ namespace SATIS.PAF_ECF.Core.Tests
                     SenhaBancoDados = TestDatabases.FirebirdPassword,
                     PastaCompartilhadaZenvovia = Path.GetTempPath()
                 }
-            }, null, numeroSerie);
+            }, 0m, numeroSerie);
             File.WriteAllText(PathInfo.Config + @"\SATIS.PAF-ECF.Balanca.Config.xml",
                 "<balanca><modelo>Toledo</modelo><porta-comunicacao>COM1</porta-comunicacao><paridade>0</paridade>" +
                 "<baud-rate>9600</baud-rate><data-bits>8</data-bits><stop-bits>1</stop-bits></balanca>");
@@ -103,6 +105,14 @@ namespace SATIS.PAF_ECF.Core.Tests
             var core = new InicializacaoCore();
             var kernel = (IKernel)Chamar(core, "CarregarModulos", new object[] { new NinjectModule[0] });
             kernel.Inject(core);
+            try
+            {
+                Chamar(core, "GerarArquivosAutenticacao");
+            }
+            catch (FormatException)
+            {
+                // The list of authenticated files is written; its EAD signature needs the withheld key.
+            }
             core.TEFManager.ValidarTEFAtivoInicializacao(new TEFEvents());
             var configuracaoPaf = (ConfiguracaoPAF)Chamar(core, "CarregarConfiguracaoSistema");
             Chamar(core, "Conectar", configuracaoPaf);

@@ -98,4 +98,48 @@ namespace ZENVOVIA.DFe.Tests
 
         public void Dispose() => execucao.Dispose();
     }
+
+    public class RecepcaoMDFeTests : IDisposable
+    {
+        private readonly Execucao execucao = new Execucao();
+
+        [Fact]
+        public void ReciboConsultadoGravaProtocoloESituacao()
+        {
+            execucao.InserirMDFe(3);
+            execucao.InstalarTransmissor();
+            Zenvovia.Tests.Shared.TestDatabases.Execute(execucao.Banco,
+                "INSERT INTO MDFE_RECEPCAO_RETORNO (ID, ID_MDFE, AMBIENTE, STATUS, MOTIVO, NUMERO_RECIBO, DATA_RECIBO, HORA_RECIBO, TEMPO_MEDIO_RESPOSTA) " +
+                "VALUES (120, 100, 2, '103', 'Arquivo recebido com sucesso', '311000000012345', '2024-12-10', '08:31:00', 1)");
+
+            var recepcao = execucao.Executar(3, "100", 2).Passo("Recepcão do MDFe - Nº 1");
+
+            Assert.Equal("Recibo: 104 - Lote processado" + Environment.NewLine + "100 - Autorizado o uso do MDF-e", recepcao.Element("retorno").Value);
+            Assert.Equal(4, execucao.Valor("SELECT SITUACAO FROM MDFE WHERE ID = 100"));
+            Assert.Equal(execucao.Retorno(Execucao.ChaveMDFe + "-pro-rec.xml").Valor("nProt"), execucao.Valor("SELECT NUMERO_PROTOCOLO FROM MDFE_PROCESSAMENTO_RETORNO WHERE ID_MDFE = 100"));
+            Assert.Equal("311000000012345", execucao.Valor("SELECT NUMERO_RECIBO_CONSULTADO FROM MDFE_PROCESSAMENTO_RETORNO WHERE ID_MDFE = 100"));
+        }
+
+        public void Dispose() => execucao.Dispose();
+    }
+
+    public class StatusServicoMDFeTests : IDisposable
+    {
+        private readonly Execucao execucao = new Execucao();
+
+        [Fact]
+        public void StatusDoServicoConsultadoSemTocarNosMDFes()
+        {
+            execucao.InserirMDFe(1);
+            execucao.InstalarTransmissor();
+
+            var processamento = execucao.Executar(3, "100", 0);
+
+            Assert.Equal("107 - Serviço em Operação", processamento.Passo("Consulta Status Servico").Element("retorno").Value);
+            Assert.DoesNotContain(processamento.Elements("processo"), p => ((string)p.Attribute("titulo")).StartsWith("Pesquisando MDF-es"));
+            Assert.Equal(1, execucao.Valor("SELECT SITUACAO FROM MDFE WHERE ID = 100"));
+        }
+
+        public void Dispose() => execucao.Dispose();
+    }
 }

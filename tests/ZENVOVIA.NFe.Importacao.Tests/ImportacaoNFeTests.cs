@@ -173,6 +173,12 @@ namespace ZENVOVIA.NFe.Importacao.Tests
             Assert.Equal(137.5, Convert.ToDouble(Valor("select VRCONTABIL from NFENTRADAS where NSEQCOMPRAS = " + compra)));
             Assert.Equal(15.0, Convert.ToDouble(Valor("select VRICMS from NFENTRADAS where NSEQCOMPRAS = " + compra)));
             Assert.Equal(12.5, Convert.ToDouble(Valor("select VRIPI from NFENTRADAS where NSEQCOMPRAS = " + compra)));
+            // The carrier, made from the transport group, with its volume and plate on the invoice.
+            var transportadora = Valor("select NSEQTRANSPORTADORAS from TRANSPORTADORAS where F_CNPJ = '44555666000177'");
+            Assert.Equal("TRANSPORTADORA BETA LTDA", Valor("select F_RSOCIAL from TRANSPORTADORAS where NSEQTRANSPORTADORAS = " + transportadora));
+            Assert.Equal(Convert.ToInt64(transportadora), Convert.ToInt64(Valor("select F_NSEQTRANSPORTADORAS from NFENTRADAS where NSEQCOMPRAS = " + compra)));
+            Assert.Equal("ABC1D23", Valor("select F_PLACA from NFENTRADAS where NSEQCOMPRAS = " + compra));
+            Assert.Equal(5.5, Convert.ToDouble(Valor("select F_VOLPESOBRUTO from NFENTRADAS where NSEQCOMPRAS = " + compra)));
             Assert.Equal(codigo, Valor("select CODPRODUTO from COMPRASPRODUTOS where NSEQCOMPRAS = " + compra));
             Assert.Equal(10.0, Convert.ToDouble(Valor("select QUANTIDADE from COMPRASPRODUTOS where NSEQCOMPRAS = " + compra)));
             Assert.Equal(125.0, Convert.ToDouble(Valor("select VRTOTAL from COMPRASPRODUTOS where NSEQCOMPRAS = " + compra)));

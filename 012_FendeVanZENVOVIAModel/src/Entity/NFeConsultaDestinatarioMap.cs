@@ -12,7 +12,7 @@ namespace FendeVan.ZENVOVIA.Model.Entity
         public NFeConsultaDestinatarioMap()
         {
             this.Table("NFE_CONSULTA_DESTINATARIO");
-            this.Id(x => x.Id, map => { map.Column("ID"); map.Generator(Generators.Sequence, g => g.Params(new { sequence_name = "G_SEQ_IDS" })); });
+            this.Id(x => x.Id, map => { map.Column("ID"); map.Generator(Generators.Sequence, g => g.Params(new { sequence = "G_SEQ_IDS" })); });
             // Empresa is stored only as the NEMPRESA foreign key.
             this.ManyToOne(x => x.Empresa, map => { map.Column("NEMPRESA"); });
             this.Property(x => x.Ambiente, map => { map.Column("AMBIENTE"); });

@@ -1,5 +1,6 @@
 using FendeVan.ZENVOVIA.Model.Entity;
 using System;
+using System.Linq;
 
 namespace ZENVOVIA.DFe.NFSe.Helper
 {
@@ -9,6 +10,15 @@ namespace ZENVOVIA.DFe.NFSe.Helper
     /// </summary>
     public static class RpsHelper
     {
+        /// <summary>
+        /// The protocol of the last batch sent for the sale: the reception keeps it in the CodigoNFse of its
+        /// "RPS Enviado" receipt.
+        /// </summary>
+        public static string GetProtocoloLote(Venda venda)
+        {
+            return venda.VendasNFSeRecibos.Where(w => w.Motivo == "RPS Enviado").Select(s => s.CodigoNFse).LastOrDefault();
+        }
+
         public static string GetDiscriminacaoServicoRPS(Venda venda)
         {
             string discriminacao = "";

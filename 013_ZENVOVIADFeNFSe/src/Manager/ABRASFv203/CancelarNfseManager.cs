@@ -149,7 +149,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv203
             return new VendaNFSeRecibo
             {
                 Serie = venda.VendaNF.Serie.Sigla,
-                Ambiente = (byte)venda.Ambiente,
+                Ambiente = venda.Ambiente.Value,
                 Data = venda.Data,
                 Referencia = venda.Referencia,
                 Venda = venda,

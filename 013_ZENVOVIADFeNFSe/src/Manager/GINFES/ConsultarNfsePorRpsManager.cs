@@ -10,12 +10,12 @@ using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Repository;
 using RetornoNFSe = ZENVOVIA.DFe.NFSe.Model.Serialize.GINFES.ConsultarNfseRpsResposta;
 using System.Text.RegularExpressions;
-using NFSe = ZENVOVIA.DFe.NFSe.Model.Serialize.GINFES.ConsultarNfseRpsEnvio;
 using FendeVan.ZENVOVIA.Model.Enumerated;
 using PrireFen.UniNFe.Model;
 
 namespace ZENVOVIA.DFe.NFSe.Manager.GINFES
 {
+    using NFSe = ZENVOVIA.DFe.NFSe.Model.Serialize.GINFES.ConsultarNfseRpsEnvio;
     public class ConsultarNfsePorRpsManager : AbstractManager
     {
         private Venda venda;

@@ -359,6 +359,8 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.ABRASF
 
         public tcIdentificacaoRps IdentificacaoRps { get; set; } = new tcIdentificacaoRps();
 
+        public DateTime DataEmissaoRps { get; set; }
+
         [XmlAttribute]
         public string Id { get; set; }
     }
@@ -378,7 +380,7 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.ABRASF
     {
         public tcPedidoCancelamento Pedido { get; set; } = new tcPedidoCancelamento();
 
-        public DateTime DataHora { get; set; }
+        public DateTime DataHoraCancelamento { get; set; }
 
         [XmlAttribute]
         public string Id { get; set; }

@@ -227,6 +227,9 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.ABRASFv200
 
         public string Uf { get; set; }
 
+        [XmlIgnore]
+        public bool UfSpecified { get; set; } = true;
+
         public string Cep { get; set; }
     }
 
@@ -380,8 +383,7 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.ABRASFv200
     [XmlType(AnonymousType = true, Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class EnviarLoteRpsSincronoRespostaListaNfse
     {
-        [XmlElement("CompNfse")]
-        public List<tcCompNfse> CompNfse { get; set; } = new List<tcCompNfse>();
+        public tcCompNfse CompNfse { get; set; }
 
         [XmlArrayItem("MensagemRetorno", IsNullable = false)]
         public List<tcMensagemRetorno> ListaMensagemAlertaRetorno { get; set; }
@@ -463,7 +465,7 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.ABRASFv200
 
         public ConsultarNfseFaixaEnvioFaixa Faixa { get; set; } = new ConsultarNfseFaixaEnvioFaixa();
 
-        public int Pagina { get; set; } = 1;
+        public string Pagina { get; set; }
     }
 
     [Serializable]

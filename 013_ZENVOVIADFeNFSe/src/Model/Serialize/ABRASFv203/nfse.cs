@@ -52,7 +52,8 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.ABRASFv203
 
         public int QuantidadeRps { get; set; }
 
-        public tcLoteRpsListaRps ListaRps { get; set; } = new tcLoteRpsListaRps();
+        [XmlArrayItem("Rps", IsNullable = false)]
+        public List<tcDeclaracaoPrestacaoServico> ListaRps { get; set; } = new List<tcDeclaracaoPrestacaoServico>();
 
         [XmlAttribute]
         public string Id { get; set; }
@@ -91,8 +92,7 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.ABRASFv203
     {
         public tcInfRps Rps { get; set; } = new tcInfRps();
 
-        [XmlElement(DataType = "date")]
-        public DateTime Competencia { get; set; }
+        public string Competencia { get; set; }
 
         public tcDadosServico Servico { get; set; } = new tcDadosServico();
 
@@ -124,8 +124,7 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.ABRASFv203
     {
         public tcIdentificacaoRps IdentificacaoRps { get; set; } = new tcIdentificacaoRps();
 
-        [XmlElement(DataType = "date")]
-        public DateTime DataEmissao { get; set; }
+        public string DataEmissao { get; set; }
 
         public int Status { get; set; }
 
@@ -226,6 +225,9 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.ABRASFv203
         public bool CodigoMunicipioSpecified { get; set; }
 
         public string Uf { get; set; }
+
+        [XmlIgnore]
+        public bool UfSpecified { get; set; } = true;
 
         public string Cep { get; set; }
     }
@@ -463,7 +465,7 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.ABRASFv203
 
         public ConsultarNfseFaixaEnvioFaixa Faixa { get; set; } = new ConsultarNfseFaixaEnvioFaixa();
 
-        public int Pagina { get; set; } = 1;
+        public string Pagina { get; set; }
     }
 
     [Serializable]
@@ -640,8 +642,7 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.ABRASFv203
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class tcRetCancelamento
     {
-        [XmlElement("NfseCancelamento")]
-        public List<tcCancelamentoNfse> NfseCancelamento { get; set; } = new List<tcCancelamentoNfse>();
+        public tcCancelamentoNfse NfseCancelamento { get; set; } = new tcCancelamentoNfse();
     }
 
     [Serializable]

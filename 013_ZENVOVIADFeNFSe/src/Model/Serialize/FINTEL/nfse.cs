@@ -91,8 +91,7 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.FINTEL
     {
         public tcInfRps Rps { get; set; } = new tcInfRps();
 
-        [XmlElement(DataType = "date")]
-        public DateTime Competencia { get; set; }
+        public string Competencia { get; set; }
 
         public tcDadosServico Servico { get; set; } = new tcDadosServico();
 
@@ -124,8 +123,7 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.FINTEL
     {
         public tcIdentificacaoRps IdentificacaoRps { get; set; } = new tcIdentificacaoRps();
 
-        [XmlElement(DataType = "date")]
-        public DateTime DataEmissao { get; set; }
+        public string DataEmissao { get; set; }
 
         public int Status { get; set; }
 
@@ -226,6 +224,9 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.FINTEL
         public bool CodigoMunicipioSpecified { get; set; }
 
         public string Uf { get; set; }
+
+        [XmlIgnore]
+        public bool UfSpecified { get; set; } = true;
 
         public string Cep { get; set; }
     }
@@ -380,8 +381,7 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.FINTEL
     [XmlType(AnonymousType = true, Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class EnviarLoteRpsSincronoRespostaListaNfse
     {
-        [XmlElement("CompNfse")]
-        public List<tcCompNfse> CompNfse { get; set; } = new List<tcCompNfse>();
+        public tcCompNfse CompNfse { get; set; }
 
         [XmlArrayItem("MensagemRetorno", IsNullable = false)]
         public List<tcMensagemRetorno> ListaMensagemAlertaRetorno { get; set; }
@@ -463,7 +463,7 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.FINTEL
 
         public ConsultarNfseFaixaEnvioFaixa Faixa { get; set; } = new ConsultarNfseFaixaEnvioFaixa();
 
-        public int Pagina { get; set; } = 1;
+        public string Pagina { get; set; }
     }
 
     [Serializable]

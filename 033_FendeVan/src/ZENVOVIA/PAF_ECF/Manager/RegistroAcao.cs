@@ -812,6 +812,16 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Manager
                 Tipo = AcaoTipo.CupomFiscalFechado.ToInt()
             });
 
+            // The fiscal memory file, beside the MFD file and in the same closed fiscal-coupon state.
+            acoes.Add(ARQUIVO_MF, new Acao()
+            {
+                Imagem = "Resources/Imagens/Texto-32.png",
+                Descricao = "Arq. MF - Arquivo da Memória Fiscal",
+                Operacao = GerarArquivoMFCtrl.Executar,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.CupomFiscalFechado.ToInt()
+            });
+
             // Same pattern as the MFD entries: there is no shortcut, and only the closed
             // fiscal-coupon group holds it, so a virtual printer or an NFC-e setup never lists it.
             acoes.Add(ARQUIVO_ATO_COTEPE, new Acao()
@@ -830,6 +840,72 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Manager
                 Imagem = "Resources/Imagens/Texto-32.png",
                 Descricao = "Registros do PAF-ECF",
                 Operacao = LeiauteRegistroPAFECFCtrl.Executar,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.MenuFiscal.ToInt()
+            });
+
+            // The fiscal menu items below, like Registros do PAF-ECF, carry only the MenuFiscal bit and are
+            // listed through AcoesMenuFiscal alone.
+            acoes.Add(IDENTIFICACAO_PAF_ECF, new Acao()
+            {
+                Imagem = "Resources/Imagens/PrinterText-32.png",
+                Descricao = "Identificação do PAF-ECF",
+                Operacao = IdentificacaoPAFECFCtrl.Executar,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.MenuFiscal.ToInt()
+            });
+
+            acoes.Add(PARAMETROS_CONFIGURACAO, new Acao()
+            {
+                Imagem = "Resources/Imagens/PrinterText-32.png",
+                Descricao = "Parâmetros de Configuração",
+                Operacao = ParametrosConfiguracaoCtrl.Executar,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.MenuFiscal.ToInt()
+            });
+
+            acoes.Add(VENDAS_PERIODO, new Acao()
+            {
+                Imagem = "Resources/Imagens/Texto-32.png",
+                Descricao = "Vendas do Período",
+                Operacao = LeiauteVendasPeriodoCtrl.Executar,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.MenuFiscal.ToInt()
+            });
+
+            acoes.Add(TABELA_INDICE_TECNICO_LEIAUTE, new Acao()
+            {
+                Imagem = "Resources/Imagens/Texto-32.png",
+                Descricao = "Tabela de Índice Técnico de Produção - Arquivo",
+                Operacao = LeiauteTabIndiceTecnicoProducaoCtrl.Executar,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.MenuFiscal.ToInt()
+            });
+
+            acoes.Add(MERCADORIAS_SERVICOS, new Acao()
+            {
+                Imagem = "Resources/Imagens/Texto-32.png",
+                Descricao = "Mercadorias e Serviços",
+                Operacao = LeiauteMercadoriasServicosCtrl.Executar,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.MenuFiscal.ToInt()
+            });
+
+            acoes.Add(DAV_EMITIDOS, new Acao()
+            {
+                Imagem = "Resources/Imagens/Texto-32.png",
+                Descricao = "DAV Emitidos",
+                Operacao = LeiauteDavEmitidosCtrl.Executar,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.MenuFiscal.ToInt()
+            });
+
+            // Opens the total/partial stock choice built by MenuEstoque.
+            acoes.Add(ARQ_ELET_ESTOQUE, new Acao()
+            {
+                Imagem = "Resources/Imagens/Texto-32.png",
+                Descricao = "Arquivo Eletrônico de Estoque",
+                Operacao = MenuEstoque,
                 CtrlPressionado = false,
                 Tipo = AcaoTipo.MenuFiscal.ToInt()
             });
@@ -1111,6 +1187,62 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Manager
                 Tipo = AcaoTipo.NFCeFechado.ToInt()
             });
 
+            // Table control and client account are opened from the list, with or without a number, in the
+            // three closed groups; the Alterar entries import one that is already open to go on with it.
+            acoes.Add(ABRIR_CONTROLE_MESA, new Acao()
+            {
+                Imagem = "Resources/Imagens/Execute-32.png",
+                Descricao = "Abrir Controle de Mesa",
+                Operacao = AberturaCupomCtrl.ExecutarControleMesa,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.CupomFiscalFechado.ToInt() | AcaoTipo.ImpVirtualFechado.ToInt() | AcaoTipo.NFCeFechado.ToInt()
+            });
+
+            acoes.Add(ABRIR_CONTROLE_MESA_SEMNRO, new Acao()
+            {
+                Imagem = "Resources/Imagens/Execute-32.png",
+                Descricao = "Abrir Controle de Mesa sem Número",
+                Operacao = AberturaCupomCtrl.ExecutarControleMesaSemNro,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.CupomFiscalFechado.ToInt() | AcaoTipo.ImpVirtualFechado.ToInt() | AcaoTipo.NFCeFechado.ToInt()
+            });
+
+            acoes.Add(ABRIR_CONTA_CLIENTE, new Acao()
+            {
+                Imagem = "Resources/Imagens/Execute-32.png",
+                Descricao = "Abrir Conta de Cliente",
+                Operacao = AberturaCupomCtrl.ExecutarContaCliente,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.CupomFiscalFechado.ToInt() | AcaoTipo.ImpVirtualFechado.ToInt() | AcaoTipo.NFCeFechado.ToInt()
+            });
+
+            acoes.Add(ABRIR_CONTA_CLIENTE_SEMNRO, new Acao()
+            {
+                Imagem = "Resources/Imagens/Execute-32.png",
+                Descricao = "Abrir Conta de Cliente sem Número",
+                Operacao = AberturaCupomCtrl.ExecutarContaClienteSemNro,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.CupomFiscalFechado.ToInt() | AcaoTipo.ImpVirtualFechado.ToInt() | AcaoTipo.NFCeFechado.ToInt()
+            });
+
+            acoes.Add(ALTERAR_CONTROLE_MESA, new Acao()
+            {
+                Imagem = "Resources/Imagens/Import-32.png",
+                Descricao = "Alterar Controle de Mesa",
+                Operacao = ConsultaCupomCtrl.ImportarControleMesa,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.CupomFiscalFechado.ToInt() | AcaoTipo.ImpVirtualFechado.ToInt() | AcaoTipo.NFCeFechado.ToInt()
+            });
+
+            acoes.Add(ALTERAR_CONTA_CLIENTE, new Acao()
+            {
+                Imagem = "Resources/Imagens/Import-32.png",
+                Descricao = "Alterar Conta de Cliente",
+                Operacao = ConsultaCupomCtrl.ImportarContaCliente,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.CupomFiscalFechado.ToInt() | AcaoTipo.ImpVirtualFechado.ToInt() | AcaoTipo.NFCeFechado.ToInt()
+            });
+
             // F5 sells an item found by product search. Tipo ORs every state this class uses
             // except MenuFiscal, so every closed and open group built by FiltrarAcoes holds it.
             acoes.Add(CONSULTAR_PRODUTO_VENDER, new Acao()
@@ -1303,9 +1435,47 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Manager
                 Tipo = AcaoTipo.NFCeAberta.ToInt()
             });
 
+            // Closing of the table control, client account and NF-e, each in its own open group, through the
+            // shared closing methods.
+            acoes.Add(FECHAR_CONTROLE_MESA, new Acao()
+            {
+                Imagem = "Resources/Imagens/Carteira-32.png",
+                Descricao = "Fechar Controle de Mesa",
+                Operacao = FechamentoCupomCtrl.Executar,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.ControleMesaAberto.ToInt()
+            });
+
+            acoes.Add(FECHAR_CONTA_CLIENTE, new Acao()
+            {
+                Imagem = "Resources/Imagens/Carteira-32.png",
+                Descricao = "Fechar Conta de Cliente",
+                Operacao = FechamentoCupomCtrl.Executar,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.ContaClienteAberto.ToInt()
+            });
+
+            acoes.Add(FECHAR_NFE, new Acao()
+            {
+                Imagem = "Resources/Imagens/Carteira-32.png",
+                Descricao = "Fechar NF-e",
+                Operacao = FechamentoCupomCtrl.Executar,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.NFeAberto.ToInt()
+            });
+
+            acoes.Add(FECHAR_NFE_DESC_ACRESC, new Acao()
+            {
+                Imagem = "Resources/Imagens/Carteira-32.png",
+                Descricao = "Fechar NF-e com Desconto ou Acréscimo",
+                Operacao = FechamentoCupomCtrl.ExecutarDescAcres,
+                CtrlPressionado = true,
+                Tipo = AcaoTipo.NFeAberto.ToInt()
+            });
+
             // F11 cancels an item. Tipo lists every open state except NFeAberto, so the NF-e group
-            // gets only F4 and F5 from this registry. The table-control and client-account groups
-            // get F4, F5 and this entry.
+            // has no item cancelling. The table-control and client-account groups get F4, F5 and
+            // this entry.
             acoes.Add(CANCELAR_ITEM_CUPOM, new Acao()
             {
                 Imagem = "Resources/Imagens/Undo-32.png",
@@ -1352,6 +1522,16 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Manager
                 CtrlPressionado = true,
                 Tecla = Key.F10,
                 Tipo = AcaoTipo.NFCeAberta.ToInt()
+            });
+
+            // Cancels an open NF-e through the same CancelamentoCupomCtrl.Executar.
+            acoes.Add(CANCELAR_NFE, new Acao()
+            {
+                Imagem = "Resources/Imagens/Undo-32.png",
+                Descricao = "Cancelar NF-e",
+                Operacao = CancelamentoCupomCtrl.Executar,
+                CtrlPressionado = false,
+                Tipo = AcaoTipo.NFeAberto.ToInt()
             });
 
             // Ctrl+R prints a receipt, in the closed fiscal-coupon state only.
@@ -1587,8 +1767,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Manager
         /// </summary>
         public Acao[] AcoesMenuFiscal
         {
-            // The fiscal-menu group holds Leitura X, the fiscal memory reading and Registros do
-            // PAF-ECF. These are the only registered entries with the MenuFiscal bit.
+            // The fiscal-menu group holds the registered entries with the MenuFiscal bit: Leitura X,
+            // the fiscal memory reading, Registros do PAF-ECF and the fiscal files and reports.
             get { return FiltrarAcoes(ref acoesMenuFiscal, AcaoTipo.MenuFiscal); }
         }
 
@@ -1636,13 +1816,11 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Manager
                 if (Entidades.ImpressoraFiscal is Service.PreVendaImpVirtual) return FiltrarAcoes(ref acoesPreVendaAberto, AcaoTipo.PreVendaAberto);
                 // Série D: the F9 pair closes, and F4, F5 and F11 handle items.
                 if (Entidades.ImpressoraFiscal is Service.SerieDImpVirtual) return FiltrarAcoes(ref acoesNFSerieDAberto, AcaoTipo.NFSerieDAberto);
-                // Table control: only F4, F5 and F11 carry this bit, so this registry supplies no
-                // closing entry for it.
+                // Table control: F4, F5 and F11, plus its closing entry from the list.
                 if (Entidades.ImpressoraFiscal is Service.ControleMesaImpVirtual) return FiltrarAcoes(ref acoesControleMesa, AcaoTipo.ControleMesaAberto);
-                // Client account: the same three entries as table control and no closing entry.
+                // Client account: the same three entries as table control and its closing entry.
                 if (Entidades.ImpressoraFiscal is Service.ContaClienteImpVirtual) return FiltrarAcoes(ref acoesContaCliente, AcaoTipo.ContaClienteAberto);
-                // NF-e: only F4 and F5 carry NFeAberto, so the group holds just the two selling
-                // shortcuts.
+                // NF-e: F4 and F5, plus the closing and cancelling entries from the list.
                 if (Entidades.ImpressoraFiscal is Service.NFeImpVirtual) return FiltrarAcoes(ref acoesNFeAberto, AcaoTipo.NFeAberto);
                 // NFC-e virtual printer: F6 and Ctrl+F6 close, Ctrl+F10 cancels, and F4, F5 and
                 // F11 handle items.

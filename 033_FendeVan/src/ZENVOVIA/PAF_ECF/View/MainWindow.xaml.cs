@@ -149,7 +149,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.View
             tefEvents.ExibirErro += (s, e) => Message.Show(e.Mensagem, MessageBoxImage.Error);
             tefEvents.FinalizarImpressao += (s, e) => finalizarRelatorios = true;
 
-            IKernel kernel = new InicializacaoCore().Inicializar(new PrincipalModule(), tefEvents);
+            IKernel kernel = new InicializacaoCore().Inicializar(new Ninject.Modules.NinjectModule[] { new PrincipalModule() }, tefEvents);
             kernel.Inject(this);
             ApplicationCtrl.Tela = this;
             

@@ -57,6 +57,8 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.GINFES.ConsultarNfseResposta
         public string CodigoVerificacao { get; set; }
 
         public DateTime DataEmissao { get; set; }
+
+        public DateTime DataEmissaoRps { get; set; }
     }
 
     [Serializable]
@@ -73,6 +75,16 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.GINFES.ConsultarNfseResposta
     public class tcConfirmacaoCancelamento
     {
         public tcPedidoCancelamento Pedido { get; set; } = new tcPedidoCancelamento();
+
+        public tcInfConfirmacaoCancelamento InfConfirmacaoCancelamento { get; set; } = new tcInfConfirmacaoCancelamento();
+    }
+
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "")]
+    public class tcInfConfirmacaoCancelamento
+    {
+        public bool Sucesso { get; set; }
 
         public DateTime DataHora { get; set; }
     }

@@ -22,6 +22,16 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.GINFES.ConsultarNfseRpsResposta
     {
         public tcPedidoCancelamento Pedido { get; set; } = new tcPedidoCancelamento();
 
+        public tcInfConfirmacaoCancelamento InfConfirmacaoCancelamento { get; set; } = new tcInfConfirmacaoCancelamento();
+    }
+
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "")]
+    public class tcInfConfirmacaoCancelamento
+    {
+        public bool Sucesso { get; set; }
+
         public DateTime DataHora { get; set; }
     }
 

@@ -9,7 +9,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Model
     {
         public long?[] CodigosVendaNFCe { get; set; }
         public string Processo { get; set; }
-        public CupomFiscalTipo TipoDocumento { get; set; }
+        public CupomFiscalTipo? TipoDocumento { get; set; }
         public string Justificativa { get; set; }
         public string InutilizacaoMesAno { get; set; }
         public string InutilizacaoInicial { get; set; }

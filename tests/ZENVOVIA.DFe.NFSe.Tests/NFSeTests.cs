@@ -1,0 +1,183 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using FendeVan.Lib.NHibernate.Helper;
+using FendeVan.Lib.NHibernate.Manager;
+using FendeVan.ZENVOVIA.Model.Entity;
+using FendeVan.ZENVOVIA.Model.Enumerated;
+using FendeVan.ZENVOVIA.Model.Utility;
+using NHibernate.Cfg;
+using NHibernate.Dialect;
+using NHibernate.Driver;
+using Xunit;
+using Zenvovia.Tests.Shared;
+
+namespace ZENVOVIA.DFe.NFSe.Tests
+{
+    /// <summary>
+    /// NFS-e of one sale (application 2) for each municipal standard, run as the ERP starts ZENVOVIA.DFe: the
+    /// RPS batch is sent (process 0), the NFS-e queried (3 by RPS, 4 by number for Bauru, which has no query by
+    /// RPS) and cancelled (6). A scratch folder holds a copy of the program (app/), the ERP's ini, the company's
+    /// A1 certificate and a database made from the schema with the company (São Paulo), its client, the service
+    /// and the sale.
+    /// </summary>
+    public sealed class NFSeTests : IDisposable
+    {
+        private const string CNPJ = "12345678000190";
+        private readonly string pasta = Path.Combine(Path.GetTempPath(), "zenvovia-nfse-" + Guid.NewGuid().ToString("N"));
+        private readonly string aplicacao;
+        private readonly string banco = TestDatabases.CreateFirebird("nfse");
+        private long idVenda;
+
+        public NFSeTests()
+        {
+            aplicacao = Path.Combine(pasta, "app");
+            Directory.CreateDirectory(aplicacao);
+            Openssl("req -x509 -newkey rsa:2048 -nodes -days 365 -subj \"/CN=SERVICOS TESTE LTDA:" + CNPJ + "\" -keyout chave.pem -out certificado.pem");
+            Openssl("pkcs12 -export -in certificado.pem -inkey chave.pem -out certificado-a1.pfx -passout pass:senha -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1");
+            foreach (var arquivo in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory).Where(a => a.EndsWith(".dll") || a.EndsWith(".exe")))
+                File.Copy(arquivo, Path.Combine(aplicacao, Path.GetFileName(arquivo)));
+            File.WriteAllText(Path.Combine(pasta, "zenvovia.ini"), "Database=localhost/3050:" + banco + "\nUser_Name=SYSDBA\nPassword=masterkey\n");
+
+            TestDatabases.Execute(banco,
+                "INSERT INTO UFS (UF, NOME, CODIGO_IBGE) VALUES ('SP', 'São Paulo', '35')",
+                "INSERT INTO CIDADES (CODCIDADE, CIDADE, UF, CODIGO_IBGE, ATIVO) VALUES ('1', 'São Paulo', 'SP', '3550308', 'T')",
+                "INSERT INTO EMPRESAS (NEMPRESA, F_RSOCIAL, F_CNPJ, F_IE, F_INSCMUNICIPAL, F_ENDERECO, F_NUMERO, F_BAIRRO, F_CEP, F_CODCIDADE, F_TEL1, F_EMAIL, TIPO_ENFOQUE, TIPODESCNFPROD, ALIQUOTAISS, SIMPLESNACIONAL, INCENTIVADORCULTURAL) " +
+                "VALUES ('001', 'SERVICOS TESTE LTDA', '" + CNPJ + "', '111222333444', '12345678', 'RUA DOS TESTES', '100', 'CENTRO', '01001000', '1', '1133334444', 'nfse@teste.com.br', 0, 0, 2, 'F', 'F')",
+                "INSERT INTO CONFIGNFE (ID, NEMPRESA, AMBIENTE, TIPOCERTIFICADO, ARQUIVO_ASSDIG_PFX, SENHA_ASSDIG, CONTINGENCIA, CONTINGENCIA_NFCE, APENAS_GERAR_XML, GERAR_SEM_ASSINATURA_DIG, " +
+                "ENVIAR_EMAIL, OBTERCERTIFICADOREPOSITORIOWIN, EMITE_NFE, EMITE_NFSE, ENVIARPDF_EMAIL, VALIDADECERTIFICADO, SENHA_INSCR_MUNICIPAL) " +
+                "VALUES (1, '001', 2, 'A1', '" + Path.Combine(pasta, "certificado-a1.pfx") + "', 'senha', 1, 1, 'F', 'F', 'F', 'F', 'F', 'T', 'F', '2030-01-01', 'senhaim')",
+                "INSERT INTO SERIES (SERIE, DESCRICAO, NSEQESPECIES) VALUES ('A', 'Serie A', 99)");
+            InserirVenda();
+        }
+
+        /// <summary>Sale 123 of a consulting service (R$ 1000, ISS 2%) to a client of São Paulo, written through the model.</summary>
+        private void InserirVenda()
+        {
+            string connectionString = TestDatabases.FirebirdConnectionString(banco);
+            var configuration = NHibernateConfigHelper.CreateDefaultConfiguration("ZENVOVIA.DFe.NFSe.Tests", false);
+            configuration.DataBaseIntegration(dbi =>
+            {
+                dbi.Dialect<FirebirdDialect>();
+                dbi.Driver<FirebirdClientDriver>();
+                dbi.ConnectionString = connectionString;
+            });
+            var sessionManager = new SessionManager("NFSE_TESTES");
+            sessionManager.InitializeContext(connectionString, configuration, ModelUtil.EntityMappedTypes(), false, true);
+            using (var sessao = sessionManager.SessionFactory.OpenSession())
+            using (var transacao = sessao.BeginTransaction())
+            {
+                var empresa = sessao.Get<Empresa>("001");
+                var cidade = sessao.Get<Cidade>("1");
+                var cliente = new FornecedorCliente
+                {
+                    RazaoSocial = "CLIENTE TESTE LTDA", CNPJ = "98765432000110", IE = "555666777888", IM = "87654321", Endereco = "AVENIDA PAULISTA",
+                    Numero = "1000", Bairro = "BELA VISTA", CEP = "01310100", Cidade = cidade, Telefone = "1155556666", Email = "cliente@teste.com.br"
+                };
+                sessao.Save(cliente);
+                var tributacao = new TributacaoServico { Codigo = "02919", CodigoListaServico = "17.01" };
+                sessao.Save(tributacao);
+                var servico = new Servico { Empresa = empresa, Codigo = "1", Descricao = "CONSULTORIA", TributacaoServico = tributacao, ValorServico = 1000, ValorAliquotaISS = 2 };
+                sessao.Save(servico);
+                var data = new DateTime(2024, 12, 10);
+                var venda = new Venda
+                {
+                    Empresa = empresa, Cliente = cliente, Referencia = "202412", Data = data, CodigoVenda = 123, Ambiente = TipoAmbienteDFE.Homologacao,
+                    Servicos = new List<VendaServico>(), ObservacoesPadroes = new List<VendaObservacaoPadrao>(), VendasNFSeRecibos = new List<VendaNFSeRecibo>()
+                };
+                venda.VendaNF = new VendaNF
+                {
+                    Venda = venda, Empresa = empresa, Serie = sessao.Get<Serie>("A"), DataImpressao = data, HoraEmissao = data, NaturezaServico = NaturezaServico.TributacaoNoMunicipio,
+                    TipoNotaServico = TipoNotaServico.RPS, ValorTotal = 1000, ValorTotalServicos = 1000, ValorBaseISSServicos = 1000, ValorISSServicos = 20
+                };
+                venda.Servicos.Add(new VendaServico
+                {
+                    Empresa = empresa, Venda = venda, Servico = servico, TributacaoServico = tributacao, Quantidade = 1, ValorUnitario = 1000, ValorTotal = 1000,
+                    AliquotaISS = 2, ValorBaseISS = 1000, ValorISS = 20, CodigoIBGECidadeServPrestado = "3550308"
+                });
+                sessao.Save(venda);
+                transacao.Commit();
+                idVenda = venda.Id.Value;
+            }
+            sessionManager.SessionFactory.Dispose();
+        }
+
+        private void Openssl(string argumentos)
+        {
+            var info = new ProcessStartInfo("openssl", argumentos) { WorkingDirectory = pasta, UseShellExecute = false, RedirectStandardError = true };
+            using (var processo = Process.Start(info))
+            {
+                string saida = processo.StandardError.ReadToEnd();
+                processo.WaitForExit();
+                Assert.True(processo.ExitCode == 0, saida);
+            }
+        }
+
+        /// <summary>Runs the program as the ERP starts it: application 2 (NFS-e), the standard, ini, company, the sale, the process.</summary>
+        private XElement Executar(int padrao, int processo)
+        {
+            var info = new ProcessStartInfo("mono", "\"" + Path.Combine(aplicacao, "ZENVOVIA.DFe.NFSe.Tests.exe") + "\" 2 " + padrao + " \"" + Path.Combine(pasta, "zenvovia.ini") + "\" 001 " + idVenda + " " + processo)
+            {
+                WorkingDirectory = aplicacao,
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            };
+            info.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (var programa = Process.Start(info))
+            {
+                var erros = programa.StandardError.ReadToEndAsync();
+                string saida = programa.StandardOutput.ReadToEnd();
+                programa.WaitForExit();
+                Assert.True(programa.ExitCode == 0, saida + erros.Result);
+                return XElement.Parse(saida.Substring(saida.IndexOf("<processamento")));
+            }
+        }
+
+        /// <summary>The request the manager wrote (signed when it signs), as kept in the Envio\Temp folder.</summary>
+        private XElement Requisicao(string final)
+        {
+            var arquivo = Directory.GetFiles(Path.Combine(pasta, CNPJ), "*" + final, SearchOption.AllDirectories).Single(a => a.Contains("Temp"));
+            return XElement.Load(arquivo);
+        }
+
+        private object Valor(string sql) => TestDatabases.Scalar(banco, sql);
+
+        private static string Texto(XElement elemento, string nome) => elemento.Descendants().First(d => d.Name.LocalName == nome).Value;
+
+        public static IEnumerable<object[]> Padroes => new[]
+        {
+            new object[] { 0, "ABRASF", 3 }, new object[] { 1, "Paulistana", 3 }, new object[] { 2, "GINFES", 3 }, new object[] { 3, "ISSONLINE4R", 3 },
+            new object[] { 4, "BAURU_SP", 4 }, new object[] { 5, "FINTEL", 3 }, new object[] { 6, "ABRASFv203", 3 }, new object[] { 7, "WEBISS", 3 }
+        };
+
+        [Theory]
+        [MemberData(nameof(Padroes))]
+        public void RpsEnviadoConsultadoECancelado(int padrao, string nome, int consulta)
+        {
+            var envio = Executar(padrao, 0);
+            var passo = envio.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
+            Assert.True(passo.Element("erros").Value == "", nome + ": " + envio);
+            var lote = Requisicao("-env-loterps.xml");
+            Assert.Contains("123", lote.Descendants().Where(d => d.Name.LocalName == "Numero" || d.Name.LocalName == "NumeroRPS" || d.Name.LocalName == "num_rps").Select(d => d.Value));
+
+            var consultaNfse = Executar(padrao, consulta);
+            passo = consultaNfse.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
+            Assert.True(passo.Element("erros").Value == "", nome + ": " + consultaNfse);
+            Assert.Equal(0, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda)));
+            string numeroNota = (string)Valor("SELECT NF FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda);
+            Assert.False(string.IsNullOrEmpty(numeroNota), nome);
+
+            var cancelamento = Executar(padrao, 6);
+            passo = cancelamento.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
+            Assert.True(passo.Element("erros").Value == "", nome + ": " + cancelamento);
+            Assert.Contains(numeroNota.TrimStart('0'), Requisicao("-ped-cannfse.xml").Descendants().Select(d => d.Value.TrimStart('0')));
+            Assert.Equal(4, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda)));
+        }
+
+        public void Dispose() => Directory.Delete(pasta, true);
+    }
+}
