@@ -140,7 +140,7 @@ static void escrever(char *buffer, const char *valor)
     if (n < espaco) buffer[n] = '\0';
 }
 
-/* Campo de largura fixa (CNPJ, IE do proprietário): o valor e, no resto do buffer, espaços */
+/* Campo de largura fixa (CNPJ e IE do proprietário; marca, modelo e tipo): o valor e, no resto do buffer, espaços */
 static void escreverCampo(char *buffer, const char *valor)
 {
     size_t espaco = strlen(buffer), n = strlen(valor);
@@ -824,9 +824,9 @@ EXPORTA int Bematech_FI_DataHoraUltimoDocumentoMFD(char *dataHora)
 
 EXPORTA int Bematech_FI_MarcaModeloTipoImpressoraMFD(char *marca, char *modelo, char *tipo)
 {
-    escrever(marca, "BEMATECH");
-    escrever(modelo, "MP-4000 TH FI");
-    escrever(tipo, "ECF-IF");
+    escreverCampo(marca, "BEMATECH");
+    escreverCampo(modelo, "MP-4000 TH FI");
+    escreverCampo(tipo, "ECF-IF");
     return 1;
 }
 

@@ -7,5 +7,8 @@ namespace System.Windows
         public static Application Current { get; } = new Application();
 
         public Window MainWindow { get; set; }
+
+        /// <summary>The open windows: none under the tests.</summary>
+        public WindowCollection Windows { get; } = new WindowCollection();
     }
 }

@@ -36,6 +36,12 @@ namespace System.Windows
             return MessageBoxResult.OK;
         }
 
+        public static MessageBoxResult Show(string messageBoxText, string caption, MessageBoxButton button, MessageBoxImage icon, MessageBoxResult defaultResult)
+        {
+            UltimaMensagem = messageBoxText;
+            return MessageBoxResult.OK;
+        }
+
         public static MessageBoxResult Show(Window owner, string messageBoxText, string caption, MessageBoxButton button, MessageBoxImage icon)
         {
             UltimaMensagem = messageBoxText;

@@ -4,5 +4,6 @@ namespace System.Windows
 {
     public class Window
     {
+        public bool IsActive { get; set; }
     }
 }

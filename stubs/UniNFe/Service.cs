@@ -279,16 +279,19 @@ namespace NFe.Service
             return new XElement(ns + "CompNfse", new XElement(ns + "Nfse", infNfse));
         }
 
-        /// <summary>Bauru: GerarNota and CancelarNota get a tcRetornoNota with their note, ConsultarNotaPrestador the note's data.</summary>
+        /// <summary>
+        /// Bauru: GerarNota and CancelarNota get a tcRetornoNota with their note, ConsultarNotaPrestador the note's data
+        /// (a root without namespace around elements of the request's).
+        /// </summary>
         private static XElement RetornoNotaBauru(XElement requisicao, string protocolo)
         {
             XNamespace ns = requisicao.Name.Namespace;
             string nota = Valor(requisicao, "nota") ?? Valor(requisicao, "num_rps") ?? protocolo.Substring(protocolo.Length - 9);
             string autenticidade = protocolo.Substring(protocolo.Length - 8);
             if (requisicao.Name.LocalName == "ConsultarNotaPrestador")
-                return new XElement(ns + "tcDadosNota", new XElement(ns + "nota", nota), new XElement(ns + "autenticidade", autenticidade),
+                return new XElement("tcDadosNota", new XElement(ns + "nota", nota), new XElement(ns + "autenticidade", autenticidade),
                     new XElement(ns + "dt_conversao", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")), new XElement(ns + "StatusNFe", "Ativa"));
-            return new XElement(ns + "tcRetornoNota", new XElement(ns + "Resultado", "1"), new XElement(ns + "Nota", nota),
+            return new XElement("tcRetornoNota", new XElement(ns + "Resultado", "1"), new XElement(ns + "Nota", nota),
                 new XElement(ns + "autenticidade", autenticidade));
         }
     }

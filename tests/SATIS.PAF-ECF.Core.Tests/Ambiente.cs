@@ -59,8 +59,8 @@ namespace SATIS.PAF_ECF.Core.Tests
                 if (Directory.Exists(pasta)) Directory.Delete(pasta, true);
                 Directory.CreateDirectory(pasta);
             }
-            // Here the program's "{App}\Config\..." names are plain file names beside the App folder.
-            foreach (var arquivo in Directory.GetFiles(Path.GetDirectoryName(PathInfo.Config + "x")).Where(a => a.StartsWith(PathInfo.Config)))
+            // Here the program's "{App}\Config\...", "{App}\Leiautes\..." names are plain file names beside the App folder.
+            foreach (var arquivo in Directory.GetFiles(Path.GetDirectoryName(PathInfo.App)).Where(a => a.StartsWith(PathInfo.App + "\\")))
                 File.Delete(arquivo);
 
             new ConfiguracaoPAFRepository { PathInfo = PathInfo }.Save(new ConfiguracaoPAF
@@ -144,6 +144,8 @@ namespace SATIS.PAF_ECF.Core.Tests
 
         public object ErpScalar(string sql) { return TestDatabases.Scalar(Firebird, sql); }
 
+        public void Erp(params string[] sql) { TestDatabases.Execute(Firebird, sql); }
+
         public object LocalScalar(string sql)
         {
             using (var conn = new NpgsqlConnection(ConnectionString(PathInfo.DatabaseName)))
@@ -179,7 +181,7 @@ namespace SATIS.PAF_ECF.Core.Tests
                 "INSERT INTO CFOP (CODFISCAL, DESCRICAO) VALUES ('5405', 'Venda de mercadoria com ST')",
                 "INSERT INTO PDVCONFIGURACOES (NEMPRESA, MENSAGEM, CFGCODBARRASBALANCA, CFGCBBALDIGVERIFIC, ABRIRTELADESCACRES_CUPOM, ABRIRTELADESCACRES_DAV, ABRIRTELADESCACRES_PREVENDA, ABRIRTELADESCACRES_SERIED, ENVIARDADOSSERVIDORAUTO, EXIBIR_TELA_COMIS_CUPOM, EXIBIR_TELA_COMIS_DAV, EXIBIR_TELA_COMIS_PREVENDA, EXIBIR_TELA_COMIS_SERIED, IMPVENDCUPOM, TIPOARREDONDAMENTO, HAB_CONSULTA_PROD_DESCRICAO, EXIBIR_PC_CUSTO_ECF, EMITIR_RECIBO_APOS_CUPOM, OBRIGAR_COMISSIONADO, AJUSTAR_DIFERENCA_ACRES_DESC, CODFISCALNFCE, CODFISCALPRODST) " +
                     "VALUES ('001', 'Volte sempre', 'C', 'F', 'F', 'F', 'F', 'F', 'F', 'F', 'F', 'F', 'F', 'F', 1, 'F', 'F', 'F', 'F', 'F', '5102', '5405')",
-                "INSERT INTO MAQREG (NROMAQ, NEMPRESA, NROSERIE, DESCRICAO, MAQDESATIVADA, COD_IDENTIFICACAO_ECF) VALUES (1, '001', '" + numeroSerie + "', 'Caixa 1', 'F', '010101')",
+                "INSERT INTO MAQREG (NROMAQ, NEMPRESA, NROSERIE, DESCRICAO, MAQDESATIVADA, COD_IDENTIFICACAO_ECF, MD5CAMPOSALTERADOS) VALUES (1, '001', '" + numeroSerie + "', 'Caixa 1', 'F', '010101', '-')",
                 "INSERT INTO USUARIO_PERFIL (ID, DESCRICAO, PERMISSOES, PERMISSOES2) VALUES (7, 'Gerente', 33554431, 0)",
                 "INSERT INTO USUARIO (ID, NOME, LOGIN, SENHA, ID_USUARIOPERFIL) VALUES (70, 'Maria Gerente', 'MARIA', 'segredo', 7)",
                 "INSERT INTO PDVFORMASPGTO (INDICE, DESCRICAO, MEIO_RECEBIMENTO, MEIO_RECEBIMENTO_NFCE) VALUES (1, 'Dinheiro', 1, 1)",
@@ -198,9 +200,9 @@ namespace SATIS.PAF_ECF.Core.Tests
 
         private static string Produto(int id, string codigo, string descricao, string gtin, string selecionarPreco, decimal preco, string lerPeso)
         {
-            return "INSERT INTO VW_PRODUTOS_ECF (ID, NEMPRESA, CODPRODUTO, DESCRICAO, GTIN, UNIDADE_MEDIDA, ISENTOISSQN, ALIQISSQN, ISENTOICMS, SUBSTITUTOTRIBUTARIO, ICMSNTRIB, ALIQUOTAICMS, ISENTOICMS_ESPECIFICO, ICMSNTRIB_ESPECIFICO, SUBSTITUTOTRIBUTARIO_ESPECIFICO, UTILIZARCFGICMS_ESPECIFICA, SELTIPOPRECOLANCPDV, NSEQPRODUTOSPRECOSTIPOS, PERREDICMS, VRPRECOVENDA, VRPRECOCUSTO, SOMAR_UM_VOL_ECF, LANCAGREGITENS, INDICADOR_PRODUCAO, LER_PESO_BALANCA, TRAVARVENDA, CODNCM, PARTICIPA_CONVENIOS, LANC_VR_ULT_VND_CLI_PDV, LIMITEDESC, PERCSTCONSUMIDORFINAL, PISCOFINSDIF, ID_PISCOFINS_EMPRESA) " +
+            return "INSERT INTO VW_PRODUTOS_ECF (ID, NEMPRESA, CODPRODUTO, DESCRICAO, GTIN, UNIDADE_MEDIDA, ISENTOISSQN, ALIQISSQN, ISENTOICMS, SUBSTITUTOTRIBUTARIO, ICMSNTRIB, ALIQUOTAICMS, ISENTOICMS_ESPECIFICO, ICMSNTRIB_ESPECIFICO, SUBSTITUTOTRIBUTARIO_ESPECIFICO, UTILIZARCFGICMS_ESPECIFICA, SELTIPOPRECOLANCPDV, NSEQPRODUTOSPRECOSTIPOS, PERREDICMS, VRPRECOVENDA, VRPRECOCUSTO, SOMAR_UM_VOL_ECF, LANCAGREGITENS, INDICADOR_PRODUCAO, LER_PESO_BALANCA, TRAVARVENDA, CODNCM, PARTICIPA_CONVENIOS, LANC_VR_ULT_VND_CLI_PDV, LIMITEDESC, PERCSTCONSUMIDORFINAL, PISCOFINSDIF, ID_PISCOFINS_EMPRESA, MD5CAMPOSALTERADOS) " +
                 "VALUES (" + id + ", '001', '" + codigo + "', '" + descricao + "', " + (gtin == null ? "NULL" : "'" + gtin + "'") + ", 'UN', 'F', 0, 'F', 'F', 'F', 18, 'F', 'F', 'F', 'F', " + selecionarPreco + ", 1, 0, " +
-                preco.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 1, 'F', 'F', 'T', " + lerPeso + ", 'F', '22021000', 'F', 'F', 0, 0, 'F', 1)";
+                preco.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 1, 'F', 'F', 'T', " + lerPeso + ", 'F', '22021000', 'F', 'F', 0, 0, 'F', 1, '-')";
         }
 
         public void Dispose()

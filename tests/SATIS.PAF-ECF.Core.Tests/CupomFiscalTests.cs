@@ -54,5 +54,21 @@ namespace SATIS.PAF_ECF.Core.Tests
                 Assert.Equal(1L, Convert.ToInt64(a.LocalScalar("SELECT COUNT(*) FROM cupom_fiscal WHERE numero_dav = '1'")));
             }
         }
+            [Fact]
+        public void PreVendaAbertaVendidaEFechadaNaImpressoraVirtual()
+        {
+            using (var a = new Ambiente(ModeloImpressoraFiscal.PreVendaImpVirtual, "PREVENDAIMPVIRTUAL"))
+            {
+                var aberto = Abrir(a);
+                Assert.Equal(CupomFiscalTipo.PreVenda, aberto.Tipo);
+                Assert.Equal("1", aberto.NumeroPreVenda);
+                Assert.Null(aberto.NumeroDAV);
+
+                Assert.Empty(Vender(a, "3*7891234567895"));
+                var fechado = a.CupomFiscalManager.FecharCupom(new List<PagamentoCupom> { Pagamento(a, "Debito", 7.5m) });
+                Assert.Equal(7.50m, fechado.Itens.Sum(i => i.ValorTotal));
+                Assert.Equal(1L, Convert.ToInt64(a.LocalScalar("SELECT COUNT(*) FROM cupom_fiscal WHERE numero_prevenda = '1'")));
+            }
+        }
     }
 }

@@ -74,7 +74,7 @@ namespace ZENVOVIA.DFe.NFSe.Tests
                 var cidade = sessao.Get<Cidade>("1");
                 var cliente = new FornecedorCliente
                 {
-                    RazaoSocial = "CLIENTE TESTE LTDA", CNPJ = "98765432000110", IE = "555666777888", IM = "87654321", Endereco = "AVENIDA PAULISTA",
+                    Empresa = empresa, Codigo = 1, RazaoSocial = "CLIENTE TESTE LTDA", CNPJ = "98765432000110", IE = "555666777888", IM = "87654321", Endereco = "AVENIDA PAULISTA",
                     Numero = "1000", Bairro = "BELA VISTA", CEP = "01310100", Cidade = cidade, Telefone = "1155556666", Email = "cliente@teste.com.br"
                 };
                 sessao.Save(cliente);
@@ -86,21 +86,20 @@ namespace ZENVOVIA.DFe.NFSe.Tests
                 var venda = new Venda
                 {
                     Empresa = empresa, Cliente = cliente, Referencia = "202412", Data = data, CodigoVenda = 123, Ambiente = TipoAmbienteDFE.Homologacao,
-                    Servicos = new List<VendaServico>(), ObservacoesPadroes = new List<VendaObservacaoPadrao>(), VendasNFSeRecibos = new List<VendaNFSeRecibo>()
+                    ObservacoesPadroes = new List<VendaObservacaoPadrao>(), VendasNFSeRecibos = new List<VendaNFSeRecibo>()
                 };
                 venda.VendaNF = new VendaNF
                 {
                     Venda = venda, Empresa = empresa, Serie = sessao.Get<Serie>("A"), DataImpressao = data, HoraEmissao = data, NaturezaServico = NaturezaServico.TributacaoNoMunicipio,
                     TipoNotaServico = TipoNotaServico.RPS, ValorTotal = 1000, ValorTotalServicos = 1000, ValorBaseISSServicos = 1000, ValorISSServicos = 20
                 };
-                venda.Servicos.Add(new VendaServico
-                {
-                    Empresa = empresa, Venda = venda, Servico = servico, TributacaoServico = tributacao, Quantidade = 1, ValorUnitario = 1000, ValorTotal = 1000,
-                    AliquotaISS = 2, ValorBaseISS = 1000, ValorISS = 20, CodigoIBGECidadeServPrestado = "3550308"
-                });
                 sessao.Save(venda);
                 transacao.Commit();
                 idVenda = venda.Id.Value;
+                // The sale's service line as the ERP writes it (the model doesn't map the line's REFERENCIA and DATA).
+                TestDatabases.Execute(banco, "INSERT INTO VENDASSERVICOS (NEMPRESA, REFERENCIA, DATA, NSEQVENDAS, NSEQVENDASSERVICOS, ID_SERVICO, ID_CODTRIBSERVICO, F_QUANTIDADE, F_VRUNITARIO, " +
+                    "F_VRDESCONTO, VRTOTAL, F_ALIQUOTAISS, F_VRBASEISS, F_VRISS, ISSRETIDO, CODIBGESERVPRESTADO) VALUES ('001', '202412', '2024-12-10', " + idVenda + ", 1, " + servico.Id + ", " +
+                    tributacao.Id + ", 1, 1000, 0, 1000, 2, 1000, 20, 0, '3550308')");
             }
             sessionManager.SessionFactory.Dispose();
         }

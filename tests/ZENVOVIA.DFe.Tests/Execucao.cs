@@ -27,7 +27,7 @@ namespace ZENVOVIA.DFe.Tests
             // The company's A1 certificate file (self-signed, password "senha"), made with openssl.
             Openssl("req -x509 -newkey rsa:2048 -nodes -days 365 -subj \"/CN=TRANSPORTES TESTE LTDA:" + CNPJ + "\" -keyout chave.pem -out certificado.pem");
             Openssl("pkcs12 -export -in certificado.pem -inkey chave.pem -out certificado-a1.pfx -passout pass:senha -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1");
-            foreach (var arquivo in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory).Where(a => a.EndsWith(".dll") || a.EndsWith(".exe")))
+            foreach (var arquivo in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory).Where(a => a.EndsWith(".dll") || a.EndsWith(".exe") || a.EndsWith(".config")))
                 File.Copy(arquivo, Path.Combine(Aplicacao, Path.GetFileName(arquivo)));
             File.WriteAllText(Path.Combine(Pasta, "zenvovia.ini"), "Database=localhost/3050:" + Banco + "\nUser_Name=SYSDBA\nPassword=masterkey\n");
 

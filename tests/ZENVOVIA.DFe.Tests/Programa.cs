@@ -45,8 +45,8 @@ namespace ZENVOVIA.DFe.Tests
             despachante.Executar();
 
             Console.WriteLine(new XElement("processamento", new XAttribute("titulo", titulo ?? ""),
-                processos.Select(p => new XElement("processo", new XAttribute("titulo", p.Titulo ?? ""), new XAttribute("concluido", p.Concluido),
-                    new XAttribute("icone", p.Picture != null), new XElement("retorno", p.Retorno), new XElement("erros", p.Erros), new XElement("alertas", p.Alertas)))));
+                processos.Select(p => new XElement("processo", new XAttribute("titulo", p.Titulo ?? ""),
+                    new XElement("retorno", p.Retorno), new XElement("erros", p.Erros), new XElement("alertas", p.Alertas)))));
             return 0;
         }
 

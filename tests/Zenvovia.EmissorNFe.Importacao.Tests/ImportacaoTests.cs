@@ -58,6 +58,7 @@ namespace Zenvovia.EmissorNFe.Importacao.Tests
         [Fact]
         public void Clientes_novos_entram_em_FORCLI_e_sem_substituir_o_existente_fica_como_estava()
         {
+            long id = UltimoId();
             importacao.Importar(new ObservableCollection<ArquivoItem> { Arquivo(TipoArquivoEnum.Cliente, "clientes.txt") }, false);
 
             // Numbered after the largest of NFORCLI (5) and NSEQTRANSPORTADORAS (7); ids from G_SEQ_IDS.
@@ -67,7 +68,7 @@ namespace Zenvovia.EmissorNFe.Importacao.Tests
                 "8|MERCADO BOA VISTA LTDA|12345678000195|253456789|RUA DAS FLORES|120|SALA 2|CENTRO|88010000|4832220000|compras@boavista.com.br|4205",
                 "9|JOSÉ DA CONCEIÇÃO|98765432100|ISENTO|AV BRASIL|45||JARDIM|80010000|41999990000|jose@exemplo.com.br|C00001",
             }, Linhas("select NFORCLI, RSOCIAL, CNPJ, IE, ENDERECO, NUMERO, COMPLEMENTO, BAIRRO, CEP, TEL1, EMAIL, CODCIDADE from FORCLI where NEMPRESA = '001' order by NFORCLI"));
-            Assert.Equal(new[] { "MERCADO BOA VISTA LTDA|Importado do Gerador Gratuito|1", "JOSÉ DA CONCEIÇÃO|Importado do Gerador Gratuito|2" },
+            Assert.Equal(new[] { "MERCADO BOA VISTA LTDA|Importado do Gerador Gratuito|" + (id + 1), "JOSÉ DA CONCEIÇÃO|Importado do Gerador Gratuito|" + (id + 2) },
                 Linhas("select NOME_FANTASIA, F_OBSERVACOES, ID from FORCLI where NFORCLI > 5 order by NFORCLI"));
             // Curitiba and its state were not there: both are created.
             Assert.Equal(new[] { "C00001|CURITIBA|PR" }, Linhas("select CODCIDADE, CIDADE, UF from CIDADES where UF = 'PR'"));
@@ -87,6 +88,7 @@ namespace Zenvovia.EmissorNFe.Importacao.Tests
         [Fact]
         public void Produtos_entram_com_codigo_EAN_NCM_tributacao_unidade_e_codigo_auxiliar()
         {
+            long id = UltimoId();
             importacao.Importar(new ObservableCollection<ArquivoItem> { Arquivo(TipoArquivoEnum.Produto, "produtos.txt") }, false);
 
             // Codes follow the largest numeric code (41); the empty EAN is the next after the largest one, with its check digit.
@@ -101,9 +103,9 @@ namespace Zenvovia.EmissorNFe.Importacao.Tests
                 Linhas("select CODCSOSNSAIDASIMPREM, CODTRIBICMSSIMPREM, CODORIMERCSIMPREM, F_ISENTOICMS, ICMSNTRIB, SUBSTITUTOTRIBUTARIO, VRPRECOVENDA, VRPRECOCUSTO from PRODUTOS where CODPRODUTO > '00000000000041' order by CODPRODUTO"));
             Assert.Equal(new[] { "KG|KG" }, Linhas("select CODUNDMEDIDA, DESCRICAO from UNDMEDIDAS where CODUNDMEDIDA <> 'UN'"));
             // The issuer's own code is kept as an auxiliary code of the product.
-            Assert.Equal(new[] { "001|00000000000042|P001|1|2", "001|00000000000043|P002|3|4" },
+            Assert.Equal(new[] { "001|00000000000042|P001|" + (id + 1) + "|" + (id + 2), "001|00000000000043|P002|" + (id + 3) + "|" + (id + 4) },
                 Linhas("select c.NEMPRESA, c.CODPRODUTO, c.CODPRODUTOAUX, c.ID_PRODUTO, c.ID from PRODUTOSCODIGOS c order by c.CODPRODUTO"));
-            Assert.Equal(new[] { "1", "3" }, Linhas("select ID from PRODUTOS where CODPRODUTO > '00000000000041' order by CODPRODUTO"));
+            Assert.Equal(new[] { (id + 1).ToString(), (id + 3).ToString() }, Linhas("select ID from PRODUTOS where CODPRODUTO > '00000000000041' order by CODPRODUTO"));
         }
 
         [Fact]
@@ -117,6 +119,11 @@ namespace Zenvovia.EmissorNFe.Importacao.Tests
                 "8|TRANSPORTES RAPIDO LTDA|44555666000177|112233445|RODOVIA BR 101 KM 10|C00001|Importado do Gerador Gratuito",
             }, Linhas("select NSEQTRANSPORTADORAS, F_RSOCIAL, F_CNPJ, F_IE, F_ENDERECO, F_CODCIDADE, F_OBSERVACOES from TRANSPORTADORAS order by NSEQTRANSPORTADORAS"));
             Assert.Equal(new[] { "C00001|SAO JOSE|SC" }, Linhas("select CODCIDADE, CIDADE, UF from CIDADES where CODCIDADE starting with 'C'"));
+        }
+
+        private long UltimoId()
+        {
+            return Convert.ToInt64(Linhas("select gen_id(G_SEQ_IDS, 0) from rdb$database")[0]);
         }
 
         private string[] Linhas(string sql)

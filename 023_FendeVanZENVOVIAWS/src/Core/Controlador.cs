@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics;
 using FendeVan.ZENVOVIA.WS.Core.Tabelas;
 using FendeVan.ZENVOVIA.WS.Model.Entities;
@@ -39,14 +40,14 @@ namespace FendeVan.ZENVOVIA.WS.Core
                 }
 
                 GerenciamentoLicenca.ValidarLicenca(licenca,
-                    l => GerenciamentoHabilitacao.RegistrarHabilitacoes(l, null, ValidarHabilitacao, false),
+                    l => GerenciamentoHabilitacao.RegistrarHabilitacoes(l, null, (r, sistema) => ValidarHabilitacao(r, sistema, VerificarTabelas), false),
                     l => ExecutarInicializacaoZENVOVIA());
             });
         }
 
         public void ExecutarApenasValidacaoHabilitacao(string sistema)
         {
-            GerenciamentoLicenca.RecuperarLicencaSemValidacao(sistema, licenca => ValidarHabilitacao(licenca, sistema));
+            GerenciamentoLicenca.RecuperarLicencaSemValidacao(sistema, licenca => ValidarHabilitacao(licenca, sistema, Resposta.RegistrarResposta));
         }
 
         public void ExecutarApenasAtualizacaoIBPT()
@@ -66,11 +67,11 @@ namespace FendeVan.ZENVOVIA.WS.Core
             Resposta.RegistrarResposta(TipoResposta.Ok, "", 0);
         }
 
-        private void ValidarHabilitacao(Licenca licenca, string sistema)
+        private void ValidarHabilitacao(Licenca licenca, string sistema, Action<Licenca> aposValidar)
         {
             GerenciamentoHabilitacao.ValidarHabilitacao(licenca, sistema,
-                habilitacao => GerenciamentoHabilitacao.ValidarVersao(licenca, habilitacao, VerificarTabelas),
-                ValidarHabilitacao);
+                habilitacao => GerenciamentoHabilitacao.ValidarVersao(licenca, habilitacao, aposValidar),
+                (l, s) => ValidarHabilitacao(l, s, aposValidar));
         }
 
         private void VerificarTabelas(Licenca licenca)

@@ -238,7 +238,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv200
 
             // The reply is a choice list in which ItemsElementName[i] names the kind of Items[i].
             // Any kind not matched here is ignored.
-            for (int i = 0; i < retorno.Items.Count; i++)
+            for (int i = 0; i < retorno.Items.Length; i++)
                 if (retorno.ItemsElementName[i] == ItemsChoiceType3.ListaMensagemRetorno)
                     listaMensagemRetorno = retorno.Items[i] as ListaMensagemRetorno;
                 else if (retorno.ItemsElementName[i] == ItemsChoiceType3.DataRecebimento)

@@ -352,7 +352,7 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.FINTEL
         [XmlElement("NumeroLote", typeof(string))]
         [XmlElement("Protocolo", typeof(string))]
         [XmlChoiceIdentifier("ItemsElementName")]
-        public List<object> Items { get; set; } = new List<object>();
+        public object[] Items { get; set; }
 
         [XmlIgnore]
         public ItemsChoiceType3[] ItemsElementName { get; set; }
