@@ -1,6 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using FendeVan.ZENVOVIA.PAF_ECF.Core.Manager;
+using FendeVan.ZENVOVIA.PAF_ECF.Relatorio.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Config.Model.Enumerated;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
@@ -52,6 +57,16 @@ namespace SATIS.PAF_ECF.Core.Tests
                 var fechado = a.CupomFiscalManager.FecharCupom(new List<PagamentoCupom> { Pagamento(a, "Dinheiro", 5m) });
                 Assert.Null(a.Entidades.CupomFiscalAberto);
                 Assert.Equal(1L, Convert.ToInt64(a.LocalScalar("SELECT COUNT(*) FROM cupom_fiscal WHERE numero_dav = '1'")));
+
+                // The closed DAV printed on A4 (042's DAV.rdlc), shown on screen: the PDF that the viewer opens.
+                var pdf = Path.GetTempPath() + "DAV_1.pdf";
+                File.Delete(pdf);
+                var configuracao = (ConfiguracaoImpressao)FormatterServices.GetUninitializedObject(typeof(ConfiguracaoImpressao));
+                configuracao.ModoImpressao = ModoImpressao.Visualizar;
+                configuracao.Papel = new PaperSize("A4-Normal", 827, 1163);
+                configuracao.Copias = 1;
+                a.Get<ImpressaoDAVManager>().Executar(configuracao);
+                Assert.Contains("AGUA MINERAL 500ML", File.ReadAllText(pdf));
             }
         }
             [Fact]

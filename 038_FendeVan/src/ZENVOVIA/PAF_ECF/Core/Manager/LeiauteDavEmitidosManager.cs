@@ -81,6 +81,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
         public object Executar(object parametros)
         {
             var linhas = (List<String>)GerarRegistros(parametros);
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(parametrosGeracao.PathArquivo));
             System.IO.File.WriteAllLines(parametrosGeracao.PathArquivo, linhas, System.Text.Encoding.Default);
             Leiaute.Utility.Assinador.Assinar(parametrosGeracao.PathArquivo, "<RSA_PRIVATE_KEY_MODULUS>", "<RSA_PRIVATE_KEY_EXPONENT>");
             return parametrosGeracao.PathArquivo;

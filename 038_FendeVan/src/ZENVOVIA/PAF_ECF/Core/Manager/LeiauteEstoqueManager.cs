@@ -108,6 +108,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
             estoqueGeracao.PopularEstoque += new EventHandler<EstoqueEventArgs>(this.PopularEstoque);
             estoqueGeracao.PopularIndentificacaoArquivo += new EventHandler<EstoqueIdentificacaoEventArgs>(this.PopularIndentificacaoArquivo);
             var linhas = (List<String>)estoqueGeracao.Executar();
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(nomeArquivo));
             System.IO.File.WriteAllLines(nomeArquivo, linhas, System.Text.Encoding.Default);
             Leiaute.Utility.Assinador.Assinar(nomeArquivo, "<RSA_PRIVATE_KEY_MODULUS>", "<RSA_PRIVATE_KEY_EXPONENT>");
             return nomeArquivo;

@@ -46,6 +46,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
             mercadoriaLayout.PopularMercadoria += new EventHandler<MercadoriaEventArgs>(PopularMercadoria);
             mercadoriaLayout.PopularIndentificacaoArquivo += new EventHandler<MercadoriaIdentificacaoEventArgs>(PopularIndentificacaoArquivo);
             var linhas = (List<String>)mercadoriaLayout.Executar();
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(this.parametrosGeracao.PathArquivo));
             System.IO.File.WriteAllLines(this.parametrosGeracao.PathArquivo, linhas, System.Text.Encoding.Default);
             Leiaute.Utility.Assinador.Assinar(this.parametrosGeracao.PathArquivo, "<CHAVE_PRIVADA_MODULO>", "<CHAVE_PRIVADA_EXPOENTE>");
             return this.parametrosGeracao.PathArquivo;

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows;
 
@@ -26,7 +27,16 @@ namespace FendeVan.PrireFen.WPF.Utility
         public static MessageBoxResult Show(string mensagem, MessageBoxImage imagem, MessageBoxButton botoes, MessageBoxResult padrao)
         {
             var titulo = Titulo(imagem);
-            var dona = Application.Current == null ? null : Application.Current.Windows.OfType<Window>().FirstOrDefault(w => w.IsActive);
+            Window dona = null;
+            try
+            {
+                if (Application.Current != null)
+                    dona = Application.Current.Windows.OfType<Window>().FirstOrDefault(w => w.IsActive);
+            }
+            catch (InvalidOperationException)
+            {
+                // Fora da thread da interface (eventos do TEF) as janelas não são acessíveis: a caixa fica sem dona.
+            }
 
             return dona != null
                 ? MessageBox.Show(dona, mensagem, titulo, botoes, imagem, padrao)
