@@ -15,7 +15,7 @@ namespace NFe.Components
 {
     public enum TipoAplicativo { Nfe, Nfse }
 
-    public enum PadroesNFSe { ipm, fintel, sistema_maxi }
+    public enum PadroesNFSe { ipm, fintel, sistema_maxi, webiss }
 
     public enum TpcnResources { cMun }
 

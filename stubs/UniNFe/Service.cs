@@ -220,6 +220,11 @@ namespace NFe.Service
                 // The PedidoXxx/RetornoXxx standards leave the children without namespace.
                 retorno.Add(new XElement("Cabecalho", new XAttribute("Versao", (string)requisicao.Element("Cabecalho")?.Attribute("Versao") ?? "1"),
                     new XElement("Sucesso", "true")));
+                // A query by NFS-e key gets the NFS-e of the RPS of that number.
+                foreach (XElement chave in requisicao.Descendants("ChaveNFe").Where(c => nome == "RetornoConsulta"))
+                    retorno.Add(new XElement("NFe", new XElement("ChaveNFe", chave.Elements(), new XElement("CodigoVerificacao", protocolo.Substring(protocolo.Length - 8))),
+                        new XElement("DataEmissaoNFe", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")), new XElement("NumeroLote", protocolo.Substring(protocolo.Length - 9)),
+                        new XElement("ChaveRPS", chave.Element("InscricaoPrestador"), new XElement("NumeroRPS", (string)chave.Element("NumeroNFe"))), new XElement("StatusNFe", "N")));
                 foreach (XElement chaveRps in requisicao.Descendants("ChaveRPS"))
                 {
                     XElement chaveNFe = new XElement("ChaveNFe", new XElement("InscricaoPrestador", (string)chaveRps.Element("InscricaoPrestador")),
@@ -241,14 +246,14 @@ namespace NFe.Service
                 retorno.Add(Elemento(ns, "NumeroLote", numeroLote), Elemento(ns, "DataRecebimento", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")),
                     Elemento(ns, "Protocolo", protocolo));
             if (raiz == "EnviarLoteRpsSincronoEnvio")
-                retorno.Add(new XElement(ns + "ListaNfse", CompNfse(ns, requisicao, Valor(requisicao, "Numero"), protocolo, abrasf2)));
+                retorno.Add(new XElement(ns + "ListaNfse", CompNfse(empresa, ns, requisicao, Valor(requisicao, "Numero"), protocolo, abrasf2)));
             else if (raiz == "ConsultarSituacaoLoteRpsEnvio")
                 // 4: batch processed with success.
                 retorno.Add(new XElement(ns + "NumeroLote", Valor(requisicao, "Protocolo")), new XElement(ns + "Situacao", "4"));
             else if (raiz == "ConsultarNfseRpsEnvio")
-                retorno.Add(CompNfse(ns, requisicao, Valor(requisicao, "Numero"), protocolo, abrasf2));
+                retorno.Add(CompNfse(empresa, ns, requisicao, Valor(requisicao, "Numero"), protocolo, abrasf2));
             else if (raiz == "ConsultarNfseEnvio" || raiz == "ConsultarNfseFaixaEnvio" || raiz == "ConsultarLoteRpsEnvio")
-                retorno.Add(new XElement(ns + "ListaNfse", CompNfse(ns, requisicao,
+                retorno.Add(new XElement(ns + "ListaNfse", CompNfse(empresa, ns, requisicao,
                     Valor(requisicao, "NumeroNfse") ?? Valor(requisicao, "NumeroNfseInicial") ?? Valor(requisicao, "Protocolo"), protocolo, abrasf2)));
             else if (raiz == "CancelarNfseEnvio")
             {
@@ -265,9 +270,14 @@ namespace NFe.Service
             return retorno;
         }
 
-        /// <summary>The issued NFS-e of the RPS the request identifies, with the number given and a verification code.</summary>
-        private static XElement CompNfse(XNamespace ns, XElement requisicao, string numero, string protocolo, bool abrasf2)
+        /// <summary>
+        /// The issued NFS-e of the RPS the request identifies, with the number given and a verification code. The
+        /// WEBISS servers number it with 15 digits: the year, two zeros and the number.
+        /// </summary>
+        private static XElement CompNfse(Empresa empresa, XNamespace ns, XElement requisicao, string numero, string protocolo, bool abrasf2)
         {
+            if (PadraoMunicipio(empresa) == PadroesNFSe.webiss.ToString())
+                numero = DateTime.Now.Year + "00" + numero.PadLeft(9, '0');
             XElement identificacaoRps = requisicao.Descendants().FirstOrDefault(d => d.Name.LocalName == "IdentificacaoRps");
             XElement infNfse = new XElement(ns + "InfNfse", new XElement(ns + "Numero", numero),
                 new XElement(ns + "CodigoVerificacao", protocolo.Substring(protocolo.Length - 8)),
@@ -277,6 +287,16 @@ namespace NFe.Service
                     ? new XElement(ns + "DeclaracaoPrestacaoServico", new XElement(ns + "InfDeclaracaoPrestacaoServico", new XElement(ns + "Rps", new XElement(identificacaoRps))))
                     : new XElement(identificacaoRps));
             return new XElement(ns + "CompNfse", new XElement(ns + "Nfse", infNfse));
+        }
+
+        /// <summary>The NFS-e standard that the municipality file gives the company's municipality, "" when it lists none.</summary>
+        private static string PadraoMunicipio(Empresa empresa)
+        {
+            if (!File.Exists(Propriedade.NomeArqXMLMunicipios))
+                return "";
+            return XElement.Load(Propriedade.NomeArqXMLMunicipios).Elements(NFeStrConstants.Registro)
+                .Where(r => (string)r.Attribute(TpcnResources.cMun.ToString()) == empresa.UnidadeFederativaCodigo.ToString())
+                .Select(r => (string)r.Attribute(NFeStrConstants.Padrao)).FirstOrDefault() ?? "";
         }
 
         /// <summary>

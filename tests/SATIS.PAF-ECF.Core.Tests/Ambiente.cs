@@ -99,7 +99,7 @@ namespace SATIS.PAF_ECF.Core.Tests
             Entidades.UsuarioLiberouFuncao = usuario;
         }
 
-        /// <summary>InicializacaoCore.Inicializar, step by step (see the class comment for the two left out).</summary>
+        /// <summary>InicializacaoCore.Inicializar, step by step (see the class comment for the one left out).</summary>
         private IKernel Inicializar()
         {
             var core = new InicializacaoCore();
@@ -152,6 +152,16 @@ namespace SATIS.PAF_ECF.Core.Tests
             {
                 conn.Open();
                 using (var cmd = new NpgsqlCommand(sql, conn)) return cmd.ExecuteScalar();
+            }
+        }
+
+        public void LocalExecute(params string[] sql)
+        {
+            using (var conn = new NpgsqlConnection(ConnectionString(PathInfo.DatabaseName)))
+            {
+                conn.Open();
+                foreach (var s in sql)
+                    using (var cmd = new NpgsqlCommand(s, conn)) cmd.ExecuteNonQuery();
             }
         }
 

@@ -85,5 +85,17 @@ namespace SATIS.PAF_ECF.Core.Tests
                 Assert.Equal(1L, Convert.ToInt64(a.LocalScalar("SELECT COUNT(*) FROM cupom_fiscal WHERE numero_prevenda = '1'")));
             }
         }
+            [Fact]
+        public void AtualizadorBancoDadosRefazOQueFaltaNoEsquemaLocal()
+        {
+            using (var a = new Ambiente(ModeloImpressoraFiscal.DAVImpVirtual, "DAVIMPVIRTUAL"))
+            {
+                a.LocalExecute("ALTER TABLE sangria DROP COLUMN valor", "DROP TABLE leiturax");
+                a.Get<FendeVan.ZENVOVIA.PAF_ECF.Core.Repository.AtualizadorBancoDados>()
+                    .VerificarAtualizacoes(a.Get<FendeVan.ZENVOVIA.PAF_ECF.Config.Core.Repository.ConfiguracaoPAFRepository>().Find());
+                Assert.Equal(1L, Convert.ToInt64(a.LocalScalar("SELECT COUNT(*) FROM information_schema.columns WHERE table_name = 'sangria' AND column_name = 'valor'")));
+                Assert.Equal(0L, Convert.ToInt64(a.LocalScalar("SELECT COUNT(*) FROM leiturax")));
+            }
+        }
     }
 }

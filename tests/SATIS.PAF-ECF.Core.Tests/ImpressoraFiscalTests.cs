@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using FendeVan.SATIS.PAF_ECF.Core.Command.ImpressoraFiscal;
+using FendeVan.SATIS.PAF_ECF.Core.Manager;
 using FendeVan.ZENVOVIA.PAF_ECF.Config.Model.Enumerated;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Exceptions;
@@ -117,6 +118,17 @@ namespace SATIS.PAF_ECF.Core.Tests
                 var item = a.Entidades.CupomFiscalAberto.Itens.Single();
                 Assert.Equal(1.250m, item.Quantidade);
                 Assert.Equal(37.50m, item.ValorTotal);
+            }
+        }
+            [Fact]
+        public void IdentificacaoDoPAFECFEmRelatorioGerencial()
+        {
+            using (var a = Bematech())
+            {
+                var grgAnterior = a.Entidades.ImpressoraFiscal.GRGUltimoCupom();
+                a.Get<IdentificacaoPAFECFManager>().Executar();
+                Assert.NotEqual(grgAnterior, a.Entidades.ImpressoraFiscal.GRGUltimoCupom());
+                Assert.Equal(a.Entidades.ImpressoraFiscal.GRGUltimoCupom(), a.LocalScalar("SELECT grg FROM relatorio_gerencial"));
             }
         }
     }

@@ -48,8 +48,8 @@ namespace ZENVOVIA.DFe.NFSe.Tests
                 "INSERT INTO EMPRESAS (NEMPRESA, F_RSOCIAL, F_CNPJ, F_IE, F_INSCMUNICIPAL, F_ENDERECO, F_NUMERO, F_BAIRRO, F_CEP, F_CODCIDADE, F_TEL1, F_EMAIL, TIPO_ENFOQUE, TIPODESCNFPROD, ALIQUOTAISS, SIMPLESNACIONAL, INCENTIVADORCULTURAL) " +
                 "VALUES ('001', 'SERVICOS TESTE LTDA', '" + CNPJ + "', '111222333444', '12345678', 'RUA DOS TESTES', '100', 'CENTRO', '01001000', '1', '1133334444', 'nfse@teste.com.br', 0, 0, 2, 'F', 'F')",
                 "INSERT INTO CONFIGNFE (ID, NEMPRESA, AMBIENTE, TIPOCERTIFICADO, ARQUIVO_ASSDIG_PFX, SENHA_ASSDIG, CONTINGENCIA, CONTINGENCIA_NFCE, APENAS_GERAR_XML, GERAR_SEM_ASSINATURA_DIG, " +
-                "ENVIAR_EMAIL, OBTERCERTIFICADOREPOSITORIOWIN, EMITE_NFE, EMITE_NFSE, ENVIARPDF_EMAIL, VALIDADECERTIFICADO, SENHA_INSCR_MUNICIPAL) " +
-                "VALUES (1, '001', 2, 'A1', '" + Path.Combine(pasta, "certificado-a1.pfx") + "', 'senha', 1, 1, 'F', 'F', 'F', 'F', 'F', 'T', 'F', '2030-01-01', 'senhaim')",
+                "ENVIAR_EMAIL, OBTERCERTIFICADOREPOSITORIOWIN, EMITE_NFE, EMITE_NFSE, ENVIARPDF_EMAIL, VALIDADECERTIFICADO, SENHA_INSCR_MUNICIPAL, CODCIDADE_NFSE) " +
+                "VALUES (1, '001', 2, 'A1', '" + Path.Combine(pasta, "certificado-a1.pfx") + "', 'senha', 1, 1, 'F', 'F', 'F', 'F', 'F', 'T', 'F', '2030-01-01', 'senhaim', '1')",
                 "INSERT INTO SERIES (SERIE, DESCRICAO, NSEQESPECIES) VALUES ('A', 'Serie A', 99)");
             InserirVenda();
         }
@@ -157,11 +157,14 @@ namespace ZENVOVIA.DFe.NFSe.Tests
         [MemberData(nameof(Padroes))]
         public void RpsEnviadoConsultadoECancelado(int padrao, string nome, int consulta)
         {
+            // The municipality file tells the transmitter the standard of the company's city (São Paulo).
+            if (nome == "WEBISS")
+                File.WriteAllText(Path.Combine(aplicacao, "UniNFeMunic.xml"), "<nfes_municipios><Registro cMun=\"3550308\" Padrao=\"webiss\" /></nfes_municipios>");
             var envio = Executar(padrao, 0);
             var passo = envio.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
             Assert.True(passo.Element("erros").Value == "", nome + ": " + envio);
             var lote = Requisicao("-env-loterps.xml");
-            Assert.Contains("123", lote.Descendants().Where(d => d.Name.LocalName == "Numero" || d.Name.LocalName == "NumeroRPS" || d.Name.LocalName == "num_rps").Select(d => d.Value));
+            Assert.Contains("123", lote.Descendants().Where(d => d.Name.LocalName == "Numero" || d.Name.LocalName == "NumeroRPS" || d.Name.LocalName == "rps_num").Select(d => d.Value));
 
             var consultaNfse = Executar(padrao, consulta);
             passo = consultaNfse.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
@@ -173,7 +176,8 @@ namespace ZENVOVIA.DFe.NFSe.Tests
             var cancelamento = Executar(padrao, 6);
             passo = cancelamento.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
             Assert.True(passo.Element("erros").Value == "", nome + ": " + cancelamento);
-            Assert.Contains(numeroNota.TrimStart('0'), Requisicao("-ped-cannfse.xml").Descendants().Select(d => d.Value.TrimStart('0')));
+            // The number saved (nine digits), as a number or in the provider's longer form.
+            Assert.Contains(Requisicao("-ped-cannfse.xml").Descendants().Where(d => !d.HasElements), d => d.Value == numeroNota.TrimStart('0') || d.Value.EndsWith(numeroNota));
             Assert.Equal(4, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda)));
         }
 

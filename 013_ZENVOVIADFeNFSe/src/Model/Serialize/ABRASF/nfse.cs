@@ -505,4 +505,50 @@ namespace ZENVOVIA.DFe.NFSe.Model.Serialize.ABRASF
         [XmlElement("CompNfse")]
         public List<tcCompNfse> CompNfse { get; set; } = new List<tcCompNfse>();
     }
+
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://www.abrasf.org.br/ABRASF/arquivos/nfse.xsd")]
+    [XmlRoot(Namespace = "http://www.abrasf.org.br/ABRASF/arquivos/nfse.xsd", IsNullable = false)]
+    public class ConsultarSituacaoLoteRpsEnvio
+    {
+        public tcIdentificacaoPrestador Prestador { get; set; } = new tcIdentificacaoPrestador();
+
+        public string Protocolo { get; set; }
+    }
+
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://www.abrasf.org.br/ABRASF/arquivos/nfse.xsd")]
+    [XmlRoot(Namespace = "http://www.abrasf.org.br/ABRASF/arquivos/nfse.xsd", IsNullable = false)]
+    public class ConsultarSituacaoLoteRpsResposta
+    {
+        public string NumeroLote { get; set; }
+
+        public sbyte Situacao { get; set; }
+
+        public ListaMensagemRetorno ListaMensagemRetorno { get; set; }
+    }
+
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://www.abrasf.org.br/ABRASF/arquivos/nfse.xsd")]
+    [XmlRoot(Namespace = "http://www.abrasf.org.br/ABRASF/arquivos/nfse.xsd", IsNullable = false)]
+    public class ConsultarLoteRpsEnvio
+    {
+        public tcIdentificacaoPrestador Prestador { get; set; } = new tcIdentificacaoPrestador();
+
+        public string Protocolo { get; set; }
+    }
+
+    [Serializable]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://www.abrasf.org.br/ABRASF/arquivos/nfse.xsd")]
+    [XmlRoot(Namespace = "http://www.abrasf.org.br/ABRASF/arquivos/nfse.xsd", IsNullable = false)]
+    public class ConsultarLoteRpsResposta
+    {
+        [XmlElement("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
+        [XmlElement("ListaNfse", typeof(ConsultarNfseRespostaListaNfse))]
+        public object Item { get; set; }
+    }
 }
