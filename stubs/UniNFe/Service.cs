@@ -200,8 +200,8 @@ namespace NFe.Service
         /// Answer of a municipal NFS-e service: XxxEnvio is answered by XxxResposta and PedidoXxx by
         /// RetornoXxx (PedidoConsultaXxx by RetornoConsulta). A batch gets the request's lot number, the
         /// receipt date and a protocol number; a query of an RPS or an NFS-e gets the NFS-e, numbered by the
-        /// number asked for (the RPS's, the NFS-e's or, for a batch, its protocol); a cancellation gets its
-        /// confirmation. Bauru's service (namespace "urn") answers each request with its tcRetornoNota or
+        /// number asked for (the RPS's or the NFS-e's); a query of a batch by protocol its status or the NFS-e of
+        /// its RPS; a cancellation gets its confirmation. Bauru's service (namespace "urn") answers each request with its tcRetornoNota or
         /// tcDadosNota.
         /// </summary>
         private static XElement RetornoNFSe(Empresa empresa, XElement requisicao)
@@ -242,19 +242,29 @@ namespace NFe.Service
             // own namespaces and the ABRASF 1.00 layout, which its managers strip before reading.
             bool abrasf2 = ns == "http://www.abrasf.org.br/nfse.xsd";
             string numeroLote = Valor(requisicao, "NumeroLote");
+            // A batch received stays in Enviado\EmProcessamento under its protocol, where the batch queries find it.
+            string loteRecebido = empresa.PastaXmlEnviado + "\\" + PastaEnviados.EmProcessamento + "\\" + (Valor(requisicao, "Protocolo") ?? protocolo) + ".xml";
+            XElement lote = raiz.StartsWith("Consultar") && File.Exists(loteRecebido) ? XElement.Load(loteRecebido) : null;
             if (raiz.StartsWith("EnviarLoteRps"))
+            {
                 retorno.Add(Elemento(ns, "NumeroLote", numeroLote), Elemento(ns, "DataRecebimento", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")),
                     Elemento(ns, "Protocolo", protocolo));
+                requisicao.Save(loteRecebido);
+            }
             if (raiz == "EnviarLoteRpsSincronoEnvio")
                 retorno.Add(new XElement(ns + "ListaNfse", CompNfse(empresa, ns, requisicao, Valor(requisicao, "Numero"), protocolo, abrasf2)));
             else if (raiz == "ConsultarSituacaoLoteRpsEnvio")
-                // 4: batch processed with success.
-                retorno.Add(new XElement(ns + "NumeroLote", Valor(requisicao, "Protocolo")), new XElement(ns + "Situacao", "4"));
+                // 4: batch processed with success; 1: not received.
+                retorno.Add(Elemento(ns, "NumeroLote", lote == null ? null : Valor(lote, "NumeroLote")), new XElement(ns + "Situacao", lote == null ? "1" : "4"));
+            else if (raiz == "ConsultarLoteRpsEnvio")
+                retorno.Add(lote == null
+                    ? new XElement(ns + "ListaMensagemRetorno", new XElement(ns + "MensagemRetorno", new XElement(ns + "Codigo", "E86"), new XElement(ns + "Mensagem", "Número do protocolo inexistente")))
+                    : new XElement(ns + "ListaNfse", CompNfse(empresa, ns, lote, Valor(lote, "Numero"), protocolo, abrasf2)));
             else if (raiz == "ConsultarNfseRpsEnvio")
                 retorno.Add(CompNfse(empresa, ns, requisicao, Valor(requisicao, "Numero"), protocolo, abrasf2));
-            else if (raiz == "ConsultarNfseEnvio" || raiz == "ConsultarNfseFaixaEnvio" || raiz == "ConsultarLoteRpsEnvio")
+            else if (raiz == "ConsultarNfseEnvio" || raiz == "ConsultarNfseFaixaEnvio")
                 retorno.Add(new XElement(ns + "ListaNfse", CompNfse(empresa, ns, requisicao,
-                    Valor(requisicao, "NumeroNfse") ?? Valor(requisicao, "NumeroNfseInicial") ?? Valor(requisicao, "Protocolo"), protocolo, abrasf2)));
+                    Valor(requisicao, "NumeroNfse") ?? Valor(requisicao, "NumeroNfseInicial"), protocolo, abrasf2)));
             else if (raiz == "CancelarNfseEnvio")
             {
                 XElement pedido = requisicao.Descendants().FirstOrDefault(d => d.Name.LocalName == "Pedido");

@@ -48,7 +48,8 @@ namespace SATIS.PAF_ECF.Core.Tests
                 a.Erp("INSERT INTO ESTOQUE_ECF (ID, NROMAQ, ID_PRODUTO, DATA, HORA, QUANTIDADE) VALUES (1, 1, 1, CURRENT_DATE, CURRENT_TIME, 24)");
                 var estoque = a.Get<LeiauteEstoqueManager>();
                 Assert.Throws<FormatException>(() => estoque.Executar(null));
-                var arquivoEstoque = Directory.GetFiles(Path.GetDirectoryName(leiautes + "x")).Single(f => f.StartsWith(leiautes + @"\Estoque\EstoqueTotal_"));
+                var arquivoEstoque = Directory.GetFiles(Path.GetDirectoryName(leiautes + "x"), "*", SearchOption.AllDirectories)
+                    .Single(f => f.Replace('\\', '/').StartsWith((leiautes + @"\Estoque\EstoqueTotal_").Replace('\\', '/')));
                 Assert.Contains(File.ReadAllLines(arquivoEstoque), l => l.StartsWith("E2") && l.Contains("AGUA MINERAL"));
             }
         }

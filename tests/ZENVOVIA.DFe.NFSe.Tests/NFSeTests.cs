@@ -181,6 +181,36 @@ namespace ZENVOVIA.DFe.NFSe.Tests
             Assert.Equal(4, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda)));
         }
 
+        /// <summary>
+        /// After the batch is sent, its status (process 2) or the batch itself (5) is queried by the protocol that the
+        /// reception saved; Paulistana queries the NFS-e by its number (4).
+        /// </summary>
+        [Theory]
+        [InlineData(0, 2, "-ped-sitloterps.xml")]
+        [InlineData(0, 5, "-ped-loterps.xml")]
+        [InlineData(2, 2, "-ped-sitloterps.xml")]
+        [InlineData(2, 5, "-ped-loterps.xml")]
+        [InlineData(3, 2, "-ped-sitloterps.xml")]
+        [InlineData(3, 5, "-ped-loterps.xml")]
+        [InlineData(1, 4, "-ped-sitnfse.xml")]
+        public void LoteConsultadoPeloProtocolo(int padrao, int processo, string final)
+        {
+            Executar(padrao, 0);
+            TestDatabases.Execute(banco, "UPDATE NFSAIDAS SET NF = NULL, SITUACAONOTA = NULL WHERE NSEQVENDAS = " + idVenda);
+            if (processo == 4)
+                TestDatabases.Execute(banco, "UPDATE NFSAIDAS SET NF = '000000123' WHERE NSEQVENDAS = " + idVenda);
+
+            var consulta = Executar(padrao, processo);
+            var passo = consulta.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
+            Assert.True(passo.Element("erros").Value == "", consulta.ToString());
+            Assert.Equal("NFS-e gerada", passo.Element("retorno").Value.Trim());
+            var requisicao = Requisicao(final);
+            if (processo != 4)
+                Assert.Equal(Valor("SELECT CODIGOVERIFICAOCAO FROM VENDASNFSE WHERE MOTIVO = 'RPS Enviado'"), Texto(requisicao, "Protocolo"));
+            Assert.Equal(0, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda)));
+            Assert.Equal("000000123", Valor("SELECT NF FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda));
+        }
+
         public void Dispose() => Directory.Delete(pasta, true);
     }
 }

@@ -278,9 +278,9 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASF
                 }
             }
 
-            // This "RPS Enviado" receipt is written only when the reply has a message list, even
-            // an empty one.
-            if (retornoErroList != null)
+            // This "RPS Enviado" receipt, with the protocol, is written only when the reply has no
+            // message list.
+            if (retornoErroList == null)
             {
                 VendaNFSeRecibo vendaNFSeRecibo = GetInstenceRecibo();
                 vendaNFSeRecibo.Motivo = "RPS Enviado";

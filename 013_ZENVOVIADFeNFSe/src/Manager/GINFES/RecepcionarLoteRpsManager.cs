@@ -315,10 +315,10 @@ namespace ZENVOVIA.DFe.NFSe.Manager.GINFES
             }
             #endregion
 
-            // The "RPS Enviado" row is added only when the reply had a message list; otherwise
-            // only an empty list is inserted.
+            // The "RPS Enviado" row, with the protocol, is added only when the reply had no message
+            // list.
             VendaNFSeRecibo vendaNFSeReciboRpsEnviado = GetInstenceRecibo();
-            if (mensagensRetorno != null)
+            if (mensagensRetorno == null)
             {
                 vendaNFSeReciboRpsEnviado.Motivo = "RPS Enviado";
                 vendaNFSeReciboRpsEnviado.Erro = false;
