@@ -211,6 +211,37 @@ namespace ZENVOVIA.DFe.NFSe.Tests
             Assert.Equal("000000123", Valor("SELECT NF FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda));
         }
 
+        /// <summary>A batch query with no batch sent is rejected: the message is logged and saved, the note left as it was.</summary>
+        [Fact]
+        public void LoteNaoEnviadoRejeitado()
+        {
+            var consulta = Executar(3, 5);
+
+            var passo = consulta.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
+            Assert.Equal("ERRO: E86 - Número do protocolo inexistente", passo.Element("erros").Value.Trim());
+            Assert.Equal("E86", Valor("SELECT STATUS FROM VENDASNFSE WHERE MOTIVO = 'ERRO: Número do protocolo inexistente'"));
+            Assert.Equal(DBNull.Value, Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda));
+        }
+
+        /// <summary>The synchronous batch (process 1) of the ABRASF 2.0x layouts: its answer carries the NFS-e, saved at once.</summary>
+        [Theory]
+        [InlineData(3)]
+        [InlineData(5)]
+        [InlineData(6)]
+        [InlineData(7)]
+        public void LoteSincronoGravaNFSe(int padrao)
+        {
+            if (padrao == 7)
+                File.WriteAllText(Path.Combine(aplicacao, "UniNFeMunic.xml"), "<nfes_municipios><Registro cMun=\"3550308\" Padrao=\"webiss\" /></nfes_municipios>");
+
+            var envio = Executar(padrao, 1);
+            var passo = envio.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
+            Assert.True(passo.Element("erros").Value == "", envio.ToString());
+            Assert.Equal("EnviarLoteRpsSincronoEnvio", Requisicao("-env-loterps.xml").Name.LocalName);
+            Assert.Equal(0, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda)));
+            Assert.Equal("000000123", Valor("SELECT NF FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda));
+        }
+
         public void Dispose() => Directory.Delete(pasta, true);
     }
 }

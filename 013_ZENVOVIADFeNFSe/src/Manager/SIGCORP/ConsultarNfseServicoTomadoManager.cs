@@ -3,8 +3,7 @@ using PrireFen.UniNFe.Manager;
 namespace ZENVOVIA.DFe.NFSe.Manager.SIGCORP
 {
     /// <summary>
-    /// Declares no members, so every AbstractManager step for this provider runs the base class
-    /// behavior unchanged.
+    /// Declares no members and stays abstract: PadraoManager has no SIGCORP entry, so nothing creates it.
     /// </summary>
     abstract class ConsultarNfseServicoTomadoManager : AbstractManager
     { 
