@@ -65,12 +65,7 @@ namespace zenvovia.boletos.Tests
         public void Banco_nao_configurado_mostra_a_mensagem_e_deixa_a_resposta_vazia()
         {
             var pasta = Pasta("237", "1234", "09", "123456", "0", new[] { "11", "12" });
-            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
-            {
-                // The message box needs a display; Xvfb ends by itself once this process lets it go.
-                var xvfb = Process.Start(new ProcessStartInfo("Xvfb", "-displayfd 1 -terminate -nolisten tcp") { UseShellExecute = false, RedirectStandardOutput = true });
-                Environment.SetEnvironmentVariable("DISPLAY", ":" + xvfb.StandardOutput.ReadLine());
-            }
+            TestDisplay.Garantir();
             // Reads and closes each message box as soon as it waits for a click.
             var mensagens = new List<string>();
             EventHandler responde = (s, e) =>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -24,12 +23,7 @@ namespace zenvovia.relatorios.excel.Tests
     {
         public BancoRelatorios()
         {
-            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
-            {
-                // The dialogs need a display; Xvfb ends by itself once this process lets it go.
-                var xvfb = Process.Start(new ProcessStartInfo("Xvfb", "-displayfd 1 -terminate -nolisten tcp") { UseShellExecute = false, RedirectStandardOutput = true });
-                Environment.SetEnvironmentVariable("DISPLAY", ":" + xvfb.StandardOutput.ReadLine());
-            }
+            TestDisplay.Garantir();
             var banco = TestDatabases.CreateFirebird("relatorios");
             var script = new FbScript(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dados-relatorios.sql")));
             script.Parse();
