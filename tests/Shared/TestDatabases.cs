@@ -58,13 +58,32 @@ namespace Zenvovia.Tests.Shared
             }
         }
 
-        public static object Scalar(string path, string sql)
+        /// <summary>Runs one statement whose values are passed as parameters @p0, @p1 …</summary>
+        public static void ExecuteWith(string path, string sql, params object[] values)
         {
             using (var conn = new FbConnection(FirebirdConnectionString(path)))
             {
                 conn.Open();
-                using (var cmd = new FbCommand(sql, conn)) return cmd.ExecuteScalar();
+                using (var cmd = Command(sql, conn, values)) cmd.ExecuteNonQuery();
             }
+        }
+
+        /// <summary>The first value of a query; its values are passed as parameters @p0, @p1 …</summary>
+        public static object Scalar(string path, string sql, params object[] values)
+        {
+            using (var conn = new FbConnection(FirebirdConnectionString(path)))
+            {
+                conn.Open();
+                using (var cmd = Command(sql, conn, values)) return cmd.ExecuteScalar();
+            }
+        }
+
+        static FbCommand Command(string sql, FbConnection conn, object[] values)
+        {
+            var cmd = new FbCommand(sql, conn);
+            for (int i = 0; i < values.Length; i++)
+                cmd.Parameters.AddWithValue("@p" + i, values[i]);
+            return cmd;
         }
     }
 }
