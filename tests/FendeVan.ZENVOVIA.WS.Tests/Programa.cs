@@ -18,7 +18,8 @@ namespace FendeVan.ZENVOVIA.WS.Tests
     /// The Inicializador connects and runs the function with the kernel of BaseModule, as IniciarSistema does; the progress
     /// screen counts as open (its view model without a window), the window's dispatcher is a single-threaded context, and
     /// each choice of actions prints the title and the actions and picks the first one that starts with the given text (none:
-    /// the dialog is closed). At the end the answer in the registry and the last message are printed.
+    /// the dialog is closed; "a|b" gives "a" to the first choice and "b" to the later ones). At the end the answer in the
+    /// registry and the last message are printed.
     /// </summary>
     public static class Programa
     {
@@ -48,16 +49,18 @@ namespace FendeVan.ZENVOVIA.WS.Tests
 
         private class AcoesEscolhidas : Acoes
         {
-            private readonly string escolha;
+            private readonly string[] escolhas;
+            private int escolhidas;
 
             public AcoesEscolhidas(string escolha)
             {
-                this.escolha = escolha;
+                escolhas = escolha.Split('|');
             }
 
             public override Acao Executar(Acao[] acoes, string titulo)
             {
                 Console.WriteLine("Opcoes=" + titulo + "|" + string.Join("|", acoes.Select(a => a.Descricao)));
+                var escolha = escolhas[Math.Min(escolhidas++, escolhas.Length - 1)];
                 var acao = acoes.FirstOrDefault(a => a.Descricao.StartsWith(escolha));
                 if (acao != null)
                     acao.Operacao(acao.Objeto);

@@ -1,5 +1,6 @@
 using FendeVan.ZENVOVIA.WS.Model.Entities;
 using Xunit;
+using Zenvovia.Tests.Shared;
 
 namespace FendeVan.ZENVOVIA.WS.Tests
 {
@@ -13,7 +14,7 @@ namespace FendeVan.ZENVOVIA.WS.Tests
         {
             var ambiente = new Ambiente();
             ambiente.RegistrarLicenca();
-            Zenvovia.Tests.Shared.TestDatabases.Execute(ambiente.Banco, "INSERT INTO VERSOES (SISTEMA, VERSAO) VALUES ('" + sistema + "', 1.05)");
+            TestDatabases.ExecuteWith(ambiente.Banco, "INSERT INTO VERSOES (SISTEMA, VERSAO) VALUES (@p0, 1.05)", sistema);
             var chave = "HABILITACAO_" + sistema + "_";
             ambiente.Constantes.Save((ConstanteChave)System.Enum.Parse(typeof(ConstanteChave), chave + "HABILITADO"), true);
             ambiente.Constantes.Save((ConstanteChave)System.Enum.Parse(typeof(ConstanteChave), chave + "VERSAO_MINIMA"), versaoMinima);
@@ -32,7 +33,7 @@ namespace FendeVan.ZENVOVIA.WS.Tests
         {
             var ambiente = new Ambiente();
             ambiente.RegistrarLicenca();
-            Zenvovia.Tests.Shared.TestDatabases.Execute(ambiente.Banco, "INSERT INTO VERSOES (SISTEMA, VERSAO) VALUES ('ZENVOVIA', 1.05)");
+            TestDatabases.Execute(ambiente.Banco, "INSERT INTO VERSOES (SISTEMA, VERSAO) VALUES ('ZENVOVIA', 1.05)");
             ambiente.Constantes.Save(ConstanteChave.HABILITACAO_ZENVOVIA_HABILITADO, true);
             ambiente.Constantes.Save(ConstanteChave.HABILITACAO_ZENVOVIA_VERSAO_MINIMA, "1.05");
             ambiente.Constantes.Save(ConstanteChave.HABILITACAO_ZENVOVIA_VERSAO_TRAVADA, "1.0.5");
@@ -41,6 +42,25 @@ namespace FendeVan.ZENVOVIA.WS.Tests
 
             Assert.StartsWith("Ok;", execucao.Resposta);
             Assert.Equal(0, execucao.CodigoSaida);
+        }
+
+        [Fact]
+        public void AtualizacaoDaHabilitacaoQueFalhaRevalidaOModuloPedido()
+        {
+            var ambiente = new Ambiente();
+            ambiente.RegistrarLicenca();
+            // The ERP last started as ZENVOVIA, which is enabled; NFSE is blocked past its 7 days.
+            TestDatabases.ExecuteWith(ambiente.Banco, "UPDATE PARAMETROS SET VALIDACAOVERSAO = @p0", "ZENVOVIA".HashMD5());
+            ambiente.Constantes.Save(ConstanteChave.HABILITACAO_ZENVOVIA_HABILITADO, true);
+            ambiente.SalvarData(ConstanteChave.HABILITACAO_NFSE_DATA_BLOQUEIO, ambiente.Hoje.AddDays(-9));
+
+            var execucao = ambiente.Executar("Atualizar a Habilitação|Fechar Sistema", "2", "NFSE");
+
+            Assert.Equal("Não foi possível efetuar o registro das habilitações|Verifique sua conexão com a internet", execucao.Mensagem);
+            var bloqueio = new[] { "Módulo \"NFSE\" não Habilitado", "Atualizar a Habilitação", "Fechar Sistema" };
+            Assert.Equal(new[] { bloqueio, bloqueio }, execucao.Opcoes);
+            Assert.Equal("Cancelado;", execucao.Resposta);
+            Assert.Equal(1, execucao.CodigoSaida);
         }
     }
 }

@@ -32,10 +32,10 @@ namespace FendeVan.ZENVOVIA.WS.Core
         {
             GerenciamentoLicenca.RecuperarLicenca((licenca, entrarSemRegistro) =>
             {
-                // "Entrar no Sistema" of the demonstration or expired licence: no online check.
+                // "Entrar no Sistema" of the demonstration or expired licence: no online check of the licence.
                 if (entrarSemRegistro)
                 {
-                    VerificarTabelas(licenca);
+                    ValidarHabilitacao(licenca, null, VerificarTabelas);
                     return;
                 }
 
@@ -71,7 +71,7 @@ namespace FendeVan.ZENVOVIA.WS.Core
         {
             GerenciamentoHabilitacao.ValidarHabilitacao(licenca, sistema,
                 habilitacao => GerenciamentoHabilitacao.ValidarVersao(licenca, habilitacao, aposValidar),
-                (l, s) => ValidarHabilitacao(l, s, aposValidar));
+                (l, s) => ValidarHabilitacao(l, s ?? sistema, aposValidar));
         }
 
         private void VerificarTabelas(Licenca licenca)

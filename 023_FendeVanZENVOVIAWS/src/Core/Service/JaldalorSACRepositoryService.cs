@@ -43,6 +43,8 @@ namespace FendeVan.ZENVOVIA.WS.Core.Service
                 return new Exception("Solicitação não autorizada pelo servidor");
             else if (response.StatusCode == HttpStatusCode.InternalServerError)
                 return new Exception(response.StatusDescription + "\n\n" + response.Content);
+            else if ((int)response.StatusCode < 200 || (int)response.StatusCode > 299)
+                return new Exception(response.StatusDescription);
 
             return null;
         }
