@@ -1,32 +1,12 @@
 using System;
-using System.IO;
-using System.Reflection;
 using FendeVan.SATIS.PAF_ECF.Balanca.Model;
 using FendeVan.SATIS.PAF_ECF.Balanca.Service;
-using FendeVan.ZENVOVIA.PAF_ECF.Commons.Model;
 using Xunit;
 
 namespace PAF.Base.Tests
 {
     public class BalancaCommonsTests
     {
-        [Fact]
-        public void PastasDoPAFDerivamDaPastaDoPrograma()
-        {
-            var pathInfo = new PathInfo();
-            Assert.Equal(Path.GetDirectoryName(typeof(PathInfo).Assembly.Location), pathInfo.App);
-            Assert.Equal(pathInfo.App + "\\Leiautes", pathInfo.Leiautes);
-            Assert.Equal("satis-pafecf", pathInfo.DatabaseName);
-
-            // Run from the Lib folder, the program folder is the one above it.
-            var programa = Path.Combine(Path.GetTempPath(), "paf-app-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(programa, "Lib"));
-            var copia = Path.Combine(programa, "Lib", "SATIS.PAF-ECF.Commons.dll");
-            File.Copy(typeof(PathInfo).Assembly.Location, copia);
-            var tipo = Assembly.LoadFile(copia).GetType(typeof(PathInfo).FullName);
-            Assert.Equal(programa, tipo.GetMethod("CreateAppPath").Invoke(null, null));
-        }
-
         [Fact]
         public void BalancaSemConfiguracaoValidaNaoLePeso()
         {

@@ -42,9 +42,9 @@ namespace ZENVOVIA.Contagem.Estoque.Tests
             System.Windows.MessageBox.UltimaMensagem = null;
         }
 
-        private string Linha(string sql)
+        private string Linha(string sql, params object[] valores)
         {
-            return Convert.ToString(TestDatabases.Scalar(banco.Caminho, sql), System.Globalization.CultureInfo.InvariantCulture);
+            return Convert.ToString(TestDatabases.Scalar(banco.Caminho, sql, valores), System.Globalization.CultureInfo.InvariantCulture);
         }
 
         [Fact]
@@ -59,7 +59,7 @@ namespace ZENVOVIA.Contagem.Estoque.Tests
             Assert.True(process.IncluirItem(contagem, 2, produtos.Single(p => p.CODPRODUTO == "P1")), System.Windows.MessageBox.UltimaMensagem);
             Assert.True(process.IncluirItem(contagem, 4, produtos.Single(p => p.CODPRODUTO == "P2")), System.Windows.MessageBox.UltimaMensagem);
             Assert.True(process.IncluirItem(contagem, 3, produtos.Single(p => p.CODPRODUTO == "P1")), System.Windows.MessageBox.UltimaMensagem);
-            Assert.Equal("P1|5.00;P2|4.00", Linha("select list(CODPRODUTO || '|' || QTDECONTADA, ';') from (select CODPRODUTO, QTDECONTADA from CONTESTOQUEITEM where ID_CONTESTOQUE = " + contagem.ID + " order by CODPRODUTO)"));
+            Assert.Equal("P1|5.00;P2|4.00", Linha("select list(CODPRODUTO || '|' || QTDECONTADA, ';') from (select CODPRODUTO, QTDECONTADA from CONTESTOQUEITEM where ID_CONTESTOQUE = @p0 order by CODPRODUTO)", contagem.ID));
 
             // The program resumes the open count on its next start.
             Assert.Same(contagem, process.VerificarAbertos());
@@ -79,8 +79,8 @@ namespace ZENVOVIA.Contagem.Estoque.Tests
             process.FecharContagemEstoque(contagem);
 
             Assert.Null(System.Windows.MessageBox.UltimaMensagem);
-            var item = Linha("select ID from CONTESTOQUEITEM where ID_CONTESTOQUE = " + contagem.ID);
-            Assert.Equal("1|P1|7.00", Linha("select FECHADO || '|' || list(CODPRODUTO || '|' || QTDECONTADA) from CONTESTOQUE c join CONTESTOQUEITEM i on i.ID_CONTESTOQUE = c.ID where c.ID = " + contagem.ID + " group by FECHADO"));
+            var item = Linha("select ID from CONTESTOQUEITEM where ID_CONTESTOQUE = @p0", contagem.ID);
+            Assert.Equal("1|P1|7.00", Linha("select FECHADO || '|' || list(CODPRODUTO || '|' || QTDECONTADA) from CONTESTOQUE c join CONTESTOQUEITEM i on i.ID_CONTESTOQUE = c.ID where c.ID = @p0 group by FECHADO", contagem.ID));
             Assert.Equal("001|P1|" + item + "|0|2026-02-03|3.00|2026-01-10", Linha("select NEMPRESA || '|' || CODPRODUTO || '|' || ID_CONTESTOQUEITEM || '|' || TIPOALTERACAO || '|' || DTALTERACAO || '|' || QTDEINICIAL || '|' || DTINICIALANTERIOR from PRODUTOHISTORICOESTOQUEINICIAL"));
             Assert.Equal("P1|7.000|2026-02-03;P2|3.000|2026-01-10;P3|3.000|2026-01-10", Linha("select list(CODPRODUTO || '|' || F_QTDESTINICIAL || '|' || F_DTESTINICIAL, ';') from (select * from PRODUTOS order by CODPRODUTO)"));
             Assert.Null(process.VerificarAbertos());
@@ -94,13 +94,13 @@ namespace ZENVOVIA.Contagem.Estoque.Tests
 
             var contagem = process.IniciarContagem(new DateTime(2026, 3, 1));
             Assert.True(process.IncluirItem(contagem, 1, produtos.Single(p => p.CODPRODUTO == "P3")), System.Windows.MessageBox.UltimaMensagem);
-            Assert.Equal("1", Linha("select count(*) from CONTESTOQUEITEM where ID_CONTESTOQUE = " + contagem.ID));
+            Assert.Equal("1", Linha("select count(*) from CONTESTOQUEITEM where ID_CONTESTOQUE = @p0", contagem.ID));
 
             process.ExcluirContagem(contagem);
 
             Assert.Null(System.Windows.MessageBox.UltimaMensagem);
-            Assert.Equal("0", Linha("select count(*) from CONTESTOQUE where ID = " + contagem.ID));
-            Assert.Equal("0", Linha("select count(*) from CONTESTOQUEITEM where ID_CONTESTOQUE = " + contagem.ID));
+            Assert.Equal("0", Linha("select count(*) from CONTESTOQUE where ID = @p0", contagem.ID));
+            Assert.Equal("0", Linha("select count(*) from CONTESTOQUEITEM where ID_CONTESTOQUE = @p0", contagem.ID));
             Assert.Null(process.VerificarAbertos());
         }
     }

@@ -179,16 +179,20 @@ namespace ZENVOVIA.Vendas.Sinc.Tests
             };
         }
 
-        private string Linhas(string sql)
+        private string Linhas(string sql, params object[] valores)
         {
             var linhas = new List<string>();
             using (var conexao = new FirebirdSql.Data.FirebirdClient.FbConnection(TestDatabases.FirebirdConnectionString(ambiente.Caminho)))
             {
                 conexao.Open();
                 using (var comando = new FirebirdSql.Data.FirebirdClient.FbCommand(sql, conexao))
-                using (var leitor = comando.ExecuteReader())
-                    while (leitor.Read())
-                        linhas.Add(string.Join("|", Enumerable.Range(0, leitor.FieldCount).Select(i => Convert.ToString(leitor.GetValue(i), System.Globalization.CultureInfo.InvariantCulture))));
+                {
+                    for (int i = 0; i < valores.Length; i++)
+                        comando.Parameters.AddWithValue("@p" + i, valores[i]);
+                    using (var leitor = comando.ExecuteReader())
+                        while (leitor.Read())
+                            linhas.Add(string.Join("|", Enumerable.Range(0, leitor.FieldCount).Select(i => Convert.ToString(leitor.GetValue(i), System.Globalization.CultureInfo.InvariantCulture))));
+                }
             }
             return string.Join("\n", linhas);
         }
@@ -247,7 +251,7 @@ namespace ZENVOVIA.Vendas.Sinc.Tests
                     (ultimoId + 3) + "|" + (ultimoId + 1) + "|1002|5|2|0|10|10|2.5",
                     (ultimoId + 5) + "|" + (ultimoId + 4) + "|1003|3|1|0|3|3|2.5"),
                 Linhas("select ID, ID_PEDIDO_VENDA, ID_PRODUTO, QUANTIDADE, VALOR_UNITARIO, VALOR_DESCONTO, VALOR_TOTAL_BRUTO, VALOR_TOTAL_LIQUIDO, PERCENTUAL_COMISSAO " +
-                    "from PEDIDO_VENDA_PRODUTO where ID > " + ultimoId + " order by ID"));
+                    "from PEDIDO_VENDA_PRODUTO where ID > @p0 order by ID", ultimoId));
         }
 
         [Fact]

@@ -77,8 +77,9 @@ namespace Zenvovia.EnvioEmail.Tests
             File.WriteAllText(anexo, "%PDF-1.4 boleto do cliente sete");
             using (var servidor = new ServidorSmtp())
             {
-                TestDatabases.Execute(banco.Value, "DELETE FROM CONFIGEMAIL WHERE NEMPRESA = '1'",
-                    "INSERT INTO CONFIGEMAIL (NEMPRESA, SMTP, PORTA_ORCAMENTO, LOGIN, DOMINIO, SENHA, CERTIFICADOINVALIDO) VALUES ('1', '127.0.0.1', '" + servidor.Porta + "', 'cobranca', '@lojamodelo.com.br', 'guardada', 'T')");
+                TestDatabases.Execute(banco.Value, "DELETE FROM CONFIGEMAIL WHERE NEMPRESA = '1'");
+                TestDatabases.ExecuteWith(banco.Value, "INSERT INTO CONFIGEMAIL (NEMPRESA, SMTP, PORTA_ORCAMENTO, LOGIN, DOMINIO, SENHA, CERTIFICADOINVALIDO) VALUES ('1', '127.0.0.1', @p0, 'cobranca', '@lojamodelo.com.br', 'guardada', 'T')",
+                    servidor.Porta.ToString());
                 if (tipo == "boleto") Iniciar("1", "7", "Envio de boletos", anexo);
                 else Iniciar("1", "7", "Carta de cobrança", "ignorado", anexo);
 
@@ -113,8 +114,9 @@ namespace Zenvovia.EnvioEmail.Tests
         {
             using (var servidor = new ServidorSmtp())
             {
-                TestDatabases.Execute(banco.Value, "DELETE FROM CONFIGEMAIL WHERE NEMPRESA = '2'",
-                    "INSERT INTO CONFIGEMAIL (NEMPRESA, SMTP, PORTA_ORCAMENTO, LOGIN, DOMINIO, SENHA, CERTIFICADOINVALIDO) VALUES ('2', '127.0.0.1', '" + servidor.Porta + "', 'loja', '@dois.com', 's', 'T')");
+                TestDatabases.Execute(banco.Value, "DELETE FROM CONFIGEMAIL WHERE NEMPRESA = '2'");
+                TestDatabases.ExecuteWith(banco.Value, "INSERT INTO CONFIGEMAIL (NEMPRESA, SMTP, PORTA_ORCAMENTO, LOGIN, DOMINIO, SENHA, CERTIFICADOINVALIDO) VALUES ('2', '127.0.0.1', @p0, 'loja', '@dois.com', 's', 'T')",
+                    servidor.Porta.ToString());
                 Iniciar("2", "8", "Aviso de entrega");
 
                 var viewModel = Abrir();
@@ -180,7 +182,7 @@ namespace Zenvovia.EnvioEmail.Tests
         private static string Configuracao(string empresa)
         {
             return (string)TestDatabases.Scalar(banco.Value,
-                "SELECT SMTP || '|' || PORTA_ORCAMENTO || '|' || LOGIN || '|' || DOMINIO || '|' || CERTIFICADOINVALIDO || '|' || SENHA FROM CONFIGEMAIL WHERE NEMPRESA = '" + empresa + "'");
+                "SELECT SMTP || '|' || PORTA_ORCAMENTO || '|' || LOGIN || '|' || DOMINIO || '|' || CERTIFICADOINVALIDO || '|' || SENHA FROM CONFIGEMAIL WHERE NEMPRESA = @p0", empresa);
         }
 
         /// <summary>An SMTP server on 127.0.0.1 that takes one message (EHLO, AUTH LOGIN or PLAIN, MAIL, RCPT, DATA).</summary>

@@ -103,7 +103,7 @@ namespace zenvovia.movimento.estoque.Tests
         private decimal Estoque(string codigoProduto)
         {
             return Convert.ToDecimal(TestDatabases.Scalar(banco.Caminho,
-                "select RESTOQUEATUAL from CE_CONESTOQUE_SG('001', null, null, current_date, current_date, '(CODPRODUTO = ''" + codigoProduto + "'')')"));
+                "select RESTOQUEATUAL from CE_CONESTOQUE_SG('001', null, null, current_date, current_date, @p0)", "(CODPRODUTO = '" + codigoProduto + "')"));
         }
     }
 }
