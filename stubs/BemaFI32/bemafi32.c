@@ -5,8 +5,8 @@
  * COO/CCF/GNF/GRG/CDC/CRZ/CRO, grand total, the open document with its items and the day's totals by rate,
  * the payment forms, the data of the last Redução Z, date and time) in a small state file, so that they last
  * across calls and across runs of the program. The file is $BEMAFI32_ESTADO, else BemaFI32.estado beside
- * this library; when it is made, the serial number, CNPJ and IE come from $BEMAFI32_SERIE, $BEMAFI32_CNPJ,
- * $BEMAFI32_IE. Text buffers (VBByRefStr) come filled with spaces: their length is the room to write in.
+ * this library; when it is made, the serial number, CNPJ, IE and IM come from $BEMAFI32_SERIE, $BEMAFI32_CNPJ,
+ * $BEMAFI32_IE, $BEMAFI32_IM. Text buffers (VBByRefStr) come filled with spaces: their length is the room to write in.
  * The MF/MFD downloads, their files and keys (DownloadMF(D), ArquivoMFD, FormatoDadosMFD, the serial
  * Leituras da Memória Fiscal, genkkey) are not carried: they answer -1 ("Erro de execução na função").
  * Built as libBemaFI32.so (stubs/BemaFI32/BemaFI32.csproj); Mono finds it for "BemaFI32.dll".
@@ -53,7 +53,7 @@ typedef struct {
 
 typedef struct {
     int versao;
-    char serie[21], cnpj[21], ie[21];
+    char serie[21], cnpj[21], ie[21], im[21];
     time_t gravacaoUsuario, ultimoDocumento;
     int cro, crz, coo, gnf, ccf, grg, cdc;
     int64 gt;
@@ -108,6 +108,7 @@ static void carregar(void)
     copiarEnv(e.serie, "BEMAFI32_SERIE", "BE010000000000000001");
     copiarEnv(e.cnpj, "BEMAFI32_CNPJ", "");
     copiarEnv(e.ie, "BEMAFI32_IE", "");
+    copiarEnv(e.im, "BEMAFI32_IM", "");
     e.gravacaoUsuario = time(NULL);
     e.cro = 1;
     strcpy(e.forma[0], "Dinheiro");
@@ -140,7 +141,7 @@ static void escrever(char *buffer, const char *valor)
     if (n < espaco) buffer[n] = '\0';
 }
 
-/* Campo de largura fixa (CNPJ e IE do proprietário; marca, modelo e tipo): o valor e, no resto do buffer, espaços */
+/* Campo de largura fixa (CNPJ, IE e IM do proprietário; marca, modelo e tipo): o valor e, no resto do buffer, espaços */
 static void escreverCampo(char *buffer, const char *valor)
 {
     size_t espaco = strlen(buffer), n = strlen(valor);
@@ -722,6 +723,14 @@ EXPORTA int Bematech_FI_InscricaoEstadualMFD(char *ie)
     carregar();
     status(0, 0, 0);
     escreverCampo(ie, e.ie);
+    return gravar(1);
+}
+
+EXPORTA int Bematech_FI_InscricaoMunicipalMFD(char *im)
+{
+    carregar();
+    status(0, 0, 0);
+    escreverCampo(im, e.im);
     return gravar(1);
 }
 

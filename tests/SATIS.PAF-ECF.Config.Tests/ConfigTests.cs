@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using FendeVan.Lib.NHibernate.Module;
 using FendeVan.SATIS.PAF_ECF.Config.Config;
 using FendeVan.ZENVOVIA.PAF_ECF.Commons.Model;
@@ -9,6 +12,7 @@ using FendeVan.ZENVOVIA.PAF_ECF.Config.Model.Entity;
 using FendeVan.ZENVOVIA.PAF_ECF.Config.Model.Enumerated;
 using FendeVan.ZENVOVIA.PAF_ECF.Config.Model.Module;
 using FendeVan.ZENVOVIA.PAF_ECF.Config.Module;
+using FendeVan.ZENVOVIA.PAF_ECF.Config.View;
 using Ninject;
 using Xunit;
 using Zenvovia.Tests.Shared;
@@ -167,6 +171,32 @@ namespace SATIS.PAF_ECF.Config.Tests
             foreach (var esperado in esperados.Split('|'))
                 Assert.Contains(esperado, texto);
             Assert.DoesNotContain("{", texto);
+        }
+
+        [Fact]
+        public void ConfigView_ListaCadaModeloUmaVez()
+        {
+            TestDisplay.Garantir();
+            using (var view = new ConfigView())
+            {
+                // The first step of the window's Shown: the model combo, whose index GetModeloImpressora maps back.
+                Chamar(view, "PreencherCombos");
+                var combo = (ComboBox)view.Controls.Find("cboModeloIF", true).Single();
+                var descricoes = combo.Items.Cast<string>().ToList();
+
+                Assert.Equal(descricoes.Distinct(), descricoes);
+                Assert.Equal(12, descricoes.Count);
+                for (int i = 0; i < descricoes.Count; i++)
+                {
+                    combo.SelectedIndex = i;
+                    Assert.Equal(descricoes[i], ((ModeloImpressoraFiscal?)Chamar(view, "GetModeloImpressora")).Value.Description());
+                }
+            }
+        }
+
+        private static object Chamar(object alvo, string metodo)
+        {
+            return alvo.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(alvo, null);
         }
 
         [Fact]

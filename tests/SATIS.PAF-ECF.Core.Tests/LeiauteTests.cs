@@ -42,7 +42,8 @@ namespace SATIS.PAF_ECF.Core.Tests
                 var registro = a.Get<LeiauteRegistroPAFECFGeralManager>();
                 Assert.Throws<FormatException>(() => registro.Executar(periodo));
                 var registroPAF = File.ReadAllLines(periodo.PathArquivo);
-                Assert.StartsWith("U1", registroPAF[0]);
+                // U1: the owner's CNPJ, IE and IM as the printer gives them.
+                Assert.StartsWith("U112345678000199" + "250000001".PadRight(14) + "99887".PadRight(14), registroPAF[0]);
                 Assert.Contains(registroPAF, l => l.StartsWith("R01") && l.Contains(Ambiente.NumeroSerieBematech));
 
                 a.Erp("INSERT INTO ESTOQUE_ECF (ID, NROMAQ, ID_PRODUTO, DATA, HORA, QUANTIDADE) VALUES (1, 1, 1, CURRENT_DATE, CURRENT_TIME, 24)");

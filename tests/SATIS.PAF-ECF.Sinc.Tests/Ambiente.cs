@@ -128,9 +128,9 @@ namespace SATIS.PAF_ECF.Sinc.Tests
             TestDatabases.Execute(Firebird, sql);
         }
 
-        public object ErpScalar(string sql)
+        public object ErpScalar(string sql, params object[] valores)
         {
-            return TestDatabases.Scalar(Firebird, sql);
+            return TestDatabases.Scalar(Firebird, sql, valores);
         }
 
         public object LocalScalar(string sql)

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Runtime.InteropServices;
 
 namespace Zenvovia.Tests.Shared
 {
@@ -13,6 +14,12 @@ namespace Zenvovia.Tests.Shared
                 return;
             var xvfb = Process.Start(new ProcessStartInfo("Xvfb", "-displayfd 1 -terminate -nolisten tcp") { UseShellExecute = false, RedirectStandardOutput = true });
             Environment.SetEnvironmentVariable("DISPLAY", ":" + xvfb.StandardOutput.ReadLine());
+            // A client held for the life of this process: Xvfb -terminate ends when its last client leaves, which
+            // otherwise happens here before Mono's Windows Forms has opened its display.
+            XOpenDisplay(null);
         }
+
+        [DllImport("libX11")]
+        private static extern IntPtr XOpenDisplay(string display);
     }
 }

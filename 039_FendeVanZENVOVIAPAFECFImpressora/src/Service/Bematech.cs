@@ -869,7 +869,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_CNPJMFD(ref cnpj));
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_InscricaoEstadualMFD(ref iE));
-			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_InscricaoEstadualMFD(ref iM));
+			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_InscricaoMunicipalMFD(ref iM));
 
 			Proprietario p = new Proprietario { RazaoSocial = "", CNPJ = cnpj, InscricaoEstadual = iE, InscricaoMunicipal = iM };
 			return p;

@@ -1362,8 +1362,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
         /// <param name="meioRecebimento">MeioRecebimento</param>
         private string ImagemByMeioRecebimento(MeioRecebimento meioRecebimento)
         {
-            // Debit, credit and shared cheque share the card image. Lottery ticket, bank slip,
-            // company agreement and any unlisted value use the slip image.
+            // Debit, credit, other cards and shared cheque share the card image. Lottery ticket,
+            // bank slip, company agreement and any unlisted value use the slip image.
             switch (meioRecebimento)
             {
                 case MeioRecebimento.Dinheiro:
@@ -1374,6 +1374,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
                     return "Resources/Imagens/CartaoCredito-32.png";
                 case MeioRecebimento.Cheque:
                     return "Resources/Imagens/Check-32.png";
+                case MeioRecebimento.Troca:
                 case MeioRecebimento.PIX_Transferencia:
                     return "Resources/Imagens/Exchange-32.png";
                 case MeioRecebimento.TicketLoteria:
@@ -1382,6 +1383,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
                     return "Resources/Imagens/Boleto-32.png";
                 case MeioRecebimento.ConvenioEmpresa:
                     return "Resources/Imagens/Boleto-32.png";
+                case MeioRecebimento.CartaoOutros:
                 case MeioRecebimento.ChequeCompartilhado:
                     return "Resources/Imagens/CartaoCredito-32.png";
                 default:

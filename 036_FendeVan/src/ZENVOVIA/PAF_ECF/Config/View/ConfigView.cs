@@ -61,6 +61,11 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Config.View {
             = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator[0];
 
         /// <summary>
+        /// The printer models in Enum.GetValues order, each once (Virtual is another name of DAVImpVirtual).
+        /// </summary>
+        private static readonly Array modelos = Enum.GetValues(typeof(ModeloImpressoraFiscal)).Cast<ModeloImpressoraFiscal>().Distinct().ToArray();
+
+        /// <summary>
         /// Connection opened in ConfigurarInfoBancoZENVOVIA and then handed to the server-info dialog.
         /// </summary>
         private ConexaoZENVOVIA _conexaoZenvovia;
@@ -217,7 +222,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Config.View {
                     ModeloImpressoraFiscal? v = config.ModeloImpressoraFiscal;
                     if (v != null)
                         this.cboModeloIF.SelectedIndex = Array
-                                                            .IndexOf(Enum.GetValues(typeof(ModeloImpressoraFiscal)),
+                                                            .IndexOf(modelos,
                                                                      v);
                 }
 
@@ -265,8 +270,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Config.View {
                 this.cboPortaComunicacaoIF.Items.Add(porta.Description());
 
             // modelo impressora fiscal
-            Array aModelos = Enum.GetValues(typeof(ModeloImpressoraFiscal));
-            foreach (ModeloImpressoraFiscal modelo in aModelos)
+            foreach (ModeloImpressoraFiscal modelo in modelos)
                 this.cboModeloIF.Items.Add(modelo.Description());
 
         }
@@ -358,7 +362,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Config.View {
             int i = this.cboModeloIF.SelectedIndex;
             return
                 (i < 0) ? null :
-                new ModeloImpressoraFiscal?((ModeloImpressoraFiscal)Enum.GetValues(typeof(ModeloImpressoraFiscal)).GetValue(i));
+                new ModeloImpressoraFiscal?((ModeloImpressoraFiscal)modelos.GetValue(i));
         }
 
         private PortaComunicacao? GetPortaComunicacao() {

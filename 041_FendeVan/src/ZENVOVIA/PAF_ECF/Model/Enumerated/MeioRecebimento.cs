@@ -15,15 +15,16 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated
         Boleto = 7,
         Outros = 8,
         Dinheiro = 1,
-        // Os mesmos meios sob os nomes usados pelas telas e pela sincronização.
+        // Os mesmos meios sob outra grafia.
         Cartao_Credito = CartaoCredito,
         Cartao_Debito = CartaoDebito,
         BoletoBancario = Boleto,
-        PIX_Transferencia = Troca,
-        ContaCliente = Carne,
-        ConvenioEmpresa = Carne,
-        TicketLoteria = Outros,
-        ChequeCompartilhado = CartaoOutros
+        // Meios próprios, com valores fora dos do ERP (1 a 9).
+        PIX_Transferencia = 10,
+        ContaCliente = 11,
+        ConvenioEmpresa = 12,
+        TicketLoteria = 13,
+        ChequeCompartilhado = 14
     }
 
     public static class MeioRecebimentoExtension
@@ -37,7 +38,12 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated
             { MeioRecebimento.Carne, 30},
             { MeioRecebimento.Boleto, 30},
             { MeioRecebimento.Outros, 30},
-            { MeioRecebimento.Dinheiro, 1}};
+            { MeioRecebimento.Dinheiro, 1},
+            { MeioRecebimento.PIX_Transferencia, 10},
+            { MeioRecebimento.ContaCliente, 30},
+            { MeioRecebimento.ConvenioEmpresa, 30},
+            { MeioRecebimento.TicketLoteria, 30},
+            { MeioRecebimento.ChequeCompartilhado, 99}};
 
         public static int Ordenacao(this MeioRecebimento e)
         {
