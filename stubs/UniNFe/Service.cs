@@ -1,7 +1,8 @@
 // Stand-in for UniNFe's NFe.Service. Processar stands for the government web services (a host): it
 // answers a request file of the company's Envio folder with the return file the caller reads, built
-// from the request (its key or number, a protocol number, the status of its kind), or with an error
-// file when the request can't be read, fails its schema or its signature. GerarXML builds the lot.
+// from the request (its key or number, a protocol number, the status of its kind) and from what it
+// issued before (kept in files beside the exchange folders), or with an error file when the request
+// can't be read, fails its schema or its signature. GerarXML builds the lot.
 using NFe.Components;
 using NFe.Settings;
 using NFe.Validate;
@@ -12,7 +13,6 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Cryptography.Xml;
 using System.Text;
-using System.Threading;
 using System.Xml;
 using System.Xml.Linq;
 
@@ -20,16 +20,16 @@ namespace NFe.Service
 {
     public class Processar
     {
-        private static int sequencia;
+        private static readonly object trava = new object();
 
         /// <summary>Request end, return end and the answer built for each kind of request.</summary>
         private static readonly Dictionary<string, Tuple<string, Func<Empresa, XElement, XElement>>> servicos = new Dictionary<string, Tuple<string, Func<Empresa, XElement, XElement>>>
         {
-            { Propriedade.ExtEnvio.PedSta, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.Sta_XML, (e, r) => RetornoSefaz(e, r, "107", "Serviço em Operação", false)) },
-            { Propriedade.ExtEnvio.MDFe, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.ProRec_XML, (e, r) => RetornoSefaz(e, r, "100", "Autorizado o uso do MDF-e", true)) },
-            { Propriedade.ExtEnvio.EnvLot, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.ProRec_XML, (e, r) => RetornoSefaz(e, r, "100", "Autorizado o uso do MDF-e", true)) },
-            { Propriedade.ExtEnvio.PedRec, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.ProRec_XML, (e, r) => RetornoSefaz(e, r, "104", "Lote processado", true)) },
-            { Propriedade.ExtEnvio.PedSit, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.Sit_XML, (e, r) => RetornoSefaz(e, r, "100", "Autorizado o uso do documento", true)) },
+            { Propriedade.ExtEnvio.PedSta, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.Sta_XML, (e, r) => RetornoSefaz(e, r, "107", "Serviço em Operação")) },
+            { Propriedade.ExtEnvio.MDFe, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.ProRec_XML, (e, r) => RetornoSefaz(e, r, "100", "Autorizado o uso do MDF-e", Autorizar(e, r))) },
+            { Propriedade.ExtEnvio.EnvLot, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.ProRec_XML, (e, r) => RetornoSefaz(e, r, "100", "Autorizado o uso do MDF-e", Autorizar(e, r))) },
+            { Propriedade.ExtEnvio.PedRec, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.ProRec_XML, RetornoRecibo) },
+            { Propriedade.ExtEnvio.PedSit, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.Sit_XML, RetornoSituacao) },
             { Propriedade.ExtEnvio.PedEve, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.Eve, RetornoEvento) },
             { Propriedade.ExtEnvio.EnvLoteRps, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.RetEnvLoteRps, RetornoNFSe) },
             { Propriedade.ExtEnvio.PedSitLoteRps, Tuple.Create<string, Func<Empresa, XElement, XElement>>(Propriedade.ExtRetorno.SitLoteRps, RetornoNFSe) },
@@ -93,9 +93,28 @@ namespace NFe.Service
             return "";
         }
 
+        /// <summary>The state's code, the year and the company's count of protocols, kept beside its exchange folders so no run repeats one.</summary>
         private static string Protocolo(Empresa empresa)
         {
-            return (empresa.UnidadeFederativaCodigo % 100).ToString("00") + DateTime.Now.ToString("yyMMddHHmm") + (Interlocked.Increment(ref sequencia) % 1000).ToString("000");
+            lock (trava)
+            {
+                string arquivo = empresa.PastaEmpresa + "\\UniNfeProtocolo.txt";
+                long numero = (File.Exists(arquivo) ? long.Parse(File.ReadAllText(arquivo).Trim()) : 0) + 1;
+                File.WriteAllText(arquivo, numero.ToString());
+                return (empresa.UnidadeFederativaCodigo % 100).ToString("00") + DateTime.Now.ToString("yy") + numero.ToString("00000000000");
+            }
+        }
+
+        /// <summary>The documents the stand-in authorised for the company, each with its situation, protocol and events.</summary>
+        private static XElement Documentos(Empresa empresa)
+        {
+            string arquivo = empresa.PastaEmpresa + "\\UniNfeDocumentos.xml";
+            return File.Exists(arquivo) ? XElement.Load(arquivo) : new XElement("documentos");
+        }
+
+        private static void Gravar(Empresa empresa, XElement documentos)
+        {
+            documentos.Save(empresa.PastaEmpresa + "\\UniNfeDocumentos.xml");
         }
 
         private static string Valor(XElement requisicao, string tag)
@@ -104,14 +123,18 @@ namespace NFe.Service
             return elemento == null ? null : elemento.Value;
         }
 
-        /// <summary>The document's access key: a chXXX element, else the Id of its infXXX without the prefix.</summary>
+        /// <summary>
+        /// The access key of the request's own document: the Id of its infXXX without the prefix, else the chXXX
+        /// of the query or of the event (not the keys of the documents it lists).
+        /// </summary>
         private static string Chave(XElement requisicao)
         {
-            XElement ch = requisicao.DescendantsAndSelf().FirstOrDefault(d => new[] { "chNFe", "chCTe", "chMDFe" }.Contains(d.Name.LocalName));
-            if (ch != null)
-                return ch.Value;
-            XAttribute id = requisicao.DescendantsAndSelf().Where(d => d.Name.LocalName.StartsWith("inf")).Select(d => d.Attribute("Id")).FirstOrDefault(a => a != null);
-            return id == null ? null : new string(id.Value.Where(char.IsDigit).ToArray());
+            string modelo = Modelo(requisicao);
+            XAttribute id = requisicao.DescendantsAndSelf().Where(d => d.Name.LocalName == "inf" + modelo).Select(d => d.Attribute("Id")).FirstOrDefault(a => a != null);
+            if (id != null)
+                return new string(id.Value.Where(char.IsDigit).ToArray());
+            XElement ch = requisicao.Descendants().FirstOrDefault(d => d.Name.LocalName == "ch" + modelo && (d.Parent == requisicao || d.Parent.Name.LocalName == "infEvento"));
+            return ch == null ? null : ch.Value;
         }
 
         /// <summary>The SHA-1 digest (Base64) of an unsigned request, standing for the digest of the document it names.</summary>
@@ -132,68 +155,116 @@ namespace NFe.Service
             return valor == null ? null : new XElement(ns + nome, valor);
         }
 
+        private static string Nome(string modelo)
+        {
+            return modelo == "MDFe" ? "MDF-e" : modelo == "CTe" ? "CT-e" : "NF-e";
+        }
+
         private static string NomeRetorno(string raiz)
         {
             return "ret" + char.ToUpper(raiz[0]) + raiz.Substring(1);
         }
 
-        /// <summary>Answer of a SEFAZ service (status, reception, receipt, situation), with the document's protocol when asked.</summary>
-        private static XElement RetornoSefaz(Empresa empresa, XElement requisicao, string cStat, string xMotivo, bool protocolo)
+        private static string Versao(XElement requisicao)
+        {
+            return (string)requisicao.DescendantsAndSelf().Select(d => d.Attribute("versao")).FirstOrDefault(v => v != null) ?? "3.00";
+        }
+
+        /// <summary>Answer of a SEFAZ service (status, reception, receipt, situation), with the document's protocol and events when given.</summary>
+        private static XElement RetornoSefaz(Empresa empresa, XElement requisicao, string cStat, string xMotivo, params XElement[] documento)
         {
             XNamespace ns = requisicao.Name.Namespace;
             string modelo = Modelo(requisicao);
             string raiz = requisicao.Name.LocalName == modelo ? "envi" + modelo : requisicao.Name.LocalName;
-            string dhRecbto = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:sszzz");
-            string tpAmb = Valor(requisicao, "tpAmb") ?? empresa.AmbienteCodigo.ToString();
-
-            XElement retorno = new XElement(ns + NomeRetorno(raiz), new XAttribute("versao", (string)requisicao.DescendantsAndSelf().Select(d => d.Attribute("versao")).FirstOrDefault(v => v != null) ?? "3.00"),
-                Elemento(ns, "tpAmb", tpAmb),
+            return new XElement(ns + NomeRetorno(raiz), new XAttribute("versao", Versao(requisicao)),
+                Elemento(ns, "tpAmb", Valor(requisicao, "tpAmb") ?? empresa.AmbienteCodigo.ToString()),
                 Elemento(ns, "verAplic", "UniNFe-Stub"),
                 Elemento(ns, "nRec", Valor(requisicao, "nRec")),
                 Elemento(ns, "cStat", cStat),
                 Elemento(ns, "xMotivo", xMotivo),
                 Elemento(ns, "cUF", empresa.UnidadeFederativaCodigo.ToString()),
-                Elemento(ns, "dhRecbto", protocolo ? null : dhRecbto));
+                Elemento(ns, "dhRecbto", documento.Length > 0 ? null : DateTime.Now.ToString("yyyy-MM-ddTHH:mm:sszzz")),
+                documento);
+        }
 
-            if (protocolo)
+        /// <summary>Authorises the request's document: its protocol, kept with its situation (100) under its key.</summary>
+        private static XElement Autorizar(Empresa empresa, XElement requisicao)
+        {
+            XNamespace ns = requisicao.Name.Namespace;
+            string modelo = Modelo(requisicao), chave = Chave(requisicao);
+            XElement digest = requisicao.Descendants().FirstOrDefault(d => d.Name.LocalName == "DigestValue");
+            XElement protocolo = new XElement(ns + ("prot" + modelo), new XAttribute("versao", Versao(requisicao)),
+                new XElement(ns + "infProt",
+                    Elemento(ns, "tpAmb", Valor(requisicao, "tpAmb") ?? empresa.AmbienteCodigo.ToString()),
+                    Elemento(ns, "verAplic", "UniNFe-Stub"),
+                    Elemento(ns, "ch" + modelo, chave),
+                    Elemento(ns, "dhRecbto", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:sszzz")),
+                    Elemento(ns, "nProt", Protocolo(empresa)),
+                    Elemento(ns, "digVal", digest == null ? Digest(requisicao) : digest.Value),
+                    Elemento(ns, "cStat", "100"),
+                    Elemento(ns, "xMotivo", "Autorizado o uso do " + Nome(modelo))));
+            lock (trava)
             {
-                XElement digest = requisicao.Descendants().FirstOrDefault(d => d.Name.LocalName == "DigestValue");
-                retorno.Add(new XElement(ns + ("prot" + modelo), new XAttribute("versao", (string)retorno.Attribute("versao")),
-                    new XElement(ns + "infProt",
-                        Elemento(ns, "tpAmb", tpAmb),
-                        Elemento(ns, "verAplic", "UniNFe-Stub"),
-                        Elemento(ns, "ch" + modelo, Chave(requisicao)),
-                        Elemento(ns, "dhRecbto", dhRecbto),
-                        Elemento(ns, "nProt", Protocolo(empresa)),
-                        Elemento(ns, "digVal", digest == null ? Digest(requisicao) : digest.Value),
-                        Elemento(ns, "cStat", "100"),
-                        Elemento(ns, "xMotivo", "Autorizado o uso do " + (modelo == "MDFe" ? "MDF-e" : modelo == "CTe" ? "CT-e" : "NF-e")))));
+                XElement documentos = Documentos(empresa);
+                documentos.Elements().Where(d => (string)d.Attribute("chave") == chave).Remove();
+                documentos.Add(new XElement("documento", new XAttribute("chave", chave), new XAttribute("cStat", "100"), new XAttribute("xMotivo", "Autorizado o uso do documento"), protocolo));
+                Gravar(empresa, documentos);
             }
-            return retorno;
+            return protocolo;
+        }
+
+        /// <summary>Answer of a receipt query: the protocol issued under that number (the receipt the caller keeps), or 106 when none was.</summary>
+        private static XElement RetornoRecibo(Empresa empresa, XElement requisicao)
+        {
+            XElement documento = Documentos(empresa).Elements().FirstOrDefault(d => Valor(d, "nProt") == Valor(requisicao, "nRec"));
+            return documento == null ? RetornoSefaz(empresa, requisicao, "106", "Lote não localizado") : RetornoSefaz(empresa, requisicao, "104", "Lote processado", documento.Elements().First());
+        }
+
+        /// <summary>Answer of a situation query: the situation of the document issued under the key, its protocol and events; 217 when none was.</summary>
+        private static XElement RetornoSituacao(Empresa empresa, XElement requisicao)
+        {
+            XElement documento = Documentos(empresa).Elements().FirstOrDefault(d => (string)d.Attribute("chave") == Chave(requisicao));
+            return documento == null ? RetornoSefaz(empresa, requisicao, "217", "Rejeição: " + Nome(Modelo(requisicao)) + " não consta na base de dados da SEFAZ")
+                : RetornoSefaz(empresa, requisicao, (string)documento.Attribute("cStat"), (string)documento.Attribute("xMotivo"), documento.Elements().ToArray());
         }
 
         /// <summary>
         /// Answer of an event: registered and linked to the document, with its protocol; refused (250) when
         /// it is addressed to a state (cOrgao) other than the one of the document's key, its first two digits.
+        /// A cancellation (110111) or closure (110112) of a document the stand-in authorised is kept with it,
+        /// which is then cancelled (101) or closed (132).
         /// </summary>
         private static XElement RetornoEvento(Empresa empresa, XElement requisicao)
         {
             XNamespace ns = requisicao.Name.Namespace;
             string modelo = Modelo(requisicao);
-            string chave = Chave(requisicao), cOrgao = Valor(requisicao, "cOrgao");
+            string chave = Chave(requisicao), cOrgao = Valor(requisicao, "cOrgao"), tpEvento = Valor(requisicao, "tpEvento");
             bool rejeitado = chave != null && cOrgao != null && cOrgao != "90" && cOrgao != "91" && !chave.StartsWith(cOrgao);
-            return new XElement(ns + ("retEvento" + modelo), new XAttribute("versao", (string)requisicao.Attribute("versao") ?? "3.00"),
+            XElement retorno = new XElement(ns + ("retEvento" + modelo), new XAttribute("versao", (string)requisicao.Attribute("versao") ?? "3.00"),
                 new XElement(ns + "infEvento",
                     Elemento(ns, "tpAmb", Valor(requisicao, "tpAmb") ?? empresa.AmbienteCodigo.ToString()),
                     Elemento(ns, "verAplic", "UniNFe-Stub"),
                     Elemento(ns, "cOrgao", Valor(requisicao, "cOrgao")),
                     Elemento(ns, "cStat", rejeitado ? "250" : "135"),
-                    Elemento(ns, "xMotivo", rejeitado ? "Rejeição: UF diverge da UF autorizadora" : "Evento registrado e vinculado a " + (modelo == "MDFe" ? "MDF-e" : modelo == "CTe" ? "CT-e" : "NF-e")),
+                    Elemento(ns, "xMotivo", rejeitado ? "Rejeição: UF diverge da UF autorizadora" : "Evento registrado e vinculado a " + Nome(modelo)),
                     Elemento(ns, "ch" + modelo, chave),
-                    Elemento(ns, "tpEvento", Valor(requisicao, "tpEvento")),
+                    Elemento(ns, "tpEvento", tpEvento),
                     Elemento(ns, "nSeqEvento", Valor(requisicao, "nSeqEvento")),
                     Elemento(ns, "dhRegEvento", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:sszzz")),
                     Elemento(ns, "nProt", rejeitado ? null : Protocolo(empresa))));
+            lock (trava)
+            {
+                XElement documentos = Documentos(empresa);
+                XElement documento = documentos.Elements().FirstOrDefault(d => (string)d.Attribute("chave") == chave);
+                if (!rejeitado && documento != null && (tpEvento == "110111" || tpEvento == "110112"))
+                {
+                    documento.SetAttributeValue("cStat", tpEvento == "110111" ? "101" : "132");
+                    documento.SetAttributeValue("xMotivo", (tpEvento == "110111" ? "Cancelamento de " : "Encerramento de ") + Nome(modelo) + " homologado");
+                    documento.Add(new XElement(ns + ("procEvento" + modelo), new XAttribute("versao", (string)retorno.Attribute("versao")), requisicao, retorno));
+                    Gravar(empresa, documentos);
+                }
+            }
+            return retorno;
         }
 
         /// <summary>
@@ -242,24 +313,24 @@ namespace NFe.Service
             // own namespaces and the ABRASF 1.00 layout, which its managers strip before reading.
             bool abrasf2 = ns == "http://www.abrasf.org.br/nfse.xsd";
             string numeroLote = Valor(requisicao, "NumeroLote");
-            // A batch received stays in Enviado\EmProcessamento under its protocol, where the batch queries find it.
-            string loteRecebido = empresa.PastaXmlEnviado + "\\" + PastaEnviados.EmProcessamento + "\\" + (Valor(requisicao, "Protocolo") ?? protocolo) + ".xml";
-            XElement lote = raiz.StartsWith("Consultar") && File.Exists(loteRecebido) ? XElement.Load(loteRecebido) : null;
+            // A batch received stays in Enviado\EmProcessamento under its protocol, where the batch queries find it
+            // by the protocol they carry; with none or an unknown one they are answered E86.
+            string emProcessamento = empresa.PastaXmlEnviado + "\\" + PastaEnviados.EmProcessamento + "\\", protocoloPedido = Valor(requisicao, "Protocolo");
+            XElement lote = !string.IsNullOrEmpty(protocoloPedido) && File.Exists(emProcessamento + protocoloPedido + ".xml") ? XElement.Load(emProcessamento + protocoloPedido + ".xml") : null;
+            XElement protocoloInexistente = new XElement(ns + "ListaMensagemRetorno", new XElement(ns + "MensagemRetorno", new XElement(ns + "Codigo", "E86"), new XElement(ns + "Mensagem", "Número do protocolo inexistente")));
             if (raiz.StartsWith("EnviarLoteRps"))
             {
                 retorno.Add(Elemento(ns, "NumeroLote", numeroLote), Elemento(ns, "DataRecebimento", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")),
                     Elemento(ns, "Protocolo", protocolo));
-                requisicao.Save(loteRecebido);
+                requisicao.Save(emProcessamento + protocolo + ".xml");
             }
             if (raiz == "EnviarLoteRpsSincronoEnvio")
                 retorno.Add(new XElement(ns + "ListaNfse", CompNfse(empresa, ns, requisicao, Valor(requisicao, "Numero"), protocolo, abrasf2)));
             else if (raiz == "ConsultarSituacaoLoteRpsEnvio")
-                // 4: batch processed with success; 1: not received.
-                retorno.Add(Elemento(ns, "NumeroLote", lote == null ? null : Valor(lote, "NumeroLote")), new XElement(ns + "Situacao", lote == null ? "1" : "4"));
+                // 4: batch processed with success.
+                retorno.Add(lote == null ? protocoloInexistente : new XElement(ns + "NumeroLote", Valor(lote, "NumeroLote")), lote == null ? null : new XElement(ns + "Situacao", "4"));
             else if (raiz == "ConsultarLoteRpsEnvio")
-                retorno.Add(lote == null
-                    ? new XElement(ns + "ListaMensagemRetorno", new XElement(ns + "MensagemRetorno", new XElement(ns + "Codigo", "E86"), new XElement(ns + "Mensagem", "Número do protocolo inexistente")))
-                    : new XElement(ns + "ListaNfse", CompNfse(empresa, ns, lote, Valor(lote, "Numero"), protocolo, abrasf2)));
+                retorno.Add(lote == null ? protocoloInexistente : new XElement(ns + "ListaNfse", CompNfse(empresa, ns, lote, Valor(lote, "Numero"), protocolo, abrasf2)));
             else if (raiz == "ConsultarNfseRpsEnvio")
                 retorno.Add(CompNfse(empresa, ns, requisicao, Valor(requisicao, "Numero"), protocolo, abrasf2));
             else if (raiz == "ConsultarNfseEnvio" || raiz == "ConsultarNfseFaixaEnvio")
@@ -316,7 +387,7 @@ namespace NFe.Service
         private static XElement RetornoNotaBauru(XElement requisicao, string protocolo)
         {
             XNamespace ns = requisicao.Name.Namespace;
-            string nota = Valor(requisicao, "nota") ?? Valor(requisicao, "num_rps") ?? protocolo.Substring(protocolo.Length - 9);
+            string nota = Valor(requisicao, "Nota") ?? Valor(requisicao, "nota") ?? Valor(requisicao, "num_rps") ?? protocolo.Substring(protocolo.Length - 9);
             string autenticidade = protocolo.Substring(protocolo.Length - 8);
             if (requisicao.Name.LocalName == "ConsultarNotaPrestador")
                 return new XElement("tcDadosNota", new XElement(ns + "nota", nota), new XElement(ns + "autenticidade", autenticidade),

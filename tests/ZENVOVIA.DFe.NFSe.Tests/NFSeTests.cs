@@ -45,12 +45,12 @@ namespace ZENVOVIA.DFe.NFSe.Tests
             TestDatabases.Execute(banco,
                 "INSERT INTO UFS (UF, NOME, CODIGO_IBGE) VALUES ('SP', 'São Paulo', '35')",
                 "INSERT INTO CIDADES (CODCIDADE, CIDADE, UF, CODIGO_IBGE, ATIVO) VALUES ('1', 'São Paulo', 'SP', '3550308', 'T')",
-                "INSERT INTO EMPRESAS (NEMPRESA, F_RSOCIAL, F_CNPJ, F_IE, F_INSCMUNICIPAL, F_ENDERECO, F_NUMERO, F_BAIRRO, F_CEP, F_CODCIDADE, F_TEL1, F_EMAIL, TIPO_ENFOQUE, TIPODESCNFPROD, ALIQUOTAISS, SIMPLESNACIONAL, INCENTIVADORCULTURAL) " +
-                "VALUES ('001', 'SERVICOS TESTE LTDA', '" + CNPJ + "', '111222333444', '12345678', 'RUA DOS TESTES', '100', 'CENTRO', '01001000', '1', '1133334444', 'nfse@teste.com.br', 0, 0, 2, 'F', 'F')",
-                "INSERT INTO CONFIGNFE (ID, NEMPRESA, AMBIENTE, TIPOCERTIFICADO, ARQUIVO_ASSDIG_PFX, SENHA_ASSDIG, CONTINGENCIA, CONTINGENCIA_NFCE, APENAS_GERAR_XML, GERAR_SEM_ASSINATURA_DIG, " +
-                "ENVIAR_EMAIL, OBTERCERTIFICADOREPOSITORIOWIN, EMITE_NFE, EMITE_NFSE, ENVIARPDF_EMAIL, VALIDADECERTIFICADO, SENHA_INSCR_MUNICIPAL, CODCIDADE_NFSE) " +
-                "VALUES (1, '001', 2, 'A1', '" + Path.Combine(pasta, "certificado-a1.pfx") + "', 'senha', 1, 1, 'F', 'F', 'F', 'F', 'F', 'T', 'F', '2030-01-01', 'senhaim', '1')",
                 "INSERT INTO SERIES (SERIE, DESCRICAO, NSEQESPECIES) VALUES ('A', 'Serie A', 99)");
+            TestDatabases.ExecuteWith(banco, "INSERT INTO EMPRESAS (NEMPRESA, F_RSOCIAL, F_CNPJ, F_IE, F_INSCMUNICIPAL, F_ENDERECO, F_NUMERO, F_BAIRRO, F_CEP, F_CODCIDADE, F_TEL1, F_EMAIL, TIPO_ENFOQUE, TIPODESCNFPROD, ALIQUOTAISS, SIMPLESNACIONAL, INCENTIVADORCULTURAL) " +
+                "VALUES ('001', 'SERVICOS TESTE LTDA', @p0, '111222333444', '12345678', 'RUA DOS TESTES', '100', 'CENTRO', '01001000', '1', '1133334444', 'nfse@teste.com.br', 0, 0, 2, 'F', 'F')", CNPJ);
+            TestDatabases.ExecuteWith(banco, "INSERT INTO CONFIGNFE (ID, NEMPRESA, AMBIENTE, TIPOCERTIFICADO, ARQUIVO_ASSDIG_PFX, SENHA_ASSDIG, CONTINGENCIA, CONTINGENCIA_NFCE, APENAS_GERAR_XML, GERAR_SEM_ASSINATURA_DIG, " +
+                "ENVIAR_EMAIL, OBTERCERTIFICADOREPOSITORIOWIN, EMITE_NFE, EMITE_NFSE, ENVIARPDF_EMAIL, VALIDADECERTIFICADO, SENHA_INSCR_MUNICIPAL, CODCIDADE_NFSE) " +
+                "VALUES (1, '001', 2, 'A1', @p0, 'senha', 1, 1, 'F', 'F', 'F', 'F', 'F', 'T', 'F', '2030-01-01', 'senhaim', '1')", Path.Combine(pasta, "certificado-a1.pfx"));
             InserirVenda();
         }
 
@@ -97,9 +97,9 @@ namespace ZENVOVIA.DFe.NFSe.Tests
                 transacao.Commit();
                 idVenda = venda.Id.Value;
                 // The sale's service line as the ERP writes it (the model doesn't map the line's REFERENCIA and DATA).
-                TestDatabases.Execute(banco, "INSERT INTO VENDASSERVICOS (NEMPRESA, REFERENCIA, DATA, NSEQVENDAS, NSEQVENDASSERVICOS, ID_SERVICO, ID_CODTRIBSERVICO, F_QUANTIDADE, F_VRUNITARIO, " +
-                    "F_VRDESCONTO, VRTOTAL, F_ALIQUOTAISS, F_VRBASEISS, F_VRISS, ISSRETIDO, CODIBGESERVPRESTADO) VALUES ('001', '202412', '2024-12-10', " + idVenda + ", 1, " + servico.Id + ", " +
-                    tributacao.Id + ", 1, 1000, 0, 1000, 2, 1000, 20, 0, '3550308')");
+                TestDatabases.ExecuteWith(banco, "INSERT INTO VENDASSERVICOS (NEMPRESA, REFERENCIA, DATA, NSEQVENDAS, NSEQVENDASSERVICOS, ID_SERVICO, ID_CODTRIBSERVICO, F_QUANTIDADE, F_VRUNITARIO, " +
+                    "F_VRDESCONTO, VRTOTAL, F_ALIQUOTAISS, F_VRBASEISS, F_VRISS, ISSRETIDO, CODIBGESERVPRESTADO) VALUES ('001', '202412', '2024-12-10', @p0, 1, @p1, @p2, 1, 1000, 0, 1000, 2, 1000, 20, 0, '3550308')",
+                    idVenda, servico.Id, tributacao.Id);
             }
             sessionManager.SessionFactory.Dispose();
         }
@@ -143,7 +143,7 @@ namespace ZENVOVIA.DFe.NFSe.Tests
             return XElement.Load(arquivo);
         }
 
-        private object Valor(string sql) => TestDatabases.Scalar(banco, sql);
+        private object Valor(string sql, params object[] valores) => TestDatabases.Scalar(banco, sql, valores);
 
         private static string Texto(XElement elemento, string nome) => elemento.Descendants().First(d => d.Name.LocalName == nome).Value;
 
@@ -165,20 +165,22 @@ namespace ZENVOVIA.DFe.NFSe.Tests
             Assert.True(passo.Element("erros").Value == "", nome + ": " + envio);
             var lote = Requisicao("-env-loterps.xml");
             Assert.Contains("123", lote.Descendants().Where(d => d.Name.LocalName == "Numero" || d.Name.LocalName == "NumeroRPS" || d.Name.LocalName == "rps_num").Select(d => d.Value));
+            string numeroEmitido = Valor("SELECT NF FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda) as string;
 
             var consultaNfse = Executar(padrao, consulta);
             passo = consultaNfse.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
             Assert.True(passo.Element("erros").Value == "", nome + ": " + consultaNfse);
-            Assert.Equal(0, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda)));
-            string numeroNota = (string)Valor("SELECT NF FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda);
-            Assert.False(string.IsNullOrEmpty(numeroNota), nome);
+            Assert.Equal(0, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda)));
+            string numeroNota = (string)Valor("SELECT NF FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda);
+            // The NFS-e answered is the one asked for: by its number (Bauru: the one its batch got), else by the RPS's.
+            Assert.Equal(consulta == 4 ? numeroEmitido : "000000123", numeroNota);
 
             var cancelamento = Executar(padrao, 6);
             passo = cancelamento.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
             Assert.True(passo.Element("erros").Value == "", nome + ": " + cancelamento);
             // The number saved (nine digits), as a number or in the provider's longer form.
             Assert.Contains(Requisicao("-ped-cannfse.xml").Descendants().Where(d => !d.HasElements), d => d.Value == numeroNota.TrimStart('0') || d.Value.EndsWith(numeroNota));
-            Assert.Equal(4, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda)));
+            Assert.Equal(4, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda)));
         }
 
         /// <summary>
@@ -196,9 +198,9 @@ namespace ZENVOVIA.DFe.NFSe.Tests
         public void LoteConsultadoPeloProtocolo(int padrao, int processo, string final)
         {
             Executar(padrao, 0);
-            TestDatabases.Execute(banco, "UPDATE NFSAIDAS SET NF = NULL, SITUACAONOTA = NULL WHERE NSEQVENDAS = " + idVenda);
+            TestDatabases.ExecuteWith(banco, "UPDATE NFSAIDAS SET NF = NULL, SITUACAONOTA = NULL WHERE NSEQVENDAS = @p0", idVenda);
             if (processo == 4)
-                TestDatabases.Execute(banco, "UPDATE NFSAIDAS SET NF = '000000123' WHERE NSEQVENDAS = " + idVenda);
+                TestDatabases.ExecuteWith(banco, "UPDATE NFSAIDAS SET NF = '000000123' WHERE NSEQVENDAS = @p0", idVenda);
 
             var consulta = Executar(padrao, processo);
             var passo = consulta.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
@@ -207,20 +209,22 @@ namespace ZENVOVIA.DFe.NFSe.Tests
             var requisicao = Requisicao(final);
             if (processo != 4)
                 Assert.Equal(Valor("SELECT CODIGOVERIFICAOCAO FROM VENDASNFSE WHERE MOTIVO = 'RPS Enviado'"), Texto(requisicao, "Protocolo"));
-            Assert.Equal(0, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda)));
-            Assert.Equal("000000123", Valor("SELECT NF FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda));
+            Assert.Equal(0, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda)));
+            Assert.Equal("000000123", Valor("SELECT NF FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda));
         }
 
-        /// <summary>A batch query with no batch sent is rejected: the message is logged and saved, the note left as it was.</summary>
-        [Fact]
-        public void LoteNaoEnviadoRejeitado()
+        /// <summary>A batch query or batch status query (2) with no batch sent is rejected: the message is logged and saved, the note left as it was.</summary>
+        [Theory]
+        [InlineData(5)]
+        [InlineData(2)]
+        public void LoteNaoEnviadoRejeitado(int processo)
         {
-            var consulta = Executar(3, 5);
+            var consulta = Executar(3, processo);
 
             var passo = consulta.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
             Assert.Equal("ERRO: E86 - Número do protocolo inexistente", passo.Element("erros").Value.Trim());
             Assert.Equal("E86", Valor("SELECT STATUS FROM VENDASNFSE WHERE MOTIVO = 'ERRO: Número do protocolo inexistente'"));
-            Assert.Equal(DBNull.Value, Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda));
+            Assert.Equal(DBNull.Value, Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda));
         }
 
         /// <summary>The synchronous batch (process 1) of the ABRASF 2.0x layouts: its answer carries the NFS-e, saved at once.</summary>
@@ -238,8 +242,8 @@ namespace ZENVOVIA.DFe.NFSe.Tests
             var passo = envio.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
             Assert.True(passo.Element("erros").Value == "", envio.ToString());
             Assert.Equal("EnviarLoteRpsSincronoEnvio", Requisicao("-env-loterps.xml").Name.LocalName);
-            Assert.Equal(0, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda)));
-            Assert.Equal("000000123", Valor("SELECT NF FROM NFSAIDAS WHERE NSEQVENDAS = " + idVenda));
+            Assert.Equal(0, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda)));
+            Assert.Equal("000000123", Valor("SELECT NF FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda));
         }
 
         public void Dispose() => Directory.Delete(pasta, true);

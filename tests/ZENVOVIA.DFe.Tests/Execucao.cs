@@ -35,12 +35,12 @@ namespace ZENVOVIA.DFe.Tests
                 "INSERT INTO UFS (UF, NOME, CODIGO_IBGE) VALUES ('MG', 'Minas Gerais', '31')",
                 "INSERT INTO UFS (UF, NOME, CODIGO_IBGE) VALUES ('SP', 'São Paulo', '35')",
                 "INSERT INTO CIDADES (CODCIDADE, CIDADE, UF, CODIGO_IBGE, ATIVO) VALUES ('1', 'Belo Horizonte', 'MG', '3106200', 'T')",
-                "INSERT INTO CIDADES (CODCIDADE, CIDADE, UF, CODIGO_IBGE, ATIVO) VALUES ('2', 'São Paulo', 'SP', '3550308', 'T')",
-                "INSERT INTO EMPRESAS (NEMPRESA, F_RSOCIAL, F_CNPJ, F_IE, F_ENDERECO, F_NUMERO, F_BAIRRO, F_CEP, F_CODCIDADE, F_TEL1, F_EMAIL, TIPO_ENFOQUE, TIPODESCNFPROD, ALIQUOTAISS) " +
-                "VALUES ('001', 'TRANSPORTES TESTE LTDA', '" + CNPJ + "', '0012345670012', 'RUA DOS TESTES', '100', 'CENTRO', '30110000', '1', '3133334444', 'dfe@teste.com.br', 0, 0, 0)",
-                "INSERT INTO CONFIGNFE (ID, NEMPRESA, AMBIENTE, TIPOCERTIFICADO, ARQUIVO_ASSDIG_PFX, SENHA_ASSDIG, CONTINGENCIA, CONTINGENCIA_NFCE, APENAS_GERAR_XML, GERAR_SEM_ASSINATURA_DIG, " +
+                "INSERT INTO CIDADES (CODCIDADE, CIDADE, UF, CODIGO_IBGE, ATIVO) VALUES ('2', 'São Paulo', 'SP', '3550308', 'T')");
+            TestDatabases.ExecuteWith(Banco, "INSERT INTO EMPRESAS (NEMPRESA, F_RSOCIAL, F_CNPJ, F_IE, F_ENDERECO, F_NUMERO, F_BAIRRO, F_CEP, F_CODCIDADE, F_TEL1, F_EMAIL, TIPO_ENFOQUE, TIPODESCNFPROD, ALIQUOTAISS) " +
+                "VALUES ('001', 'TRANSPORTES TESTE LTDA', @p0, '0012345670012', 'RUA DOS TESTES', '100', 'CENTRO', '30110000', '1', '3133334444', 'dfe@teste.com.br', 0, 0, 0)", CNPJ);
+            TestDatabases.ExecuteWith(Banco, "INSERT INTO CONFIGNFE (ID, NEMPRESA, AMBIENTE, TIPOCERTIFICADO, ARQUIVO_ASSDIG_PFX, SENHA_ASSDIG, CONTINGENCIA, CONTINGENCIA_NFCE, APENAS_GERAR_XML, GERAR_SEM_ASSINATURA_DIG, " +
                 "ENVIAR_EMAIL, OBTERCERTIFICADOREPOSITORIOWIN, EMITE_NFE, EMITE_NFSE, ENVIARPDF_EMAIL, VALIDADECERTIFICADO) " +
-                "VALUES (1, '001', 2, 'A1', '" + Path.Combine(Pasta, "certificado-a1.pfx") + "', 'senha', 1, 1, 'F', 'F', 'F', 'F', 'T', 'F', 'F', '2030-01-01')");
+                "VALUES (1, '001', 2, 'A1', @p0, 'senha', 1, 1, 'F', 'F', 'F', 'F', 'T', 'F', 'F', '2030-01-01')", Path.Combine(Pasta, "certificado-a1.pfx"));
         }
 
         private void Openssl(string argumentos)
@@ -55,29 +55,37 @@ namespace ZENVOVIA.DFe.Tests
         }
 
         /// <summary>
-        /// An MDF-e of the company from Belo Horizonte to São Paulo (id 100, key of MG), carried by the company's own
-        /// truck with one driver, one NF-e unloaded in São Paulo and a seal, in the given situation.
+        /// An MDF-e of the company from Belo Horizonte to São Paulo (number 1: id 100, the second: id 200, keys of MG),
+        /// carried by the company's own truck with one driver, one NF-e unloaded in São Paulo and a seal, in the given
+        /// situation.
         /// </summary>
-        public void InserirMDFe(int situacao)
+        public void InserirMDFe(int situacao, int numero = 1)
         {
-            TestDatabases.Execute(Banco,
-                "INSERT INTO TRANSPORTADORAS (NSEQTRANSPORTADORAS, F_RSOCIAL, F_CNPJ, F_IE, F_CODCIDADE, TIPO_PROPRIETARIO) VALUES (1, 'TRANSPORTES TESTE LTDA', '" + CNPJ + "', '0012345670012', '1', 2)",
-                "INSERT INTO VEICULOS (ID, NSEQTRANSPORTADORAS, PLACA, DESCRICAO, RNTC, CODCIDADE, TIPO_CARROCERIA, TIPO_RODADO, TARA_KG, CAPACIDADE_KG, CAPACIDADE_M3) VALUES (1, 1, 'ABC1D23', 'TRUCK', '12345678', '1', 2, 1, 8000, 20000, 60)",
-                "INSERT INTO MOTORISTAS (ID, NOME, CPF) VALUES (1, 'JOAO DA SILVA', '12345678909')",
-                "INSERT INTO MDFE (ID, NEMPRESA, REFERENCIA, DATA, DATA_EMISSAO, HORA_EMISSAO, NUMERO, CODIGO_NUMERICO, CHAVE_ACESSO, DIGITO_VERIFICADOR, AMBIENTE, TIPO_EMITENTE, TIPO_TRANSPORTE, " +
+            int id = numero * 100;
+            string chave = numero == 1 ? ChaveMDFe : ChaveMDFe2;
+            if (numero == 1)
+            {
+                TestDatabases.ExecuteWith(Banco, "INSERT INTO TRANSPORTADORAS (NSEQTRANSPORTADORAS, F_RSOCIAL, F_CNPJ, F_IE, F_CODCIDADE, TIPO_PROPRIETARIO) VALUES (1, 'TRANSPORTES TESTE LTDA', @p0, '0012345670012', '1', 2)", CNPJ);
+                TestDatabases.Execute(Banco,
+                    "INSERT INTO VEICULOS (ID, NSEQTRANSPORTADORAS, PLACA, DESCRICAO, RNTC, CODCIDADE, TIPO_CARROCERIA, TIPO_RODADO, TARA_KG, CAPACIDADE_KG, CAPACIDADE_M3) VALUES (1, 1, 'ABC1D23', 'TRUCK', '12345678', '1', 2, 1, 8000, 20000, 60)",
+                    "INSERT INTO MOTORISTAS (ID, NOME, CPF) VALUES (1, 'JOAO DA SILVA', '12345678909')");
+            }
+            TestDatabases.ExecuteWith(Banco, "INSERT INTO MDFE (ID, NEMPRESA, REFERENCIA, DATA, DATA_EMISSAO, HORA_EMISSAO, NUMERO, CODIGO_NUMERICO, CHAVE_ACESSO, DIGITO_VERIFICADOR, AMBIENTE, TIPO_EMITENTE, TIPO_TRANSPORTE, " +
                 "MODALIDADE, FORMA_EMISSAO, UF_CARREGAMENTO, UF_DESCARREGAMENTO, QUANTIDADE_NFE, QUANTIDADE_NF, VALOR_TOTAL, PESO_BRUTO, UNIDADE_MEDIDA, SITUACAO) " +
-                "VALUES (100, '001', '2412', '2024-12-10', '2024-12-10', '08:30:00', '1', '00000001', '" + ChaveMDFe + "', 8, 2, 2, 0, 1, 1, 'MG', 'SP', 1, 0, 1500, 1000, 1, " + situacao + ")",
-                "INSERT INTO MDFE_ROD (ID, ID_MDFE, NSEQTRANSPORTADORAS, ID_VEICULO) VALUES (101, 100, 1, 1)",
-                "INSERT INTO MDFE_ROD_MOTORISTAS (ID, ID_MDFE, ID_MOTORISTA) VALUES (102, 100, 1)",
-                "INSERT INTO MDFE_MUN_CARREGAMENTO (ID, ID_MDFE, CODCIDADE) VALUES (103, 100, '1')",
-                "INSERT INTO MDFE_MUN_DESCARREGAMENTO (ID, ID_MDFE, CODCIDADE) VALUES (104, 100, '2')",
-                "INSERT INTO MDFE_NFE (ID, ID_MDFE, ID_MDFE_MUN_DESCARREGAMENTO, SAIDA_ENTRADA, DATA_EMISSAO, NUMERO_DOC, VALOR_TOTAL, CHAVE_NFE, REENTREGA) " +
-                "VALUES (105, 100, 104, 1, '2024-12-10', '555', 1500, '31241212345678000190550010000005551000005551', 'F')",
-                "INSERT INTO MDFE_PRODUTO_PRED (ID, ID_MDFE, TP_CARGA, PRODUTO, NCM) VALUES (106, 100, 5, 'CARGA GERAL', '84715010')",
-                "INSERT INTO MDFE_LACRES (ID, ID_MDFE, NUMERO_LACRE) VALUES (107, 100, 'L123')");
+                "VALUES (@p0, '001', '2412', '2024-12-10', '2024-12-10', '08:30:00', @p1, @p2, @p3, @p4, 2, 2, 0, 1, 1, 'MG', 'SP', 1, 0, 1500, 1000, 1, @p5)",
+                id, numero.ToString(), numero.ToString("00000000"), chave, chave[43] - '0', situacao);
+            TestDatabases.ExecuteWith(Banco, "INSERT INTO MDFE_ROD (ID, ID_MDFE, NSEQTRANSPORTADORAS, ID_VEICULO) VALUES (@p0, @p1, 1, 1)", id + 1, id);
+            TestDatabases.ExecuteWith(Banco, "INSERT INTO MDFE_ROD_MOTORISTAS (ID, ID_MDFE, ID_MOTORISTA) VALUES (@p0, @p1, 1)", id + 2, id);
+            TestDatabases.ExecuteWith(Banco, "INSERT INTO MDFE_MUN_CARREGAMENTO (ID, ID_MDFE, CODCIDADE) VALUES (@p0, @p1, '1')", id + 3, id);
+            TestDatabases.ExecuteWith(Banco, "INSERT INTO MDFE_MUN_DESCARREGAMENTO (ID, ID_MDFE, CODCIDADE) VALUES (@p0, @p1, '2')", id + 4, id);
+            TestDatabases.ExecuteWith(Banco, "INSERT INTO MDFE_NFE (ID, ID_MDFE, ID_MDFE_MUN_DESCARREGAMENTO, SAIDA_ENTRADA, DATA_EMISSAO, NUMERO_DOC, VALOR_TOTAL, CHAVE_NFE, REENTREGA) " +
+                "VALUES (@p0, @p1, @p2, 1, '2024-12-10', '555', 1500, '31241212345678000190550010000005551000005551', 'F')", id + 5, id, id + 4);
+            TestDatabases.ExecuteWith(Banco, "INSERT INTO MDFE_PRODUTO_PRED (ID, ID_MDFE, TP_CARGA, PRODUTO, NCM) VALUES (@p0, @p1, 5, 'CARGA GERAL', '84715010')", id + 6, id);
+            TestDatabases.ExecuteWith(Banco, "INSERT INTO MDFE_LACRES (ID, ID_MDFE, NUMERO_LACRE) VALUES (@p0, @p1, 'L123')", id + 7, id);
         }
 
         public const string ChaveMDFe = "31241212345678000190580010000000011000000018";
+        public const string ChaveMDFe2 = "31241212345678000190580010000000021000000023";
 
         /// <summary>
         /// The UniNFe transmitter that the MDF-e processes look for as C:\Unimake\UniNFe\uninfe.exe: under Mono that is a
@@ -119,7 +127,7 @@ namespace ZENVOVIA.DFe.Tests
             return XElement.Load(Path.Combine(Pasta, CNPJ, "nfe", "Retorno", nome));
         }
 
-        public object Valor(string sql) => TestDatabases.Scalar(Banco, sql);
+        public object Valor(string sql, params object[] valores) => TestDatabases.Scalar(Banco, sql, valores);
 
         public void Dispose()
         {

@@ -46,6 +46,31 @@ namespace ZENVOVIA.DFe.Tests
         public void Dispose() => execucao.Dispose();
     }
 
+    public class EnvioDoisMDFeTests : IDisposable
+    {
+        private readonly Execucao execucao = new Execucao();
+
+        [Fact]
+        public void DoisEnviadosGravamUmReciboCadaComAChaveDoMDFe()
+        {
+            execucao.InserirMDFe(1);
+            execucao.InserirMDFe(1, 2);
+            execucao.InstalarTransmissor();
+
+            execucao.Executar(3, "100,200", 1);
+
+            foreach (var mdfe in new[] { new { Id = 100, Chave = Execucao.ChaveMDFe }, new { Id = 200, Chave = Execucao.ChaveMDFe2 } })
+            {
+                Assert.Equal(1, Convert.ToInt32(execucao.Valor("SELECT COUNT(*) FROM MDFE_RECEPCAO_RETORNO WHERE ID_MDFE = @p0", mdfe.Id)));
+                Assert.Equal(execucao.Retorno(mdfe.Chave + "-pro-rec.xml").Valor("nProt"), execucao.Valor("SELECT NUMERO_RECIBO FROM MDFE_RECEPCAO_RETORNO WHERE ID_MDFE = @p0", mdfe.Id));
+                Assert.Equal(mdfe.Chave, execucao.Valor("SELECT CHAVE_MDFE FROM MDFE_PROCESSAMENTO_RETORNO WHERE ID_MDFE = @p0", mdfe.Id));
+                Assert.Equal(4, execucao.Valor("SELECT SITUACAO FROM MDFE WHERE ID = @p0", mdfe.Id));
+            }
+        }
+
+        public void Dispose() => execucao.Dispose();
+    }
+
     public class EventoMDFeTests : IDisposable
     {
         private readonly Execucao execucao = new Execucao();
@@ -86,14 +111,50 @@ namespace ZENVOVIA.DFe.Tests
         [Fact]
         public void StatusAtualizadoGravaProtocoloESituacao()
         {
-            execucao.InserirMDFe(3);
+            execucao.InserirMDFe(1);
             execucao.InstalarTransmissor();
+            execucao.Executar(3, "100", 1);
 
             var atualizacao = execucao.Executar(3, "100", 4).Passo("Atualizar Status do MDFe - Nº 1");
 
             Assert.Equal("Protocolo: 100 - Autorizado o uso do MDF-e" + Environment.NewLine + "Situação Atual: 100 - Autorizado o uso do documento", atualizacao.Element("retorno").Value);
             Assert.Equal(4, execucao.Valor("SELECT SITUACAO FROM MDFE WHERE ID = 100"));
             Assert.Equal(execucao.Retorno(Execucao.ChaveMDFe + "-sit.xml").Valor("nProt"), execucao.Valor("SELECT NUMERO_PROTOCOLO FROM MDFE_PROCESSAMENTO_RETORNO WHERE ID_MDFE = 100"));
+        }
+
+        public void Dispose() => execucao.Dispose();
+    }
+
+    /// <summary>The situation the service answers is the one it was left in by the events: the refresh keeps it.</summary>
+    public class AtualizarStatusMDFeEventosTests : IDisposable
+    {
+        private readonly Execucao execucao = new Execucao();
+
+        [Fact]
+        public void StatusAtualizadoAposEncerramentoECancelamentoMantemSituacao()
+        {
+            execucao.InserirMDFe(1);
+            execucao.InstalarTransmissor();
+            execucao.Executar(3, "100", 1);
+            Zenvovia.Tests.Shared.TestDatabases.Execute(execucao.Banco,
+                "INSERT INTO MDFE_EVENTO_ENVIO (ID, ID_MDFE, TIPO_EVENTO, DESCRICAO_EVENTO, NSEQEVENTO, PROTOCOLO_MDFE, DATA_ENCERAMENTO, CODCIDADE_ENCERRAMENTO) " +
+                "VALUES (110, 100, 110112, 'Encerramento', 1, '931241210300001', '2024-12-11', '2')");
+            execucao.Executar(3, "100", 3);
+
+            var atualizacao = execucao.Executar(3, "100", 4).Passo("Atualizar Status do MDFe - Nº 1");
+
+            Assert.EndsWith("Situação Atual: 132 - Encerramento de MDF-e homologado", atualizacao.Element("retorno").Value);
+            Assert.Equal(6, execucao.Valor("SELECT SITUACAO FROM MDFE WHERE ID = 100"));
+
+            Zenvovia.Tests.Shared.TestDatabases.Execute(execucao.Banco,
+                "INSERT INTO MDFE_EVENTO_ENVIO (ID, ID_MDFE, TIPO_EVENTO, DESCRICAO_EVENTO, NSEQEVENTO, PROTOCOLO_MDFE, JUTIFICATIVA_CANCELAMENTO) " +
+                "VALUES (111, 100, 110111, 'Cancelamento', 1, '931241210300001', 'Carga nao embarcada por quebra do veiculo')");
+            execucao.Executar(3, "100", 3);
+
+            atualizacao = execucao.Executar(3, "100", 4).Passo("Atualizar Status do MDFe - Nº 1");
+
+            Assert.EndsWith("Situação Atual: 101 - Cancelamento de MDF-e homologado", atualizacao.Element("retorno").Value);
+            Assert.Equal(5, execucao.Valor("SELECT SITUACAO FROM MDFE WHERE ID = 100"));
         }
 
         public void Dispose() => execucao.Dispose();
@@ -106,18 +167,18 @@ namespace ZENVOVIA.DFe.Tests
         [Fact]
         public void ReciboConsultadoGravaProtocoloESituacao()
         {
-            execucao.InserirMDFe(3);
+            execucao.InserirMDFe(1);
             execucao.InstalarTransmissor();
-            Zenvovia.Tests.Shared.TestDatabases.Execute(execucao.Banco,
-                "INSERT INTO MDFE_RECEPCAO_RETORNO (ID, ID_MDFE, AMBIENTE, STATUS, MOTIVO, NUMERO_RECIBO, DATA_RECIBO, HORA_RECIBO, TEMPO_MEDIO_RESPOSTA) " +
-                "VALUES (120, 100, 2, '103', 'Arquivo recebido com sucesso', '311000000012345', '2024-12-10', '08:31:00', 1)");
+            execucao.Executar(3, "100", 1);
+            string recibo = (string)execucao.Valor("SELECT NUMERO_RECIBO FROM MDFE_RECEPCAO_RETORNO WHERE ID_MDFE = 100");
+            Zenvovia.Tests.Shared.TestDatabases.Execute(execucao.Banco, "UPDATE MDFE SET SITUACAO = 3 WHERE ID = 100");
 
             var recepcao = execucao.Executar(3, "100", 2).Passo("Recepcão do MDFe - Nº 1");
 
             Assert.Equal("Recibo: 104 - Lote processado" + Environment.NewLine + "100 - Autorizado o uso do MDF-e", recepcao.Element("retorno").Value);
             Assert.Equal(4, execucao.Valor("SELECT SITUACAO FROM MDFE WHERE ID = 100"));
-            Assert.Equal(execucao.Retorno(Execucao.ChaveMDFe + "-pro-rec.xml").Valor("nProt"), execucao.Valor("SELECT NUMERO_PROTOCOLO FROM MDFE_PROCESSAMENTO_RETORNO WHERE ID_MDFE = 100"));
-            Assert.Equal("311000000012345", execucao.Valor("SELECT NUMERO_RECIBO_CONSULTADO FROM MDFE_PROCESSAMENTO_RETORNO WHERE ID_MDFE = 100"));
+            Assert.Equal(recibo, execucao.Retorno(Execucao.ChaveMDFe + "-pro-rec.xml").Valor("nProt"));
+            Assert.Equal(recibo, execucao.Valor("SELECT NUMERO_RECIBO_CONSULTADO FROM MDFE_PROCESSAMENTO_RETORNO WHERE ID_MDFE = 100 ORDER BY ID DESC"));
         }
 
         public void Dispose() => execucao.Dispose();

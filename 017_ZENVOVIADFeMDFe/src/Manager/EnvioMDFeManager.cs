@@ -652,9 +652,11 @@ namespace ZENVOVIA.DFe.MDFe.Manager
                 mDFeProcessamento.Situacao = SituacaoMDFe.Erro;
             }
 
+            // Save merges: its copy holds the receipt with its id, so the protocol's save after
+            // the clear doesn't insert the receipt again.
             MDFeRepository.InTransaction(() =>
             {
-                MDFeRepository.Save(mDFeProcessamento);
+                mDFeProcessamento = MDFeRepository.Save(mDFeProcessamento);
             });
 
             // The session is cleared after the save, so entities loaded earlier are no longer
