@@ -8,6 +8,8 @@ namespace System.Windows.Input
 
     public static class Cursors
     {
+        public static Cursor Arrow { get; } = new Cursor();
+
         public static Cursor Wait { get; } = new Cursor();
     }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using FendeVan.Lib.NHibernate.Module;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Module;
@@ -44,8 +45,8 @@ namespace ZENVOVIA.CTe.Importacao.Tests
                 "insert into CFOP (CODFISCAL, DESCRICAO) values ('1353', 'AQUISICAO DE SERVICO DE TRANSPORTE')",
                 "insert into CSTORIMERC (CODORIMERC, DESCRICAO) values ('0', 'NACIONAL')",
                 "insert into CSTTRIBICMS (CODTRIBICMS, DESCRICAO) values ('00', 'TRIBUTADA INTEGRALMENTE')",
-                "insert into COMPRAS (NSEQCOMPRAS, NEMPRESA, DATA, REFERENCIA) values (900, '001', '2026-11-04', '202611')",
-                "insert into NFENTRADAS (ID_TEMP, NEMPRESA, REFERENCIA, DATA, NSEQCOMPRAS, NF, SERIE, CHAVE_NFE) values (901, '001', '202611', '2026-11-04', 900, '000012345', '001', '" + ChaveNFe + "')");
+                "insert into COMPRAS (NSEQCOMPRAS, NEMPRESA, DATA, REFERENCIA) values (900, '001', '2026-11-04', '202611')");
+            TestDatabases.ExecuteWith(banco, "insert into NFENTRADAS (ID_TEMP, NEMPRESA, REFERENCIA, DATA, NSEQCOMPRAS, NF, SERIE, CHAVE_NFE) values (901, '001', '202611', '2026-11-04', 900, '000012345', '001', @p0)", ChaveNFe);
             var ini = Path.Combine(TestDatabases.Folder, Path.GetFileNameWithoutExtension(banco) + ".ini");
             File.WriteAllLines(ini, new[] { "User_Name=" + TestDatabases.FirebirdUser, "Password=" + TestDatabases.FirebirdPassword, "Database=localhost/3050:" + banco });
 
@@ -91,9 +92,9 @@ namespace ZENVOVIA.CTe.Importacao.Tests
             importacao.Executar(ctes, sobrescrever, zerarPisCofins);
         }
 
-        private object Valor(string sql)
+        private object Valor(string sql, params object[] valores)
         {
-            return TestDatabases.Scalar(banco, sql);
+            return TestDatabases.Scalar(banco, sql, valores);
         }
 
         [Fact]
@@ -114,21 +115,21 @@ namespace ZENVOVIA.CTe.Importacao.Tests
             Importar(ctes, false);
             Assert.Empty(importacao.CTeIgnoradas);
 
-            var id = Convert.ToInt64(Valor("select NSEQCOMPRASCTRANSP from COMPRASCTRANSP where CHAVE_CTE = '" + ChaveCTe + "'"));
-            Assert.Equal("1234", Valor("select NRODOC from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = " + id));
-            Assert.Equal("1353", Valor("select CODFISCAL from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = " + id));
-            Assert.Equal(150.0, Convert.ToDouble(Valor("select VRTOTAL from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = " + id)));
-            Assert.Equal(18.0, Convert.ToDouble(Valor("select VRICMS from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = " + id)), 6);
-            Assert.Equal("00", Valor("select CSTTIBICMS from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = " + id));
+            var id = Convert.ToInt64(Valor("select NSEQCOMPRASCTRANSP from COMPRASCTRANSP where CHAVE_CTE = @p0", ChaveCTe));
+            Assert.Equal("1234", Valor("select NRODOC from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = @p0", id));
+            Assert.Equal("1353", Valor("select CODFISCAL from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = @p0", id));
+            Assert.Equal(150.0, Convert.ToDouble(Valor("select VRTOTAL from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = @p0", id)));
+            Assert.Equal(18.0, Convert.ToDouble(Valor("select VRICMS from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = @p0", id)), 6);
+            Assert.Equal("00", Valor("select CSTTIBICMS from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = @p0", id));
             // Freight: only the "frete" components; volume: the units (cUnid 03); gross weight: "PESO BRUTO".
-            Assert.Equal(120.0, Convert.ToDouble(Valor("select VRLIQUIDOFRETE from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = " + id)));
-            Assert.Equal(10.0, Convert.ToDouble(Valor("select VOLUME from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = " + id)));
-            Assert.Equal(250.0, Convert.ToDouble(Valor("select F_VOLPESOBRUTO from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = " + id)));
-            Assert.Equal(2.475m, Convert.ToDecimal(Valor("select PISVR from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = " + id)));
-            Assert.Equal(11.4m, Convert.ToDecimal(Valor("select COFINSVR from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = " + id)));
-            Assert.Equal("57", Valor("select e.CODESPECIE from COMPRASCTRANSP c join ESPECIES e on e.NSEQESPECIES = c.NSEQESPECIES where c.NSEQCOMPRASCTRANSP = " + id));
-            Assert.Equal(4, Convert.ToInt32(Valor("select count(*) from CTEIMPORTACAOINFODOC where NSEQCOMPRASCTRANSP = " + id)));
-            Assert.Equal(2, Convert.ToInt32(Valor("select count(*) from CTEIMPORTACAOINFODOC where ISCOMPLEMENTO = 'T' and NSEQCOMPRASCTRANSP = " + id)));
+            Assert.Equal(120.0, Convert.ToDouble(Valor("select VRLIQUIDOFRETE from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = @p0", id)));
+            Assert.Equal(10.0, Convert.ToDouble(Valor("select VOLUME from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = @p0", id)));
+            Assert.Equal(250.0, Convert.ToDouble(Valor("select F_VOLPESOBRUTO from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = @p0", id)));
+            Assert.Equal(2.475m, Convert.ToDecimal(Valor("select PISVR from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = @p0", id)));
+            Assert.Equal(11.4m, Convert.ToDecimal(Valor("select COFINSVR from COMPRASCTRANSP where NSEQCOMPRASCTRANSP = @p0", id)));
+            Assert.Equal("57", Valor("select e.CODESPECIE from COMPRASCTRANSP c join ESPECIES e on e.NSEQESPECIES = c.NSEQESPECIES where c.NSEQCOMPRASCTRANSP = @p0", id));
+            Assert.Equal(4, Convert.ToInt32(Valor("select count(*) from CTEIMPORTACAOINFODOC where NSEQCOMPRASCTRANSP = @p0", id)));
+            Assert.Equal(2, Convert.ToInt32(Valor("select count(*) from CTEIMPORTACAOINFODOC where ISCOMPLEMENTO = 'T' and NSEQCOMPRASCTRANSP = @p0", id)));
             Assert.Equal(id, Convert.ToInt64(Valor("select COMPRASCTRANSPNSEQ from NFENTRADAS where ID_TEMP = 901")));
             Assert.Equal("T", Valor("select ATIVO from FORCLI where CNPJ = '11222333000181'"));
 
@@ -160,6 +161,45 @@ namespace ZENVOVIA.CTe.Importacao.Tests
             Assert.Equal(0m, Convert.ToDecimal(Valor("select COFINSVR from COMPRASCTRANSP")));
             Assert.Equal("50", Valor("select PISCST from COMPRASCTRANSP"));
             Assert.Equal("50", Valor("select COFINSCST from COMPRASCTRANSP"));
+        }
+
+        [Fact]
+        public void Dois_CTe_com_notas_ja_importadas_sao_importados_juntos()
+        {
+            // A second CT-e, of another key and number, carrying another purchase invoice already booked.
+            const string ChaveCTe2 = "31261199888777000166570010000012351000012356";
+            const string ChaveNFe2 = "35261111222333000181550010000123461000123467";
+            TestDatabases.Execute(banco, "insert into COMPRAS (NSEQCOMPRAS, NEMPRESA, DATA, REFERENCIA) values (910, '001', '2026-11-04', '202611')");
+            TestDatabases.ExecuteWith(banco, "insert into NFENTRADAS (ID_TEMP, NEMPRESA, REFERENCIA, DATA, NSEQCOMPRAS, NF, SERIE, CHAVE_NFE) values (911, '001', '202611', '2026-11-04', 910, '000012346', '001', @p0)", ChaveNFe2);
+            File.WriteAllText(Arquivo("cte-segundo.xml"), File.ReadAllText(Arquivo("cte-exemplo.xml"))
+                .Replace(ChaveCTe, ChaveCTe2).Replace(ChaveNFe, ChaveNFe2).Replace("<nCT>1234</nCT>", "<nCT>1235</nCT>"));
+
+            Importar(Carregar("cte-exemplo.xml", "cte-segundo.xml"), false);
+
+            Assert.Equal(Convert.ToInt64(Valor("select NSEQCOMPRASCTRANSP from COMPRASCTRANSP where CHAVE_CTE = @p0", ChaveCTe)),
+                Convert.ToInt64(Valor("select COMPRASCTRANSPNSEQ from NFENTRADAS where ID_TEMP = 901")));
+            Assert.Equal(Convert.ToInt64(Valor("select NSEQCOMPRASCTRANSP from COMPRASCTRANSP where CHAVE_CTE = @p0", ChaveCTe2)),
+                Convert.ToInt64(Valor("select COMPRASCTRANSPNSEQ from NFENTRADAS where ID_TEMP = 911")));
+        }
+
+        [Fact]
+        public void Aviso_da_validacao_chega_ao_fim_do_processo_sem_resultado()
+        {
+            // As MainWindowViewModel runs "Validando as notas": the WARNING reaches the callback, which asks to go on.
+            var ctes = Carregar("cte-exemplo.xml");
+            ctes[0].InfoDoc.NotasAssociadas[0].CompraNf = null;
+            object resultado = "";
+            Exception erro = null;
+            using (var fim = new ManualResetEventSlim())
+            {
+                // Called by reflection: its owner parameter is WPF's Window, which the test cannot name under Mono.
+                typeof(Processo).GetMethod("Iniciar").Invoke(kernel.Get<Processo>(), new object[] { "Validando as notas", null,
+                    (Func<object>)(() => { importacao.Validar(ctes, true); return null; }),
+                    (Action<object, Exception>)((r, ex) => { resultado = r; erro = ex; fim.Set(); }), null });
+                Assert.True(fim.Wait(30000));
+            }
+            Assert.Null(resultado);
+            Assert.Equal("WARNING", erro.InnerException.Message);
         }
 
         [Fact]

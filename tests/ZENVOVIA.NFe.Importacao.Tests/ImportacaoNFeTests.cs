@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Xml.Linq;
 using FendeVan.Lib.NHibernate.Module;
 using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Enumerated;
@@ -11,6 +15,7 @@ using FendeVan.ZENVOVIA.NFe.Importacao.Model;
 using FendeVan.ZENVOVIA.NFe.Importacao.Modules;
 using FendeVan.ZENVOVIA.NFe.Importacao.Processamento;
 using FendeVan.ZENVOVIA.NFe.Importacao.Processamento.Validacao;
+using FendeVan.ZENVOVIA.NFe.Importacao.ViewModel;
 using Ninject;
 using Xunit;
 using Zenvovia.Tests.Shared;
@@ -52,7 +57,9 @@ namespace ZENVOVIA.NFe.Importacao.Tests
                 "insert into CFOP (CODFISCAL, DESCRICAO) values ('6102', 'VENDA DE MERCADORIA')",
                 "insert into CSTORIMERC (CODORIMERC, DESCRICAO) values ('0', 'NACIONAL')",
                 "insert into CSTTRIBICMS (CODTRIBICMS, DESCRICAO) values ('00', 'TRIBUTADA INTEGRALMENTE')",
-                "insert into CSTIPI (CODCSTIPI, DESCRICAO) values ('53', 'SAIDA NAO TRIBUTADA')");
+                "insert into CSTIPI (CODCSTIPI, DESCRICAO) values ('53', 'SAIDA NAO TRIBUTADA')",
+                "insert into DOCUMENTOSTIPOS (ID, DESCRICAO) values (1, 'MERCADORIAS')",
+                "insert into CONFIGNFE (ID, AMBIENTE, NEMPRESA, VERSAOLAYOUT) values (1, 2, '001', '4.00')");
             var ini = Path.Combine(TestDatabases.Folder, Path.GetFileNameWithoutExtension(banco) + ".ini");
             File.WriteAllLines(ini, new[] { "User_Name=" + TestDatabases.FirebirdUser, "Password=" + TestDatabases.FirebirdPassword, "Database=localhost/3050:" + banco });
 
@@ -116,9 +123,9 @@ namespace ZENVOVIA.NFe.Importacao.Tests
             importacao.Executar(notas, sobrescrever);
         }
 
-        private object Valor(string sql)
+        private object Valor(string sql, params object[] valores)
         {
-            return TestDatabases.Scalar(banco, sql);
+            return TestDatabases.Scalar(banco, sql, valores);
         }
 
         [Fact]
@@ -127,7 +134,7 @@ namespace ZENVOVIA.NFe.Importacao.Tests
             Conectar();
             // The first note, imported once: its supplier and product are created and linked.
             Importar(Carregar("nfe-ja-importada.xml"), false);
-            var compraAnterior = Convert.ToInt64(Valor("select NSEQCOMPRAS from NFENTRADAS where CHAVE_NFE = '" + ChaveImportada + "'"));
+            var compraAnterior = Convert.ToInt64(Valor("select NSEQCOMPRAS from NFENTRADAS where CHAVE_NFE = @p0", ChaveImportada));
 
             // Both notes and a file that is no NF-e: the file is skipped; the imported note's product is found.
             var notas = Carregar("nfe-fornecedor-novo.xml", "nfe-ja-importada.xml", "nao-e-nfe.xml");
@@ -146,51 +153,142 @@ namespace ZENVOVIA.NFe.Importacao.Tests
             Assert.False(importacao.NotasExistentes.ContainsKey(nova));
             Importar(notas, false);
             Assert.Equal(new[] { jaImportada }, importacao.NotasIgnoradas);
-            Assert.Equal(1, Convert.ToInt32(Valor("select count(*) from NFENTRADAS where CHAVE_NFE = '" + ChaveImportada + "'")));
+            Assert.Equal(1, Convert.ToInt32(Valor("select count(*) from NFENTRADAS where CHAVE_NFE = @p0", ChaveImportada)));
 
             // The new supplier, from the issuer group, and its city.
             var nforcli = Convert.ToInt64(Valor("select NFORCLI from FORCLI where CNPJ = '11222333000181'"));
-            Assert.Equal("Distribuidora Alfa Ltda", Valor("select RSOCIAL from FORCLI where NFORCLI = " + nforcli));
-            Assert.Equal("Alfa", Valor("select NOME_FANTASIA from FORCLI where NFORCLI = " + nforcli));
-            Assert.Equal("111222333444", Valor("select IE from FORCLI where NFORCLI = " + nforcli));
-            Assert.Equal("01310100", Valor("select CEP from FORCLI where NFORCLI = " + nforcli));
-            Assert.Equal("1500", Valor("select NUMERO from FORCLI where NFORCLI = " + nforcli));
-            Assert.Equal("3550308", Valor("select c.CODIGO_IBGE from FORCLI f join CIDADES c on c.CODCIDADE = f.CODCIDADE where f.NFORCLI = " + nforcli));
+            Assert.Equal("Distribuidora Alfa Ltda", Valor("select RSOCIAL from FORCLI where NFORCLI = @p0", nforcli));
+            Assert.Equal("Alfa", Valor("select NOME_FANTASIA from FORCLI where NFORCLI = @p0", nforcli));
+            Assert.Equal("111222333444", Valor("select IE from FORCLI where NFORCLI = @p0", nforcli));
+            Assert.Equal("01310100", Valor("select CEP from FORCLI where NFORCLI = @p0", nforcli));
+            Assert.Equal("1500", Valor("select NUMERO from FORCLI where NFORCLI = @p0", nforcli));
+            Assert.Equal("3550308", Valor("select c.CODIGO_IBGE from FORCLI f join CIDADES c on c.CODCIDADE = f.CODCIDADE where f.NFORCLI = @p0", nforcli));
 
             // The new product: the supplier's description in the ERP's case (TIPOCHARCASE 1), unit, NCM, GTIN.
             var codigo = (string)Valor("select CODPRODUTO from PRODUTOSFORNECEDORESNFE where CODPRODUTOFORNECEDOR = 'A-100'");
-            Assert.Equal("PARAFUSO SEXTAVADO 10MM", Valor("select DESCRICAO from PRODUTOS where CODPRODUTO = '" + codigo + "'"));
-            Assert.Equal("CX", Valor("select CODUNDMEDIDA from PRODUTOS where CODPRODUTO = '" + codigo + "'"));
-            Assert.Equal("73181500", Valor("select CODNCM from PRODUTOS where CODPRODUTO = '" + codigo + "'"));
-            Assert.Equal("7891234567895", Valor("select GTIN from PRODUTOS where CODPRODUTO = '" + codigo + "'"));
+            Assert.Equal("PARAFUSO SEXTAVADO 10MM", Valor("select DESCRICAO from PRODUTOS where CODPRODUTO = @p0", codigo));
+            Assert.Equal("CX", Valor("select CODUNDMEDIDA from PRODUTOS where CODPRODUTO = @p0", codigo));
+            Assert.Equal("73181500", Valor("select CODNCM from PRODUTOS where CODPRODUTO = @p0", codigo));
+            Assert.Equal("7891234567895", Valor("select GTIN from PRODUTOS where CODPRODUTO = @p0", codigo));
             Assert.Equal(2, Convert.ToInt32(Valor("select count(*) from PRODUTOS")));
 
             // The purchase, its invoice and its line.
-            var compra = Convert.ToInt64(Valor("select NSEQCOMPRAS from NFENTRADAS where CHAVE_NFE = '" + ChaveNova + "'"));
-            Assert.Equal(nforcli, Convert.ToInt64(Valor("select NFORCLI from COMPRAS where NSEQCOMPRAS = " + compra)));
-            Assert.Equal(new DateTime(2026, 11, 6), Valor("select DATA from COMPRAS where NSEQCOMPRAS = " + compra));
-            Assert.Equal("000004567", Valor("select NF from NFENTRADAS where NSEQCOMPRAS = " + compra));
-            Assert.Equal(137.5, Convert.ToDouble(Valor("select VRCONTABIL from NFENTRADAS where NSEQCOMPRAS = " + compra)));
-            Assert.Equal(15.0, Convert.ToDouble(Valor("select VRICMS from NFENTRADAS where NSEQCOMPRAS = " + compra)));
-            Assert.Equal(12.5, Convert.ToDouble(Valor("select VRIPI from NFENTRADAS where NSEQCOMPRAS = " + compra)));
+            var compra = Convert.ToInt64(Valor("select NSEQCOMPRAS from NFENTRADAS where CHAVE_NFE = @p0", ChaveNova));
+            Assert.Equal(nforcli, Convert.ToInt64(Valor("select NFORCLI from COMPRAS where NSEQCOMPRAS = @p0", compra)));
+            Assert.Equal(new DateTime(2026, 11, 6), Valor("select DATA from COMPRAS where NSEQCOMPRAS = @p0", compra));
+            Assert.Equal("000004567", Valor("select NF from NFENTRADAS where NSEQCOMPRAS = @p0", compra));
+            Assert.Equal(137.5, Convert.ToDouble(Valor("select VRCONTABIL from NFENTRADAS where NSEQCOMPRAS = @p0", compra)));
+            Assert.Equal(15.0, Convert.ToDouble(Valor("select VRICMS from NFENTRADAS where NSEQCOMPRAS = @p0", compra)));
+            Assert.Equal(12.5, Convert.ToDouble(Valor("select VRIPI from NFENTRADAS where NSEQCOMPRAS = @p0", compra)));
             // The carrier, made from the transport group, with its volume and plate on the invoice.
             var transportadora = Valor("select NSEQTRANSPORTADORAS from TRANSPORTADORAS where F_CNPJ = '44555666000177'");
-            Assert.Equal("TRANSPORTADORA BETA LTDA", Valor("select F_RSOCIAL from TRANSPORTADORAS where NSEQTRANSPORTADORAS = " + transportadora));
-            Assert.Equal(Convert.ToInt64(transportadora), Convert.ToInt64(Valor("select F_NSEQTRANSPORTADORAS from NFENTRADAS where NSEQCOMPRAS = " + compra)));
-            Assert.Equal("ABC1D23", Valor("select F_PLACA from NFENTRADAS where NSEQCOMPRAS = " + compra));
-            Assert.Equal(5.5, Convert.ToDouble(Valor("select F_VOLPESOBRUTO from NFENTRADAS where NSEQCOMPRAS = " + compra)));
-            Assert.Equal(codigo, Valor("select CODPRODUTO from COMPRASPRODUTOS where NSEQCOMPRAS = " + compra));
-            Assert.Equal(10.0, Convert.ToDouble(Valor("select QUANTIDADE from COMPRASPRODUTOS where NSEQCOMPRAS = " + compra)));
-            Assert.Equal(125.0, Convert.ToDouble(Valor("select VRTOTAL from COMPRASPRODUTOS where NSEQCOMPRAS = " + compra)));
-            Assert.Equal("1102", Valor("select CODFISCALPROD from COMPRASPRODUTOS where NSEQCOMPRAS = " + compra));
-            Assert.Equal(12.0, Convert.ToDouble(Valor("select ALIQICMS from COMPRASPRODUTOS where NSEQCOMPRAS = " + compra)));
-            Assert.Equal(2.06, Convert.ToDouble(Valor("select PISVR from COMPRASPRODUTOS where NSEQCOMPRAS = " + compra)), 6);
+            Assert.Equal("TRANSPORTADORA BETA LTDA", Valor("select F_RSOCIAL from TRANSPORTADORAS where NSEQTRANSPORTADORAS = @p0", transportadora));
+            Assert.Equal(Convert.ToInt64(transportadora), Convert.ToInt64(Valor("select F_NSEQTRANSPORTADORAS from NFENTRADAS where NSEQCOMPRAS = @p0", compra)));
+            Assert.Equal("ABC1D23", Valor("select F_PLACA from NFENTRADAS where NSEQCOMPRAS = @p0", compra));
+            Assert.Equal(5.5, Convert.ToDouble(Valor("select F_VOLPESOBRUTO from NFENTRADAS where NSEQCOMPRAS = @p0", compra)));
+            Assert.Equal(codigo, Valor("select CODPRODUTO from COMPRASPRODUTOS where NSEQCOMPRAS = @p0", compra));
+            Assert.Equal(10.0, Convert.ToDouble(Valor("select QUANTIDADE from COMPRASPRODUTOS where NSEQCOMPRAS = @p0", compra)));
+            Assert.Equal(125.0, Convert.ToDouble(Valor("select VRTOTAL from COMPRASPRODUTOS where NSEQCOMPRAS = @p0", compra)));
+            Assert.Equal("1102", Valor("select CODFISCALPROD from COMPRASPRODUTOS where NSEQCOMPRAS = @p0", compra));
+            Assert.Equal(12.0, Convert.ToDouble(Valor("select ALIQICMS from COMPRASPRODUTOS where NSEQCOMPRAS = @p0", compra)));
+            Assert.Equal(2.06, Convert.ToDouble(Valor("select PISVR from COMPRASPRODUTOS where NSEQCOMPRAS = @p0", compra)), 6);
 
             // The payable, one instalment a duplicate.
-            var cpagar = Valor("select NSEQCPAGAR from CPAGARCOMPRAS where NSEQCOMPRAS = " + compra);
-            Assert.Equal(2, Convert.ToInt32(Valor("select count(*) from CPAGARPARC where NSEQCPAGAR = " + cpagar)));
-            Assert.Equal(137.5, Convert.ToDouble(Valor("select sum(VRPRINCIPAL) from CPAGARPARC where NSEQCPAGAR = " + cpagar)));
+            var cpagar = Valor("select NSEQCPAGAR from CPAGARCOMPRAS where NSEQCOMPRAS = @p0", compra);
+            Assert.Equal(2, Convert.ToInt32(Valor("select count(*) from CPAGARPARC where NSEQCPAGAR = @p0", cpagar)));
+            Assert.Equal(137.5, Convert.ToDouble(Valor("select sum(VRPRINCIPAL) from CPAGARPARC where NSEQCPAGAR = @p0", cpagar)));
         }
+        [Fact]
+        public void Nota_substituida_deixa_so_as_linhas_da_nova_compra()
+        {
+            Conectar();
+            // The note with the document type chosen in the grid, imported, then imported again replacing it.
+            Func<List<NFeRecebida>> carregar = () =>
+            {
+                var notas = Carregar("nfe-fornecedor-novo.xml");
+                notas[0].DocumentoTipos.Add(kernel.Get<DocumentoTipoCtrl>().DocumentoTipos.Single());
+                return notas;
+            };
+            Importar(carregar(), false);
+            var anterior = Convert.ToInt64(Valor("select NSEQCOMPRAS from NFENTRADAS where CHAVE_NFE = @p0", ChaveNova));
+            Importar(carregar(), true);
+
+            var compra = Convert.ToInt64(Valor("select NSEQCOMPRAS from NFENTRADAS where CHAVE_NFE = @p0", ChaveNova));
+            Assert.NotEqual(anterior, compra);
+            Assert.Equal(1, Convert.ToInt32(Valor("select count(*) from COMPRASTIPOSDOC where NSEQCOMPRAS = @p0", compra)));
+            // Nothing of the old purchase stays: its lines, document types and payable links went with it.
+            Assert.Equal(0, Convert.ToInt32(Valor("select count(*) from COMPRASPRODUTOS where NSEQCOMPRAS <> @p0", compra)));
+            Assert.Equal(0, Convert.ToInt32(Valor("select count(*) from COMPRASTIPOSDOC where NSEQCOMPRAS <> @p0", compra)));
+            Assert.Equal(0, Convert.ToInt32(Valor("select count(*) from CPAGARCOMPRAS where NSEQCOMPRAS <> @p0", compra)));
+            // Nor of its payable, which the import deletes: its instalments went with it.
+            Assert.Equal(0, Convert.ToInt32(Valor("select count(*) from CPAGARPARC p where not exists (select 1 from CPAGARCOMPRAS c where c.NSEQCPAGAR = p.NSEQCPAGAR and c.NSEQCOMPRAS = @p0)", compra)));
+        }
+
+        [Fact]
+        public void Erro_da_validacao_chega_ao_fim_do_processo_sem_resultado()
+        {
+            Conectar();
+            // As MainWindowViewModel runs "Validando as notas" on notes loaded without the grid's choices.
+            var notas = arquivosImportacao.CarregarArquivos(new[] { Arquivo("nfe-fornecedor-novo.xml") }, true, true);
+            object resultado = "";
+            Exception erro = null;
+            using (var fim = new ManualResetEventSlim())
+            {
+                // Called by reflection: its owner parameter is WPF's Window, which the test cannot name under Mono.
+                typeof(Processo).GetMethod("Iniciar").Invoke(kernel.Get<Processo>(), new object[] { "Validando as notas", null,
+                    (Func<object>)(() => { importacao.Validar(notas, true); return null; }),
+                    (Action<object, Exception>)((r, ex) => { resultado = r; erro = ex; fim.Set(); }), null });
+                Assert.True(fim.Wait(30000));
+            }
+            Assert.Null(resultado);
+            Assert.Contains("Nota fiscal sem informação de tipo de frete", erro.Message);
+        }
+
+        [Fact]
+        public void Destino_do_ICMS_escolhido_na_conversao_do_imposto_e_gravado()
+        {
+            Conectar();
+            // A new tax conversion opened as ConfiguracaoNFeViewModel opens it, before its ICMS destination is chosen.
+            var parametro = Carregar("nfe-fornecedor-novo.xml").Single().ParametrosImportacao.Single();
+            parametro.CampoDestinoICMS = null;
+            var conversao = kernel.Get<ConversaoImpostoViewModel>();
+            conversao.ParametroImportacaoNFe = parametro;
+            var validador = new NFeValidador();
+            Assert.Equal(new[] { "Conversão do imposto sem campo de destino do ICMS, ICMS ST, IPI, PIS ou COFINS" }, validador.ValidarParametroImportacaoNFe(parametro));
+
+            // "Outras" chosen in the ICMS destination box of ConversaoImpostoView: what its binding sets.
+            var caixa = XDocument.Load(Path.Combine(TestDatabases.RootFolder, "006_FendeVanZENVOVIANFeImportacao", "src", "View", "ConversaoImpostoView.xaml"))
+                .Descendants().Single(e => e.Name.LocalName == "ComboBox" && (string)e.Attribute("ItemsSource") == "{Binding DestinosIcms}");
+            var caminho = Regex.Match((string)caixa.Attribute("SelectedIndex"), @"^\{Binding ([\w.]+)").Groups[1].Value.Split('.');
+            object alvo = conversao;
+            foreach (var propriedade in caminho.Take(caminho.Length - 1))
+                alvo = alvo.GetType().GetProperty(propriedade).GetValue(alvo);
+            alvo.GetType().GetProperty(caminho.Last()).SetValue(alvo, conversao.DestinosIcms.IndexOf("Outras"));
+
+            Assert.Empty(validador.ValidarParametroImportacaoNFe(parametro));
+            // Saved as the window closes.
+            conversao.SalvarConfiguracoes();
+            Assert.True(SpinWait.SpinUntil(() => Convert.ToInt32(Valor("select CAMPODESTINOICMS from PARAMETROSIMPORTANFE where ID = @p0", parametro.Id)) == (int)CampoDestinoICMS.Outras, 30000));
+        }
+
+        [Fact]
+        public void Manifestacao_relida_depois_do_modulo_Java_traz_a_situacao_que_ele_gravou()
+        {
+            Conectar();
+            var java = Path.Combine(Path.GetDirectoryName(GlobalParameters.ArquivoIni), "Runtimes", "jre7", "bin", "javaw.exe");
+            Directory.CreateDirectory(Path.GetDirectoryName(java));
+            File.Copy(Arquivo("modulo-nfe.sh"), java, true);
+            Process.Start("chmod", "+x " + java).WaitForExit();
+
+            // As BuscaChaveAcessoManifestoViewModel.ObterNFe: the record of a new key saved, then the confirmation (option 1) sent.
+            var ctrl = kernel.Get<NfeManifestacaoDestCtrl>();
+            var manifestacao = new NfeManifestacaoDest { Chave = ChaveNova, Empresa = GlobalParameters.Empresa, Ambiente = 2, SituacaoManifestacao = 0, Programa = "ZENVOVIA" };
+            ctrl.NfeManifestacaoDestRepository.InTransaction(() => { manifestacao = ctrl.NfeManifestacaoDestRepository.Save(manifestacao); });
+
+            Assert.True(ctrl.ProcessarManifestacaoNFe(ref manifestacao, 1), System.Windows.MessageBox.UltimaMensagem);
+            Assert.Equal(1, manifestacao.SituacaoManifestacao);
+        }
+
         [Fact]
         public void Regras_do_validador_e_da_conversao_de_unidade()
         {

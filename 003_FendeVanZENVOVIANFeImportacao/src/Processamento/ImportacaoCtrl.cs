@@ -328,13 +328,10 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
 				foreach (var notaAssociada in cte.InfoDoc.NotasAssociadas)
 				{
 					// Associated notes with no matching purchase invoice are skipped; the others
-					// are pointed back at this freight record with its issue date and period.
+					// are pointed back at this freight record when it is saved.
 					if (notaAssociada.CompraNf != null)
 					{
 						conhecimento.NotasCompras.Add(notaAssociada.CompraNf);
-						notaAssociada.CompraNf.ConhecimentoTransporte = conhecimento;
-						notaAssociada.CompraNf.DataCTransp = conhecimento.DataEmissao;
-						notaAssociada.CompraNf.ReferenciaCTransp = conhecimento.Referencia;
 					}
 				}
 
@@ -344,10 +341,19 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
 			// All records are saved in one transaction after the loop, so if any save fails
 			// nothing new is stored. The deletions of replaced records were already committed
 			// separately by then.
+			// The purchase invoices point at their freight record, with its issue date and period,
+			// only in this transaction: a stored invoice pointing at a record not yet saved would be
+			// flushed by the next document's lookups.
 			CompraCTransRepository.InTransaction(() =>
 				{
 					foreach (var conhecimento in conhecimentos)
 					{
+						foreach (var compraNf in conhecimento.NotasCompras)
+						{
+							compraNf.ConhecimentoTransporte = conhecimento;
+							compraNf.DataCTransp = conhecimento.DataEmissao;
+							compraNf.ReferenciaCTransp = conhecimento.Referencia;
+						}
 						CompraCTransRepository.Save(conhecimento);
 					}
 				});

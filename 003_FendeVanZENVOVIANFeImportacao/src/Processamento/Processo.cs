@@ -25,9 +25,9 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
 			{
 				try
 				{
-					// Receives the job's result and any exception it threw. The window is closed
-					// and the wait cursor cleared even if this callback throws.
-					aposFinalizar(e.Result, e.Error);
+					// Receives the job's result, or no result and the exception it threw. The window
+					// is closed and the wait cursor cleared even if this callback throws.
+					aposFinalizar(e.Error == null ? e.Result : null, e.Error);
 				}
 				finally
 				{

@@ -122,8 +122,10 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                 process.WaitForExit();
                 // The record is reloaded after the external module runs, because that module
                 // writes the outcome to the database and the passed-in instance would be out of
-                // date. The ref parameter hands the fresh instance back to the caller.
+                // date; the session's cached copy is refreshed from the row. The ref parameter
+                // hands the fresh instance back to the caller.
                 nfeManifestacao = this.NfeManifestacaoDestRepository.FindByChave(nfeManifestacao.Chave);
+                this.NfeManifestacaoDestRepository.SessionManager.Session.Refresh(nfeManifestacao);
                 if (!consultaDestinatario)
                 {
                     // A status of zero after the run means the module recorded nothing, which is
@@ -170,15 +172,15 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                 arquivoJar = "/zenvovia-nfe-310.jar";
             }
             string caminhoDownLoad = Path.GetDirectoryName(GlobalParameters.ArquivoIni) + "/nfe/nfe_importador//";
-            // The machine address is taken from index 1 of the host's address list, which throws
-            // if the host has fewer than two addresses.
+            // The machine address is the last of the host's address list (the IPv4 one after the IPv6
+            // link-local address on Windows; the only one on a host with a single address).
             IPAddress[] ipHostInfo = Dns.GetHostAddresses(Dns.GetHostName());
             string idComunicacao = NfeManifestacaoDestRepository.ObterIDComunicacao();
             // Downloads pass the record id plus the target folder, while other actions pass the id
             // plus the option code and a trailing "-*".
             string idjava = isDownload ? nfeManifestacaoDest.ID + "-" + caminhoDownLoad : nfeManifestacaoDest.ID + "-" + codigoOpcao + "-*";
             int pos = isDownload ? 19 : 18;
-            string maquina = isDownload ? "NRO.MARQUINA" : idComunicacao + "/" + ipHostInfo[1];
+            string maquina = isDownload ? "NRO.MARQUINA" : idComunicacao + "/" + ipHostInfo[ipHostInfo.Length - 1];
             string pathJar = Path.GetDirectoryName(GlobalParameters.ArquivoIni) + arquivoJar;
             // The arguments are positional and separated by spaces, so their order and count must
             // match what the module expects. The user name, password and database values are not

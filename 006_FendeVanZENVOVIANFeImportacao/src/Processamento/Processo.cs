@@ -28,12 +28,12 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
             worker.RunWorkerCompleted += (s, e) =>
             {
                 // The window is closed and the cursor restored before the callback runs, even when
-                // the work threw. The exception reaches the caller through the Error argument.
+                // the work threw. The exception reaches the caller through the Error argument, with no result.
                 vm.Tela.Close();
                 Mouse.OverrideCursor = Cursors.Arrow;
                 if (aposFinalizar != null)
                 {
-                    aposFinalizar(e.Result, e.Error);
+                    aposFinalizar(e.Error == null ? e.Result : null, e.Error);
                 }
             };
             worker.DoWork += (s, e) =>
