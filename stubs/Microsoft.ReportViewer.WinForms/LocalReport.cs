@@ -1,6 +1,7 @@
 // Stand-in for the ReportViewer's LocalReport (Microsoft.Reporting.WinForms): takes the data sources and parameters it
-// is given and renders them as a plain document (PDF, or EMF pages for "Image"). It reads no report definition, so it
-// raises no SubreportProcessing.
+// is given and renders them as a plain document (PDF, or EMF pages for "Image"). From the report definition it reads
+// only the subreports: SubreportProcessing is raised for each, with the parameters it passes, and the data sources the
+// handler gives follow the report's own.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,6 +9,8 @@ using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
 using ReportStandIn;
 
 namespace Microsoft.Reporting.WinForms
@@ -117,9 +120,80 @@ namespace Microsoft.Reporting.WinForms
 
         internal List<string> Lines()
         {
-            return PlainDocument.Lines(ReportEmbeddedResource ?? "",
+            var lines = PlainDocument.Lines(ReportEmbeddedResource ?? "",
                 parameters.Select(p => new KeyValuePair<string, string>(p.Name, string.Join(", ", p.Values))),
                 DataSources.Select(d => new KeyValuePair<string, object>(d.Name, d.Value)));
+            foreach (var subreport in Subreports())
+            {
+                lines.Add("");
+                lines.AddRange(PlainDocument.Lines(subreport.Key,
+                    subreport.Value.Parameters.Select(p => new KeyValuePair<string, string>(p.Name, string.Join(", ", p.Values))),
+                    subreport.Value.DataSources.Select(d => new KeyValuePair<string, object>(d.Name, d.Value))));
+            }
+            return lines;
+        }
+
+        /// <summary>
+        /// Each Subreport of the definition (the embedded resource), by its ReportName: once for each row of the data set
+        /// of the table it lies in, once when it lies outside a table; SubreportProcessing gets the parameters it passes.
+        /// </summary>
+        private IEnumerable<KeyValuePair<string, SubreportProcessingEventArgs>> Subreports()
+        {
+            var definition = Definition();
+            if (definition == null)
+                yield break;
+            foreach (var subreport in definition.Descendants().Where(e => e.Name.LocalName == "Subreport").ToList())
+            {
+                var dataSet = Child(subreport.Ancestors().FirstOrDefault(e => e.Name.LocalName == "Tablix"), "DataSetName");
+                foreach (var row in dataSet == null ? new object[] { null } : Rows(dataSet).ToArray())
+                {
+                    var e = new SubreportProcessingEventArgs(new ReportParameterInfoCollection(subreport.Descendants()
+                        .Where(p => p.Name.LocalName == "Parameter")
+                        .Select(p => new ReportParameterInfo((string)p.Attribute("Name"), new[] { Value(definition, Child(p, "Value"), dataSet, row) }))
+                        .ToList()));
+                    SubreportProcessing?.Invoke(this, e);
+                    yield return new KeyValuePair<string, SubreportProcessingEventArgs>(Child(subreport, "ReportName"), e);
+                }
+            }
+        }
+
+        private XElement Definition()
+        {
+            if (ReportEmbeddedResource == null)
+                return null;
+            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
+                using (var stream = assembly.GetManifestResourceStream(ReportEmbeddedResource))
+                    if (stream != null)
+                        return XDocument.Load(stream).Root;
+            return null;
+        }
+
+        private static string Child(XElement element, string name)
+        {
+            return element?.Elements().Where(e => e.Name.LocalName == name).Select(e => e.Value.Trim()).FirstOrDefault();
+        }
+
+        private IEnumerable<object> Rows(string dataSet)
+        {
+            return (DataSources.FirstOrDefault(d => d.Name == dataSet)?.Value as IEnumerable)?.Cast<object>() ?? new object[0];
+        }
+
+        /// <summary>A constant, or a field of the current row (=Fields!X.Value) or of a data set's first row (=First(Fields!X.Value, "set")).</summary>
+        private string Value(XElement definition, string expression, string dataSet, object row)
+        {
+            if (expression == null || !expression.StartsWith("="))
+                return expression;
+            var match = Regex.Match(expression, @"^=\s*(First\()?\s*Fields!(\w+)\.Value\s*(?:,\s*""([^""]*)""\s*)?\)?\s*$");
+            if (!match.Success)
+                throw new NotSupportedException("The report stand-in evaluates field values only: " + expression);
+            if (match.Groups[3].Success)
+                dataSet = match.Groups[3].Value;
+            if (match.Groups[1].Success)
+                row = Rows(dataSet).FirstOrDefault();
+            var field = definition.Descendants().Where(e => e.Name.LocalName == "DataSet" && (string)e.Attribute("Name") == dataSet)
+                .Descendants().FirstOrDefault(e => e.Name.LocalName == "Field" && (string)e.Attribute("Name") == match.Groups[2].Value);
+            var property = row?.GetType().GetProperty(Child(field, "DataField") ?? match.Groups[2].Value);
+            return property == null ? null : Convert.ToString(property.GetValue(row, null));
         }
 
         /// <summary>"PDF" writes one stream; "Image" writes one EMF stream per page.</summary>

@@ -111,6 +111,19 @@ namespace ImportarArqEletECF.Tests
         }
 
         [Fact]
+        public void Totais_de_PIS_e_COFINS_da_nota_somam_as_linhas_dos_itens()
+        {
+            var banco = CriarBanco();
+
+            Assert.Null(Importar(banco));
+
+            // Receipt 1: 0.29 + 0.02 (ST) of PIS, 1.36 + 0.13 (ST) of COFINS; its cancelled item's row and reversal row add up to nothing.
+            var somas = Linhas(banco, "select NSEQVENDAS, sum(PISVR + PISSTVR), sum(COFINSVR + COFINSSTVR) from VENDASPRODUTOS group by NSEQVENDAS order by NSEQVENDAS");
+            Assert.Equal(new object[] { 1, 0.31m, 1.49m }, somas[0]);
+            Assert.Equal(somas, Linhas(banco, "select NSEQVENDAS, VRTOTALPIS, VRTOTALCOFINS from NFSAIDAS order by NSEQVENDAS"));
+        }
+
+        [Fact]
         public void Reimportar_o_arquivo_regrava_os_cupons_sem_duplicar()
         {
             var banco = CriarBanco();

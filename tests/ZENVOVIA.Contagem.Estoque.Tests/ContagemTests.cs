@@ -103,5 +103,44 @@ namespace ZENVOVIA.Contagem.Estoque.Tests
             Assert.Equal("0", Linha("select count(*) from CONTESTOQUEITEM where ID_CONTESTOQUE = " + contagem.ID));
             Assert.Null(process.VerificarAbertos());
         }
+
+        [Fact]
+        public void Relatorio_das_contagens_fechadas_traz_os_itens_de_cada_uma()
+        {
+            var id = Convert.ToInt64(TestDatabases.Scalar(banco.Caminho, "insert into CONTESTOQUE (DATAINICIO, NEMPRESA, FECHADO) values (@p0, @p1, @p2) returning ID", new DateTime(2026, 4, 1), "001", 1));
+            TestDatabases.ExecuteWith(banco.Caminho, "insert into CONTESTOQUEITEM (CODPRODUTO, QTDECONTADA, NEMPRESA, ID_CONTESTOQUE) values (@p0, @p1, @p2, @p3)", "P3", 2.5m, "001", id);
+            TestDatabases.ExecuteWith(banco.Caminho, "insert into CONTESTOQUEITEM (CODPRODUTO, QTDECONTADA, NEMPRESA, ID_CONTESTOQUE) values (@p0, @p1, @p2, @p3)", "P2", 6m, "001", id);
+
+            // Relatório with no count open, as ExibirRelatorio shows it: the viewer's text is read once the window waits, then it is closed.
+            TestDisplay.Garantir();
+            ZENVOVIA.Contagem.Estoque.Report.FShowReport report = null;
+            string texto = null;
+            EventHandler ler = (s, e) =>
+            {
+                if (texto != null || report == null || !report.Visible)
+                    return;
+                texto = ((System.Windows.Forms.TextBox)report.Controls.Find("document", true).Single()).Text;
+                report.Close();
+            };
+            // Hooked before the first form is made: Mono's Windows Forms then keeps its first connection to the display.
+            System.Windows.Forms.Application.Idle += ler;
+            try
+            {
+                report = new ZENVOVIA.Contagem.Estoque.Report.FShowReport();
+                report.GerarRelatorio(null);
+            }
+            finally
+            {
+                System.Windows.Forms.Application.Idle -= ler;
+            }
+
+            // The stand-in viewer wraps its lines at 100 columns.
+            var linhas = texto.Replace("\r\n  ", "").Replace("\n  ", "").Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
+            Assert.Contains("NEmpresa: 001 | ID: " + id + " | DataContagem: " + new DateTime(2026, 4, 1) + " | EmpresaRSocial: LOJA MODELO | EmpresaCNPJ: 11222333000181 | Situacao: Contagem Concluída", linhas);
+            // The count's subreport, with the items CriarDetails gave for its id.
+            var itens = linhas.SkipWhile(l => l != "pID_CONTESTOQUE: " + id).TakeWhile(l => l != "ContagemEstoqueItemReport")
+                .Where(l => l.Contains("CodProduto")).Select(l => l.Substring(l.IndexOf("CodProduto"))).OrderBy(l => l);
+            Assert.Equal(new[] { "CodProduto: P2 | DescProduto: PORCA | CodBarras: 7890000000028 | qtdeContada: " + 6m, "CodProduto: P3 | DescProduto: ARRUELA | CodBarras: 7890000000035 | qtdeContada: " + 2.5m }, itens);
+        }
     }
 }

@@ -104,23 +104,26 @@ namespace zenvovia.nfse.importacao.Tests
             return importacao;
         }
 
-        private object Valor(string sql)
+        private object Valor(string sql, params object[] valores)
         {
-            return TestDatabases.Scalar(programa.Caminho, sql);
+            return TestDatabases.Scalar(programa.Caminho, sql, valores);
         }
 
-        private string Linha(string sql)
+        /// <summary>The first row of a query, its values joined by "|"; the query's values are passed as @p0, @p1 …</summary>
+        private string Linha(string sql, params object[] valores)
         {
             using (var conn = new FirebirdSql.Data.FirebirdClient.FbConnection(TestDatabases.FirebirdConnectionString(programa.Caminho)))
             {
                 conn.Open();
                 using (var cmd = new FirebirdSql.Data.FirebirdClient.FbCommand(sql, conn))
-                using (var reader = cmd.ExecuteReader())
                 {
+                    for (var i = 0; i < valores.Length; i++)
+                        cmd.Parameters.AddWithValue("@p" + i, valores[i]);
+                    var reader = cmd.ExecuteReader();
                     Assert.True(reader.Read(), sql);
-                    var valores = new object[reader.FieldCount];
-                    reader.GetValues(valores);
-                    return string.Join("|", valores.Select(v =>
+                    var linha = new object[reader.FieldCount];
+                    reader.GetValues(linha);
+                    return string.Join("|", linha.Select(v =>
                         v is decimal || v is double ? Convert.ToDecimal(v).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) :
                         v is DateTime ? ((DateTime)v).ToString("yyyy-MM-dd") : Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)));
                 }
@@ -151,9 +154,9 @@ namespace zenvovia.nfse.importacao.Tests
             var idCompra = compra.Split('|')[0];
             Assert.Equal(string.Join("|", idCompra, "001", "1", "1", fornecedor.Split('|')[0], hoje.ToString("yyyy-MM-dd"), hoje.ToString("yyyyMM")), compra);
             Assert.Equal(string.Join("|", "001", "23", "99", "2", "1933", "0", "1391.25", "F", "15.00", "1500.00", "22.50", "9.75", "45.00", "15.00", "16.50", "Suporte tecnico em informatica - maio/2023", "2023-05-10"),
-                Linha("select NEMPRESA, SERIE, NSEQESPECIES, TIPODOCUMENTO, CODFISCALSERV, SITUACAONOTA, VRCONTABIL, ISSRETIDOSERVICOS, VRDESCONTOSSERVICOS, VRBASEISSSERVICOS, VRIRRFSERVICOS, VRTOTALPISSERVICOS, VRTOTALCOFINSSERVICOS, VALORCSLL, VRSECURIDADE, OBS, DTEMISSAO from NFENTRADAS where NSEQCOMPRAS = " + idCompra));
+                Linha("select NEMPRESA, SERIE, NSEQESPECIES, TIPODOCUMENTO, CODFISCALSERV, SITUACAONOTA, VRCONTABIL, ISSRETIDOSERVICOS, VRDESCONTOSSERVICOS, VRBASEISSSERVICOS, VRIRRFSERVICOS, VRTOTALPISSERVICOS, VRTOTALCOFINSSERVICOS, VALORCSLL, VRSECURIDADE, OBS, DTEMISSAO from NFENTRADAS where NSEQCOMPRAS = @p0", idCompra));
             Assert.Equal(string.Join("|", "001", servico.Split('|')[0], servico.Split('|')[1], "1933", "1.00", "1500.00", "15.00", "0.03", "1460.00", "15.00", "16.50"),
-                Linha("select NEMPRESA, ID_SERVICO, NSEQSERVICOS, CODFISCALSERV, F_QUANTIDADE, F_VRTOTAL, F_VRDESCONTO, F_ALIQUOTAISS, F_VRBASEISS, VALORCSLL, VRSECURIDADE from COMPRASSERVICOS where NSEQCOMPRAS = " + idCompra));
+                Linha("select NEMPRESA, ID_SERVICO, NSEQSERVICOS, CODFISCALSERV, F_QUANTIDADE, F_VRTOTAL, F_VRDESCONTO, F_ALIQUOTAISS, F_VRBASEISS, VALORCSLL, VRSECURIDADE from COMPRASSERVICOS where NSEQCOMPRAS = @p0", idCompra));
         }
 
         [Fact]
@@ -172,11 +175,22 @@ namespace zenvovia.nfse.importacao.Tests
             Assert.EndsWith("|GESTAO MINEIRA CONSULTORES SA|||AVENIDA AFONSO PENA|1500||FUNCIONARIOS|30130005|000003", fornecedor);
 
             var idCompra = Valor("select NSEQCOMPRAS from NFENTRADAS where NF = '000000045'");
-            Assert.Equal(fornecedor.Split('|')[0], Valor("select ID_FORCLI from COMPRAS where NSEQCOMPRAS = " + idCompra).ToString());
+            Assert.Equal(fornecedor.Split('|')[0], Valor("select ID_FORCLI from COMPRAS where NSEQCOMPRAS = @p0", idCompra).ToString());
             // ISS withheld by the taker (IssRetido 1); base and net value come from the note's ValoresNfse.
             Assert.Equal("23|764.40|T|780.00|11.70|5.07|23.40|7.80|Consultoria em gestao empresarial - junho/2023",
-                Linha("select SERIE, VRCONTABIL, ISSRETIDOSERVICOS, VRBASEISSSERVICOS, VRIRRFSERVICOS, VRTOTALPISSERVICOS, VRTOTALCOFINSSERVICOS, VALORCSLL, OBS from NFENTRADAS where NSEQCOMPRAS = " + idCompra));
-            Assert.Equal("17.01|780.00|2.00|780.00", Linha("select s.COD_LISTASERVICO, c.F_VRTOTAL, c.F_ALIQUOTAISS, c.F_VRBASEISS from COMPRASSERVICOS c join SERVICOS s on s.ID = c.ID_SERVICO where c.NSEQCOMPRAS = " + idCompra));
+                Linha("select SERIE, VRCONTABIL, ISSRETIDOSERVICOS, VRBASEISSSERVICOS, VRIRRFSERVICOS, VRTOTALPISSERVICOS, VRTOTALCOFINSSERVICOS, VALORCSLL, OBS from NFENTRADAS where NSEQCOMPRAS = @p0", idCompra));
+            Assert.Equal("17.01|780.00|2.00|780.00", Linha("select s.COD_LISTASERVICO, c.F_VRTOTAL, c.F_ALIQUOTAISS, c.F_VRBASEISS from COMPRASSERVICOS c join SERVICOS s on s.ID = c.ID_SERVICO where c.NSEQCOMPRAS = @p0", idCompra));
+        }
+
+        [Fact]
+        public void Nota_PortalFacil_grava_o_ISS_do_seu_elemento_e_nao_as_deducoes()
+        {
+            // The Portal Fácil note under another number, with ISS 34.50 and deductions of 50.00.
+            var xml = File.ReadAllText(Arquivo("nfse-portalfacil.xml")).Replace("202300000000045", "202300000000046")
+                .Replace("<ValorDeducoes>0.00</ValorDeducoes>", "<ValorDeducoes>50.00</ValorDeducoes>").Replace("<ValorIss>15.60</ValorIss>", "<ValorIss>34.50</ValorIss>");
+            Importar(Configurar(Carregar(ArquivoTemporario(xml))));
+
+            Assert.Equal("34.50|34.50", Linha("select n.VRISSSERVICOS, c.F_VRISS from NFENTRADAS n join COMPRASSERVICOS c on c.NSEQCOMPRAS = n.NSEQCOMPRAS where n.NF = @p0", "000000046"));
         }
 
         [Fact]
@@ -243,8 +257,8 @@ namespace zenvovia.nfse.importacao.Tests
             // The earlier purchase is gone with its note and service line; only the new one stays.
             var segunda = Valor("select NSEQCOMPRAS from NFENTRADAS where NF = '000000777'");
             Assert.NotEqual(primeira, segunda);
-            Assert.Equal("0|0|0", Linha("select (select count(*) from COMPRAS where NSEQCOMPRAS = " + primeira + "), (select count(*) from NFENTRADAS where NSEQCOMPRAS = " + primeira + "), (select count(*) from COMPRASSERVICOS where NSEQCOMPRAS = " + primeira + ") from RDB$DATABASE"));
-            Assert.Equal(1, Convert.ToInt32(Valor("select count(*) from COMPRASSERVICOS where NSEQCOMPRAS = " + segunda)));
+            Assert.Equal("0|0|0", Linha("select (select count(*) from COMPRAS where NSEQCOMPRAS = @p0), (select count(*) from NFENTRADAS where NSEQCOMPRAS = @p0), (select count(*) from COMPRASSERVICOS where NSEQCOMPRAS = @p0) from RDB$DATABASE", primeira));
+            Assert.Equal(1, Convert.ToInt32(Valor("select count(*) from COMPRASSERVICOS where NSEQCOMPRAS = @p0", segunda)));
 
             // Told not to replace, the note already booked is left out and nothing is written.
             importacao.PesquisarNotasCadastradas(notas);

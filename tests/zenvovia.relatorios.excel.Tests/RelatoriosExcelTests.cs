@@ -24,7 +24,7 @@ namespace zenvovia.relatorios.excel.Tests
         public BancoRelatorios()
         {
             TestDisplay.Garantir();
-            var banco = TestDatabases.CreateFirebird("relatorios");
+            var banco = Caminho = TestDatabases.CreateFirebird("relatorios");
             var script = new FbScript(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dados-relatorios.sql")));
             script.Parse();
             TestDatabases.Execute(banco, script.Results.Select(r => r.Text).ToArray());
@@ -38,6 +38,8 @@ namespace zenvovia.relatorios.excel.Tests
         }
 
         public string Pasta { get; private set; }
+
+        public string Caminho { get; private set; }
     }
 
     /// <summary>
@@ -218,6 +220,21 @@ namespace zenvovia.relatorios.excel.Tests
             Assert.Equal(new object[] { Data(2024, 1, 10), "ORC10", "000101", "Vendas", "CLIENTE ALFA", "VENDEDOR UM", 115m }, Linha(sheet, 4, 7));
             Assert.Equal(new object[] { Data(2024, 1, 20), "ORC11", "000102", "Vendas", "CLIENTE BETA", "VENDEDOR DOIS", 110m }, Linha(sheet, 5, 7));
             Assert.Null(sheet.Cells[6, 1].Value);
+        }
+
+        [Fact]
+        public void Faturamento_deixa_fora_as_notas_canceladas()
+        {
+            // Beside February's invoice 000103, a sale whose invoice 000104 was cancelled (situation 4).
+            TestDatabases.ExecuteWith(banco.Caminho, "INSERT INTO VENDAS (NEMPRESA, REFERENCIA, DATA, NSEQVENDAS, NFORCLI, F_ORCAMENTO, SISTEMAPDV, TIPODESCNFPROD, CODCOMIS) VALUES (@p0, @p1, @p2, @p3, @p4, 'F', 'F', '1', @p5)",
+                "001", "202402", new DateTime(2024, 2, 12), 6, 2, "02");
+            TestDatabases.ExecuteWith(banco.Caminho, "INSERT INTO NFSAIDAS (NEMPRESA, REFERENCIA, DATA, NSEQVENDAS, NF, SITUACAONOTA, CODFISCAL, NSEQESPECIES, VRCONTABIL, VRTOTALPRODUTOS, VRTOTALSERVICOS) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, 1, @p7, @p7, 0)",
+                "001", "202402", new DateTime(2024, 2, 12), 6, "000104", "4", "5102", 999m);
+
+            var sheet = Gerar(13, Periodo(new DateTime(2024, 2, 1), new DateTime(2024, 2, 29)));
+
+            Assert.Equal(new object[] { Data(2024, 2, 5), null, "000103", "Vendas", "CLIENTE ALFA", "VENDEDOR UM", 600m }, Linha(sheet, 4, 7));
+            Assert.Null(sheet.Cells[5, 1].Value);
         }
 
         [Fact]

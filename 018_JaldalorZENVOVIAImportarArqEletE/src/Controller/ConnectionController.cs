@@ -364,16 +364,17 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller
         string sqlTotalizaVendasProdutosByNSeqVendas = @"
              select sum(coalesce(VRTOTAL, 0)), sum(coalesce(VRDESCONTO, 0)), sum(coalesce(VRACRESCIMO, 0)), sum(coalesce(VRBASEICMS, 0)), 
                     sum(coalesce(VRICMS, 0)), sum(coalesce(VRICMSNTRIB, 0)), sum(coalesce(VRICMSISENTO, 0)), 
-                    sum(coalesce(VRICMSOUTRAS, 0)), sum(coalesce(VRBASEISS, 0)), sum(coalesce(VRISS, 0)) 
+                    sum(coalesce(VRICMSOUTRAS, 0)), sum(coalesce(VRBASEISS, 0)), sum(coalesce(VRISS, 0)), 
+                    sum(coalesce(PISVR, 0) + coalesce(PISSTVR, 0)), sum(coalesce(COFINSVR, 0) + coalesce(COFINSSTVR, 0)) 
                from VENDASPRODUTOS p 
               where NSEQVENDAS = @NSEQVENDAS 
         ";
 
         /// <summary>
         /// Saves one receipt. The steps run in this order: the VENDAS header first, then the
-        /// VENDASPRODUTOS items, then NFSAIDAS. InserirAlterarNFSaidas reads its totals back from
-        /// the VENDASPRODUTOS rows and sums VrPis and VrCofins, which InserirVendaProduto sets on
-        /// each item. Writing NFSAIDAS before the items would store zero totals.
+        /// VENDASPRODUTOS items, then NFSAIDAS. InserirAlterarNFSaidas reads its totals, PIS and
+        /// COFINS included, back from the VENDASPRODUTOS rows. Writing NFSAIDAS before the items
+        /// would store zero totals.
         /// </summary>
         public void GravarCupom(Cupom cupom)
         {
@@ -550,11 +551,8 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller
             command.Parameters.Add("@TIPOCONTROLE", "0");
             command.Parameters.Add("@IMPSINTEGRA", "F");
 
-            decimal vrPis = cupom.Produtos.Sum(x => x.VrPis);
-            decimal vrCofins = cupom.Produtos.Sum(x => x.VrCofins);
-
-            command.Parameters.Add("@VRTOTALPIS", vrPis);
-            command.Parameters.Add("@VRTOTALCOFINS", vrCofins);
+            command.Parameters.Add("@VRTOTALPIS", totais.TotalPis);
+            command.Parameters.Add("@VRTOTALCOFINS", totais.TotalCofins);
 
             command.ExecuteNonQuery();
         }
@@ -695,8 +693,6 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller
                 {
                     command.Parameters.Add("@PISVR", decimalZero);
                     command.Parameters.Add("@PISSTVR", PISSTValor);
-                    // VrPis and VrCofins are written back onto the item, and
-                    // InserirAlterarNFSaidas later sums them into the invoice totals.
                     produtoCupom.VrPis = PISSTValor;
                 }
                 else
@@ -960,6 +956,8 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller
 
                 TotalBaseISS = (reader.GetValue(8) == DBNull.Value) ? valor : reader.GetDecimal(8),
                 TotalISS = (reader.GetValue(9) == DBNull.Value) ? valor : reader.GetDecimal(9),
+                TotalPis = (reader.GetValue(10) == DBNull.Value) ? valor : reader.GetDecimal(10),
+                TotalCofins = (reader.GetValue(11) == DBNull.Value) ? valor : reader.GetDecimal(11),
             };
 
             return totais;

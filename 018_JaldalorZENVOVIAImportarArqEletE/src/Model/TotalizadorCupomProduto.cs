@@ -1,6 +1,6 @@
 namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Model {
     /// <summary>
-    /// Accumulates item amounts and ICMS/ISS tax bases and values.
+    /// Accumulates item amounts and ICMS/ISS tax bases and values, and PIS/COFINS values.
     /// </summary>
     public class TotalizadorCupomProduto {
         public decimal ValorTotal { get; set; }
@@ -13,5 +13,7 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Model {
         public decimal TotalOutrasICMS { get; set; }
         public decimal TotalBaseISS { get; set; }
         public decimal TotalISS { get; set; }
+        public decimal TotalPis { get; set; }
+        public decimal TotalCofins { get; set; }
     }
 }

@@ -139,6 +139,7 @@ namespace zenvovia.nfse.schema.model.NFeJF.JuizDeFora
         public decimal ValorIr { get; set; }
         public decimal ValorCsll { get; set; }
         public decimal OutrasRetencoes { get; set; }
+        public decimal ValorIss { get; set; }
         public decimal Aliquota { get; set; }
         public decimal DescontoIncondicionado { get; set; }
         public decimal DescontoCondicionado { get; set; }

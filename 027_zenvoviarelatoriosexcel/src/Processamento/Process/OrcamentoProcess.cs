@@ -37,11 +37,11 @@ namespace zenvovia.relatorios.excel.Processamento.Process
         }
 
         /// <summary>
-        /// Sales (F_ORCAMENTO 'F') dated in the filter's range that have an invoice.
+        /// Sales (F_ORCAMENTO 'F') dated in the filter's range that have an invoice not cancelled (SITUACAONOTA '4').
         /// </summary>
         public List<VENDA> FaturamentoByData(EMPRESA empresa, DateTimeFilter filter)
         {
-            return VendasPorData(empresa, filter).Where(w => w.F_ORCAMENTO == 'F' && w.NFSAIDA != null).ToList();
+            return VendasPorData(empresa, filter).Where(w => w.F_ORCAMENTO == 'F' && w.NFSAIDA != null && w.NFSAIDA.SITUACAONOTA != "4").ToList();
         }
 
         public COMISSIONADO ObtertComissionado(EMPRESA empresa, string codComis)

@@ -56,7 +56,7 @@ namespace zenvovia.nfse.importacao.Model.Cidades.JuizDeFora_PortalFacil
 
         public override decimal VrIssRetido
         {
-            get { return servico.Valores.ValorDeducoes; }
+            get { return servico.Valores.ValorIss; }
         }
 
 
