@@ -279,6 +279,17 @@ namespace ZENVOVIA.NFe.Importacao.Tests
             Directory.CreateDirectory(Path.GetDirectoryName(java));
             File.Copy(Arquivo("modulo-nfe.sh"), java, true);
             Process.Start("chmod", "+x " + java).WaitForExit();
+            // The module's work: option 18 records the manifestation "<id>-<option>-*" of the record (arguments 9 and 12).
+            var pasta = Path.GetDirectoryName(java);
+            var modulo = System.Threading.Tasks.Task.Run(() =>
+            {
+                Assert.True(SpinWait.SpinUntil(() => File.Exists(Path.Combine(pasta, "pedido")), 30000));
+                var argumentos = File.ReadAllLines(Path.Combine(pasta, "pedido"));
+                var registro = argumentos[11].Split('-');
+                if (argumentos[8] == "18")
+                    TestDatabases.ExecuteWith(banco, "update NFE_MANIFESTACAO_DEST set SITUACAOMANIFESTACAO = @p0 where ID = @p1", int.Parse(registro[1]), long.Parse(registro[0]));
+                File.WriteAllText(Path.Combine(pasta, "feito"), "");
+            });
 
             // As BuscaChaveAcessoManifestoViewModel.ObterNFe: the record of a new key saved, then the confirmation (option 1) sent.
             var ctrl = kernel.Get<NfeManifestacaoDestCtrl>();
@@ -286,6 +297,7 @@ namespace ZENVOVIA.NFe.Importacao.Tests
             ctrl.NfeManifestacaoDestRepository.InTransaction(() => { manifestacao = ctrl.NfeManifestacaoDestRepository.Save(manifestacao); });
 
             Assert.True(ctrl.ProcessarManifestacaoNFe(ref manifestacao, 1), System.Windows.MessageBox.UltimaMensagem);
+            modulo.Wait();
             Assert.Equal(1, manifestacao.SituacaoManifestacao);
         }
 

@@ -1,9 +1,9 @@
 #!/bin/sh
 # Stand-in, for the tests, for the ERP's Java NF-e module that NfeManifestacaoDestCtrl starts as
-# <ini folder>\Runtimes\jre7\bin\javaw.exe: option 18 records the manifestation "<id>-<option>-*" of a record of
-# NFE_MANIFESTACAO_DEST, as the module does once SEFAZ has accepted it. Its arguments: -Dfile.encoding -jar <jar>
-# <user> <password> <database> <company> <machine> <option> <temp> <return file> <record>.
-[ "$9" = 18 ] || exit 1
-id=${12%%-*}
-resto=${12#*-}
-echo "update NFE_MANIFESTACAO_DEST set SITUACAOMANIFESTACAO = ${resto%%-*} where ID = $id; commit;" | isql-fb -q -user "$4" -password "$5" "$6"
+# <ini folder>\Runtimes\jre7\bin\javaw.exe: it hands its arguments, one a line, to the test (the file "pedido"
+# beside it), which records in NFE_MANIFESTACAO_DEST what the module records once SEFAZ has accepted it, and it
+# ends when the test answers with the file "feito" (or after 30 seconds).
+pasta=$(dirname "$0")
+printf '%s\n' "$@" > "$pasta/pedido.tmp" && mv "$pasta/pedido.tmp" "$pasta/pedido"
+i=0
+while [ ! -f "$pasta/feito" ] && [ $i -lt 300 ]; do sleep 0.1; i=$((i + 1)); done
