@@ -117,6 +117,25 @@ namespace NFe.Service
             documentos.Save(empresa.PastaEmpresa + "\\UniNfeDocumentos.xml");
         }
 
+        /// <summary>Records the company's NFS-e of that number as cancelled now, with the request that cancelled it; returns the date.</summary>
+        private static string RegistrarCancelamento(Empresa empresa, string numero, XElement pedido)
+        {
+            string dataHora = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss");
+            lock (trava)
+            {
+                XElement documentos = Documentos(empresa);
+                documentos.Add(new XElement("nfseCancelada", new XAttribute("numero", numero.TrimStart('0')), new XAttribute("dataHora", dataHora), pedido));
+                Gravar(empresa, documentos);
+            }
+            return dataHora;
+        }
+
+        /// <summary>The recorded cancellation of the company's NFS-e of that number, null when none was confirmed.</summary>
+        private static XElement Cancelamento(Empresa empresa, string numero)
+        {
+            return Documentos(empresa).Elements("nfseCancelada").LastOrDefault(c => (string)c.Attribute("numero") == numero?.TrimStart('0'));
+        }
+
         private static string Valor(XElement requisicao, string tag)
         {
             XElement elemento = requisicao.Descendants().FirstOrDefault(d => d.Name.LocalName == tag);
@@ -216,14 +235,14 @@ namespace NFe.Service
         /// <summary>Answer of a receipt query: the protocol issued under that number (the receipt the caller keeps), or 106 when none was.</summary>
         private static XElement RetornoRecibo(Empresa empresa, XElement requisicao)
         {
-            XElement documento = Documentos(empresa).Elements().FirstOrDefault(d => Valor(d, "nProt") == Valor(requisicao, "nRec"));
+            XElement documento = Documentos(empresa).Elements("documento").FirstOrDefault(d => Valor(d, "nProt") == Valor(requisicao, "nRec"));
             return documento == null ? RetornoSefaz(empresa, requisicao, "106", "Lote não localizado") : RetornoSefaz(empresa, requisicao, "104", "Lote processado", documento.Elements().First());
         }
 
         /// <summary>Answer of a situation query: the situation of the document issued under the key, its protocol and events; 217 when none was.</summary>
         private static XElement RetornoSituacao(Empresa empresa, XElement requisicao)
         {
-            XElement documento = Documentos(empresa).Elements().FirstOrDefault(d => (string)d.Attribute("chave") == Chave(requisicao));
+            XElement documento = Documentos(empresa).Elements("documento").FirstOrDefault(d => (string)d.Attribute("chave") == Chave(requisicao));
             return documento == null ? RetornoSefaz(empresa, requisicao, "217", "Rejeição: " + Nome(Modelo(requisicao)) + " não consta na base de dados da SEFAZ")
                 : RetornoSefaz(empresa, requisicao, (string)documento.Attribute("cStat"), (string)documento.Attribute("xMotivo"), documento.Elements().ToArray());
         }
@@ -255,7 +274,7 @@ namespace NFe.Service
             lock (trava)
             {
                 XElement documentos = Documentos(empresa);
-                XElement documento = documentos.Elements().FirstOrDefault(d => (string)d.Attribute("chave") == chave);
+                XElement documento = documentos.Elements("documento").FirstOrDefault(d => (string)d.Attribute("chave") == chave);
                 if (!rejeitado && documento != null && (tpEvento == "110111" || tpEvento == "110112"))
                 {
                     documento.SetAttributeValue("cStat", tpEvento == "110111" ? "101" : "132");
@@ -272,7 +291,7 @@ namespace NFe.Service
         /// RetornoXxx (PedidoConsultaXxx by RetornoConsulta). A batch gets the request's lot number, the
         /// receipt date and a protocol number; a query of an RPS or an NFS-e gets the NFS-e, numbered by the
         /// number asked for (the RPS's or the NFS-e's); a query of a batch by protocol its status or the NFS-e of
-        /// its RPS; a cancellation gets its confirmation. Bauru's service (namespace "urn") answers each request with its tcRetornoNota or
+        /// its RPS; a cancellation gets its confirmation and is recorded, so a later query answers the NFS-e as cancelled. Bauru's service (namespace "urn") answers each request with its tcRetornoNota or
         /// tcDadosNota.
         /// </summary>
         private static XElement RetornoNFSe(Empresa empresa, XElement requisicao)
@@ -281,7 +300,7 @@ namespace NFe.Service
             string raiz = requisicao.Name.LocalName;
             string protocolo = Protocolo(empresa);
             if (ns == "urn")
-                return RetornoNotaBauru(requisicao, protocolo);
+                return RetornoNotaBauru(empresa, requisicao, protocolo);
             string nome = raiz.EndsWith("Envio") ? raiz.Substring(0, raiz.Length - "Envio".Length) + "Resposta"
                 : raiz.StartsWith("PedidoConsulta") ? "RetornoConsulta"
                 : raiz.StartsWith("Pedido") ? "Retorno" + raiz.Substring("Pedido".Length) : raiz + "Resposta";
@@ -291,11 +310,14 @@ namespace NFe.Service
                 // The PedidoXxx/RetornoXxx standards leave the children without namespace.
                 retorno.Add(new XElement("Cabecalho", new XAttribute("Versao", (string)requisicao.Element("Cabecalho")?.Attribute("Versao") ?? "1"),
                     new XElement("Sucesso", "true")));
+                // A cancellation is recorded for each NFS-e key it names.
+                foreach (XElement chave in requisicao.Descendants("ChaveNFe").Where(c => raiz == "PedidoCancelamentoNFe"))
+                    RegistrarCancelamento(empresa, (string)chave.Element("NumeroNFe"), null);
                 // A query by NFS-e key gets the NFS-e of the RPS of that number.
                 foreach (XElement chave in requisicao.Descendants("ChaveNFe").Where(c => nome == "RetornoConsulta"))
                     retorno.Add(new XElement("NFe", new XElement("ChaveNFe", chave.Elements(), new XElement("CodigoVerificacao", protocolo.Substring(protocolo.Length - 8))),
                         new XElement("DataEmissaoNFe", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")), new XElement("NumeroLote", protocolo.Substring(protocolo.Length - 9)),
-                        new XElement("ChaveRPS", chave.Element("InscricaoPrestador"), new XElement("NumeroRPS", (string)chave.Element("NumeroNFe"))), new XElement("StatusNFe", "N")));
+                        new XElement("ChaveRPS", chave.Element("InscricaoPrestador"), new XElement("NumeroRPS", (string)chave.Element("NumeroNFe"))), SituacaoPaulistana(empresa, (string)chave.Element("NumeroNFe"))));
                 foreach (XElement chaveRps in requisicao.Descendants("ChaveRPS"))
                 {
                     XElement chaveNFe = new XElement("ChaveNFe", new XElement("InscricaoPrestador", (string)chaveRps.Element("InscricaoPrestador")),
@@ -304,7 +326,7 @@ namespace NFe.Service
                         retorno.Add(new XElement("ChaveNFeRPS", chaveNFe, new XElement(chaveRps)));
                     else if (nome == "RetornoConsulta")
                         retorno.Add(new XElement("NFe", chaveNFe, new XElement("DataEmissaoNFe", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")),
-                            new XElement("NumeroLote", protocolo.Substring(protocolo.Length - 9)), new XElement(chaveRps), new XElement("StatusNFe", "N")));
+                            new XElement("NumeroLote", protocolo.Substring(protocolo.Length - 9)), new XElement(chaveRps), SituacaoPaulistana(empresa, (string)chaveRps.Element("NumeroRPS"))));
                 }
                 return retorno;
             }
@@ -339,16 +361,28 @@ namespace NFe.Service
             else if (raiz == "CancelarNfseEnvio")
             {
                 XElement pedido = requisicao.Descendants().FirstOrDefault(d => d.Name.LocalName == "Pedido");
+                // GINFES names the NFS-e and its provider without a Pedido; the one recorded is built from them.
+                string dataHora = RegistrarCancelamento(empresa, Valor(requisicao, pedido == null ? "NumeroNfse" : "Numero"), pedido ?? new XElement(ns + "Pedido",
+                    new XElement(ns + "InfPedidoCancelamento", new XElement(ns + "IdentificacaoNfse", new XElement(ns + "Numero", Valor(requisicao, "NumeroNfse")),
+                        Elemento(ns, "Cnpj", Valor(requisicao, "Cnpj")), Elemento(ns, "InscricaoMunicipal", Valor(requisicao, "InscricaoMunicipal"))))));
                 if (pedido == null)
-                    retorno.Add(new XElement(ns + "Sucesso", "true"), new XElement(ns + "DataHora", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")));
+                    retorno.Add(new XElement(ns + "Sucesso", "true"), new XElement(ns + "DataHora", dataHora));
                 else if (abrasf2)
                     retorno.Add(new XElement(ns + "RetCancelamento", new XElement(ns + "NfseCancelamento", new XElement(ns + "Confirmacao",
-                        new XElement(pedido), new XElement(ns + "DataHora", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss"))))));
+                        new XElement(pedido), new XElement(ns + "DataHora", dataHora)))));
                 else
                     retorno.Add(new XElement(ns + "Cancelamento", new XElement(ns + "Confirmacao",
-                        new XElement(pedido), new XElement(ns + "DataHoraCancelamento", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")))));
+                        new XElement(pedido), new XElement(ns + "DataHoraCancelamento", dataHora))));
             }
             return retorno;
+        }
+
+        /// <summary>Paulistana's status of the NFS-e of that number: C with the date of its cancellation, else N.</summary>
+        private static XElement[] SituacaoPaulistana(Empresa empresa, string numero)
+        {
+            XElement cancelamento = Cancelamento(empresa, numero);
+            return cancelamento == null ? new[] { new XElement("StatusNFe", "N") }
+                : new[] { new XElement("StatusNFe", "C"), new XElement("DataCancelamento", (string)cancelamento.Attribute("dataHora")) };
         }
 
         /// <summary>
@@ -367,7 +401,12 @@ namespace NFe.Service
                 infNfse.Add(abrasf2
                     ? new XElement(ns + "DeclaracaoPrestacaoServico", new XElement(ns + "InfDeclaracaoPrestacaoServico", new XElement(ns + "Rps", new XElement(identificacaoRps))))
                     : new XElement(identificacaoRps));
-            return new XElement(ns + "CompNfse", new XElement(ns + "Nfse", infNfse));
+            // A cancelled NFS-e carries its cancellation's confirmation: the request and the date, in the standard's form.
+            XElement cancelamento = Cancelamento(empresa, numero), data = cancelamento == null ? null
+                : abrasf2 ? new XElement(ns + "DataHora", (string)cancelamento.Attribute("dataHora"))
+                : ns.NamespaceName.Contains("ginfes") ? new XElement(ns + "InfConfirmacaoCancelamento", new XElement(ns + "Sucesso", "true"), new XElement(ns + "DataHora", (string)cancelamento.Attribute("dataHora")))
+                : new XElement(ns + "DataHoraCancelamento", (string)cancelamento.Attribute("dataHora"));
+            return new XElement(ns + "CompNfse", new XElement(ns + "Nfse", infNfse), cancelamento == null ? null : new XElement(ns + "NfseCancelamento", new XElement(ns + "Confirmacao", cancelamento.Elements(), data)));
         }
 
         /// <summary>The NFS-e standard that the municipality file gives the company's municipality, "" when it lists none.</summary>
@@ -382,16 +421,18 @@ namespace NFe.Service
 
         /// <summary>
         /// Bauru: GerarNota and CancelarNota get a tcRetornoNota with their note, ConsultarNotaPrestador the note's data
-        /// (a root without namespace around elements of the request's).
+        /// (a root without namespace around elements of the request's), Cancelada once CancelarNota named it.
         /// </summary>
-        private static XElement RetornoNotaBauru(XElement requisicao, string protocolo)
+        private static XElement RetornoNotaBauru(Empresa empresa, XElement requisicao, string protocolo)
         {
             XNamespace ns = requisicao.Name.Namespace;
             string nota = Valor(requisicao, "Nota") ?? Valor(requisicao, "nota") ?? Valor(requisicao, "num_rps") ?? protocolo.Substring(protocolo.Length - 9);
             string autenticidade = protocolo.Substring(protocolo.Length - 8);
+            if (requisicao.Name.LocalName == "CancelarNota")
+                RegistrarCancelamento(empresa, nota, null);
             if (requisicao.Name.LocalName == "ConsultarNotaPrestador")
                 return new XElement("tcDadosNota", new XElement(ns + "nota", nota), new XElement(ns + "autenticidade", autenticidade),
-                    new XElement(ns + "dt_conversao", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")), new XElement(ns + "StatusNFe", "Ativa"));
+                    new XElement(ns + "dt_conversao", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")), new XElement(ns + "StatusNFe", Cancelamento(empresa, nota) == null ? "Ativa" : "Cancelada"));
             return new XElement("tcRetornoNota", new XElement(ns + "Resultado", "1"), new XElement(ns + "Nota", nota),
                 new XElement(ns + "autenticidade", autenticidade));
         }

@@ -170,6 +170,7 @@ namespace ZENVOVIA.DFe.NFSe.Tests
             var consultaNfse = Executar(padrao, consulta);
             passo = consultaNfse.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
             Assert.True(passo.Element("erros").Value == "", nome + ": " + consultaNfse);
+            Assert.Equal("NFS-e gerada", passo.Element("retorno").Value.Trim());
             Assert.Equal(0, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda)));
             string numeroNota = (string)Valor("SELECT NF FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda);
             // The NFS-e answered is the one asked for: by its number (Bauru: the one its batch got), else by the RPS's.
@@ -180,6 +181,29 @@ namespace ZENVOVIA.DFe.NFSe.Tests
             Assert.True(passo.Element("erros").Value == "", nome + ": " + cancelamento);
             // The number saved (nine digits), as a number or in the provider's longer form.
             Assert.Contains(Requisicao("-ped-cannfse.xml").Descendants().Where(d => !d.HasElements), d => d.Value == numeroNota.TrimStart('0') || d.Value.EndsWith(numeroNota));
+            Assert.Equal(4, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda)));
+        }
+
+        /// <summary>
+        /// An NFS-e queried after its cancellation (by number, GINFES by RPS) stays cancelled: the query's receipt is
+        /// the cancellation's and the note keeps situation 4. The number is the one the batch or the RPS query gives.
+        /// </summary>
+        [Theory]
+        [InlineData(4, 4)]
+        [InlineData(6, 4)]
+        [InlineData(1, 4)]
+        [InlineData(2, 3)]
+        public void NFSeCanceladaConsultadaContinuaCancelada(int padrao, int consulta)
+        {
+            Executar(padrao, 0);
+            TestDatabases.ExecuteWith(banco, "UPDATE NFSAIDAS SET NF = '000000123' WHERE NSEQVENDAS = @p0 AND NF IS NULL", idVenda);
+            Executar(padrao, 6);
+
+            var resultado = Executar(padrao, consulta);
+            var passo = resultado.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
+            Assert.True(passo.Element("erros").Value == "", resultado.ToString());
+            Assert.Equal("NFS-e cancelada", passo.Element("retorno").Value.Trim());
+            Assert.Equal("NFS-e cancelada T", Valor("SELECT FIRST 1 MOTIVO || ' ' || CANCELADA FROM VENDASNFSE ORDER BY ID DESC"));
             Assert.Equal(4, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda)));
         }
 

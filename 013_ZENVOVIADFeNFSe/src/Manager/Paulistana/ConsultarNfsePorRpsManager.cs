@@ -69,7 +69,9 @@ namespace ZENVOVIA.DFe.NFSe.Manager.Paulistana
             string text = "";
             if (retornoConsulta.Cabecalho.Sucesso && retornoConsulta.Erro.Count == 0)
             {
-                text = "NFS-e gerada" + Environment.NewLine;
+                // The message follows the receipt: cancelled when the note has status C or a cancellation date.
+                bool cancelada = retornoConsulta.NFe.Count > 0 && (retornoConsulta.NFe.First<tpNFe>().StatusNFe == tpStatusNFe.C || retornoConsulta.NFe.First<tpNFe>().DataCancelamentoSpecified);
+                text = (cancelada ? "NFS-e cancelada" : "NFS-e gerada") + Environment.NewLine;
             }
             foreach (tpEvento erro in retornoConsulta.Erro)
             {
