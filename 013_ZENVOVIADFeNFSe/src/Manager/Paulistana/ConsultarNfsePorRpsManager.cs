@@ -69,9 +69,8 @@ namespace ZENVOVIA.DFe.NFSe.Manager.Paulistana
             string text = "";
             if (retornoConsulta.Cabecalho.Sucesso && retornoConsulta.Erro.Count == 0)
             {
-                // The message follows the receipt: cancelled when the note has status C or a cancellation date.
-                bool cancelada = retornoConsulta.NFe.Count > 0 && (retornoConsulta.NFe.First<tpNFe>().StatusNFe == tpStatusNFe.C || retornoConsulta.NFe.First<tpNFe>().DataCancelamentoSpecified);
-                text = (cancelada ? "NFS-e cancelada" : "NFS-e gerada") + Environment.NewLine;
+                // The message follows the receipt.
+                text = (NotaCancelada(retornoConsulta) ? "NFS-e cancelada" : "NFS-e gerada") + Environment.NewLine;
             }
             foreach (tpEvento erro in retornoConsulta.Erro)
             {
@@ -130,7 +129,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.Paulistana
                 // A note counts as cancelled when its status is C or it has a cancellation date.
                 // This is checked before status N, so a note with a cancellation date is never
                 // treated as generated.
-                if (retorno.NFe.First<tpNFe>().StatusNFe == tpStatusNFe.C || retorno.NFe.First<tpNFe>().DataCancelamentoSpecified)
+                if (NotaCancelada(retorno))
                 {
                     recibo.Motivo = "NFS-e cancelada";
                     recibo.Confirmada = false;
@@ -166,6 +165,11 @@ namespace ZENVOVIA.DFe.NFSe.Manager.Paulistana
             this.VendaNFSeReciboRepository.InsertBatch(list);
             this.VendaRepository.Save(this.venda);
             this.VendaRepository.Flush();
+        }
+        /// <summary>The answer's first note has status C or a cancellation date.</summary>
+        private static bool NotaCancelada(RetornoConsulta retorno)
+        {
+            return retorno.NFe.Count > 0 && (retorno.NFe.First<tpNFe>().StatusNFe == tpStatusNFe.C || retorno.NFe.First<tpNFe>().DataCancelamentoSpecified);
         }
         private VendaNFSeRecibo GetInstenceRecibo(RetornoConsulta retorno)
         {
