@@ -186,17 +186,27 @@ namespace ZENVOVIA.DFe.NFSe.Tests
 
         /// <summary>
         /// An NFS-e queried after its cancellation (by number, GINFES by RPS) stays cancelled: the query's receipt is
-        /// the cancellation's and the note keeps situation 4. The number is the one the batch or the RPS query gives.
+        /// the cancellation's and the note keeps situation 4. The number is the one the batch or the RPS query gives;
+        /// WEBISS's NFS-e, numbered by the batch in its 15-digit form, is queried by number before the cancellation too.
         /// </summary>
         [Theory]
         [InlineData(4, 4)]
         [InlineData(6, 4)]
         [InlineData(1, 4)]
         [InlineData(2, 3)]
+        [InlineData(7, 4)]
         public void NFSeCanceladaConsultadaContinuaCancelada(int padrao, int consulta)
         {
+            if (padrao == 7)
+                File.WriteAllText(Path.Combine(aplicacao, "UniNFeMunic.xml"), "<nfes_municipios><Registro cMun=\"3550308\" Padrao=\"webiss\" /></nfes_municipios>");
             Executar(padrao, 0);
             TestDatabases.ExecuteWith(banco, "UPDATE NFSAIDAS SET NF = '000000123' WHERE NSEQVENDAS = @p0 AND NF IS NULL", idVenda);
+            if (padrao == 7)
+            {
+                var antes = Executar(padrao, consulta).Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
+                Assert.Equal("NFS-e gerada", antes.Element("retorno").Value.Trim());
+                Assert.Equal("000000123", Valor("SELECT NF FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda));
+            }
             Executar(padrao, 6);
 
             var resultado = Executar(padrao, consulta);
