@@ -387,14 +387,14 @@ namespace NFe.Service
 
         /// <summary>
         /// The issued NFS-e of the RPS the request identifies, with the number given and a verification code. The
-        /// WEBISS servers number the NFS-e of an RPS or a batch with 15 digits: the year, two zeros and the number; a
-        /// query by NFS-e number gets the NFS-e of the number it asks for.
+        /// WEBISS servers number the NFS-e of an RPS with 15 digits: the year, two zeros and the number; a query by
+        /// NFS-e number names no RPS and gets the NFS-e of the number it asks for.
         /// </summary>
         private static XElement CompNfse(Empresa empresa, XNamespace ns, XElement requisicao, string numero, string protocolo, bool abrasf2)
         {
-            if (PadraoMunicipio(empresa) == PadroesNFSe.webiss.ToString() && requisicao.Name.LocalName != "ConsultarNfseEnvio" && requisicao.Name.LocalName != "ConsultarNfseFaixaEnvio")
-                numero = DateTime.Now.Year + "00" + numero.PadLeft(9, '0');
             XElement identificacaoRps = requisicao.Descendants().FirstOrDefault(d => d.Name.LocalName == "IdentificacaoRps");
+            if (PadraoMunicipio(empresa) == PadroesNFSe.webiss.ToString() && identificacaoRps != null)
+                numero = DateTime.Now.Year + "00" + numero.PadLeft(9, '0');
             XElement infNfse = new XElement(ns + "InfNfse", new XElement(ns + "Numero", numero),
                 new XElement(ns + "CodigoVerificacao", protocolo.Substring(protocolo.Length - 8)),
                 new XElement(ns + "DataEmissao", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")));
