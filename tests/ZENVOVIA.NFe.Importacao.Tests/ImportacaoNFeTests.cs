@@ -281,6 +281,9 @@ namespace ZENVOVIA.NFe.Importacao.Tests
             Process.Start("chmod", "+x " + java).WaitForExit();
             // The module's work: option 18 records the manifestation "<id>-<option>-*" of the record (arguments 9 and 12).
             var pasta = Path.GetDirectoryName(java);
+            // The folder of the test databases stays between runs: an earlier run's request and answer are removed.
+            File.Delete(Path.Combine(pasta, "pedido"));
+            File.Delete(Path.Combine(pasta, "feito"));
             var modulo = System.Threading.Tasks.Task.Run(() =>
             {
                 Assert.True(SpinWait.SpinUntil(() => File.Exists(Path.Combine(pasta, "pedido")), 30000));
