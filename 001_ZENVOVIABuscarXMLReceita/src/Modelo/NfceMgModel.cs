@@ -2,6 +2,7 @@ using ZENVOVIA.BuscarXMLReceita.Utils;
 using Zenvovia.NFe.Entity.TresUmZero;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -133,13 +134,13 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     var cest = StringUtils.GetContentString(strs3[1], ">", "</td>").Trim();
                     strs3 = strs2[3].Split(new string[] { "<td" }, StringSplitOptions.None);
                     var cfop = StringUtils.GetContentString(strs3[2], ">", "</td>").Trim();
-                    var outras = StringUtils.GetContentString(strs3[3], ">", "</td>").Trim();
+                    var outras = StringUtils.GetContentString(strs3[3], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
                     strs3 = strs2[4].Split(new string[] { "<td" }, StringSplitOptions.None);
-                    // Discount, freight and insurance only swap the comma for a dot, with no
-                    // thousands-dot removal. "R$ 5,00" becomes "5.00".
-                    var desconto = StringUtils.GetContentString(strs3[1], ">", "</td>").Replace("R$", "").Replace(",", ".").Trim();
-                    var frete = StringUtils.GetContentString(strs3[2], ">", "</td>").Replace("R$", "").Replace(",", ".").Trim();
-                    var seguro = StringUtils.GetContentString(strs3[3], ">", "</td>").Replace("R$", "").Replace(",", ".").Trim();
+                    // Discount, freight and insurance drop the thousands dots and swap the comma
+                    // for a dot. "R$ 1.005,00" becomes "1005.00".
+                    var desconto = StringUtils.GetContentString(strs3[1], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
+                    var frete = StringUtils.GetContentString(strs3[2], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
+                    var seguro = StringUtils.GetContentString(strs3[3], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
                     strs3 = strs2[5].Split(new string[] { "<td" }, StringSplitOptions.None);
                     var unidade = StringUtils.GetContentString(strs3[1], "\">", "</div>").Trim();
                     strs3 = strs2[6].Split(new string[] { "<td" }, StringSplitOptions.None);
@@ -184,7 +185,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                             cEANTrib = eanTrib,
                             uTrib = unTrib,
                             qTrib = qtdeTrib == "" ? "0.00" :  qtdeTrib,
-                            vUnTrib = vProd == "" ? "0.00" : vProd,
+                            vUnTrib = unitliristtrib == "" ? "0.00" : unitliristtrib,
                             CEST = cest,
                             vOutro = outras == "" ? "0.00" : outras,
                             vDesc = desconto == "" ? "0.00" : desconto,
@@ -1222,8 +1223,8 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
         }
         /// <summary>
         /// Reads the invoice totals. Returns null when the totals block is absent. Values are taken
-        /// from fixed table and cell positions, and table 3 is skipped. Here only "R$", newlines
-        /// and tabs are removed, with no decimal conversion; empty cells become "0.00".
+        /// from fixed table and cell positions, and table 3 is skipped. Here "R$", newlines, tabs
+        /// and thousands dots are removed and the comma becomes a dot; empty cells become "0.00".
         /// </summary>
         TNFeInfNFeTotal getTotal(string html)
         {
@@ -1237,36 +1238,36 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 html = StringUtils.GetContentString(html, @"<div id=""formPrincipal:j_idt102:j_idt2445""", "</div>");
                 var tbodys = html.Split(new string[] { "<table" }, StringSplitOptions.None);
                 var tds = tbodys[1].Split(new string[] { "<td" }, StringSplitOptions.None);
-                var vBC = StringUtils.GetContentString(tds[1], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
-                var vICMS = StringUtils.GetContentString(tds[2], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
-                var vICMSDeson = StringUtils.GetContentString(tds[3], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
+                var vBC = StringUtils.GetContentString(tds[1], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
+                var vICMS = StringUtils.GetContentString(tds[2], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
+                var vICMSDeson = StringUtils.GetContentString(tds[3], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
 
                 tds = tbodys[2].Split(new string[] { "<td" }, StringSplitOptions.None);
-                var vFCPUFDest = StringUtils.GetContentString(tds[1], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
-                var vBCST = StringUtils.GetContentString(tds[2], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
-                var vST = StringUtils.GetContentString(tds[3], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
+                var vFCPUFDest = StringUtils.GetContentString(tds[1], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
+                var vBCST = StringUtils.GetContentString(tds[2], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
+                var vST = StringUtils.GetContentString(tds[3], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
 
                 tds = tbodys[4].Split(new string[] { "<td" }, StringSplitOptions.None);
-                var vProd = StringUtils.GetContentString(tds[1], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
-                var vFrete = StringUtils.GetContentString(tds[2], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
-                var vSeg = StringUtils.GetContentString(tds[3], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
-                var vOutro = StringUtils.GetContentString(tds[4], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
+                var vProd = StringUtils.GetContentString(tds[1], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
+                var vFrete = StringUtils.GetContentString(tds[2], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
+                var vSeg = StringUtils.GetContentString(tds[3], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
+                var vOutro = StringUtils.GetContentString(tds[4], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
 
                 tds = tbodys[5].Split(new string[] { "<td" }, StringSplitOptions.None);
-                var vIPI = StringUtils.GetContentString(tds[1], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
-                var vNF = StringUtils.GetContentString(tds[2], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
-                var vDesc = StringUtils.GetContentString(tds[3], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
-                var vII = StringUtils.GetContentString(tds[4], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
+                var vIPI = StringUtils.GetContentString(tds[1], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
+                var vNF = StringUtils.GetContentString(tds[2], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
+                var vDesc = StringUtils.GetContentString(tds[3], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
+                var vII = StringUtils.GetContentString(tds[4], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
 
                 tds = tbodys[6].Split(new string[] { "<td" }, StringSplitOptions.None);
-                var vPIS = StringUtils.GetContentString(tds[1], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
-                var vCOFINS = StringUtils.GetContentString(tds[2], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
-                var vTotTrib = StringUtils.GetContentString(tds[3], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
+                var vPIS = StringUtils.GetContentString(tds[1], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
+                var vCOFINS = StringUtils.GetContentString(tds[2], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
+                var vTotTrib = StringUtils.GetContentString(tds[3], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
                 // Cell 1 of table 7 is skipped. Destination and sender shares are read from cells
                 // 2 and 3.
                 tds = tbodys[7].Split(new string[] { "<td" }, StringSplitOptions.None);
-                var vICMSUFDest = StringUtils.GetContentString(tds[2], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
-                var vICMSUFRemet = StringUtils.GetContentString(tds[3], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Trim();
+                var vICMSUFDest = StringUtils.GetContentString(tds[2], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
+                var vICMSUFRemet = StringUtils.GetContentString(tds[3], ">", "</td>").Replace("R$", "").Replace("\n", "").Replace("\t", "").Replace(".", "").Replace(",", ".").Trim();
                  
                 return new TNFeInfNFeTotal
                 {
@@ -1700,9 +1701,11 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     if (divs3[0].Trim() == "1")
                         fin = TFinNFe.Item1;
                     else if (divs3[0].Trim() == "2")
-                        fin = TFinNFe.Item1;
-                    else if (divs3[0].Trim() == "31")
-                        fin = TFinNFe.Item1;
+                        fin = TFinNFe.Item2;
+                    else if (divs3[0].Trim() == "3")
+                        fin = TFinNFe.Item3;
+                    else if (divs3[0].Trim() == "4")
+                        fin = TFinNFe.Item4;
                 }
                 TNFeInfNFeIdeTpNF tpnf = TNFeInfNFeIdeTpNF.Item0;
                 var divs4 = str3.Split(new char[] { '-' });
@@ -1725,7 +1728,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     serie = serie,
                     nNF = nr,
                     tpNF = tpnf,
-                    dhEmi = DateTime.Parse(dt).ToString(),
+                    dhEmi = DateTime.Parse(dt, new CultureInfo("pt-BR")).ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture),
                     tpImp = TNFeInfNFeIdeTpImp.Item1,
                     tpEmis = emi,
                     cDV = nfeProc.protNFe.infProt.chNFe.Substring(nfeProc.protNFe.infProt.chNFe.Length - 1, 1),
@@ -1762,15 +1765,15 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     return null;
                 var str1Aux = StringUtils.GetContentString(html, "<th>Digest Value da NFC-e</th>", "</tbody>");
                 var tds = str1Aux.Split(new string[] { "<td" }, StringSplitOptions.None);
-                // The digest is the fourth cell after the "Digest Value" header. It is stored as
-                // the UTF-8 bytes of its text as shown, not decoded from Base64.
+                // The digest is the fourth cell after the "Digest Value" header. It is shown as
+                // Base64 text and stored as the decoded bytes.
                 var digval = StringUtils.GetContentString(tds[3], ">", "</td>");
 
                 var str1Aux2 = StringUtils.GetContentString(html, "<th>Protocolo</th>", "</tbody>");
                 var tds2 = str1Aux2.Split(new string[] { "<td" }, StringSplitOptions.None);
 
                 // Cell 2 of the protocol table gives the protocol number, which is used both as
-                // nProt and, prefixed with "NFe", as the Id.
+                // nProt and, prefixed with "ID", as the Id.
                 var chave = StringUtils.GetContentString(tds2[2], ">", "</td>");
                 var dt = StringUtils.GetContentString(tds2[4], ">", "</td>").Replace("às", " ").Replace("�s", " ").Replace("\n", "").Replace("\r", "");
 
@@ -1785,9 +1788,9 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     {
                         chNFe = chaveCompleta,
                         cStat = "100",
-                        dhRecbto = DateTime.Parse(dt).ToString(),
-                        digVal = Encoding.UTF8.GetBytes(digval),
-                        Id = "NFe" + chave,
+                        dhRecbto = DateTime.Parse(dt, new CultureInfo("pt-BR")).ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture),
+                        digVal = Convert.FromBase64String(digval.Trim()),
+                        Id = "ID" + chave,
                         nProt = chave,
                         tpAmb = TAmb.Item1,
                         verAplic ="14_0_8",

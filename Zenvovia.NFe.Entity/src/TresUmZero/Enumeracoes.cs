@@ -49,7 +49,7 @@ namespace Zenvovia.NFe.Entity.TresUmZero
     [XmlType(Namespace = Ns.NFe)]
     public enum TFinNFe
     {
-        [XmlEnum("1")] Item1
+        [XmlEnum("1")] Item1, [XmlEnum("2")] Item2, [XmlEnum("3")] Item3, [XmlEnum("4")] Item4
     }
 
     [XmlType(Namespace = Ns.NFe)]
