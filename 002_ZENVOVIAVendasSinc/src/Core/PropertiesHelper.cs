@@ -28,7 +28,7 @@ namespace ZENVOVIA.Vendas.Sinc.Core
                 // Splits on the first '=' only, so values may contain '='. A line without '=' is
                 // stored with a null value.
                 var data = l.Split(new[] { '=' }, 2);
-                if (data.Count() == 0)
+                if (data.Count() == 0 || l.Length == 0)
                     continue;
 
                 if (data.Count() == 1)
