@@ -112,12 +112,12 @@ namespace ZENVOVIA.Vendas.Sinc.Core
                     p.Load(GlobalParameters.ArquivoZenvoviaIni);
 
                     string connString = "server={0};port={1};database={2};userid={3};password={4}";
-                    // Database is expected to look like host/port:path with at least four more
-                    // slash-separated parts after the host; fewer throws IndexOutOfRange. Example:
+                    // Database is expected to look like host/port:path; every slash-separated part
+                    // after the host is kept in the path. Example:
                     // "srv/3050:a/b/c/d" gives host "srv", port "3050", database "a/b/c/d".
                     string[] database = p.Get("Database").Split('/');
                     string[] databaseExtra = p.Get("Database").Split(':');
-                    string databaseExtraCompleto = database[1] + "/" + database[2] + "/" + database[3] + "/" + database[4];
+                    string databaseExtraCompleto = string.Join("/", database.Skip(1));
                     // Strips the "port:" prefix that ends up in the second segment.
                     databaseExtraCompleto = databaseExtraCompleto.Replace(databaseExtra[0].Replace(database[0] + "/", "") + ":", "");
                     connStringSetting.ConnectionString = connString.ToFormat(database[0], databaseExtra[0].Replace(database[0] + "/", ""), databaseExtraCompleto, p.Get("User_Name"), p.Get("Password"));
