@@ -22,7 +22,10 @@ namespace ZENVOVIA.Vendas.Sinc.Core
             {
                 retorno = retorno.Substring(posicao + token.Length);
                 posicao = retorno.IndexOf("\",\"");
-                retorno = retorno.Substring(0, posicao);
+                if (posicao < 0)
+                    posicao = retorno.IndexOf("\"}");
+                if (posicao >= 0)
+                    retorno = retorno.Substring(0, posicao);
             }
 
             Mensagem.MostrarErro(owner, retorno.Limit(500));
