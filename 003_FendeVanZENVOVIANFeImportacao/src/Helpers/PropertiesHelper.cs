@@ -26,9 +26,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Helpers
             foreach (var linha in linhas)
             {
                 var split = linha.Split('=');
-                // Split never returns an empty array, so this branch is never taken; a blank line
-                // becomes an empty key with a null value.
-                if (split.Count() == 0)
+                if (string.IsNullOrWhiteSpace(linha))
                     continue;
                 if (split.Count() == 1)
                     Add(split[0], null);
