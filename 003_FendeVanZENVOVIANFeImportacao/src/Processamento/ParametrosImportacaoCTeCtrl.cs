@@ -31,8 +31,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
 		public List<ParametrosImportacaoCTe> ParametrosImportacaoCTe { get; private set; }
 		public ParametrosImportacaoCTeCtrl()
 		{
-			// Only ParametrosImportacaoNFe is initialised here, so ParametrosImportacaoCTe stays
-			// null until Atualizar runs.
+			// Both lists start empty here until Atualizar runs.
 			Limpar();
 		}
 		public List<ParametrosImportacaoCTe> ParametrosImportacaoNFe { get; private set; }
@@ -40,6 +39,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
 		public void Limpar()
 		{
 			ParametrosImportacaoNFe = new List<ParametrosImportacaoCTe>();
+			ParametrosImportacaoCTe = new List<ParametrosImportacaoCTe>();
 		}
 
 		public void Atualizar()
@@ -52,11 +52,20 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
 
 		public void GravarParametrosImportacaoCTeBackground(ParametrosImportacaoCTe parametrosImportacaoCte, Action<Exception> erro)
 		{
-			// The erro callback is never called, so exceptions from the save reach the caller.
-			ParametrosImportacaoCTeRepository.InTransaction(t =>
+			// Exceptions from the save are passed to the erro callback.
+			try
 			{
-				return ParametrosImportacaoCTeRepository.Save(parametrosImportacaoCte);
-			});
+				ParametrosImportacaoCTeRepository.InTransaction(t =>
+				{
+					return ParametrosImportacaoCTeRepository.Save(parametrosImportacaoCte);
+				});
+			}
+			catch (Exception ex)
+			{
+				if (erro == null)
+					throw;
+				erro(ex);
+			}
 		}
 
 		private Cfop RecuperarCfopOrigem(CTeRecebida cte)
