@@ -5,7 +5,7 @@ using System.Globalization;
     {
         public static string FormatWithoutDecimals(this decimal value, int decimals)
         {
-            return value.FormatAndChangeDecimalSeparator("#0." + "0".PadLeft(decimals, '0'), "");
+            return value.FormatAndChangeDecimalSeparator("#0." + "".PadLeft(decimals, '0'), "");
         }
 
         public static string FormatWithoutDecimals(this decimal value)
@@ -16,7 +16,7 @@ using System.Globalization;
         public static string FormatAndChangeDecimalSeparator(this decimal value, string format, string decimalSeparator)
         {
             return value.ToString(format).Replace(
-                CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator, 
+                CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, 
                 decimalSeparator);
         }
         
@@ -77,7 +77,7 @@ using System.Globalization;
         public static string FormatDecimalsSeparator(this decimal value, int decimals,string decimalSeparator)
         {
             string format = "##0.".PadRight(4 + decimals, '0');
-            string aux = value.ToString(format).Replace(",", decimalSeparator);
+            string aux = value.ToString(format, CultureInfo.InvariantCulture).Replace(".", decimalSeparator);
             return aux;
         }
         public static string Format(this decimal value, int width, int decimals)
