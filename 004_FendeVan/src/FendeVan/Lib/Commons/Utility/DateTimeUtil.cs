@@ -11,13 +11,13 @@ namespace FendeVan.Lib.Commons.Utility
             int day = (chars.Count(c => c == 'd'));
             int month = (chars.Count(c => c == 'M'));
             int year = (chars.Count(c => c == 'y'));
-            int hour = (chars.Count(c => c == 'h'));
+            int hour = (chars.Count(c => c == 'h' || c == 'H'));
             int minute = (chars.Count(c => c == 'm'));
             int second = (chars.Count(c => c == 's'));
             int dayValue = (day > 0 ? Convert.ToInt32(dateTime.Substring(format.IndexOf("d"), day)) : 0);
             int monthValue = (month > 0 ? Convert.ToInt32(dateTime.Substring(format.IndexOf("M"), month)) : 0);
             int yearValue = (year > 0 ? Convert.ToInt32(dateTime.Substring(format.IndexOf("y"), year)) : 0);
-            int hourValue = (hour > 0 ? Convert.ToInt32(dateTime.Substring(format.IndexOf("h"), hour)) : 0);
+            int hourValue = (hour > 0 ? Convert.ToInt32(dateTime.Substring(format.IndexOfAny(new[] { 'h', 'H' }), hour)) : 0);
             int minuteValue = (minute > 0 ? Convert.ToInt32(dateTime.Substring(format.IndexOf("m"), minute)) : 0);
             int secondValue = (second > 0 ? Convert.ToInt32(dateTime.Substring(format.IndexOf("s"), second)) : 0);
             return new DateTime(yearValue, monthValue, dayValue, hourValue, minuteValue, secondValue);
@@ -56,7 +56,7 @@ namespace FendeVan.Lib.Commons.Utility
         public static String FormatDateUTC(DateTime data, DateTime hora)
         {
 
-            DateTime localTime = data.Date.Add(hora.TimeOfDay);
+            DateTime localTime = DateTime.SpecifyKind(data.Date.Add(hora.TimeOfDay), data.Kind == DateTimeKind.Utc ? DateTimeKind.Utc : DateTimeKind.Local);
             String dataFormatada = localTime.ToLocalTime().ToString("yyyy'-'MM'-'dd'T'HH':'mm':'sszzz");
             return dataFormatada;
         }
