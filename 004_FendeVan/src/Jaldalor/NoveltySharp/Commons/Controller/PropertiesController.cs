@@ -26,8 +26,8 @@ namespace Jaldalor.NoveltySharp.Commons.Controller
             string[] linhas = File.ReadAllLines(arquivo, Encoding.Default);
             foreach (string linha in linhas)
             {
-                string[] chaveValor = linha.Split('=');
-                if (chaveValor.Count() == 0)
+                string[] chaveValor = linha.Split(new[] { '=' }, 2);
+                if (chaveValor.Count() == 0 || linha.Trim().Length == 0)
                 {
                     continue;
                 }
