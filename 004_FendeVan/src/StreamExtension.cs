@@ -20,10 +20,13 @@ using System.IO;
             {
                 // Fill the bytes[] array with the stream data
                 byte[] bytesInStream = new byte[stream.Length];
-                stream.Read(bytesInStream, 0, (int)bytesInStream.Length);
+                int offset = 0;
+                int read;
+                while (offset < bytesInStream.Length && (read = stream.Read(bytesInStream, offset, bytesInStream.Length - offset)) > 0)
+                    offset += read;
 
                 // Use FileStream object to write to the specified file
-                fileStream.Write(bytesInStream, 0, bytesInStream.Length);
+                fileStream.Write(bytesInStream, 0, offset);
                 return fileStream;
             }
         }
