@@ -95,7 +95,7 @@ using FendeVan.Lib.Commons.Utility;
         public static double ToDouble(this string value, int decimals)
         {
             return Double.Parse(value.Substring(0, value.Length - decimals) +
-                             CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator +
+                             CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator +
                              value.Substring(value.Length - decimals));
         }
 
@@ -337,7 +337,7 @@ using FendeVan.Lib.Commons.Utility;
         public static string CenterLengthChar(this string str, int length, Char caracter)
         {
             int espaco = (length - str.Length) / 2;
-            return str.PadLeft(espaco + str.Length, caracter).PadRight(espaco + espaco + str.Length, caracter);
+            return str.PadLeft(espaco + str.Length, caracter).PadRight(length, caracter);
         }
 
         /// <summary>
@@ -390,7 +390,8 @@ using FendeVan.Lib.Commons.Utility;
             {
                 return string.Empty;
             }
-            return string.Format("{0:(##) ####-####}", Convert.ToInt64(ExtractNumbers(str)));
+            string numeros = ExtractNumbers(str);
+            return string.Format(numeros.Length == 11 ? "{0:(00) 00000-0000}" : numeros.Length == 10 ? "{0:(00) 0000-0000}" : "{0:(##) ####-####}", Convert.ToInt64(numeros));
         }
 
         public static string FormatCnpjCpf(this string str, bool texto)
