@@ -58,15 +58,15 @@ namespace zenvovia.movimento.estoque.Processamento
             try
             {
                 // No match gives null. More than one match throws inside SingleOrDefault; the
-                // catch below turns that into null too.
+                // catch below passes that on to the caller.
                 result = zenvoviaModel.EMPRESAs.Where(e => e.NEMPRESA == NEmpresa).SingleOrDefault();
             }
             catch (Exception ex)
             {
-                // Any query failure is only written to the console, so callers see the same null
-                // as for a missing company.
+                // Any query failure is written to the console and then passed on, so callers can
+                // tell it apart from a missing company.
                 Console.WriteLine(ex.Message);
-                result = null;
+                throw;
             }
 
             return result;
