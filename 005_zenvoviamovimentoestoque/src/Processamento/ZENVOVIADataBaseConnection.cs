@@ -57,8 +57,8 @@ namespace zenvovia.movimento.estoque.Processamento
 
             foreach (string linha in linhasArquivoIni)
             {
-                // A value that contains '=' keeps only the text before its next '='.
-                string[] chaveValor = linha.Split('=');
+                // Only the first '=' separates the key from the value; later '=' stay in the value.
+                string[] chaveValor = linha.Split(new char[] { '=' }, 2);
                 if (chaveValor.Count() != 0)
                 {
                     if (chaveValor.Count() == 1)
