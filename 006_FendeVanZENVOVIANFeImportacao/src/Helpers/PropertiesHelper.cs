@@ -23,8 +23,8 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Helpers {
       string[] lines = System.IO.File.ReadAllLines(arquivo, Encoding.Default);
       string[] words;
       foreach (string item in lines) {
-        words = item.Split('=');
-        if (words.Count() != 0) {
+        words = item.Split(new[] { '=' }, 2);
+        if (item.Trim().Length != 0) {
           // A line without '=' is stored with a null value, which Save writes back as a bare key.
           if (words.Count() == 1) {
             Add(words[0], null);
