@@ -253,9 +253,9 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Model
 				if (globalParam.AdicionarValorSTaoPrecoCusto)
 					valor += vST;
 			}
-			// Only a positive net adjustment is divided by the factor. A negative net, such as
-			// discount exceeding freight, is added per supplier unit without conversion.
-			if (valor > 0 && ProdutoFornecedorNFe != null && ProdutoFornecedorNFe.FatorConversao > 0)
+			// The net adjustment, positive or negative, is divided by the factor to convert it
+			// from supplier units to catalogue units.
+			if (valor != 0 && ProdutoFornecedorNFe != null && ProdutoFornecedorNFe.FatorConversao > 0)
 			{
 				valor = valor / Convert.ToDouble(ProdutoFornecedorNFe.FatorConversao);
 			}
@@ -267,7 +267,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Model
 				// For example, cost 10 and margin 30 give 13. The division by the factor happens
 				// after rounding, so the price is not rounded again.
 				precoVenda = custo + Math.Round(custo * margemLucro.Value / 100, 5, MidpointRounding.ToEven);
-				if (ProdutoFornecedorNFe != null)
+				if (ProdutoFornecedorNFe != null && ProdutoFornecedorNFe.Produto == null)
 					precoVenda = precoVenda / ProdutoFornecedorNFe.FatorConversao;
 			}
 
@@ -359,13 +359,14 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Model
 					return;
 
 				// Editing the quantity back-solves the factor to 7 places. For example, 120 over
-				// 10 gives 12. Unlike the FatorConversao setter, this path does not recompute the
+				// 10 gives 12. Like the FatorConversao setter, this path then recomputes the
 				// cost.
 				ProdutoFornecedorNFe.FatorConversao = Math.Round(Convert.ToDecimal(QuantidadeComercial/QuantidadeOriginal),
 				                                                 7, MidpointRounding.ToEven);
 				OnPropertyChanged("FatorConversao");
 				OnPropertyChanged("ValorUnitarioUltimaCompra");
 				OnPropertyChanged("ValorUnitarioOriginal");
+				CalcularCusto();
 			}
 		}
 
@@ -511,7 +512,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Model
 					// CalcularCusto.
 					precoVenda = Math.Round(Custo + Custo*value.Value/100, 5, MidpointRounding.ToEven);
 
-					if (ProdutoFornecedorNFe != null)
+					if (ProdutoFornecedorNFe != null && ProdutoFornecedorNFe.Produto == null)
 						precoVenda = precoVenda / ProdutoFornecedorNFe.FatorConversao;
 				}
 
