@@ -179,6 +179,7 @@ namespace NFe.ConvertTxt
         public string IE;
         public string xEnder;
         public string xMun;
+        public string UF;
     }
 
     public class veicTransp
@@ -276,6 +277,7 @@ namespace NFe.ConvertTxt
             nfe.Transp.Transporta.IE = Texto(transporta, "IE");
             nfe.Transp.Transporta.xEnder = Texto(transporta, "xEnder");
             nfe.Transp.Transporta.xMun = Texto(transporta, "xMun");
+            nfe.Transp.Transporta.UF = Texto(transporta, "UF");
             nfe.Transp.veicTransp.placa = Texto(Grupo(transp, "veicTransp"), "placa");
             foreach (XElement vol in Filhos(transp, "vol"))
                 nfe.Transp.Vol.Add(new Vol

@@ -41,7 +41,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                 cidade = new Cidade {
                     Codigo = CidadeRepository.InTransaction(() => CidadeRepository.GetProximoCodigo()),
                     Nome = StringExtension.ConfigTipoCaixa(nfe.Transp.Transporta.xMun),
-                    UF = UFRepository.InTransaction(()=>UFRepository.FindBySigla("MG"))
+                    UF = UFRepository.InTransaction(()=>UFRepository.FindBySigla(string.IsNullOrEmpty(nfe.Transp.Transporta.UF) ? "MG" : nfe.Transp.Transporta.UF))
                 };
 
                 // The city is saved first so the carrier points at a persisted city.
