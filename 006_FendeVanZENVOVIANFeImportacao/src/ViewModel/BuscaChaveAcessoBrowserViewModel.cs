@@ -93,8 +93,10 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
 						{
 							if (ex != null)
 							{
-								// Any failure while building the XML ends the whole application.
-								Environment.Exit(0);
+								// Any failure while building the XML is reported and nothing is saved.
+								MessageBox.Show("Ocorreu algum erro ao tentar baixar a NF-e, tente novamente mais tarde!\n" + ex.Message, "Erro", MessageBoxButton.OK, MessageBoxImage.Hand);
+								NFeEncontrada = "";
+								return;
 							}
 
 							var xml = (string)r;
