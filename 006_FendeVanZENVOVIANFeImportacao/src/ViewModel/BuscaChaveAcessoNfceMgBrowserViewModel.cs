@@ -121,9 +121,11 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
                         {
                             if (ex != null)
                             {
-                                // Any exception from building the XML ends the whole application
-                                // with exit code 0, without a message.
-                                Environment.Exit(0);
+                                // Any exception from building the XML is shown to the user and the
+                                // attempt is treated as failed.
+                                MessageBox.Show($"Ocorreu algum erro ao tentar baixar a NFC-e, tente novamente mais tarde!\n{ex.Message}", "Erro", MessageBoxButton.OK, MessageBoxImage.Error);
+                                NFeEncontrada = "";
+                                return;
                             }
                             
                             string xmlString = (string)r;
