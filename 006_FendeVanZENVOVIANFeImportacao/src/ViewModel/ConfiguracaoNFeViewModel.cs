@@ -600,9 +600,8 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
                     return;
 
                 GlobalParameters.ImportadorComposicaoCusto.SubtrairValorDescontoPrecoCusto = value;
-                // The notified name does not match this property's name, so bindings to
-                // SubtrairValorDescontoPrecoCusto are not told of the change.
-                OnPropertyChanged("SubtrairValorDescontoPrecoCustoS");
+                // Notifies bindings to SubtrairValorDescontoPrecoCusto of the change.
+                OnPropertyChanged("SubtrairValorDescontoPrecoCusto");
                 SalvarInformacoesImportadorComposicaoCusto();
             }
         }
@@ -619,6 +618,12 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
                     };
                 }, (r, ex) =>
                 {
+                    if (ex != null)
+                    {
+                        MessageBox.Show("Falha carregando produtos\n" + ex.Message, "Erro", MessageBoxButton.OK, MessageBoxImage.Error);
+                        return;
+                    }
+
                     // The result array order is fixed by the worker lambda: index 0 last
                     // purchases, 1 unit abbreviations, 2 the invoice's own units. Changing one
                     // side without the other breaks these casts.
@@ -690,7 +695,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
             {
                 CanExecute = true;
                 // Exceptions from the worker reach aposFinalizar as ex; Inicializar's continuation
-                // reads r without checking ex.
+                // reports ex before reading r.
                 if (aposFinalizar != null)
                     aposFinalizar(r, ex);
             }, View);
