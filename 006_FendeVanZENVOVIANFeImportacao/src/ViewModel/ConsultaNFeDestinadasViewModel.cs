@@ -228,8 +228,8 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
             {
                 var Parametros = MontarStringConsultaDestinatarioNFeJava(nfeConsultaDestinatario);
                 
-                Process javaConsulta = new Process();
-               
+                using (Process javaConsulta = new Process())
+                {
                 javaConsulta.StartInfo.FileName = GetJavaPathZENVOVIA();
                
                 javaConsulta.StartInfo.Arguments = Parametros;
@@ -237,6 +237,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
                 // Blocks the UI thread until the Java process exits; the results it writes are
                 // read from the repository only afterwards in Executar.
                 javaConsulta.WaitForExit();
+                }
             }
             catch (Exception ex)
             {
@@ -268,16 +269,28 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
             }
                    
             string jarPath = Path.GetDirectoryName(GlobalParameters.ArquivoIni) + strJarFileName;
-            // Arguments are positional and space-separated; only the temp paths, the search id and
-            // the trailing values are quoted, so a user name, password or database containing a
-            // space would shift every later argument.
-            string strParameters = "-Dfile.encoding=UTF-8 -jar " + jarPath + " "+p.Get("User_Name")+" "+p.Get("Password")+" "+p.Get("Database") +" "+GlobalParameters.NumeroEmpresa+" NRO.MARQUINA 17 "+" \""+ Path.GetTempPath() + "\" \"" + Path.GetTempPath() + "nferet.info\" \"";
+            // Arguments are positional and space-separated; the paths, credentials, the search id
+            // and the trailing values are quoted.
+            string strParameters = "-Dfile.encoding=UTF-8 -jar \"" + jarPath.Replace("\\", "/") + "\" "+QuoteArg(p.Get("User_Name"))+" "+QuoteArg(p.Get("Password"))+" "+QuoteArg(p.Get("Database")) +" "+GlobalParameters.NumeroEmpresa+" NRO.MARQUINA 17 "+" \""+ Path.GetTempPath().Replace("\\", "/") + "\" \"" + Path.GetTempPath().Replace("\\", "/") + "nferet.info\" \"";
             strParameters += nfeConsultaDestinatario.Id;
             strParameters += "\" \"PASTA/\" \"ARQSEFAZ\" \"C:/Zenvovia\" \"Saída\" \""+ cVersaoReleaseNFe + "\" \"ZENVOVIA\" \"NFE\"";
 
-            // Every backslash becomes a forward slash, which also affects the credentials and any
-            // other value placed in the string.
-            return strParameters.Replace("\\", "/");
+            // Backslashes in the paths become forward slashes; the credentials are passed as they are.
+            return strParameters;
+        }
+
+        private static string QuoteArg(string value)
+        {
+            var sb = new System.Text.StringBuilder("\"");
+            int barras = 0;
+            foreach (char c in value ?? string.Empty)
+            {
+                if (c == '\\') { barras++; continue; }
+                if (c == '"') sb.Append('\\', barras * 2 + 1).Append('"');
+                else sb.Append('\\', barras).Append(c);
+                barras = 0;
+            }
+            return sb.Append('\\', barras * 2).Append('"').ToString();
         }
 
         private void ApagarManifestacoesBuscaDestinatarios()
