@@ -491,6 +491,12 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
                 },
                 (r, ex) =>
                 {
+                    if (ex != null)
+                    {
+                        System.Windows.MessageBox.Show(string.Concat("Erro ao carregar informações dos impostos: ", ex.Message), "ZENVOVIA NF-e / Importação");
+                        return;
+                    }
+
                     // The indexes here must match the order of the array built in the background
                     // step. Adding or moving a list means changing both places together.
                     Ncm = (Ncm)((object[])r)[0];
@@ -762,7 +768,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
                 ParametroImportacaoNFe,
                 ex =>
                 {
-                    System.Windows.MessageBox.Show(string.Concat("Erro ao salvar comparação de ", string.IsNullOrEmpty(ParametroImportacaoNFe.Codigo_Fornecedor)? string.Empty : "item/fornecedor)", string.IsNullOrEmpty(ParametroImportacaoNFe.Codigo_Fornecedor)? "item" : "item/fornecedor", ": ", ex.Message), "ZENVOVIA NF-e / Importação");
+                    System.Windows.MessageBox.Show(string.Concat("Erro ao salvar comparação de ", string.IsNullOrEmpty(ParametroImportacaoNFe.Codigo_Fornecedor)? "item" : "item/fornecedor", ": ", ex.Message), "ZENVOVIA NF-e / Importação");
                 }
             );
         }
