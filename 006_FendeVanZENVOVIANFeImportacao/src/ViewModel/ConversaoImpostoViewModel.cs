@@ -465,6 +465,12 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
                     }, 
                    (r, ex) =>
                    {
+                       if (ex != null)
+                       {
+                           MessageBox.Show(string.Concat("Erro ao carregar informações dos impostos: ", ex.Message), "ZENVOVIA NF-e / Importação");
+                           return;
+                       }
+
                        // The indices here must match the order of the array built above; adding or
                        // reordering a query there means shifting every cast here.
                        this.Ncm = (Ncm)((object[])r)[0];
