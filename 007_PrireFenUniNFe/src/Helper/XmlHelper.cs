@@ -102,12 +102,12 @@ namespace PrireFen.UniNFe.Helper
             XmlDocument doc = new XmlDocument();
 
             doc.LoadXml(xml);
-            // Only the first Signature element is taken, and it is removed only if it is a direct
-            // child of the last top-level node.
+            // Only the first Signature element is taken, and it is removed from its parent node
+            // wherever it sits in the document.
             XmlNode nodeSignature = doc.GetElementsByTagName("Signature")[0];
             if (nodeSignature != null)
             {
-                doc.LastChild.RemoveChild(nodeSignature);
+                nodeSignature.ParentNode.RemoveChild(nodeSignature);
             }
 
             // Strips the default xsi and xsd namespace declarations that XmlSerializer adds to its
