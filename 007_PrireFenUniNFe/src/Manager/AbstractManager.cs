@@ -60,14 +60,14 @@ namespace PrireFen.UniNFe.Manager
                     // An error file makes ProcessarLeituraErros throw, so the exception leaves the
                     // loop and Executar at once.
                     if (this.ProcessarLeituraErros() == null && this.ProcessarLeituraRetorno() != null)
-                        break;
+                        return this.ProcessarLeituraRetorno();
 
                     Thread.Sleep(1000);
                 }
             }
 
-            // Runs even when the wait loop timed out; the answer is read again afterwards and may
-            // be null if no file arrived.
+            // Reached when not sending directly or when the wait timed out; the answer is read
+            // again afterwards and may be null if no file arrived.
             this.ProcessarArquivoXmlRequisicao();
             this.ProcessarLeituraErros();
 
@@ -133,7 +133,7 @@ namespace PrireFen.UniNFe.Manager
                     if (File.Exists(pathRetorno))
                         File.Delete(pathRetorno);
 
-                    String pathErro = Empresas.Configuracoes[0].PastaXmlErro + @"\" + Path.GetFileName(this.pathXmlRequisicao);
+                    String pathErro = Empresas.Configuracoes[0].PastaXmlErro + @"\" + Path.GetFileName(this.IdentificacaoRequisicao);
                     // Only non-.xml error files with the request's name are removed here.
                     if (Path.GetExtension(pathErro) != ".xml" && File.Exists(pathErro))
                         File.Delete(pathErro);
