@@ -56,8 +56,8 @@ namespace Zenvovia.EnvioEmail
             catch (Exception error)
             {
                 MessageBox.Show(error.Message, "ZENVOVIA - Contagem de Estoque", MessageBoxButton.OK, MessageBoxImage.Error);
-                // Exit code 0 is reported even when startup fails.
-                Environment.Exit(0);
+                // A non-zero exit code is reported when startup fails.
+                Environment.Exit(1);
             }
             
         }
