@@ -35,8 +35,8 @@ namespace Zenvovia.EnvioEmail.Processamento
         #endregion
 
         /// <summary>
-        /// Returns null both when no company matches NEmpresa and when the query throws; callers
-        /// cannot tell the two apart.
+        /// Returns null when no company matches NEmpresa; if the query throws, the error is
+        /// written to the console and the exception is propagated to the caller.
         /// </summary>
         public EMPRESA RecuperarEmpresa(string NEmpresa)
         {
@@ -48,7 +48,7 @@ namespace Zenvovia.EnvioEmail.Processamento
             catch (Exception error)
             {
                 Console.WriteLine(error.Message);
-                return null;
+                throw;
             }
         }
     }
