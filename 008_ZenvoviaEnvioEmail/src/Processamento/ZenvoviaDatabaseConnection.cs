@@ -41,8 +41,8 @@ namespace Zenvovia.EnvioEmail.Processamento
         }
 
         /// <summary>
-        /// Each line is split at every '='; only the text before the second '=' becomes the value,
-        /// so values containing '=' are cut short. A repeated key makes Add throw.
+        /// Each line is split at the first '='; the rest of the line becomes the value,
+        /// including any further '='. A repeated key keeps its last value.
         /// </summary>
         static Dictionary<string, string> LearArquivoINI(string zenvoviaIni)
         {
@@ -51,15 +51,15 @@ namespace Zenvovia.EnvioEmail.Processamento
             string[] textoArquivoINI = File.ReadAllLines(zenvoviaIni, Encoding.Default);
             foreach (string linha in textoArquivoINI)
             {
-                string[] ConfigDB = linha.Split('=');
+                string[] ConfigDB = linha.Split(new[] { '=' }, 2);
 
                 // Split always returns at least one element, so lines without '=' are stored with
                 // a null value.
                 if (ConfigDB.Any())
                     if (ConfigDB.Count() == 1)
-                        Linhas.Add(ConfigDB[0], null);
+                        Linhas[ConfigDB[0]] = null;
                     else
-                        Linhas.Add(ConfigDB[0], ConfigDB[1]);
+                        Linhas[ConfigDB[0]] = ConfigDB[1];
             }
 
             return Linhas;
