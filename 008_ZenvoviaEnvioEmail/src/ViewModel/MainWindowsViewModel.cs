@@ -234,7 +234,7 @@ namespace Zenvovia.EnvioEmail.ViewModel
 
 				if (GlobalParameters.ArquivoAnexo != null)
 				{
-					arquivo = new System.IO.FileStream(GlobalParameters.ArquivoAnexo, System.IO.FileMode.Open);
+					arquivo = new System.IO.FileStream(GlobalParameters.ArquivoAnexo, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
 
 					Attachment anexo = new Attachment(arquivo, System.IO.Path.GetFileName(GlobalParameters.ArquivoAnexo));
 
