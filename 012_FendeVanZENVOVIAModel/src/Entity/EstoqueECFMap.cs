@@ -17,7 +17,7 @@ namespace FendeVan.ZENVOVIA.Model.Entity
                     map.Column("ID"); 
                     // Ids come from the shared G_SEQ_IDS sequence, so they are assigned by the
                     // database, not by the caller.
-                    map.Generator(NHibernate.Mapping.ByCode.Generators.Sequence, g => g.Params(new { sequence_name = "G_SEQ_IDS" })); 
+                    map.Generator(NHibernate.Mapping.ByCode.Generators.Sequence, g => g.Params(new { sequence = "G_SEQ_IDS" })); 
                 });
             ManyToOne(x => x.EquipamentoFiscal, map => map.Column("NROMAQ"));
             ManyToOne(x => x.Produto, map => map.Column("ID_PRODUTO"));
