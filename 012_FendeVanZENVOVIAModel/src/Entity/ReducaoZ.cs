@@ -76,12 +76,11 @@ namespace FendeVan.ZENVOVIA.Model.Entity
         /// </summary>
         public virtual string CriarHash()
 		{
-            // The null check is on Operacao but the value read is MaquinaRegistradora.Numero. When
-            // Operacao is null the machine number is replaced by null. When Operacao is set and
-            // MaquinaRegistradora is null, this throws.
+            // The null check is on MaquinaRegistradora, whose Numero is read. When
+            // MaquinaRegistradora is null the machine number is replaced by null.
             return GeracaoHashRegistroProtegido.Gerar(new[]
             {
-                 GeracaoHashRegistroProtegido.FormatarParaHash(this.Operacao != null ? this.MaquinaRegistradora.Numero : null)
+                 GeracaoHashRegistroProtegido.FormatarParaHash(this.MaquinaRegistradora != null ? this.MaquinaRegistradora.Numero : null)
                 ,GeracaoHashRegistroProtegido.FormatarParaHash(Crz)
                 ,GeracaoHashRegistroProtegido.FormatarParaHash(Coo)
                 ,GeracaoHashRegistroProtegido.FormatarParaHash(Cro)
@@ -104,7 +103,7 @@ namespace FendeVan.ZENVOVIA.Model.Entity
         public virtual string CriarHash2()
         {
             return GeracaoHashRegistroProtegido.Gerar(new[] {
-                 GeracaoHashRegistroProtegido.FormatarParaHash(this.Operacao != null ? this.MaquinaRegistradora.Numero : null)
+                 GeracaoHashRegistroProtegido.FormatarParaHash(this.MaquinaRegistradora != null ? this.MaquinaRegistradora.Numero : null)
                 ,GeracaoHashRegistroProtegido.FormatarParaHash(Crz)
             });
         }
