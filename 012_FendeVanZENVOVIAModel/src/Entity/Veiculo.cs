@@ -19,7 +19,7 @@ namespace FendeVan.ZENVOVIA.Model.Entity
                 // The sequence assigns the id on insert, so new vehicles should leave Id null.
                 map.Generator(Generators.Sequence, g => g.Params(new
                 {
-                    sequence_name = "G_SEQ_IDS"
+                    sequence = "G_SEQ_IDS"
                 })); 
             });
             Property(x => x.Placa, map => map.Column("PLACA"));
