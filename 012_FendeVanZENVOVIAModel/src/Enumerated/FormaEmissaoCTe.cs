@@ -25,13 +25,13 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
 		[Description("Contingência FSDA")]
 		Contingência_FSDA = 5,
 
-		[XmlEnum("7")]
-		[Description("Autorização pela SVC SP")]
-		Autorização_pela_SVC_SP = 7,
-
 		[XmlEnum("8")]
+		[Description("Autorização pela SVC SP")]
+		Autorização_pela_SVC_SP = 8,
+
+		[XmlEnum("7")]
 		[Description("Autorização pela SVC RS")]
-		Autorização_pela_SVC_RS = 8,
+		Autorização_pela_SVC_RS = 7,
 
 	}
 
@@ -62,7 +62,7 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
 		}
 
 		/// <summary>
-		/// Returns the numeric code, for example 7 for Autorização_pela_SVC_SP.
+		/// Returns the numeric code, for example 8 for Autorização_pela_SVC_SP.
 		/// </summary>
 		public static int Value(this FormaEmissaoCTe e)
 		{
