@@ -1,5 +1,5 @@
 /*
- * Left-pads a TipoRodadoVeiculo value's ToString text with zeros to at least two characters.
+ * Left-pads a TipoRodadoVeiculo value's numeric code with zeros to at least two characters.
  */
 namespace FendeVan.ZENVOVIA.Model.Enumerated
 {
@@ -7,7 +7,7 @@ namespace FendeVan.ZENVOVIA.Model.Enumerated
     {
         public static string Value(this TipoRodadoVeiculo e)
         {
-            return e.ToString().PadLeft(2, '0');
+            return ((int)e).ToString().PadLeft(2, '0');
         }
     }
 }
