@@ -16,7 +16,7 @@ namespace FendeVan.ZENVOVIA.Model.Module
 
         public RepositoryModule()
         {
-            this.persistenceUnit = "FendeVan.Lib.NHibernate.Manager.PersistenceUnitManager.DEFAULT_PERSISTENCE_UNIT";
+            this.persistenceUnit = FendeVan.Lib.NHibernate.Manager.PersistenceUnitManager.DEFAULT_PERSISTENCE_UNIT;
         }
 
         public RepositoryModule(string persistenceUnit)
