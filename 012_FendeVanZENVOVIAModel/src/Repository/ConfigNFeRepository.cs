@@ -27,8 +27,8 @@ namespace FendeVan.ZENVOVIA.Model.Repository
 
         public ConfigNFE FindFirst()
         {
-            // No filter, so this throws as soon as the table holds more than one row.
-            return SessionManager.Session.Query<ConfigNFE>().SingleOrDefault();
+            // No filter, so this returns the first row the table yields.
+            return SessionManager.Session.Query<ConfigNFE>().FirstOrDefault();
         }
 
 
