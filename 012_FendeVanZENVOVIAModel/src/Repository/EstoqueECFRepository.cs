@@ -36,7 +36,7 @@ namespace FendeVan.ZENVOVIA.Model.Repository
         {
             // Returns the stock rows whose product code is in the given list; an empty list of
             // codes matches nothing.
-            return base.SessionManager.Session.QueryOver<EstoqueECF>().Where(w => codigosProdutos.Contains(w.Produto.Codigo)).List();
+            return base.SessionManager.Session.Query<EstoqueECF>().Where(w => codigosProdutos.Contains(w.Produto.Codigo)).ToList();
         }
 
     }
