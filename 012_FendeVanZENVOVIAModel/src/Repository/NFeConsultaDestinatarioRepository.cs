@@ -32,14 +32,14 @@ namespace FendeVan.ZENVOVIA.Model.Repository
         /// </summary>
         public string BuscaUltimoNSU()
         {
-            // Any failure, including an empty result, yields "0" so the next query starts from the
+            // An empty result yields "0" so the next query starts from the
             // beginning.
             try
             {
                 var resultado = SessionManager.Session.CreateSQLQuery("select first 1 ULTIMONSU from NFE_CONSULTA_DESTINATARIO where ULTIMONSU is not null order by id desc").List();
                 return resultado[0].ToString();
             }
-            catch (System.Exception) { return "0"; }
+            catch (System.ArgumentOutOfRangeException) { return "0"; }
         }
 
         /// <summary>
