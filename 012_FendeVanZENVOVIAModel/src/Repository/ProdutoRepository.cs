@@ -119,7 +119,7 @@ namespace FendeVan.ZENVOVIA.Model.Repository
                 long codbarras = Convert.ToInt64(nextcodbarrastr);
 
                 string codBarrasceff = "";
-                if (codbarras == 0)
+                if (codbarras <= 0)
                 {
                     codBarrasceff = "00001";
                 }
