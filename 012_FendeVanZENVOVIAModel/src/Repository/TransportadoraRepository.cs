@@ -84,11 +84,11 @@ namespace FendeVan.ZENVOVIA.Model.Repository
             long? maximoCodTransportadora = SessionManager.Session.Query<Transportadora>().Max(m => m.Codigo);
             long? maximoCodFornecedorCliente = SessionManager.Session.Query<FornecedorCliente>().Max(m => m.Codigo);
 
-            // With no carriers at all, 1 is returned even when supplier/client codes already
-            // exist.
+            // With no carriers at all, the code follows the supplier/client codes, or is 1 when
+            // there are none.
             if (!maximoCodTransportadora.HasValue)
             {
-                return 1;
+                return maximoCodFornecedorCliente.HasValue ? (maximoCodFornecedorCliente.Value + 1) : 1;
             }
             if (maximoCodFornecedorCliente.HasValue)
             {
