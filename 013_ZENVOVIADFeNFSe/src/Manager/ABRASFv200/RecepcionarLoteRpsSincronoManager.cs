@@ -105,7 +105,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv200
                 CpfCnpj = new tcCpfCnpj
                 {
                     Item = venda.Empresa.CNPJ,
-                    ItemElementName = ItemChoiceType.Cnpj
+                    ItemElementName = venda.Empresa.CNPJ.Length == 11 ? ItemChoiceType.Cpf : ItemChoiceType.Cnpj
                 },
                 InscricaoMunicipal = venda.Empresa.InscricaoMunicipal
             };
@@ -227,6 +227,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv200
             var nfse = retorno.Item as EnviarLoteRpsSincronoRespostaListaNfse;
             var listaMensagemRetorno = retorno.Item as ListaMensagemRetorno;
             var listaMensagenAlerta = nfse?.ListaMensagemAlertaRetorno;
+            var listaMensagemRetornoLote = retorno.Item as ListaMensagemRetornoLote;
 
             // Stays empty when the reply has no NFS-e, alerts or errors, and that empty text is
             // returned.
@@ -260,6 +261,15 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv200
                 throw new RejeicaoException(retornoEnvio);
             }
 
+            if (listaMensagemRetornoLote != null)
+            {
+                foreach (var item in listaMensagemRetornoLote.MensagemRetorno)
+                {
+                    retornoEnvio += "ERRO: " + item.Codigo + " - " + item.Mensagem + Environment.NewLine;
+                }
+                throw new RejeicaoException(retornoEnvio);
+            }
+
             // Alerts throw even when an NFS-e was issued and already persisted; callers see an
             // AlertaException, not a return value.
             if (listaMensagenAlerta != null && listaMensagenAlerta.Any())
@@ -277,7 +287,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv200
             var nfse = retorno.Item as EnviarLoteRpsSincronoRespostaListaNfse;
             var listaMensagemRetorno = retorno.Item as ListaMensagemRetorno;
             // Batch-level messages are recorded as "ALERTA" receipts but still flagged Erro =
-            // true; ProcessarXmlRetorno does not include them in its text or exceptions.
+            // true; ProcessarXmlRetorno reports them as errors in a RejeicaoException.
             var listaMensagemRetornoLote = retorno.Item as ListaMensagemRetornoLote;
 
             if (listaMensagemRetorno != null)
