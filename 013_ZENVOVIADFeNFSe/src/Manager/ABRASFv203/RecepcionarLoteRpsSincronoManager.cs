@@ -131,7 +131,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv203
         {
             return new tcIdentificacaoPrestador()
             {
-                CpfCnpj = new tcCpfCnpj() { Item = venda.Empresa.CNPJ, ItemElementName = ItemChoiceType.Cnpj },
+                CpfCnpj = new tcCpfCnpj() { Item = venda.Empresa.CNPJ, ItemElementName = (venda.Empresa.CNPJ.Length == 11) ? ItemChoiceType.Cpf : ItemChoiceType.Cnpj },
                 InscricaoMunicipal = venda.Empresa.InscricaoMunicipal
             };
         }
