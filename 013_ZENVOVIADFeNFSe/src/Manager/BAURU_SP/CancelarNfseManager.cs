@@ -84,15 +84,14 @@ namespace ZENVOVIA.DFe.NFSe.Manager.BAURU_SP
             PersistirRetorno(retornoNota);
 
             string mensagem = "";
-            // Success needs result 1 and no errors. Other combinations fall through without a
-            // message or an exception.
+            // Success needs result 1 and no errors. Any other combination raises a rejection.
             if (retornoNota.Resultado == 1 && retornoNota.ArrayOfTcEstruturaDescricaoErros.Count == 0)
             {
                 mensagem = "NFS-e cancelada" + System.Environment.NewLine;
             }
             else
             {
-                if (retornoNota.Resultado == 0 && retornoNota.ArrayOfTcEstruturaDescricaoErros.Count > 0)
+                if (retornoNota.ArrayOfTcEstruturaDescricaoErros.Count > 0)
                 {
                     var retornoErroList = retornoNota.ArrayOfTcEstruturaDescricaoErros;
                     foreach (var item in retornoErroList)
@@ -103,6 +102,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.BAURU_SP
                     if (retornoErroList.Count() > 0)
                         throw new RejeicaoException(mensagem);
                 }
+                throw new RejeicaoException("* Erro no Cancelamento: resultado " + retornoNota.Resultado + System.Environment.NewLine);
             }
 
             // The stored reply file has escaped markup, so "&lt;" and "&gt;" are turned back into
