@@ -117,7 +117,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.FINTEL
         {
             var response = new tcIdentificacaoPrestador()
             {
-                CpfCnpj = new tcCpfCnpj() { Item = venda.Empresa.CNPJ, ItemElementName = ItemChoiceType.Cnpj },
+                CpfCnpj = new tcCpfCnpj() { Item = venda.Empresa.CNPJ, ItemElementName = venda.Empresa.CNPJ.Length == 11 ? ItemChoiceType.Cpf : ItemChoiceType.Cnpj },
                 InscricaoMunicipal = venda.Empresa.InscricaoMunicipal
             };
 
@@ -363,7 +363,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.FINTEL
                 }
             }
 
-            if (retornoSincrono != null)
+            if (retornoSincrono != null && retornoSincrono.CompNfse != null)
             {
                 vendaNFSeRecibo = GetInstenceRecibo();
                 var CompNFSE = retornoSincrono.CompNfse;
