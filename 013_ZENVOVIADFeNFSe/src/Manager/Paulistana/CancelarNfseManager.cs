@@ -45,11 +45,11 @@ namespace ZENVOVIA.DFe.NFSe.Manager.Paulistana
                 {
                     new PedidoCancelamentoNFeDetalhe()
                     {
-                        // The verification code comes from the sale's last receipt, so receipt
+                        // The verification code comes from the sale's last receipt that carries one, so receipt
                         // order decides which code is used.
                         ChaveNFe = new tpChaveNFe()
                         {
-                            CodigoVerificacao = venda.VendasNFSeRecibos.Last().CodigoNFse,
+                            CodigoVerificacao = venda.VendasNFSeRecibos.LastOrDefault(r => !string.IsNullOrEmpty(r.CodigoNFse))?.CodigoNFse,
                             InscricaoPrestador = Convert.ToInt64(venda.Empresa.InscricaoMunicipal),
                             NumeroNFe = Convert.ToInt64(venda.VendaNF.NumeroNota),
                         },
