@@ -106,11 +106,14 @@ namespace ZENVOVIA.DFe.NFSe.Manager.Paulistana
             rps.ValorDeducoes = this.venda.VendaNF.ValorDescontosServicos;
             rps.ValorServicos = this.venda.VendaNF.ValorTotal;
             rps.RazaoSocialTomador = this.venda.Cliente.RazaoSocial;
-            rps.CPFCNPJTomador = new tpCPFCNPJ
+            if (!this.venda.Cliente.CNPJ.IsEmpty())
             {
-                Item = this.venda.Cliente.CNPJ,
-                ItemElementName = ((this.venda.Cliente.CNPJ.Length == 11) ? ItemChoiceType.CPF : ItemChoiceType.CNPJ)
-            };
+                rps.CPFCNPJTomador = new tpCPFCNPJ
+                {
+                    Item = this.venda.Cliente.CNPJ,
+                    ItemElementName = ((this.venda.Cliente.CNPJ.Length == 11) ? ItemChoiceType.CPF : ItemChoiceType.CNPJ)
+                };
+            }
             rps.EmailTomador = this.venda.Cliente.Email;
             rps.EnderecoTomador = new tpEndereco
             {
