@@ -69,10 +69,10 @@ public class ESPRODUTO : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     private static readonly int OpenAccessEnhancedSlotCount;
 
     /// <summary>
-    /// Part of the primary key and at most 3 characters. It is flagged as calculated by the
-    /// database, and the same column feeds all three foreign keys.
+    /// Part of the primary key and at most 3 characters. Its value is written from the object,
+    /// and the same column feeds all three foreign keys.
     /// </summary>
-    [Telerik.OpenAccess.ColumnAttribute(@"NEMPRESA", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Char, IsPrimaryKey = true, SqlType = @"VARCHAR", Length = 3, Scale = 0, IsBackendCalculated = true)]
+    [Telerik.OpenAccess.ColumnAttribute(@"NEMPRESA", OpenAccessType=Telerik.OpenAccess.OpenAccessType.Char, IsPrimaryKey = true, SqlType = @"VARCHAR", Length = 3, Scale = 0, IsBackendCalculated = false)]
     [Telerik.OpenAccess.StorageAttribute(@"_nEMPRESA")]
 
     public virtual string NEMPRESA
