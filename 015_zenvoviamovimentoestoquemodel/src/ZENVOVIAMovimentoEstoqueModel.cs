@@ -497,11 +497,11 @@ namespace zenvovia.movimento.estoque.model {
             rREFERENCIA = ((((System.Data.Common.DbParameter)(rREFERENCIAParameter)).Value == System.DBNull.Value) ? null : ((string)(((System.Data.Common.DbParameter)(rREFERENCIAParameter)).Value)));
             rDATA = ((((System.Data.Common.DbParameter)(rDATAParameter)).Value == System.DBNull.Value) ? null : ((System.Nullable<System.DateTime>)(((System.Data.Common.DbParameter)(rDATAParameter)).Value)));
             rESTOQUEATUAL = ((((System.Data.Common.DbParameter)(rESTOQUEATUALParameter)).Value == System.DBNull.Value) ? null : ((System.Nullable<decimal>)(((System.Data.Common.DbParameter)(rESTOQUEATUALParameter)).Value)));
-            // The value is cast directly to char?, so this line relies on the provider returning a
-            // char rather than a one-character string for the varchar(1) output.
-            rCTRLESTOQUE = ((((System.Data.Common.DbParameter)(rCTRLESTOQUEParameter)).Value == System.DBNull.Value) ? null : ((System.Nullable<char>)(((System.Data.Common.DbParameter)(rCTRLESTOQUEParameter)).Value)));
-            // Same direct cast to char? as the line above, for the other single-character flag.
-            rCONDESTOQUE = ((((System.Data.Common.DbParameter)(rCONDESTOQUEParameter)).Value == System.DBNull.Value) ? null : ((System.Nullable<char>)(((System.Data.Common.DbParameter)(rCONDESTOQUEParameter)).Value)));
+            // The value is converted to char, so the provider may return either a char or a
+            // one-character string for the varchar(1) output.
+            rCTRLESTOQUE = ((((System.Data.Common.DbParameter)(rCTRLESTOQUEParameter)).Value == System.DBNull.Value) ? null : ((System.Nullable<char>)System.Convert.ToChar(((System.Data.Common.DbParameter)(rCTRLESTOQUEParameter)).Value)));
+            // Same conversion to char as the line above, for the other single-character flag.
+            rCONDESTOQUE = ((((System.Data.Common.DbParameter)(rCONDESTOQUEParameter)).Value == System.DBNull.Value) ? null : ((System.Nullable<char>)System.Convert.ToChar(((System.Data.Common.DbParameter)(rCONDESTOQUEParameter)).Value)));
             rQTDCOMPRA = ((((System.Data.Common.DbParameter)(rQTDCOMPRAParameter)).Value == System.DBNull.Value) ? null : ((System.Nullable<decimal>)(((System.Data.Common.DbParameter)(rQTDCOMPRAParameter)).Value)));
             rNSEQMARCAS = ((((System.Data.Common.DbParameter)(rNSEQMARCASParameter)).Value == System.DBNull.Value) ? null : ((System.Nullable<int>)(((System.Data.Common.DbParameter)(rNSEQMARCASParameter)).Value)));
             rCODTIPOPRODUTO = ((((System.Data.Common.DbParameter)(rCODTIPOPRODUTOParameter)).Value == System.DBNull.Value) ? null : ((System.Nullable<int>)(((System.Data.Common.DbParameter)(rCODTIPOPRODUTOParameter)).Value)));
