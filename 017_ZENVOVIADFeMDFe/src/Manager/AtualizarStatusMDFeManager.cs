@@ -162,9 +162,16 @@ namespace ZENVOVIA.DFe.MDFe.Manager
 
         public string CriarRetornoEvento(ZENVOVIA.DFe.MDFe.Model.SerializeV3.TProcEvento evento)
         {
-            // This must run first. It appends the sent event, which the Last() calls below then
-            // pick up.
-            PersistirEnvioEvento(evento);
+            // An event already stored for this manifest (same type and sequence) is reused.
+            // Otherwise the sent event is appended first and picked up with Last().
+            TipoEventoMDFe tipoEventoRecebido = (TipoEventoMDFe)Convert.ToInt32(evento.eventoMDFe.infEvento.tpEvento);
+            int nSeqEventoRecebido = Convert.ToInt32(evento.eventoMDFe.infEvento.nSeqEvento);
+            MDFeEventoEnvio envioExistente = mDFeProcessamento.EventosEnvio.LastOrDefault(e => e.TipoEvento == tipoEventoRecebido && e.NseqEvento == nSeqEventoRecebido);
+            if (envioExistente == null)
+            {
+                PersistirEnvioEvento(evento);
+            }
+            MDFeEventoEnvio envioAtual = envioExistente ?? mDFeProcessamento.EventosEnvio.Last();
             ZENVOVIA.DFe.MDFe.Model.SerializeV3.TRetEvento retEvento = evento.retEventoMDFe;
             string retornoString = "";
 
@@ -172,7 +179,7 @@ namespace ZENVOVIA.DFe.MDFe.Manager
             {
                 MDFe = mDFeProcessamento
                 ,
-                MDFeEventoEnvio = mDFeProcessamento.EventosEnvio.Last()
+                MDFeEventoEnvio = envioAtual
                 ,
                 Ambiente = retEvento.infEvento.tpAmb == TAmb.Item1 ? TipoAmbienteDFE.Producao : TipoAmbienteDFE.Homologacao
                 ,
@@ -198,18 +205,21 @@ namespace ZENVOVIA.DFe.MDFe.Manager
                 eventoRetorno.Hora = DateTimeUtil.Parse(retEvento.infEvento.dhRegEvento, "yyyy-MM-ddTHH:mm:ss");
             }
 
-            mDFeProcessamento.EventosEnvio.Last().EventoRetorno = eventoRetorno;
+            if (envioAtual.EventoRetorno == null)
+            {
+                envioAtual.EventoRetorno = eventoRetorno;
+            }
 
             // Only status 135 changes the situation, and only for cancellation (110111) or closure
             // (110112). Any other event records its reply and leaves the situation as it was.
             if (retEvento.infEvento.cStat == "135")
             {
-                if (mDFeProcessamento.EventosEnvio.Last().TipoEvento == TipoEventoMDFe.Item110111)
+                if (envioAtual.TipoEvento == TipoEventoMDFe.Item110111)
                 {
                     mDFeProcessamento.Situacao = SituacaoMDFe.Cancelado;
                     retornoString += "Cancelamento: ";
                 }
-                else if (mDFeProcessamento.EventosEnvio.Last().TipoEvento == TipoEventoMDFe.Item110112)
+                else if (envioAtual.TipoEvento == TipoEventoMDFe.Item110112)
                 {
                     mDFeProcessamento.Situacao = SituacaoMDFe.Encerrada;
                     retornoString += "Encerramento: ";
