@@ -267,13 +267,13 @@ namespace ZENVOVIA.DFe.MDFe.Manager
                 reb.tpCar = new TipoCarroceriaVeiculoReboqueConverter(reboque.Veiculo.TipoCarroceria).Convert();
                 reb.UF = new SiglaUFConverter(reboque.Veiculo.Cidade.UF.Sigla).Convert();
                 reb.prop = null;
-                if (reboque.Transportadora.Cnpj != mDFeProcessamento.Empresa.CNPJ)
+                if (reboque.Transportadora.Cnpj.ExtractNumbers() != mDFeProcessamento.Empresa.CNPJ.ExtractNumbers())
                 {
                     Transportadora transp = reboque.Transportadora;
                     reb.prop = new rodoVeicReboqueProp
                     {
                         IE = transp.InscricaoEstadual,
-                        RNTRC = veiculo.Rntc,
+                        RNTRC = reboque.Veiculo.Rntc,
                         xNome = transp.RazaoSocial,
                         UF = new SiglaUFConverter(transp.Cidade.UF.Sigla).Convert(),
                         Item = transp.Cnpj,
@@ -311,6 +311,7 @@ namespace ZENVOVIA.DFe.MDFe.Manager
                         {
                             CNPJForn = vale.CnpjEmpresa,
                             ItemElementName = vale.CnpjResponsavel.Length > 11 ? ItemChoiceType5.CNPJPg : ItemChoiceType5.CPFPg,
+                            Item = vale.CnpjResponsavel,
                             nCompra = vale.NumeroComprovante,
                             vValePed = vale.ValorVale.FormatDecimalsSeparator(2, "."),
                         });
