@@ -211,6 +211,8 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller
 
             if (!reader.Read())
             {
+                reader.Close();
+                command.Dispose();
                 command = new FbCommand(sqlFindProdutoByCodigoBarras, Connection());
                 command.Parameters.Add("@NEMPRESA", ApplicationInfo.Instance.NumeroEmpresa);
                 command.Parameters.Add("@F_CODBARRA", codigo);
@@ -255,6 +257,9 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller
             {
                 produto.ConfiguracaoPisCofinsSaida = GetConfigPisCofinsEmpresa(ApplicationInfo.Instance.NumeroEmpresa);
             }
+
+            reader.Close();
+            command.Dispose();
 
             produtos.Add(codigo, produto);
 
@@ -351,10 +356,18 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller
 
             FbDataReader reader = command.ExecuteReader();
 
-            if (!reader.Read())
-                return null;
+            try
+            {
+                if (!reader.Read())
+                    return null;
 
-            return reader.GetInt64(0);
+                return reader.GetInt64(0);
+            }
+            finally
+            {
+                reader.Close();
+                command.Dispose();
+            }
         }
 
         string sqlDeleteVendasProdutosByNSeqVendas = @"
@@ -736,7 +749,7 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller
                 command.Parameters.Add("@PISVR", decimalZero);
                 command.Parameters.Add("@PISSTVR", decimalZero);
                 command.Parameters.Add("@COFINSCST", "");
-                command.Parameters.Add("@COFINSST", "");
+                command.Parameters.Add("@COFINSST", "F");
                 command.Parameters.Add("@COFINSBASEVR", decimalZero);
                 command.Parameters.Add("@COFINSSTBASEVR", decimalZero);
                 command.Parameters.Add("@COFINSALIQUOTA", decimalZero);
@@ -861,7 +874,12 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller
 
             reader.Read();
 
-            return reader.GetInt64(0);
+            long id = reader.GetInt64(0);
+
+            reader.Close();
+            command.Dispose();
+
+            return id;
         }
 
         string sqlUpdateVendas = @"
