@@ -114,6 +114,7 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Model {
             if (totalAtual.ToString("#0.00") != ValorTotal.ToString("#0.00")) {
                 msgErro += "Total do cupom \"" + COO + "\" não fecha com o valor total dos produtos\r\n";
             }
+            if (msgErro != null) { throw new Exception(msgErro); }
         }
         #endregion
 
