@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using zenvovia.boletos.Entity;
 
@@ -62,10 +63,10 @@ namespace zenvovia.boletos.Processamento
                 {
                     var boletoBancario = new BoletoNet.BoletoBancario { CodigoBanco = _codBanco };
                     var dataVencimento = Convert.ToDateTime(boletoModel.DataVencimento);
-                    // '.' becomes ',' before parsing, so "150.75" reads as 150.75 only under a
-                    // culture whose decimal separator is ','; a value holding both marks, such as
+                    // '.' becomes ',' before parsing with a culture whose decimal separator is ',',
+                    // so "150.75" reads as 150.75; a value holding both marks, such as
                     // "1.500,00", fails.
-                    var valorBoleto = Convert.ToDecimal(boletoModel.ValorBoleto.Replace('.', ','));
+                    var valorBoleto = Convert.ToDecimal(boletoModel.ValorBoleto.Replace('.', ','), new CultureInfo("pt-BR"));
                     var especieDocumento = new BoletoNet.EspecieDocumento_Caixa();
                     // Only "DM" in any case sets a document kind; any other value leaves it null.
                     BoletoNet.IEspecieDocumento especie = null;
@@ -119,7 +120,7 @@ namespace zenvovia.boletos.Processamento
                 {
                     var boletoBancario = new BoletoNet.BoletoBancario { CodigoBanco = _codBanco };
                     var dataVencimento = Convert.ToDateTime(boletoModel.DataVencimento);
-                    var valorBoleto = Convert.ToDecimal(boletoModel.ValorBoleto.Replace('.', ','));
+                    var valorBoleto = Convert.ToDecimal(boletoModel.ValorBoleto.Replace('.', ','), new CultureInfo("pt-BR"));
                     var especieDocumento = new BoletoNet.EspecieDocumento_BancoBrasil();
                     BoletoNet.IEspecieDocumento especie = null;
 
@@ -169,7 +170,7 @@ namespace zenvovia.boletos.Processamento
                     boletoModel.NossoNumero = boletoModel.NossoNumero.TrimStart('0').Replace("X", "0");
                     var boletoBancario = new BoletoNet.BoletoBancario { CodigoBanco = _codBanco };
                     var dataVencimento = Convert.ToDateTime(boletoModel.DataVencimento);
-                    var valorBoleto = Convert.ToDecimal(boletoModel.ValorBoleto.Replace('.', ','));
+                    var valorBoleto = Convert.ToDecimal(boletoModel.ValorBoleto.Replace('.', ','), new CultureInfo("pt-BR"));
                     var especieDocumento = new BoletoNet.EspecieDocumento_Sicoob();
                     BoletoNet.IEspecieDocumento especie = null;
 
