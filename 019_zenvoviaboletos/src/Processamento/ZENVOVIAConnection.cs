@@ -57,11 +57,11 @@ namespace zenvovia.boletos.Processamento
                 if (partes.Count() == 1)
                 {
                     // A line without '=' is stored with a null value; a repeated key, blank lines
-                    // included, makes Add throw.
-                    dic.Add(partes[0], null);
+                    // included, replaces the earlier value.
+                    dic[partes[0]] = null;
                     continue;
                 }
-                dic.Add(partes[0], partes[1]);
+                dic[partes[0]] = partes[1];
             }
             return dic;
         }
