@@ -16,12 +16,12 @@ namespace zenvovia.boletos
         {
             try
             {
+                GlobalParameters.CaminhoArquivoResposta = args[1] + "sinfutil.response";
                 GlobalParameters.ArquivoIni = args[1] + "zenvovia.ini";
                 GlobalParameters.NEmpresa = args[0];
-                // The request is parsed before the response path is set, so a failure here leaves
-                // that path null.
+                // The response path is set before the request is parsed, so a failure here still
+                // leaves a place to write the response.
                 GlobalParameters.ArquivoRequisicao = new ArquivoRequisicao(args[1] + "sinfutil.request");
-                GlobalParameters.CaminhoArquivoResposta = args[1] + "sinfutil.response";
 
                 if (ArquivoRequisicao.Error) { return; }
 
@@ -44,7 +44,7 @@ namespace zenvovia.boletos
             {
                 // Guarantees a response file exists even after an error, so whoever reads it finds
                 // an empty file rather than none.
-                if (!File.Exists(GlobalParameters.CaminhoArquivoResposta))
+                if (GlobalParameters.CaminhoArquivoResposta != null && !File.Exists(GlobalParameters.CaminhoArquivoResposta))
                 {
                     File.WriteAllText(GlobalParameters.CaminhoArquivoResposta, "");
                 }
