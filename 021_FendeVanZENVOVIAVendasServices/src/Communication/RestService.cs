@@ -202,7 +202,7 @@ namespace FendeVan.ZENVOVIA.Vendas.Services.Communication
             else if (response.StatusCode == HttpStatusCode.Unauthorized) {
                 return new Exception("Solicitação não autorizada pelo servidor");
             }
-            else if (response.StatusCode == HttpStatusCode.InternalServerError) {
+            else if ((int)response.StatusCode >= 400) {
                 return new Exception(response.StatusDescription + "\n\n" + response.Content);
             }
 
