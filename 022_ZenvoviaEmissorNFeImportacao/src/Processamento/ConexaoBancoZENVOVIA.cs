@@ -42,12 +42,12 @@ namespace Zenvovia.EmissorNFe.Importacao.Processamento
                 if (!File.Exists(GlobalParameters.ArquivoIni))
                     throw new Exception("Arquivo de configuração do ZENVOVIA não encontrado");
                 var iniObj = LearArquivoINI(GlobalParameters.ArquivoIni);
-                // The Database value has the form server/port:path with at least five
-                // slash-separated parts. Example "srv/3050:d/e/f/g" gives server "srv", port
-                // "3050" and database "d/e/f/g". Fewer parts throw an index error.
+                // The Database value has the form server/port:path. Example "srv/3050:d/e/f/g"
+                // gives server "srv", port "3050" and database "d/e/f/g". Everything after the
+                // first slash belongs to the database path.
                 string[] connDataArray = iniObj["Database"].Split('/');
                 string[] portArray = iniObj["Database"].Split(':');
-                string db = connDataArray[1] + "/" + connDataArray[2] + "/" + connDataArray[3] + "/" + connDataArray[4];
+                string db = String.Join("/", connDataArray.Skip(1).ToArray());
                 // Removes the "port:" prefix that the second slash part still carries, for example
                 // "3050:d/e/f/g" becomes "d/e/f/g".
                 db = db.Replace(portArray[0].Replace(connDataArray[0] + "/", "") + ":", "");
@@ -70,9 +70,9 @@ namespace Zenvovia.EmissorNFe.Importacao.Processamento
                 string[] objIni = File.ReadAllLines(zenvoviaIni, Encoding.Default);
                 foreach (string param in objIni)
                 {
-                    // Only the text between the first and second '=' is kept as the value. A line
+                    // Everything after the first '=' is kept as the value. A line
                     // with no '=' becomes a key with a null value.
-                    string[] data = param.Split('=');
+                    string[] data = param.Split(new[] { '=' }, 2);
                     if (data.Any())
                     {
                         // Add throws on a repeated key, including repeated blank lines, and that
