@@ -358,7 +358,7 @@ namespace Zenvovia.EmissorNFe.Importacao.Processamento
                 {
                     codBarras += 1;
                 }
-                while (CodBarrasExiste(empresa, codBarras.ToString()));
+                while (CodBarrasExiste(empresa, ConvertCodToEAN13(codBarras.ToString())));
                 return codBarras.ToString();
             }
             catch (Exception ex)
@@ -437,15 +437,20 @@ namespace Zenvovia.EmissorNFe.Importacao.Processamento
                 where p.nempresa = @nempresa";
 
             var connection = ConexaoBancoZenvovia.ZenvoviaModel.Connection;
-            var sqlExecutor = connection.CreateCommand();
-            sqlExecutor.CommandText = sql;
-            var parametro = sqlExecutor.CreateParameter();
-            parametro.ParameterName = "@nempresa";
-            parametro.Value = nempresa;
-            sqlExecutor.Parameters.Add(parametro);
-            var auxCodigoBanco = sqlExecutor.ExecuteReader();
-            auxCodigoBanco.Read();
-            var auxCodigoBancoMax = auxCodigoBanco.GetString(0);
+            string auxCodigoBancoMax;
+            using (var sqlExecutor = connection.CreateCommand())
+            {
+                sqlExecutor.CommandText = sql;
+                var parametro = sqlExecutor.CreateParameter();
+                parametro.ParameterName = "@nempresa";
+                parametro.Value = nempresa;
+                sqlExecutor.Parameters.Add(parametro);
+                using (var auxCodigoBanco = sqlExecutor.ExecuteReader())
+                {
+                    auxCodigoBanco.Read();
+                    auxCodigoBancoMax = auxCodigoBanco.GetString(0);
+                }
+            }
             //converte o codigo do produto para numérico. Caso esteja vazio, retorna zero, senao retorna o codigo atual
             var codigo = Convert.ToInt64(auxCodigoBancoMax == "" ? "0" : auxCodigoBancoMax);
             if (codigo < 0)
@@ -563,11 +568,15 @@ namespace Zenvovia.EmissorNFe.Importacao.Processamento
                                                         from TRANSPORTADORAS";
 
             var connection = ConexaoBancoZenvovia.ZenvoviaModel.Connection;
-            var sqlExecutor = connection.CreateCommand();
-            sqlExecutor.CommandText = sql;
-            var auxCodigoBanco = sqlExecutor.ExecuteReader();
-            auxCodigoBanco.Read();
-            return auxCodigoBanco.GetInt32(0) + 1;
+            using (var sqlExecutor = connection.CreateCommand())
+            {
+                sqlExecutor.CommandText = sql;
+                using (var auxCodigoBanco = sqlExecutor.ExecuteReader())
+                {
+                    auxCodigoBanco.Read();
+                    return auxCodigoBanco.GetInt32(0) + 1;
+                }
+            }
         }
 
         private int NextNSeqTransportadora(int nseq)
