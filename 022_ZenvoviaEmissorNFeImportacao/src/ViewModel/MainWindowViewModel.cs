@@ -53,7 +53,7 @@ namespace Zenvovia.EmissorNFe.Importacao.ViewModel {
       CarregarArquivosCommand = new Command((p) => SelecionarArquivos());
       // Removes the selected file only after the user confirms; with nothing selected it does
       // nothing.
-      RemoverArquivoCommand = new Command((p) => { if(ArquivoItemSelecionada != null && MessageBox.Show("Deseja realmente remover o arquivo de " + ArquivoItemSelecionada.TipoArquivo + "?", "Excluir", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes) ArquivosItens.Remove(ArquivoItemSelecionada); });
+      RemoverArquivoCommand = new Command((p) => { if(ArquivoItemSelecionada != null && MessageBox.Show("Deseja realmente remover o arquivo de " + ArquivoItemSelecionada.TipoArquivo + "?", "Excluir", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes) { ArquivosItens.Remove(ArquivoItemSelecionada); CanImportar = ArquivosItens.Count > 0; } });
       ImportarNotasCommand = new Command((p) => {
         ExecutarProcesso("Importando Arquivos...", () => {
           ImportacaoCtrl.Importar(ArquivosItens, SubstRegistrosExistentes);
@@ -88,7 +88,14 @@ namespace Zenvovia.EmissorNFe.Importacao.ViewModel {
         // Files are read whole, and the first matching marker decides the type, in order
         // transportadora, produto, cliente. A file holding several markers is listed once.
         arquivos.ToList().ForEach(arquivo => {
-          string conteudoArquivo = File.ReadAllText(arquivo);
+          string conteudoArquivo;
+          try {
+            conteudoArquivo = File.ReadAllText(arquivo);
+          }
+          catch(Exception ex) {
+            MessageBox.Show("Não foi possível ler o arquivo '" + arquivo + "'.\n\n" + ex.Message, "Erro", MessageBoxButton.OK, MessageBoxImage.Error);
+            return;
+          }
 
           if(conteudoArquivo.Contains("TRANSPORTADORA|")) { 
             ArquivosItens.Add(new ArquivoItem() { Arquivo = arquivo, TipoArquivo = TipoArquivoEnum.Transportadora });
