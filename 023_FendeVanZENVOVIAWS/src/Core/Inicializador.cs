@@ -55,6 +55,9 @@ namespace FendeVan.ZENVOVIA.WS.Core
             if (database.IsEmpty() || login.IsEmpty() || senha.IsEmpty())
                 return "";
 
+            if (database.IndexOf(":") < 9)
+                return "";
+
             string[] hostPort = database.Substring(9, database.IndexOf(":") - 9).Split('/');
             string ip = hostPort[0];
             string port = (hostPort.Length > 1 && !hostPort[1].IsEmpty()) ? hostPort[1] : "4060"; // padrão: 4060
