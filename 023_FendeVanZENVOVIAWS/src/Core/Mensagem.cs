@@ -16,7 +16,7 @@ namespace FendeVan.ZENVOVIA.WS.Core
 
         public void Atencao(string mensagem)
         {
-            MessageBox.Show(Application.Current.MainWindow, mensagem, "Atenção", MessageBoxButton.YesNo, MessageBoxImage.Warning);
+            MessageBox.Show(Application.Current.MainWindow, mensagem, "Atenção", MessageBoxButton.OK, MessageBoxImage.Warning);
             AbrirChatEDF();
         }
 
