@@ -187,6 +187,7 @@ namespace FendeVan.ZENVOVIA.WS.Core.Tabelas
                         {
                             item.Codigo = segmento.Codigo;
                             item.Descricao = segmento.Descricao;
+                            item.VersaoTabela = tabelaCestSegmentosInfo.VersaoAtual;
                         }
                     }
 
