@@ -180,9 +180,9 @@ namespace FendeVan.ZENVOVIA.WS.Core.Tabelas
                 var tabela = IbptService.GetTabela(tabelaAtual.VersaoAtual, uf);
                 using (var context = DataContext())
                 {
-                    // Ids continue from the current maximum across all states; Max on an empty
-                    // table throws, so this relies on IBPT2 already holding rows.
-                    int sequenciaAtual = context.IBPT2.Select(i => i.Id).Max();
+                    // Ids continue from the current maximum across all states; an empty table
+                    // starts the ids at 1.
+                    int sequenciaAtual = context.IBPT2.Select(i => (int?)i.Id).Max() ?? 0;
                     foreach (var ibpt in tabela)
                     {
                         context.Add(new IBPT2
