@@ -35,10 +35,10 @@ namespace zenvovia.nfse.importacao.Helpers
             var lines = File.ReadAllLines(arquivo, Encoding.Default);
             foreach (var line in lines)
             {
-                // A line with no '=' becomes a key with a null value. Save writes such a key back
+                // A non-empty line with no '=' becomes a key with a null value. Save writes such a key back
                 // as a bare line.
-                var keyAndValue = line.Split('=');
-                if (keyAndValue.Count() == 0)
+                var keyAndValue = line.Split(new[] { '=' }, 2);
+                if (keyAndValue.Count() == 0 || string.IsNullOrEmpty(line))
                     continue;
                 else if (keyAndValue.Count() == 1)
                     Add(keyAndValue[0], null);
