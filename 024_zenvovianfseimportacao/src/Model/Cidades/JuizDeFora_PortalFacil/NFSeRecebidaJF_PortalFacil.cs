@@ -74,9 +74,8 @@ namespace zenvovia.nfse.importacao.Model.Cidades.JuizDeFora_PortalFacil
         {
             get
             {
-                // Formats the whole CpfCnpj element with ToString, unlike the taker, which reads
-                // Item.
-                return tcInfNfse.PrestadorServico.IdentificacaoPrestador.CpfCnpj.ToString();
+                // Reads Item from the CpfCnpj element, like the taker.
+                return tcInfNfse.PrestadorServico.IdentificacaoPrestador.CpfCnpj.Item.ToString();
             }
         }
 
