@@ -246,10 +246,13 @@ namespace zenvovia.nfse.importacao.ViewModel
 					{
 						ItenNFSeRecebidaSelecionada.Servico.Codigo = value.Codigo;
 
-						// Requires value.NBS to be set; the NBS is reloaded by id and becomes the
+						// When value.NBS is set, the NBS is reloaded by id and becomes the
 						// item's NBS selection.
-						var servicoNbs = NBSRepository.InTransaction(() => NBSRepository.FindById(value.NBS.Id));
+						if (value.NBS != null)
+						{
+							var servicoNbs = NBSRepository.InTransaction(() => NBSRepository.FindById(value.NBS.Id));
 							NBSSelecionado = servicoNbs;
+						}
 					}
 				}
       }
@@ -291,6 +294,8 @@ namespace zenvovia.nfse.importacao.ViewModel
 
           if (value != null)
             ItenNFSeRecebidaSelecionada.NBS.Codigo = value.Codigo;
+
+          OnPropertyChanged("NBSSelecionado");
         }
       }
     }
