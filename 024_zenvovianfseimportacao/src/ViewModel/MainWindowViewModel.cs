@@ -333,10 +333,10 @@ namespace zenvovia.nfse.importacao.ViewModel
                             Environment.Exit(0);
                         }
 
-                        // The private field is assigned directly, so no CFOPsEntrada change
+                        // Assigned through the property, so the CFOPsEntrada change
                         // notification is raised.
                         this.CfopRepository.InTransaction(() => 
-                            this.cfopsEntrada = new ObservableCollection<Cfop>(this.CfopRepository.FindAllToEntrada()));
+                            this.CFOPsEntrada = new ObservableCollection<Cfop>(this.CfopRepository.FindAllToEntrada()));
                     });
         }
 
