@@ -104,6 +104,10 @@ namespace zenvovia.relatorios.excel.Model.Base
             {
                 MessageBox.Show("Não foi possível processar o relatório em excel.\n\nErro: " + ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                ExcelPackage.Dispose();
+            }
         }
 
     }
