@@ -119,6 +119,7 @@ namespace zenvovia.relatorios.excel.Model.Report
             catch (Exception ex)
             {
                 MessageBox.Show("Não foi possível processar os dados do relatório.\n\nErro: " + ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
         }
 
