@@ -104,10 +104,9 @@ namespace zenvovia.relatorios.excel.Model.Report
             FluxoContasReportFilter filter = ((FluxoContasReportFilter)base.ReportFilter);
             List<FC_FLUXO_CONTASResultSet0> Fluxo = FluxoContasRenvoroProcess.GetInstance().BuscarFluxoContas(conta, filter, FluxoContasEnum.DATA_NENHUMA).OrderBy(o => o.RDATA).ToList();
 
-            // Only the earliest movement by date is checked: if it is missing, or its debit and
-            // credit are both zero, the account writes no rows at all, even when later dates carry
-            // amounts.
-            if (Fluxo.FirstOrDefault() == null || (Fluxo.FirstOrDefault().RVRDEBITO == 0 && Fluxo.FirstOrDefault().RVRCREDITO == 0))
+            // If there is no movement, or every date has debit and credit both zero, the account
+            // writes no detail rows.
+            if (Fluxo.FirstOrDefault() == null || Fluxo.All(f => f.RVRDEBITO == 0 && f.RVRCREDITO == 0))
             {
                 return;
             }
@@ -152,10 +151,9 @@ namespace zenvovia.relatorios.excel.Model.Report
                         // description, with no " Doc: " suffix.
                         string Descr = (cpagrec == null) ? fd.RDESCRICAO : cpagrec.Rsocial + " Doc: "+Nf;
                         
-                        // The label is decided by the credit, not by which amount was shown: a row
-                        // with both debit and credit positive shows the debit amount but is
-                        // labelled as a receipt.
-                        string tipoCPAGREC = (fd.RVRCREDITO > 0) ? "Recebimento: " : "Pagamento: ";
+                        // The label follows the amount shown: a row with both debit and credit
+                        // positive shows the debit amount and is labelled as a payment.
+                        string tipoCPAGREC = (fd.RVRCREDITO > 0 && !(fd.RVRDEBITO > 0)) ? "Recebimento: " : "Pagamento: ";
 
                         Worksheet.Cells[QtdeLinhas, 6].Value = tipoCPAGREC + Descr;
                         
