@@ -315,7 +315,7 @@ namespace zenvovia.relatorios.excel.Model.Report
             // cell gets 0 instead of being left empty.
             var fluxo = FluxoContasProcess.GetInstance().BuscarFluxoContas(conta, filter, FluxoContasEnum.DATA_INICIAL).Count > 0 ?
                 FluxoContasProcess.GetInstance().BuscarFluxoContas(conta, filter, FluxoContasEnum.DATA_INICIAL).First() : null;
-            var fluxo1 = FluxoContasProcess.GetInstance().BuscarFluxoContas(conta, filter, FluxoContasEnum.DATA_INICIAL).Count > 0 ?
+            var fluxo1 = FluxoContasProcess.GetInstance().BuscarFluxoContas(conta, filter, FluxoContasEnum.DATA_FINAL).Count > 0 ?
                 FluxoContasProcess.GetInstance().BuscarFluxoContas(conta, filter, FluxoContasEnum.DATA_FINAL).First() : null;
 
             Worksheet.Cells[QtdeLinhas, 1].Value = "Saldo Inicial";
