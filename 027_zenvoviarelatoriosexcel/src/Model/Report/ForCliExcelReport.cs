@@ -110,8 +110,7 @@ namespace zenvovia.relatorios.excel.Model.Report
             // Spans from the title row to the last data row, so the thick borders frame the whole
             // sheet.
             ExcelRange cellRange = Worksheet.Cells["A1:" + finalRangeCelula];
-            cellRange.Style.Border.Top.Style = ExcelBorderStyle.Thick;
-            cellRange.Style.Border.Bottom.Style = ExcelBorderStyle.Thick;
+            cellRange.Style.Border.BorderAround(ExcelBorderStyle.Thick);
 
             // Zero passes no minimum width to the fit.
             Worksheet.Cells.AutoFitColumns(0);
