@@ -166,10 +166,10 @@ namespace zenvovia.relatorios.excel.Model.Report
                 VrDesconto = VrLiquido - VrVenda;
                 this.TotalMediaValorLucro += VrDesconto;
                 // Profit percentage is taken over net sales, not cost, and is forced to 0 when the
-                // unit cost or the profit is zero. For example, cost 4, quantity 10, unit price 6
+                // unit cost, the profit or the net sales are zero. For example, cost 4, quantity 10, unit price 6
                 // and discount 5 give total 60, net 55, cost of goods 40, profit 15 and 15 / 55 *
                 // 100 = 27.27.
-                VrPercLucro = VrCusto == 0 || VrDesconto == 0 ? 0 : (VrLiquido - VrVenda) / VrLiquido * 100;
+                VrPercLucro = VrCusto == 0 || VrDesconto == 0 || VrLiquido == 0 ? 0 : (VrLiquido - VrVenda) / VrLiquido * 100;
                 this.TotalMediaValorLucroPercentual += VrPercLucro;
                 this.Worksheet.Cells[this.QtdeLinhas, 1].Value = f.CodProduto;
                 this.Worksheet.Cells[this.QtdeLinhas, 2].Value = f.Descricao;
