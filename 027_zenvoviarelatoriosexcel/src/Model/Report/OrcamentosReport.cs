@@ -81,9 +81,9 @@ namespace zenvovia.relatorios.excel.Model.Report
                             .OrcamentosByData(GlobalParameters.Empresa, filter);
                 }
 
-                // Captured before the loop, so the thin border range starts at the header row, not
-                // the first data row; with 0 rows it covers only the header.
-                String inicialRangeCelula = "A" + QtdeLinhas;
+                // Captured before the loop, so the thin border range starts at the first data row,
+                // not the header row; with 0 rows no border is applied.
+                String inicialRangeCelula = "A" + (QtdeLinhas + 1);
                 vendasList.ForEach(f =>
                                    {
                                        QtdeLinhas++;
@@ -93,10 +93,11 @@ namespace zenvovia.relatorios.excel.Model.Report
                                        Worksheet.Cells[QtdeLinhas, 2].Value =
                                            f.NROORCDAV;
 
-                                       // Reads through NFSAIDA without a null check, unlike FORCLI
-                                       // and the status below; a missing invoice throws and ends
-                                       // the loop, keeping only the rows before it.
-                                       Worksheet.Cells[QtdeLinhas, 3].Value = f.NFSAIDA.VRCONTABIL;
+                                       // Reads through NFSAIDA with a null check, like FORCLI
+                                       // and the status below; a missing invoice leaves the cell empty.
+                                       Worksheet.Cells[QtdeLinhas, 3].Value = f.NFSAIDA != null
+                                                                                  ? (object) f.NFSAIDA.VRCONTABIL
+                                                                                  : "";
                                        // Thousands separator and two decimals, e.g. 12345.6 shows
                                        // as 12,345.60.
                                        Worksheet.Cells[QtdeLinhas, 3].Style.Numberformat.Format =
@@ -125,11 +126,14 @@ namespace zenvovia.relatorios.excel.Model.Report
                 String finalRangeCelula = ExcelReportUtils.NumeroParaAlfabeto(QtdeColunas) +
                                           QtdeLinhas;
 
-                ExcelRange cellRange = Worksheet.Cells[inicialRangeCelula + ":" + finalRangeCelula];
-                cellRange.Style.Border.Top.Style = ExcelBorderStyle.Thin;
-                cellRange.Style.Border.Bottom.Style = ExcelBorderStyle.Thin;
-                cellRange.Style.Border.Left.Style = ExcelBorderStyle.Thin;
-                cellRange.Style.Border.Right.Style = ExcelBorderStyle.Thin;
+                if (vendasList.Count > 0)
+                {
+                    ExcelRange cellRange = Worksheet.Cells[inicialRangeCelula + ":" + finalRangeCelula];
+                    cellRange.Style.Border.Top.Style = ExcelBorderStyle.Thin;
+                    cellRange.Style.Border.Bottom.Style = ExcelBorderStyle.Thin;
+                    cellRange.Style.Border.Left.Style = ExcelBorderStyle.Thin;
+                    cellRange.Style.Border.Right.Style = ExcelBorderStyle.Thin;
+                }
             }
             catch (Exception ex)
             {
