@@ -125,8 +125,8 @@ namespace zenvovia.relatorios.excel.Model.Report
             decimal vrTotTotal = 0;
 
             // Inicio do Campo na célula 
-            String firstCell = ExcelReportUtils.NumeroParaAlfabeto(5) + this.QtdeLinhas;
-            String lastCell = ExcelReportUtils.NumeroParaAlfabeto(7) + this.QtdeLinhas;
+            String firstCell = ExcelReportUtils.NumeroParaAlfabeto(2) + this.QtdeLinhas;
+            String lastCell = ExcelReportUtils.NumeroParaAlfabeto(6) + this.QtdeLinhas;
 
             ExcelRange r = Worksheet.Cells[firstCell + ":" + lastCell];
             r.Style.Font.Bold = true;
