@@ -130,12 +130,12 @@ namespace zenvovia.relatorios.excel.Model.Report
             if (Faturamentos.Count == 0)
                 throw new Exception("Não foram encontradas nenhuma informação com os dados informados pelo filtro.");
 
-            // Running share is summed over the list in brand-name order, so "Acumulado %" builds
-            // up alphabetically, not by revenue.
+            // Running share is summed over the list in descending revenue order, so "Acumulado %"
+            // builds up by revenue.
             double totalAcumulado = 0;
             TotalLimite = new decimal();
             // ForEach runs on a sorted copy; Faturamentos keeps its order.
-            Faturamentos.OrderBy(f => f.Marca).ToList().ForEach(f =>
+            Faturamentos.OrderByDescending(f => f.TotalPeriodo).ToList().ForEach(f =>
             {
                 // Each brand adds its share of the grand total, e.g. 250 of 1000 adds 25. A zero
                 // TotalPeriodoGeral gives Infinity or NaN through double division, not an
