@@ -132,8 +132,8 @@ namespace zenvovia.relatorios.excel.Model.Report
             }
             double totalAcumulado = 0;
             TotalLimite = 0;
-            // Rows are written in brand code order, and the running share follows that same order.
-            Faturamentos.OrderBy(o => o.Codigo).ToList().ForEach(f =>
+            // Rows are written in descending quantity order, and the running share follows that same order.
+            Faturamentos.OrderByDescending(o => o.Quantidade).ToList().ForEach(f =>
             {
                 // The running share is added before the limit check, so brands left out below
                 // still count toward "Acumulado %" of the rows after them. For example, with a
