@@ -122,9 +122,9 @@ namespace zenvovia.relatorios.excel.Model.Report
             // sum.
             TotalLimite = 0;
 
-            // Rows are ordered by Marca (description), not by revenue, so the running share
-            // accumulates in alphabetical order.
-            Faturamentos.OrderBy(o => o.Marca).ToList().ForEach(f =>
+            // Rows are ordered by revenue, highest first, so the running share accumulates in
+            // ranking order.
+            Faturamentos.OrderByDescending(o => o.TotalPeriodo).ToList().ForEach(f =>
             {
                 // Percentages are taken of the whole-period total, not of the listed rows, so a
                 // zero TotalPeriodoGeral gives infinity or NaN here. Example: 2,500.00 of
