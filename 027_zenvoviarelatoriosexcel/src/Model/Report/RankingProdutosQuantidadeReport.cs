@@ -109,9 +109,9 @@ namespace zenvovia.relatorios.excel.Model.Report
             double totalAcumulado = 0;
             this.TotalLimite = 0;
 
-            // Rows are written in brand order, not ranked by quantity, so the running percentage
-            // follows alphabetical order of Marca.
-            this.Faturamentos.OrderBy(o => o.Marca).ToList().ForEach(f =>
+            // Rows are written ranked by quantity, highest first, so the running percentage
+            // follows the ranking order.
+            this.Faturamentos.OrderByDescending(o => o.Quantidade).ToList().ForEach(f =>
             {
 
                 // The running percentage adds each product's share before the limit check, so
