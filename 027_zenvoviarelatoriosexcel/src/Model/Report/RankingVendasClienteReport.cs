@@ -200,9 +200,8 @@ namespace zenvovia.relatorios.excel.Model.Report
             fonteTitulo.Style.Font.Bold = true;
             fonteTitulo.Style.Border.Bottom.Style = OfficeOpenXml.Style.ExcelBorderStyle.Thick;
             QtdeLinhas += 1;
-            // fonteTitulo still refers to the "Totais" row, so these lines restyle that row again,
-            // not the new one.
-            fonteTitulo.Merge = true;
+            // fonteTitulo now refers to the new row, so these lines style that row.
+            fonteTitulo = Worksheet.Cells[QtdeLinhas, 1, QtdeLinhas, QtdeColunas];
             fonteTitulo.Style.Font.Bold = true;
             Worksheet.Cells[QtdeLinhas, 1].Value = "Total limite";
             Worksheet.Cells[QtdeLinhas, 1].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Left;
@@ -214,7 +213,7 @@ namespace zenvovia.relatorios.excel.Model.Report
             Worksheet.Cells[QtdeLinhas, 9].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Right;
             Worksheet.Cells[QtdeLinhas, 9].Style.Numberformat.Format = "#,##0.00";
             QtdeLinhas += 1;
-            fonteTitulo.Merge = true;
+            fonteTitulo = Worksheet.Cells[QtdeLinhas, 1, QtdeLinhas, QtdeColunas];
             fonteTitulo.Style.Font.Bold = true;
             Worksheet.Cells[QtdeLinhas, 1].Value = "Total geral";
             Worksheet.Cells[QtdeLinhas, 1].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Left;
