@@ -29,7 +29,7 @@ namespace zenvovia.relatorios.excel.Processamento.Process
         }
 
         /// <summary>
-        /// Returns null both when no company matches and when the lookup throws, including when
+        /// Returns null when no company matches; rethrows when the lookup throws, including when
         /// more than one row shares the code.
         /// </summary>
         public EMPRESA RecuperarEmpresa(String NEmpresa)
@@ -39,9 +39,9 @@ namespace zenvovia.relatorios.excel.Processamento.Process
                 return zenvoviaModel.EMPRESAs.SingleOrDefault(e => e.NEMPRESA == NEmpresa);
             }catch(Exception e)
             {
-                // The error is only written to the console, so callers see nothing but null.
+                // The error is written to the console and then passed on to the caller.
                 Console.WriteLine(e.Message);
-                return null;
+                throw;
             }
         }
 
