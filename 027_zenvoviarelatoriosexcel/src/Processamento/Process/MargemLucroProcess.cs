@@ -127,7 +127,7 @@ namespace zenvovia.relatorios.excel.Processamento.Process
             // than failing.
             String str = @"
             SELECT COALESCE(
-            (SUM(cp.vrtotal) - SUM(cp.vrdesconto)) / SUM(cp.quantidade), 
+            (SUM(cp.vrtotal) - SUM(COALESCE(cp.vrdesconto, 0))) / SUM(cp.quantidade), 
             (
                 SELECT COALESCE(p.vrprecocusto, 0)
                 FROM produtos p
@@ -171,7 +171,7 @@ namespace zenvovia.relatorios.excel.Processamento.Process
         public List<TabelaMargemLucroAdapter> BuscarTabelaMargemLucro(MargemLucroFilter filter)
         {
             String str = @"
-    SELECT DISTINCT vp.codproduto as CodProduto, p.descricao as Descricao, vp.vrunitario as VrUnitario, vp.quantidade as Quantidade, COALESCE(vp.vrdesconto, 0) AS VrDesconto
+    SELECT vp.codproduto as CodProduto, p.descricao as Descricao, vp.vrunitario as VrUnitario, vp.quantidade as Quantidade, COALESCE(vp.vrdesconto, 0) AS VrDesconto
     FROM vendasprodutos vp
     JOIN produtos p ON p.nempresa = vp.nempresa
         AND p.codproduto = vp.codproduto
