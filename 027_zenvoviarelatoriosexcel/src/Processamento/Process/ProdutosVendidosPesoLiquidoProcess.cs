@@ -62,9 +62,13 @@ namespace zenvovia.relatorios.excel.Processamento.Process
 
             if (gruposClientes.Trim() != "")
             {
-                // Drops the leading comma added by the loop; with no selection the list stays
-                // empty and the IN clause is invalid SQL.
+                // Drops the leading comma added by the loop; with no selection the list holds
+                // null so the IN clause stays valid and matches no rows.
                 gruposClientes = gruposClientes.Remove(0, 1);
+            }
+            else
+            {
+                gruposClientes = "null";
             }
 
             String tiposProdutos = "";
@@ -79,6 +83,10 @@ namespace zenvovia.relatorios.excel.Processamento.Process
             if (tiposProdutos.Trim() != "")
             {
                 tiposProdutos = tiposProdutos.Remove(0, 1);
+            }
+            else
+            {
+                tiposProdutos = "null";
             }
 
             parametros.Add(Parametro("@nempresa", filter.Empresa.NEMPRESA));
