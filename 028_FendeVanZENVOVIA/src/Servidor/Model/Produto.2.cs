@@ -8,7 +8,7 @@ using Telerik.OpenAccess.Data.Common;
 
 namespace FendeVan.ZENVOVIA.Servidor.Model
 {
-  [KeyGenerator(KeyGenerator.Counter)]
+  [KeyGenerator(KeyGenerator.Autoinc)]
   [ConcurrencyControl(OptimisticConcurrencyControlStrategy.AllFields)]
   [Table("Produto")]
   public partial class Produto: IDataErrorInfo, INotifyPropertyChanging, INotifyPropertyChanged
