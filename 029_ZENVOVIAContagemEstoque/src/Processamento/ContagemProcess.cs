@@ -31,7 +31,7 @@ namespace ZENVOVIA.Contagem.Estoque.Processamento
             try
             {
 
-                List<CONTESTOQUE> contagens = zenvoviaModel.CONTESTOQUEs.Where(c => c.FECHADO == false).ToList();
+                List<CONTESTOQUE> contagens = zenvoviaModel.CONTESTOQUEs.Where(c => c.FECHADO == false && c.NEMPRESA == GlobalParameters.Empresa.NEMPRESA).ToList();
                 if (contagens.Count > 0)
                 {
                     foreach (CONTESTOQUE ct in contagens)
@@ -288,6 +288,7 @@ namespace ZENVOVIA.Contagem.Estoque.Processamento
             }
             catch (Exception ex)
             {
+                zenvoviaModel.ClearChanges();
                 MessageBox.Show("Não foi possível incluir o item na contagem. \n\nErro:\n\n" + ex.Message
                                 , "ZENVOVIA - Contagem Estoque", MessageBoxButton.OK, MessageBoxImage.Hand);
                 return false;
