@@ -46,15 +46,11 @@ namespace ZENVOVIA.Contagem.Estoque.Processamento
 
             Dictionary<string, string> dicAlias = LearArquivoINI(GlobalParameters.ArquivoIni);
 
-            // The Database value must split into at least five parts on '/', or indexing server[4]
-            // throws.
+            // Every part of the Database value after the first '/' forms the database path.
             string[] server = dicAlias["Database"].Split('/');
             string[] port = dicAlias["Database"].Split(':');
 
-            string databaseConnectionString = server[1] + "/" + 
-                                              server[2] + "/" + 
-                                              server[3] + "/" + 
-                                              server[4];
+            string databaseConnectionString = string.Join("/", server.Skip(1).ToArray());
 
             // Removes the "port:" prefix so only the database path remains.
             databaseConnectionString = databaseConnectionString.Replace(port[0].Replace(server[0] + "/", "") + ":", "");
@@ -72,8 +68,8 @@ namespace ZENVOVIA.Contagem.Estoque.Processamento
         }
 
         /// <summary>
-        /// Splits each line at the first '='; text after a second '=' is dropped, a line with no
-        /// '=' maps to null, and a repeated key throws.
+        /// Splits each line at the first '='; a line with no '=' maps to null, and a repeated key
+        /// keeps the last value.
         /// </summary>
         private Dictionary<string, string> LearArquivoINI(string zenvoviaIni)
         {
@@ -83,17 +79,17 @@ namespace ZENVOVIA.Contagem.Estoque.Processamento
 
             foreach (string ln in zenvoviaIniLn)
             {
-                string[] strKeyValue = ln.Split('=');
+                string[] strKeyValue = ln.Split(new[] { '=' }, 2);
 
                 if (strKeyValue.Count() != 0)
                 {
                     if (strKeyValue.Count() == 1)
                     {
-                        result.Add(strKeyValue[0], null);
+                        result[strKeyValue[0]] = null;
                     }
                     else
                     {
-                        result.Add(strKeyValue[0], strKeyValue[1]);
+                        result[strKeyValue[0]] = strKeyValue[1];
                     }
                     
                 }
