@@ -107,9 +107,8 @@ namespace ZENVOVIA.Contagem.Estoque.Report
             string filenameExtension;            
             byte[] bytes = reportViewer.LocalReport.Render("Pdf", null, out mimeType, out encoding, out filenameExtension, out streamids, out warnings);
 
-            // The file name holds only the date, so a second report on the same day overwrites the
-            // first.
-            string path = System.IO.Path.GetTempPath() + DateTime.Now.ToString("yyyyMMdd") + ".pdf";
+            // The file name holds the date plus a unique suffix, so each report gets its own file.
+            string path = System.IO.Path.GetTempPath() + DateTime.Now.ToString("yyyyMMdd") + "_" + Guid.NewGuid().ToString("N") + ".pdf";
             FileStream lArquivo = new FileStream(path, FileMode.Create);
             lArquivo.Write(bytes, 0, bytes.Length);
             lArquivo.Close();
