@@ -82,7 +82,9 @@ namespace FendeVan.PrireFen.RestClient.Service.WebAPI
 
             thread.RunWorkerCompleted += (sender, e) => {
                                              if(callback != null) {
-                                                 callback(e.Result as RepositoryServiceCallback<TEntity>);
+                                                 callback(e.Error != null
+                                                     ? new RepositoryServiceCallback<TEntity>(default(TEntity), e.Error)
+                                                     : e.Result as RepositoryServiceCallback<TEntity>);
                                              }
                                          };
             thread.RunWorkerAsync();
