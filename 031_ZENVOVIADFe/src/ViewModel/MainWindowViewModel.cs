@@ -75,7 +75,7 @@ namespace ZENVOVIA.DFe.ViewModel
             // separator.
             set { view = value;
                 if (value != null)
-                    value.Title += $" - v{Convert.ToDecimal(1.3.ToString(CultureInfo.InvariantCulture)).ToString("#0.00", CultureInfo.InvariantCulture).Replace(",", ".")}";
+                    value.Title += $" - v{Convert.ToDecimal(1.3.ToString(CultureInfo.InvariantCulture), CultureInfo.InvariantCulture).ToString("#0.00", CultureInfo.InvariantCulture).Replace(",", ".")}";
             }
         }
 
