@@ -15,7 +15,7 @@ public static class DecimalExtension
 
     public static string FormatAndChangeDecimalSeparator(this decimal value, string format, string decimalSeparator)
     {
-        return value.ToString(format).Replace(CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator, decimalSeparator);
+        return value.ToString(format).Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, decimalSeparator);
     }
 
     public static decimal CheckGreaterThan(this decimal value, decimal checkValue, string message)
