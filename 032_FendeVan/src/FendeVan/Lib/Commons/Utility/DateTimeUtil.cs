@@ -11,14 +11,14 @@ namespace FendeVan.Lib.Commons.Utility
             int dayMask = formatAsArray.Count(c => c == 'd');
             int monthMask = formatAsArray.Count(c => c == 'M');
             int yearMask = formatAsArray.Count(c => c == 'y');
-            int hourMask = formatAsArray.Count(c => c == 'h');
+            int hourMask = formatAsArray.Count(c => c == 'h' || c == 'H');
             int minuteMask = formatAsArray.Count(c => c == 'm');
             int secondMask = formatAsArray.Count(c => c == 's');
 
             int day = dayMask > 0 ? Convert.ToInt32(dateTime.Substring(format.IndexOf("d"), dayMask)) : 0;
             int month = monthMask > 0 ? Convert.ToInt32(dateTime.Substring(format.IndexOf("M"), monthMask)) : 0;
             int year = yearMask > 0 ? Convert.ToInt32(dateTime.Substring(format.IndexOf("y"), yearMask)) : 0;
-            int hour = hourMask > 0 ? Convert.ToInt32(dateTime.Substring(format.IndexOf("h"), hourMask)) : 0;
+            int hour = hourMask > 0 ? Convert.ToInt32(dateTime.Substring(format.IndexOfAny(new[] { 'h', 'H' }), hourMask)) : 0;
             int minute = minuteMask > 0 ? Convert.ToInt32(dateTime.Substring(format.IndexOf("m"), minuteMask)) : 0;
             int second = secondMask > 0 ? Convert.ToInt32(dateTime.Substring(format.IndexOf("s"), secondMask)) : 0;
 
