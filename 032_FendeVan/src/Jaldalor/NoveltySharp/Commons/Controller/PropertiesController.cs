@@ -20,8 +20,8 @@ namespace Jaldalor.NoveltySharp.Commons.Controller
             var linhas = File.ReadAllLines(arquivo, Encoding.Default);
             foreach (var linha in linhas)
             {
-                var campos = linha.Split('=');
-                if (campos.Count() == 0) continue;
+                var campos = linha.Split(new[] { '=' }, 2);
+                if (campos.Count() == 0 || linha.Trim().Length == 0) continue;
                 if (campos.Count() == 1) Add(campos[0], null);
                 else Add(campos[0], campos[1]);
             }
