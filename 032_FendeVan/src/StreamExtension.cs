@@ -8,8 +8,11 @@ public static class StreamExtension
         using (FileStream fs = File.Create(fileFullPath, (int) stream.Length))
         {
             var readbuffer = new byte[stream.Length];
-            stream.Read(readbuffer, 0, readbuffer.Length);
-            fs.Write(readbuffer, 0, readbuffer.Length);
+            int total = 0;
+            int read;
+            while (total < readbuffer.Length && (read = stream.Read(readbuffer, total, readbuffer.Length - total)) > 0)
+                total += read;
+            fs.Write(readbuffer, 0, total);
             return fs;
         }
     }
