@@ -53,7 +53,7 @@ public static class StringExtension
 
     public static double ToDouble(this string value, int decimals)
     {
-        return Double.Parse(value.Substring(0, value.Length - decimals) + CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator +
+        return Double.Parse(value.Substring(0, value.Length - decimals) + CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator +
                             value.Substring(value.Length - decimals));
     }
 
@@ -61,7 +61,7 @@ public static class StringExtension
     {
         var trimmed = value.Trim();
         return decimal.Parse(trimmed.Substring(0, trimmed.Length - decimals) +
-                             CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator +
+                             CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator +
                              trimmed.Substring(trimmed.Length - decimals));
     }
 
@@ -229,7 +229,7 @@ public static class StringExtension
     public static string FormatCnpjCpf(this string str, bool texto)
     {
         if (ExtractNumbers(str).IsEmpty()) return string.Empty;
-        if (str.Length == 11)
+        if (ExtractNumbers(str).Length == 11)
         {
             string cpf = texto ? "CPF: " : string.Empty;
             return cpf + string.Format("{0:000\\.000\\.000\\-00}", Convert.ToInt64(ExtractNumbers(str)));
