@@ -226,9 +226,9 @@ namespace FendeVan.SATIS.PAF_ECF.View
                 erro = true;
             }
 
-            // A date that failed to parse is left at DateTime.MinValue, so this comparison then
-            // runs against that value. Equal dates pass, which gives a one-day period.
-            if (dataFim < dataInicio)
+            // The comparison runs only when both dates parsed, so a bad date is not also reported
+            // as out of order. Equal dates pass, which gives a one-day period.
+            if ((!erro) && (dataFim < dataInicio))
             {
                 controller.TratamentoExcecao.Tratar("Data Final não pode ser menor que a Data Inicial.");
                 erro = true;
