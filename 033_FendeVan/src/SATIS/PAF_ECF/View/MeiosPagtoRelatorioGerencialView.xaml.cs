@@ -55,8 +55,7 @@ namespace FendeVan.SATIS.PAF_ECF.View
 
         /// <summary>
         /// Uses the same rules as the sales layout dialog: both dates are parsed as dd/MM/yyyy and
-        /// each failure is reported. An unparsed date stays at DateTime.MinValue for the ordering
-        /// check.
+        /// each failure is reported. The ordering check runs only when both dates parse.
         /// </summary>
         private bool ErroFiltroData()
         {
@@ -84,7 +83,7 @@ namespace FendeVan.SATIS.PAF_ECF.View
                 erro = true;
             }
 
-            if (dataFim < dataInicio)
+            if (!erro && dataFim < dataInicio)
             {
                 controller.TratamentoExcecao.Tratar("Data Final não pode ser menor que a Data Inicial.");
                 erro = true;
