@@ -98,7 +98,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
             // The start-up validation runs only for virtual printers other than Serie D, table
             // control and customer tab.
             if (impressoraFical is Virtual && !(impressoraFical is SerieDImpVirtual) && !(impressoraFical is ControleMesaImpVirtual) && !(impressoraFical is ContaClienteImpVirtual) && !ValidarExecucao())
-                return true;
+                return false;
 
             var numero = (string)null;
             CupomFiscalTipo? tipoPara = null;
@@ -156,7 +156,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
                 }
             }
 
-            tipoPara = ImpressorasUtil.Params.TipoDocumento;
+            tipoPara = tipoPara ?? ImpressorasUtil.Params.TipoDocumento;
             // The three values are passed in this order to CupomFiscalManager.AbrirCupom.
             var funcParms = new object[] { parametro, numero, tipoPara };
 
