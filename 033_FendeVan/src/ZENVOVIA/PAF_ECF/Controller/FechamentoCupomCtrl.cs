@@ -78,6 +78,11 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
         private ConfiguracaoImpressaoNFCe configuracaoImpressaoNFCe;
 
         /// <summary>
+        /// Indica se a última chamada de SelecionarComissionado abriu a consulta de comissionado.
+        /// </summary>
+        private bool comissionadoConsultado;
+
+        /// <summary>
         /// Controller do CupomFiscalManager
         /// </summary>
         [Ninject.Inject]
@@ -317,7 +322,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
                 SelecionarComissionado();
                 // Re-opens the selection until a comissionado is set whenever the configuration
                 // makes it mandatory. Cancelling the lookup therefore does not end the close.
-                while (Entidades.Configuracao.ObrigarSelecaoComissionado && Entidades.CupomFiscalAberto.Comissionado == null)
+                while (comissionadoConsultado && Entidades.Configuracao.ObrigarSelecaoComissionado && Entidades.CupomFiscalAberto.Comissionado == null)
                 {
                     // Shown on each pass that still has no comissionado, just before the lookup
                     // screen opens again.
@@ -364,7 +369,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
                 SelecionarComissionado();
                 // Same mandatory comissionado loop as the virtual-printer branch, run after
                 // payments are chosen and before the terminal is contacted.
-                while (Entidades.Configuracao.ObrigarSelecaoComissionado && Entidades.CupomFiscalAberto.Comissionado == null)
+                while (comissionadoConsultado && Entidades.Configuracao.ObrigarSelecaoComissionado && Entidades.CupomFiscalAberto.Comissionado == null)
                 {
                     MessageBox.Show("É Obrigatório a Seleção do Comissionado.", "Erro", MessageBoxButton.OK, MessageBoxImage.Hand);
                     SelecionarComissionado();
@@ -506,6 +511,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
         /// </summary>
         private void SelecionarComissionado()
         {
+            comissionadoConsultado = false;
             // CASO ESTEJA CANCELANDO UM PV, NÃO FAZ NADA
             if (Entidades.CancelandoPV)
                 return;
@@ -531,8 +537,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
                     if (!Entidades.Configuracao.ExibirTelaComissionadoSerieD) return;
                     break;
                 // Reference pre-sales and returns never prompt for a comissionado. Under
-                // ObrigarSelecaoComissionado, the calling loops keep calling this method until
-                // Comissionado is set.
+                // ObrigarSelecaoComissionado, the calling loops repeat only while the lookup is
+                // actually shown.
                 case CupomFiscalTipo.PreVendaReferencia:
                     return;
                 case CupomFiscalTipo.Devolucao:
@@ -540,6 +546,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
             }
             // The current comissionado is passed in and the returned value replaces it, so
             // whatever the lookup returns becomes the coupon's comissionado.
+            comissionadoConsultado = true;
             Entidades.CupomFiscalAberto.Comissionado = ConsultaComissionadoCtrl.Consultar(Entidades.CupomFiscalAberto.Comissionado);
         }
 
@@ -634,6 +641,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
                         ProcessoManager.Executar<object>("Enviando NFC-e", NfceManager.Executar, parametros);
 
                         /* Efetua a impressão pra guardar mídia no sistema */
+                        Tentativas = 0;
                         ImprimirNFCe();
                     }
                 }
