@@ -2,7 +2,7 @@
  * Lets the operator pick several pre-sales or DAVs in a selection dialog, fetches each one's
  * import data from the central server, merges them into one import object and hands it to
  * ImportacaoCupomCtrl to bring the items into the open receipt. Pre-sales are cancelled one by one
- * as they are fetched. DAVs are not cancelled; instead their ids are recorded for merge tracking
+ * once all are fetched. DAVs are not cancelled; instead their ids are recorded for merge tracking
  * and the operator picks items in a second dialog before import. Merging starts from the first
  * fetched document, which becomes the combined object, so its header data is kept while later
  * documents only add totals and items. Any failure shows a message box and returns false.
@@ -104,8 +104,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
 
             // Realiza consulta nas Informações da Pre-Venda selecionada no servidor central
             InformacaoImportacaoCupom cupomImportarUnificado = null;
-            // Each selected PV is fetched, cancelled and merged before the next one is handled.
-            // Returning false partway through skips the import, and the PVs handled so far stay
+            List<InformacaoImportacaoCupom> cuponsImportar = new List<InformacaoImportacaoCupom>();
+            // Every selected PV is fetched before any is cancelled, so a failed fetch cancels
+            // nothing. A failed cancellation skips the import, and the PVs cancelled so far stay
             // cancelled.
             foreach (InformacaoCupom cupom in cuponsSelecionados)
             {
@@ -119,6 +120,11 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
                     return false;
                 }
 
+                cuponsImportar.Add(cupomImportar);
+            }
+
+            foreach (InformacaoImportacaoCupom cupomImportar in cuponsImportar)
+            {
                 #region Cancela Pré-venda
 
                 // The PV is cancelled, with false as the second argument, before its items are
