@@ -42,7 +42,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model
         /// <summary>
         /// The CEP is formatted as a number, so 12345678 gives "12345-678".
         /// </summary>
-        public string EnderecoCompleto { get { return string.Format("{0}, {1}, {2}/{3}. CEP: {4:#####-###}", Cliente.Endereco, Cliente.Bairro, Cliente.Cidade, Cliente.UF, Convert.ToInt64(Cliente.Cep)); } }
+        public string EnderecoCompleto { get { return string.Format("{0}, {1}, {2}/{3}. CEP: {4:00000-000}", Cliente.Endereco, Cliente.Bairro, Cliente.Cidade, Cliente.UF, Convert.ToInt64(Cliente.Cep)); } }
 
         public ClienteFormatter(Cliente cliente)
         {
