@@ -243,11 +243,16 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.View
             {
                 // F4 and F8 work on the line total, and the adjusted total is spread back over the
                 // quantity: 3 units at 10.00 with -3.00 give 27.00 / 3 = 9.000.
+                decimal quantidadeAtual;
+                try { quantidadeAtual = CalcularQuantidade(); }
+                catch { return; }
+                if (quantidadeAtual == decimal.Zero)
+                    return;
                 var valorOriginal = CalcularValorTotalOriginal();
                 var acresdesc = controller.RequisitarValorDescAcrescTotal(valorOriginal, e.Key == Key.F4);
                 if (acresdesc.HasValue)
                 {
-                    tbValorUnitario.Text = Math.Round((valorOriginal + acresdesc.Value) / CalcularQuantidade(), 3, MidpointRounding.ToEven).ToString("#0.000");
+                    tbValorUnitario.Text = Math.Round((valorOriginal + acresdesc.Value) / quantidadeAtual, 3, MidpointRounding.ToEven).ToString("#0.000");
                     tbValorUnitario.SelectAll();
                 }
             }
