@@ -58,7 +58,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.View
 		private void cbTipo_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.Key == Key.Escape)
-				tbDataInicial.Focus();
+				tbDataFinal.Focus();
 
 			if (e.Key == Key.Return)
 			{
