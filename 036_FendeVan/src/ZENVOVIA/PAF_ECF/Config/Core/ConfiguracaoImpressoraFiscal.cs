@@ -164,6 +164,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Config.Core
 							output.Close();
 						}
 					} catch {
+						throw;
 					}
 				}
 			}
