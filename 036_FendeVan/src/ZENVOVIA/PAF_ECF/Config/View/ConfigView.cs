@@ -131,17 +131,21 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Config.View {
             // Shows the value with group separators, e.g. 1234,5 becomes 1.234,50 under a culture
             // with ',' decimals; Convert.ToDecimal accepts the grouped form, so later parsing
             // still works.
-            if (this.tbGrandeTotal.Text.IsEmpty())
+            decimal valor;
+            if (this.tbGrandeTotal.Text.IsEmpty() || !decimal.TryParse(this.tbGrandeTotal.Text, out valor))
                 this.tbGrandeTotal.Text = "";
             else
-                this.tbGrandeTotal.Text = Convert.ToDecimal(this.tbGrandeTotal.Text).ToString("#,##0.00");
+                this.tbGrandeTotal.Text = valor.ToString("#,##0.00");
         }
 
         private void tbGrandeTotal_Enter(object sender, EventArgs e) {
             // Drops group separators for editing, e.g. 1.234,50 becomes 1234,50, still with two
             // decimals.
-            if (!this.tbGrandeTotal.Text.IsEmpty())
-                this.tbGrandeTotal.Text = Convert.ToDecimal(this.tbGrandeTotal.Text).ToString("#0.00");
+            decimal valor;
+            if (this.tbGrandeTotal.Text.IsEmpty() || !decimal.TryParse(this.tbGrandeTotal.Text, out valor))
+                this.tbGrandeTotal.Text = "";
+            else
+                this.tbGrandeTotal.Text = valor.ToString("#0.00");
         }
 
         private void tbPastaPAFECF_Enter(object sender, EventArgs e) {
@@ -471,8 +475,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Config.View {
                 ConexaoZenvovia.Conectar(configuracaoPaf);
 
                 // The dialog is modal and owned by this form; closing it counts as success.
-                ConfigDBServerInfoView viewDBServerInfo = new ConfigDBServerInfoView(configuracaoPaf, ConexaoZenvovia);
-                viewDBServerInfo.ShowDialog(this);
+                using (ConfigDBServerInfoView viewDBServerInfo = new ConfigDBServerInfoView(configuracaoPaf, ConexaoZenvovia))
+                    viewDBServerInfo.ShowDialog(this);
                 return true;
             }
             catch (Exception ex)
@@ -557,6 +561,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Config.View {
             catch (NotImplementedException) {
                 // Mono has no Windows services: there is none to find, as above.
                 servicoEmExecucao = false;
+            }
+            finally {
+                svcPostgresJaldalor.Dispose();
             }
 
             if (servicoEmExecucao)
