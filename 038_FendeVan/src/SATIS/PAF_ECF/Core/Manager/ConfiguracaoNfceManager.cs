@@ -56,7 +56,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
                 FendeVan.ZENVOVIA.Model.Entity.PDVConfiguracao pdvConfigNfce = this.PDVConfiguracaoRepository.FindByEmpresa(empresa);
                 FendeVan.ZENVOVIA.Model.Entity.Serie serie = (pdvConfigNfce != null && pdvConfigNfce.SerieNFCe != null) ? this.SerieRepository.FindBySigla(pdvConfigNfce.SerieNFCe.Sigla) : null;
                 FendeVan.ZENVOVIA.Model.Entity.Especie especieNfce = this.EspecieRepository.FindByModeloNFe("65");
-                FendeVan.ZENVOVIA.Model.Entity.ConfiguracaoNumeroNota numeracao = (serie != null && especieNfce != null) ? this.ConfiguracaoNumeroNotaRepository.GetConfiguracaoNumeroNota(empresa, serie, especieNfce, configNFe.Ambiente) : null;
+                FendeVan.ZENVOVIA.Model.Entity.ConfiguracaoNumeroNota numeracao = (serie != null && especieNfce != null && configNFe != null) ? this.ConfiguracaoNumeroNotaRepository.GetConfiguracaoNumeroNota(empresa, serie, especieNfce, configNFe.Ambiente) : null;
 
                 FendeVan.SATIS.PAF_ECF.Core.Model.ConfiguracaoNfce configNfceCliente = new FendeVan.SATIS.PAF_ECF.Core.Model.ConfiguracaoNfce()
                 {
