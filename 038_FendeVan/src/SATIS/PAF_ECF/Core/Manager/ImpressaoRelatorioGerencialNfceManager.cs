@@ -62,7 +62,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
                 ValorTotalBruto = s.Sum(b => b.ValorTotalBruto)
             }).ToList();
 
-            List<GerencialNFCeItem> totaisDiarios = vendas.GroupBy(x => x.Data).Select(b => new GerencialNFCeItem
+            List<GerencialNFCeItem> totaisDiarios = vendas.GroupBy(x => x.Data.HasValue ? (DateTime?)x.Data.Value.Date : null).Select(b => new GerencialNFCeItem
             {
                 Data = b.Key.Value.Date,
                 ValorTotalGeral = b.Sum(e => e.VendaNF.ValorTotal),
