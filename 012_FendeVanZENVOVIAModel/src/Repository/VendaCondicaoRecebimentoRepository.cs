@@ -40,8 +40,8 @@ namespace FendeVan.ZENVOVIA.Model.Repository
         {
             // Returns one entry per sale date for series "D" documents. Valor is the sum of the
             // invoice totals for that date, and Descricao is always "Dinheiro". For example, sales
-            // of 10 and 15 on the same day give one entry of 25. All other fields keep their
-            // defaults.
+            // of 10 and 15 on the same day give one entry of 25. CadastroAlterado tells whether any
+            // of those invoices no longer matches its hash; all other fields keep their defaults.
             IList<VendaCondicaoRecebimento> query = SessionManager.Session.Query<Venda>()
                 .Where(w =>
                     w.Empresa.Numero == empresa.Numero &&
@@ -49,12 +49,14 @@ namespace FendeVan.ZENVOVIA.Model.Repository
                     w.Data <= dataFinal &&
                     w.VendaNF.SituacaoDocumento == SituacaoDocumento.Normal &&
                     w.VendaNF.Serie.Sigla == "D")
+                .ToList()
                 .GroupBy(g => g.Data)
                 .Select(s => new VendaCondicaoRecebimento()
                 {
                     Data = s.Key,
                     Descricao = "Dinheiro",
                     Valor = s.Sum(y => y.VendaNF.ValorTotal),
+                    CadastroAlterado = s.Any(y => !y.VendaNF.CriarHash().Equals(y.VendaNF.Hash))
                 })
                 .ToList();
 

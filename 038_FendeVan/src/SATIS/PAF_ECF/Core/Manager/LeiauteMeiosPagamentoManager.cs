@@ -67,7 +67,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
                         MeioPagamento = m.Descricao,
                         TipoDocumento = Leiaute.Enumerated.TipoDocumentoMeioPagamento.CupomFiscal,
                         Valor = m.Valor,
-                        CadastroAlterado = true
+                        CadastroAlterado = m.CadastroAlterado
                     })
             );
 
