@@ -54,7 +54,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
         private void RemoveEAD(string pathArquivo)
         {
             var linhas= File.ReadAllLines(pathArquivo, Encoding.Default);
-            var linhasasemEad = linhas.Where(w => !w.Contains("EAD")).ToArray();
+            var linhasasemEad = linhas.Where(w => !w.StartsWith("EAD")).ToArray();
             File.WriteAllLines(pathArquivo, linhasasemEad, Encoding.Default); 
         }
 
@@ -187,7 +187,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
                 throw new InvalidOperationException("Erro na geração do Leiaute de Vendas no Período.");
             }
 
-            while (!((exited = processoJava.WaitForExit(250)) || File.Exists(arquivoTempGerado)))
+            while (!(exited = processoJava.WaitForExit(250)))
             { }
             Thread.Sleep(250);
             if (!exited)
