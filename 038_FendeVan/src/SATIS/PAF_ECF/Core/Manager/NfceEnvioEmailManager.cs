@@ -49,7 +49,8 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
             bool isContingenciaOffline = (venda.TipoEmissaoNFe == 9);
 
 		    // 3 - Encontra o protocolo retornado pela Sefaz
-			var vendaProtocolo = venda.VendasNFeProtocolos.FirstOrDefault(p => p.Confirmado && !p.NumeroProcoloco.IsEmpty());
+			var vendaProtocolo = venda.VendasNFeProtocolos.FirstOrDefault(p => p.Confirmado && !p.NumeroProcoloco.IsEmpty())
+			                     ?? venda.VendasNFeProtocolos.FirstOrDefault(p => !p.Confirmado);
 
             // 4 - Carrega as configurações de e-mail da empresa
             ConfiguracaoEmail configEmail = this.ConfiguracaoEmailRepository.FindByEmpresa(venda.Empresa);
@@ -87,7 +88,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
 				destinatario = cliEmail;
             // 9 - Verifica se tem o e-mail vendido no cadastro do cliente
 			else if (venda.Cliente != null)
-				destinatario = venda.Cliente.Email;
+				destinatario = !venda.Cliente.Email.IsEmpty() ? venda.Cliente.Email : venda.EmailCliente;
             // 9 - Verifica se o e-mail de destino foi informado para envio da NF-e de venda online.
             else if (venda.CnpjCpfCliente != null)
                 destinatario = venda.EmailCliente;
@@ -103,11 +104,13 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
         {
             System.IO.FileStream fileStream = null;
             System.IO.FileStream fileStreamPdf = null;
+            System.Net.Mail.SmtpClient smtpClient = null;
+            System.Net.Mail.MailMessage mailMessage = null;
 
             try
             {
                 // Cria o objeto SmtpClient, contendo as configurações de SMTP
-                var smtpClient = new System.Net.Mail.SmtpClient
+                smtpClient = new System.Net.Mail.SmtpClient
                                  {
                                      Host = configEmail.Smtp,
                                      EnableSsl = configEmail.CertificadoInvalido == false,
@@ -116,7 +119,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
                                  };
 
                 // Mensagem do email
-                var mailMessage = new System.Net.Mail.MailMessage
+                mailMessage = new System.Net.Mail.MailMessage
                                   {
                                       Sender = new System.Net.Mail.MailAddress(configEmail.Login + configEmail.Dominio, this.Entidades.Empresa.RazaoSocial),
                                       From = new System.Net.Mail.MailAddress(configEmail.Login + configEmail.Dominio, this.Entidades.Empresa.RazaoSocial),
@@ -181,6 +184,14 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
                 if (fileStreamPdf != null)
                 {
                     fileStreamPdf.Close();
+                }
+                if (mailMessage != null)
+                {
+                    mailMessage.Dispose();
+                }
+                if (smtpClient != null)
+                {
+                    smtpClient.Dispose();
                 }
             }
         }
