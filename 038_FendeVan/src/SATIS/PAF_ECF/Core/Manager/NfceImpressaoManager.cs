@@ -48,7 +48,8 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
             var venda = VendaRepository.FindVendaByCodigoVenda(codigoVenda.Value);
 
             bool isContingencia = venda.TipoEmissaoNFe.HasValue && venda.TipoEmissaoNFe.Value == 9;
-            var vendaProtocolo = venda.VendasNFeProtocolos.FirstOrDefault(p => p.Confirmado && !p.NumeroProcoloco.IsEmpty());
+            var vendaProtocolo = venda.VendasNFeProtocolos.FirstOrDefault(p => p.Confirmado && !p.NumeroProcoloco.IsEmpty())
+                ?? venda.VendasNFeProtocolos.FirstOrDefault(p => !p.Confirmado);
             var pdvConfiguracao = PDVConfiguracaoRepository.FindByEmpresa(venda.Empresa);
             if (!isContingencia && vendaProtocolo == null)
             {
