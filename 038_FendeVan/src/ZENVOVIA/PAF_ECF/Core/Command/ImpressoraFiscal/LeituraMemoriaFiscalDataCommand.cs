@@ -47,7 +47,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal
         private void RemoveEAD(string pathArquivo)
         {
             string[] lines = File.ReadAllLines(pathArquivo, System.Text.Encoding.Default);
-            string[] linesexEAD = lines.Where(w => !w.Contains("EAD")).ToArray();
+            string[] linesexEAD = lines.Where(w => !w.StartsWith("EAD", StringComparison.Ordinal)).ToArray();
             File.WriteAllLines(pathArquivo, linesexEAD, System.Text.Encoding.Default);
         }
         public override bool ValidaNumeroSerie
