@@ -95,7 +95,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal
         private void RemoveEAD(string pathArquivo)
         {
             string[] lines = File.ReadAllLines(pathArquivo, Encoding.Default);
-            string[] newLines = lines.Where(w => !w.Contains("EAD")).ToArray();
+            string[] newLines = lines.Where(w => !w.StartsWith("EAD")).ToArray();
 
             File.WriteAllLines(pathArquivo, newLines, Encoding.Default);
         }
