@@ -148,9 +148,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Inicializacao
                 var tratamentoAtivo = Entidades.ImpressoraFiscal.TratamentoValorProgramado();
                 
                 if(tratamentoAtivo == TratamentoValor.Arredondamento)
-                    Entidades.IATImpressoraFiscal = IndicadorArredondamento.T;
-                else
                     Entidades.IATImpressoraFiscal = IndicadorArredondamento.A;
+                else
+                    Entidades.IATImpressoraFiscal = IndicadorArredondamento.T;
                 
                 if (Entidades.Configuracao.IAT == null) return;
 
@@ -163,9 +163,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Inicializacao
                 
                 tratamentoAtivo = Entidades.ImpressoraFiscal.TratamentoValorProgramado();
                 if(tratamentoAtivo == TratamentoValor.Arredondamento)
-                    Entidades.IATImpressoraFiscal = IndicadorArredondamento.T;
-                else
                     Entidades.IATImpressoraFiscal = IndicadorArredondamento.A;
+                else
+                    Entidades.IATImpressoraFiscal = IndicadorArredondamento.T;
             }
             catch (Exception ex)
             {
@@ -290,6 +290,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Inicializacao
             var paths = new[] {"Daruma", "Elgin", "Bematech"};
             var env = new StringBuilder();
             foreach (string p in paths) env.Append(path.ToFormat(p) + ";");
+            env.Append(Environment.GetEnvironmentVariable("path"));
             Environment.SetEnvironmentVariable("path", env.ToString());
 
 
