@@ -42,7 +42,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager.Adapter
                 cupom.MfAdicional = this.vendaZenvovia.VendaNF == null ? null : this.vendaZenvovia.VendaNF.MaquinaRegistradora == null ? null : this.vendaZenvovia.VendaNF.MaquinaRegistradora.MfAdicional;
                 cupom.NumeroOrdemUsuario = Convert.ToInt32(this.vendaZenvovia.VendaNF == null ? 0 : this.vendaZenvovia.VendaNF.MaquinaRegistradora == null ? 0 : Convert.ToInt32(this.vendaZenvovia.VendaNF.MaquinaRegistradora.NumeroOrdemUsuario));
                 cupom.TipoECF = this.vendaZenvovia.VendaNF == null ? null : this.vendaZenvovia.VendaNF.MaquinaRegistradora == null ? null : this.vendaZenvovia.VendaNF.MaquinaRegistradora.Tipo;
-                cupom.MarcaECF = this.vendaZenvovia.VendaNF.MaquinaRegistradora == null ? null : this.vendaZenvovia.VendaNF.MaquinaRegistradora.Marca;
+                cupom.MarcaECF = this.vendaZenvovia.VendaNF == null ? null : this.vendaZenvovia.VendaNF.MaquinaRegistradora == null ? null : this.vendaZenvovia.VendaNF.MaquinaRegistradora.Marca;
                 cupom.CCF = Convert.ToInt64(this.vendaZenvovia.VendaNF == null ? 0 : this.vendaZenvovia.VendaNF.CCF == null ? 0 : Convert.ToInt64(this.vendaZenvovia.VendaNF.CCF));
                 cupom.COO = Convert.ToInt64(this.vendaZenvovia.VendaNF == null ? 0 : this.vendaZenvovia.VendaNF.COO == null ? 0 : Convert.ToInt64(this.vendaZenvovia.VendaNF.COO));
                 cupom.NumeroDAV = this.vendaZenvovia.NumeroDAV;
@@ -87,16 +87,16 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager.Adapter
                     {
                         NumeroDAV = vendaProdutoItem.Venda.NumeroDAV,
                         DataInclusao = vendaProdutoItem.Data,
-                        NumeroFabricacao = vendaProdutoItem.Venda.VendaNF.MaquinaRegistradora == null ? null : vendaProdutoItem.Venda.VendaNF.MaquinaRegistradora.NumeroSerie,
-                        MfAdicional = vendaProdutoItem.Venda.VendaNF.MaquinaRegistradora == null ? null : vendaProdutoItem.Venda.VendaNF.MaquinaRegistradora.MfAdicional,
-                        NumeroOrdemUsuario = vendaProdutoItem.Venda.VendaNF.MaquinaRegistradora == null ? 0 : Convert.ToInt32(vendaProdutoItem.Venda.VendaNF.MaquinaRegistradora.NumeroOrdemUsuario),
-                        ModeloECF = vendaProdutoItem.Venda.VendaNF.MaquinaRegistradora == null ? null : vendaProdutoItem.Venda.VendaNF.MaquinaRegistradora.Modelo,
-                        COO = Convert.ToInt64(vendaProdutoItem.Venda.VendaNF.COO == null ? 0 : Convert.ToInt64(vendaProdutoItem.Venda.VendaNF.COO)),
-                        CCF = Convert.ToInt64(vendaProdutoItem.Venda.VendaNF.CCF == null ? 0 : Convert.ToInt64(vendaProdutoItem.Venda.VendaNF.CCF)),
+                        NumeroFabricacao = vendaProdutoItem.Venda.VendaNF == null ? null : vendaProdutoItem.Venda.VendaNF.MaquinaRegistradora == null ? null : vendaProdutoItem.Venda.VendaNF.MaquinaRegistradora.NumeroSerie,
+                        MfAdicional = vendaProdutoItem.Venda.VendaNF == null ? null : vendaProdutoItem.Venda.VendaNF.MaquinaRegistradora == null ? null : vendaProdutoItem.Venda.VendaNF.MaquinaRegistradora.MfAdicional,
+                        NumeroOrdemUsuario = vendaProdutoItem.Venda.VendaNF == null ? 0 : vendaProdutoItem.Venda.VendaNF.MaquinaRegistradora == null ? 0 : Convert.ToInt32(vendaProdutoItem.Venda.VendaNF.MaquinaRegistradora.NumeroOrdemUsuario),
+                        ModeloECF = vendaProdutoItem.Venda.VendaNF == null ? null : vendaProdutoItem.Venda.VendaNF.MaquinaRegistradora == null ? null : vendaProdutoItem.Venda.VendaNF.MaquinaRegistradora.Modelo,
+                        COO = Convert.ToInt64(vendaProdutoItem.Venda.VendaNF == null ? 0 : vendaProdutoItem.Venda.VendaNF.COO == null ? 0 : Convert.ToInt64(vendaProdutoItem.Venda.VendaNF.COO)),
+                        CCF = Convert.ToInt64(vendaProdutoItem.Venda.VendaNF == null ? 0 : vendaProdutoItem.Venda.VendaNF.CCF == null ? 0 : Convert.ToInt64(vendaProdutoItem.Venda.VendaNF.CCF)),
                         NumeroItem = vendaProdutoItem.NumeroItem,
                         CodigoProduto = vendaProdutoItem.Produto == null ? vendaProdutoItem.CodigoProduto : vendaProdutoItem.Produto.Codigo,
-                        DescricaoProduto = vendaProdutoItem.Produto.DescricaoSaida,
-                        Unidade = vendaProdutoItem.Produto.UnidadeMedida,
+                        DescricaoProduto = vendaProdutoItem.Produto == null ? null : vendaProdutoItem.Produto.DescricaoSaida,
+                        Unidade = vendaProdutoItem.Produto == null ? null : vendaProdutoItem.Produto.UnidadeMedida,
                         Quantidade = vendaProdutoItem.Quantidade,
                         ValorUnitario = vendaProdutoItem.ValorUnitario,
                         Desconto = vendaProdutoItem.ValorDescontoOrig,
@@ -110,8 +110,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager.Adapter
                         ValorBaseISS = vendaProdutoItem.IssValorBase,
                         ValorISS = vendaProdutoItem.IssValor,
                         AliquotaISS = vendaProdutoItem.IssAliquota,
-                        ProducaoPropria = vendaProdutoItem.Produto.IndicadorProducao == "P",
-                        Arredondamento = IAT.Equals(IndicadorArredondamento.Coeficiente),
+                        ProducaoPropria = vendaProdutoItem.Produto != null && vendaProdutoItem.Produto.IndicadorProducao == "P",
+                        Arredondamento = IAT.Equals(PAF_ECF.Model.Enumerated.IndicadorArredondamento.Arredondamento),
                         NumeroCasasDecimaisQuantidade = 3,
                         NumeroCasasDecimaisValorUnitario = 2,
                         Cancelado = vendaProdutoItem.Cancelado
