@@ -75,7 +75,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager.Adapter
                 new FendeVan.ZENVOVIA.PAF_ECF.Leiaute.Entity.ReducaoZOperacoesNaoFiscais
                 {
                     Valor = operacoesZenvovia.Select(s => s.Valor).Sum(),
-                    CadastroAlterado = operacoesZenvovia.Select(s => !s.Hash.Equals(s.CriarHash())).FirstOrDefault()
+                    CadastroAlterado = operacoesZenvovia.Any(s => !s.Hash.Equals(s.CriarHash()))
                 }
             };
         }
