@@ -191,11 +191,11 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
             decimal valorDescontoAcrescimo = 0;
             if (preco.PrecoVendaForcar != null && preco.PrecoVendaForcar.Value <= produto.PrecoVenda.Value)
             {
-                valorDescontoAcrescimo = -1 * Math.Round((produto.PrecoVenda.Value - preco.PrecoVendaForcar.Value), 2, MidpointRounding.ToEven);
+                valorDescontoAcrescimo = -1 * Math.Round(quantidade * (produto.PrecoVenda.Value - preco.PrecoVendaForcar.Value), 2, MidpointRounding.ToEven);
             }
             else if (preco.PrecoVendaForcar != null && preco.PrecoVendaForcar.Value > produto.PrecoVenda.Value)
             {
-                valorDescontoAcrescimo = Math.Round((preco.PrecoVendaForcar.Value - produto.PrecoVenda.Value), 2, MidpointRounding.ToEven);
+                valorDescontoAcrescimo = Math.Round(quantidade * (preco.PrecoVendaForcar.Value - produto.PrecoVenda.Value), 2, MidpointRounding.ToEven);
             }
             else if (preco.ProdutoPreco.PercentualAcrescimo.Value > 0)
                 valorDescontoAcrescimo = Math.Round((quantidade * Math.Round((produto.PrecoVenda.Value * preco.ProdutoPreco.PercentualAcrescimo.Value / 100), 2, MidpointRounding.ToEven)), 2, MidpointRounding.ToEven);
@@ -600,7 +600,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
                 throw new Exception(String.Format("Produto \"{0}\" com CSOSN \"{1}\" não permitido para NFC-e, códigos permitidos: \"{2}\"", 
                     produto.Codigo, produto.CSOSN, String.Join(",", csosnValidosNfc2)));
 
-            bool cstOuCsosnComSubstTrib = (produto.CST == "60" || produto.CSOSN == "500");
+            bool cstOuCsosnComSubstTrib = (produto.CST == "60" || produto.CST == "060" || produto.CSOSN == "500");
             if (!cstOuCsosnComSubstTrib && String.IsNullOrEmpty(Entidades.Configuracao.Cfop))
                 throw new Exception("CFOP não informado nas configurações do PDV. Ajuste em Configurações - Configurações para PDV no ZENVOVIA e refaça a sincronização.");
             if (cstOuCsosnComSubstTrib && String.IsNullOrEmpty(Entidades.Configuracao.CfopSt))
@@ -638,7 +638,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
                     return new AliquotasTributos
                     {
                         FonteCalcTributos = FonteCalcTributos.IBPT, AliquotaEstadual = ibpt.AliquotaEstadual,
-                        AliquotaMunicipal = ibpt.AliquotaNacional, AliquotaNacional = ibpt.AliquotaNacional,
+                        AliquotaMunicipal = ibpt.AliquotaMunicipal, AliquotaNacional = ibpt.AliquotaNacional,
                         AliquotaImportados = ibpt.AliquotaImportados
                     };
                 else
@@ -666,6 +666,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
                     var prec = p.FirstOrDefault();
                     if (prec == null || (prec != null && produto.SelecionarTipoPreco))
                         throw new ConflitoPrecoException(produto, quantidade, precos);
+                    selecao = prec;
                 }
 
                 if (selecao != null)
