@@ -139,7 +139,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Model
         }
 
         /// <summary>
-        /// Arredonda o valor para duas casas decimais
+        /// Arredonda ou trunca (conforme o IAT) o valor para duas casas decimais
         /// </summary>
         /// <param name="valor"></param>
         /// <returns></returns>
@@ -147,6 +147,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Model
         {
             if (!valor.HasValue)
                 return valor;
+            if (IAT == IndicadorArredondamento.Truncamento)
+                return decimal.Truncate(valor.Value * 100m) / 100m;
             return decimal.Round(valor.Value, 2, MidpointRounding.ToEven);
 
         }
