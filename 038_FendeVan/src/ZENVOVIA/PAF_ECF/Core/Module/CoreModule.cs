@@ -60,7 +60,10 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Module
                 config.DataBits = System.Convert.ToInt32(XMLUtil.LoadElement(element, "data-bits").Value);
                 config.StopBits = System.Convert.ToInt32(XMLUtil.LoadElement(element, "stop-bits").Value);
             }
-            catch {}
+            catch
+            {
+                return new BalancaDefault();
+            }
             
             balanca.SetConfiguracao(config);
             return balanca;
