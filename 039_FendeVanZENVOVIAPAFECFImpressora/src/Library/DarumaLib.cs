@@ -113,7 +113,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Library
         extern public static int rGerarRelatorio_ECF_Daruma(String relatorio, String tipo, String valorInicial, String valorFinal);
 
         [DllImport("DarumaFrameWork.dll")]
-        extern public static int rRetornarDadosReducaoZ_ECF_Daruma(String retorno);
+        extern public static int rRetornarDadosReducaoZ_ECF_Daruma([MarshalAs(UnmanagedType.VBByRefStr)] ref String retorno);
 
         [DllImport("DarumaFrameWork.dll")]
         extern public static int rEfetuarDownloadMFD_ECF_Daruma(String tipo, String valorInicial, String valorFinal, String nomeArquivo);
