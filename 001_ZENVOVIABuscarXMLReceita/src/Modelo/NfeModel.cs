@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -1870,9 +1871,11 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         if (temp[0].Trim() == "1")
                             finCodes = TFinNFe.Item1;
                         else if (temp[0].Trim() == "2")
-                            finCodes = TFinNFe.Item1;
-                        else if (temp[0].Trim() == "31")
-                            finCodes = TFinNFe.Item1;
+                            finCodes = TFinNFe.Item2;
+                        else if (temp[0].Trim() == "3")
+                            finCodes = TFinNFe.Item3;
+                        else if (temp[0].Trim() == "4")
+                            finCodes = TFinNFe.Item4;
                     }
                 }
                 
@@ -1899,7 +1902,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     serie = serie,
                     nNF = nItem,
                     tpNF = tpNF,
-                    dhEmi = DateTime.Parse(dEmissao).ToString(),
+                    dhEmi = DateTime.Parse(dEmissao, new CultureInfo("pt-BR")).ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture),
                     tpImp = TNFeInfNFeIdeTpImp.Item1,
                     tpEmis = emisType,
                     cDV = nfeProc.protNFe.infProt.chNFe.Substring(nfeProc.protNFe.infProt.chNFe.Length - 1, 1),
@@ -1954,9 +1957,9 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         {
                             chNFe = chave,
                             cStat = "100",
-                            dhRecbto = DateTime.Parse(dataRecebimento).ToString(),
-                            digVal = Encoding.UTF8.GetBytes(digest),
-                            Id = "NFe" + protocolo,
+                            dhRecbto = DateTime.Parse(dataRecebimento, new CultureInfo("pt-BR")).ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture),
+                            digVal = Convert.FromBase64String(digest.Trim()),
+                            Id = "ID" + protocolo,
                             nProt = protocolo,
                             tpAmb = TAmb.Item1,
                             verAplic = "14_0_8",
