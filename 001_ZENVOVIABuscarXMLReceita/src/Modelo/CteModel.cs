@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Zenvovia.CTe.Model.DoisZeroZero;
@@ -948,8 +949,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
 
                 // The page shows the issue date as "date às time - ..."; spaces are dropped, then
                 // "às" (or its mis-decoded form) becomes one space, so "01/02/2020 às 10:30:00"
-                // becomes "01/02/2020 10:30:00" for DateTime.Parse, which uses the current
-                // culture.
+                // becomes "01/02/2020 10:30:00" for DateTime.Parse, which reads it as pt-BR.
                 var dhEmi = StringUtils.GetContentString(valor[2], "<td>", " -").Replace("<td>", "").Replace(" ", "").Replace("às", " ").Replace("�s", " ").Replace("  ", " ").Replace("\n", "").Replace("\r", "").Replace("\r", "").Replace("\n", "").Replace("\n", "").Replace(@"\n", "").Trim();
 
                 return new TCTeInfCteIde
@@ -973,7 +973,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     serie = serie,
                     forPag = TCTeInfCteIdeForPag.Item0,
                     mod = TModCT.Item57,
-                    dhEmi = DateTime.Parse(dhEmi).ToString(),
+                    dhEmi = DateTime.Parse(dhEmi, new CultureInfo("pt-BR")).ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture),
                     tpImp = TCTeInfCteIdeTpImp.Item1,
                     tpEmis = TCTeInfCteIdeTpEmis.Item1,
                     tpAmb = TAmb.Item1,
@@ -1021,8 +1021,8 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     {
                         tpAmb = TAmb.Item1,
                         chCTe = chCTe,
-                        digVal = System.Text.Encoding.UTF8.GetBytes(digVal),
-                        dhRecbto = DateTime.Parse(dhRecbto),
+                        digVal = Convert.FromBase64String(digVal.Trim()),
+                        dhRecbto = DateTime.Parse(dhRecbto, new CultureInfo("pt-BR")),
                         nProt = nProtTemp
                     }
                 };
