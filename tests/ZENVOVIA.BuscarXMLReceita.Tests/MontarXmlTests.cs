@@ -24,7 +24,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Tests
 
         private static XDocument Montar(TipoXmlEnum tipo, string html)
         {
-            // The pages show dates as dd/MM/yyyy, which the models parse with the current culture.
+            // The pages show dates as dd/MM/yyyy, which the models read as pt-BR.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
             return XDocument.Parse(new BuscarXml(tipo).Model.MontarXml(html));
         }
