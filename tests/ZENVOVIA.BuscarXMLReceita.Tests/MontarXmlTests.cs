@@ -109,6 +109,21 @@ namespace ZENVOVIA.BuscarXMLReceita.Tests
         }
 
         [Fact]
+        public void NFCeDeDevolucaoComValoresAcimaDeMil()
+        {
+            var html = Pagina("nfce-mg")
+                .Replace("1 - NF-e normal", "4 - Devolução de mercadoria")
+                .Replace("<td></td><td>5102</td><td></td>", "<td></td><td>5102</td><td>R$ 2.000,00</td>")
+                .Replace("<td>R$ 1,00</td><td></td><td></td>", "<td>R$ 1.001,00</td><td></td><td></td>");
+
+            var xml = Montar(TipoXmlEnum.NFCeMg, html);
+
+            Assert.Equal("4", xml.Descendants(Nfe + "finNFe").Single().Value);
+            var prod = xml.Descendants(Nfe + "prod").First();
+            Assert.Equal("1001.00|2000.00", prod.Element(Nfe + "vDesc").Value + "|" + prod.Element(Nfe + "vOutro").Value);
+        }
+
+        [Fact]
         public void CobrancaSemDuplicatasNaoGeraCobr()
         {
             var html = new Regex("<fieldset><legend>Duplicatas.*?</fieldset>", RegexOptions.Singleline).Replace(Pagina("nfe"), "");
