@@ -29,9 +29,8 @@ namespace zenvovia.movimento.estoque.Processamento
 
             string[] arrayPort = dicIni["Database"].Split(':');
 
-            // This needs at least five '/'-separated parts; with fewer, it throws
-            // IndexOutOfRangeException. In the example it gives "3306:d/e/f/g".
-            string Database = arrayDB[1] + "/" + arrayDB[2] + "/" + arrayDB[3] + "/" + arrayDB[4];
+            // Every '/'-separated part after the host is kept. In the example it gives "3306:d/e/f/g".
+            string Database = String.Join("/", arrayDB.Skip(1).ToArray());
 
             // In the example, the port is "3306", so stripping "3306:" leaves "d/e/f/g".
             Database = Database.Replace(arrayPort[0].Replace(arrayDB[0] + "/", "") + ":", "");
