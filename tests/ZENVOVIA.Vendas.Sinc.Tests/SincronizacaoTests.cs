@@ -90,7 +90,7 @@ namespace ZENVOVIA.Vendas.Sinc.Tests
         /// server address pointed at the local server), where <see cref="Programa"/> runs the steps. Gives the message of
         /// the step that failed, or null.
         /// </summary>
-        private string Sincronizar(int tipo)
+        private string Sincronizar(int tipo, string ini = null)
         {
             var arquivoConfiguracao = Path.Combine(TestDatabases.Folder, "vendas-sinc-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".exe.config");
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZENVOVIA.Vendas.Sinc.exe.config"), arquivoConfiguracao);
@@ -100,7 +100,7 @@ namespace ZENVOVIA.Vendas.Sinc.Tests
             var dominio = AppDomain.CreateDomain("ZENVOVIA.Vendas.Sinc", null,
                 new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = arquivoConfiguracao });
             var programa = (Programa)dominio.CreateInstanceAndUnwrap(typeof(Programa).Assembly.FullName, typeof(Programa).FullName);
-            return programa.Executar(ambiente.Ini, tipo);
+            return programa.Executar(ini ?? ambiente.Ini, tipo);
         }
 
         public class Programa : MarshalByRefObject
@@ -269,6 +269,16 @@ namespace ZENVOVIA.Vendas.Sinc.Tests
             Assert.Equal("Comissionado 99 não encontrado", erro);
             Assert.Equal(pedidos, Linhas("select count(*) from PEDIDO_VENDA"));
             Assert.Equal("", Linhas("select ID from PEDIDO_VENDA where IDENTIFICACAO_SERVIDOR >= 100"));
+        }
+
+        [Fact]
+        public void Ini_com_linhas_em_branco_e_caminho_com_mais_partes_conecta_ao_banco()
+        {
+            var ini = Path.ChangeExtension(ambiente.Ini, ".2.ini");
+            File.WriteAllLines(ini, new[] { "Database=localhost/3050:" + Path.GetDirectoryName(ambiente.Caminho) + "/./" + Path.GetFileName(ambiente.Caminho),
+                "", "User_Name=" + TestDatabases.FirebirdUser, "", "Password=" + TestDatabases.FirebirdPassword });
+
+            Assert.Null(Sincronizar(2, ini));
         }
 
         [Fact]
