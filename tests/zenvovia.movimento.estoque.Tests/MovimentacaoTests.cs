@@ -25,7 +25,8 @@ namespace zenvovia.movimento.estoque.Tests
                     "insert into EMPRESAS (NEMPRESA, F_RSOCIAL, CTRLESTOQUEZERO) values ('001', 'LOJA MODELO', 'T')",
                     "insert into COMISSIONADOS (NEMPRESA, CODCOMIS, NOME) values ('001', '07', 'JOAO')",
                     "insert into PRODUTOS (NEMPRESA, CODPRODUTO, DESCRICAO, VRPRECOVENDA, F_QTDESTINICIAL, F_DTESTINICIAL, ID) values ('001', 'P1', 'PARAFUSO', 10.5, 3, current_date - 1, 11)",
-                    "insert into PRODUTOS (NEMPRESA, CODPRODUTO, DESCRICAO, VRPRECOVENDA, F_QTDESTINICIAL, F_DTESTINICIAL, ID) values ('001', 'P2', 'PORCA', 2, 3, current_date - 1, 12)");
+                    "insert into PRODUTOS (NEMPRESA, CODPRODUTO, DESCRICAO, VRPRECOVENDA, F_QTDESTINICIAL, F_DTESTINICIAL, ID) values ('001', 'P2', 'PORCA', 2, 3, current_date - 1, 12)",
+                    "insert into PRODUTOS (NEMPRESA, CODPRODUTO, DESCRICAO, VRPRECOVENDA, F_QTDESTINICIAL, F_DTESTINICIAL, ID) values ('001', 'P3', 'ARRUELA', 1, 0, current_date - 1, 13)");
                 var ini = Path.Combine(TestDatabases.Folder, Path.GetFileNameWithoutExtension(Caminho) + ".ini");
                 File.WriteAllLines(ini, new[] { "Database=localhost/3050:" + Caminho, "User_Name=" + TestDatabases.FirebirdUser, "Password=" + TestDatabases.FirebirdPassword });
                 GlobalParameters.NumeroEmpresa = "001";
@@ -76,6 +77,24 @@ namespace zenvovia.movimento.estoque.Tests
                 System.Windows.MessageBox.UltimaMensagem);
             Assert.Empty(Linhas("P2"));
             Assert.Equal(3m, Estoque("P2"));
+        }
+
+        [Fact]
+        public void Entrada_gravada_com_o_banco_num_caminho_de_mais_partes()
+        {
+            var ini = GlobalParameters.ArquivoIni;
+            GlobalParameters.ArquivoIni = Path.ChangeExtension(ini, ".2.ini");
+            File.WriteAllLines(GlobalParameters.ArquivoIni, new[] { "Database=localhost/3050:" + Path.GetDirectoryName(banco.Caminho) + "/./" + Path.GetFileName(banco.Caminho),
+                "User_Name=" + TestDatabases.FirebirdUser, "Password=" + TestDatabases.FirebirdPassword });
+            try
+            {
+                Assert.True(Gravar("P3", 1, false, "NF 124"));
+            }
+            finally
+            {
+                GlobalParameters.ArquivoIni = ini;
+            }
+            Assert.Equal(1m, Estoque("P3"));
         }
 
         private object[][] Linhas(string codigoProduto)
