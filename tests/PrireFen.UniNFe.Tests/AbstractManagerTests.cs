@@ -128,6 +128,26 @@ namespace PrireFen.UniNFe.Tests
         }
 
         [Fact]
+        public void EnvioDiretoRespondidoPeloTransmissorNaoEhProcessadoDeNovo()
+        {
+            // The transmitter takes the request from the send folder and leaves its answer in the return folder.
+            var empresa = ConfiguracaoEmpresaUniNFe.EmpresaUniNFe;
+            string nome = Chave + "_610110_001", requisicao = empresa.PastaXmlEnvio + @"\" + nome + XmlHelper.ExtencaoXmlMDFe.PedEve;
+            var transmissor = System.Threading.Tasks.Task.Run(() =>
+            {
+                Assert.True(System.Threading.SpinWait.SpinUntil(() => File.Exists(requisicao), 30000));
+                File.Delete(requisicao);
+                File.WriteAllText(empresa.PastaXmlRetorno + @"\" + nome + ".tmp", "<retEventoCTe xmlns=\"http://www.portalfiscal.inf.br/cte\"><infEvento><cStat>135</cStat><chCTe>" + Chave + "</chCTe></infEvento></retEventoCTe>");
+                File.Move(empresa.PastaXmlRetorno + @"\" + nome + ".tmp", empresa.PastaXmlRetorno + @"\" + nome + XmlHelper.ExtencaoXmlMDFe.Eve);
+            });
+
+            var retorno = (XElement)new EventoCTeManager().Executar(Chave, true);
+            transmissor.Wait();
+
+            Assert.Equal("135", retorno.Value("cStat"));
+        }
+
+        [Fact]
         public void ArquivoDeErroViraExcecao()
         {
             var erro = Assert.Throws<Exception>(() => new StatusServicoCTeManager().Executar(null, false));
