@@ -20,8 +20,8 @@ namespace ZENVOVIA.DFe.Helpers
         }
 
         /// <summary>
-        /// Replaces any earlier content on each call. A repeated key, including a repeated blank
-        /// line, makes Add throw.
+        /// Replaces any earlier content on each call. Blank lines are skipped; a repeated key makes
+        /// Add throw.
         /// </summary>
         public PropertiesHelper Load(string arquivo)
         {
@@ -31,10 +31,9 @@ namespace ZENVOVIA.DFe.Helpers
 
             foreach (var linha in texto)
             {
-                // Only the first '=' splits the line, so values can contain '='. Split never
-                // returns an empty array, so the Count()==0 test never matches.
+                // Only the first '=' splits the line, so values can contain '='.
                 conteudo = linha.Split(new[] { '=' }, 2);
-                if (conteudo.Count() == 0) continue;
+                if (string.IsNullOrWhiteSpace(linha)) continue;
                 if (conteudo.Count() == 1)
                 {
                     Add(conteudo[0], null);
