@@ -15,9 +15,8 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Helpers
         }
 
         /// <summary>
-        /// Any earlier content is discarded. Only the text before the first '=' is the key and only
-        /// the text between the first and second '=' is the value, so "a=b=c" loads as "a" with
-        /// value "b".
+        /// Any earlier content is discarded. Only the text before the first '=' is the key and the
+        /// rest is the value, so "a=b=c" loads as "a" with value "b=c".
         /// </summary>
         public PropertiesHelper Load(string arquivo)
         {
@@ -25,7 +24,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Helpers
             var linhas = File.ReadAllLines(arquivo, Encoding.Default);
             foreach (var linha in linhas)
             {
-                var split = linha.Split('=');
+                var split = linha.Split(new[] { '=' }, 2);
                 if (string.IsNullOrWhiteSpace(linha))
                     continue;
                 if (split.Count() == 1)
