@@ -107,7 +107,9 @@ namespace FendeVan.PrireFen.RestClient.Service.WebAPI
 
             thread.RunWorkerCompleted += (sender, e) => {
                                              if(callback != null) {
-                                                 callback(e.Result as RepositoryServiceCallback<TEntity>);
+                                                 callback(e.Error != null
+                                                     ? new RepositoryServiceCallback<TEntity>(default(TEntity), e.Error)
+                                                     : e.Result as RepositoryServiceCallback<TEntity>);
                                              }
                                          };
             thread.RunWorkerAsync();
@@ -124,7 +126,9 @@ namespace FendeVan.PrireFen.RestClient.Service.WebAPI
 
             thread.RunWorkerCompleted += (sender, e) => {
                                              if(callback != null) {
-                                                 callback(e.Result as RepositoryServiceCallback<List<TEntity>>);
+                                                 callback(e.Error != null
+                                                     ? new RepositoryServiceCallback<List<TEntity>>(default(List<TEntity>), e.Error)
+                                                     : e.Result as RepositoryServiceCallback<List<TEntity>>);
                                              }
                                          };
             thread.RunWorkerAsync();
@@ -144,7 +148,9 @@ namespace FendeVan.PrireFen.RestClient.Service.WebAPI
 
             thread.RunWorkerCompleted += (sender, e) => {
                                              if(callback != null) {
-                                                 callback(e.Result as RepositoryServiceCallback<TEntity>);
+                                                 callback(e.Error != null
+                                                     ? new RepositoryServiceCallback<TEntity>(default(TEntity), e.Error)
+                                                     : e.Result as RepositoryServiceCallback<TEntity>);
                                              }
                                          };
             thread.RunWorkerAsync();
@@ -164,7 +170,9 @@ namespace FendeVan.PrireFen.RestClient.Service.WebAPI
 
             thread.RunWorkerCompleted += (sender, e) => {
                                              if(callback != null) {
-                                                 callback(e.Result as RepositoryServiceCallback<long>);
+                                                 callback(e.Error != null
+                                                     ? new RepositoryServiceCallback<long>(default(long), e.Error)
+                                                     : e.Result as RepositoryServiceCallback<long>);
                                              }
                                          };
             thread.RunWorkerAsync();
