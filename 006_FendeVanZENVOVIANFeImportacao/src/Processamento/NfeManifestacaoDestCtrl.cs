@@ -8,6 +8,7 @@ using FendeVan.ZENVOVIA.Model.Entity;
 using FendeVan.ZENVOVIA.Model.Repository;
 using FendeVan.ZENVOVIA.NFe.Importacao.Helpers;
 using FendeVan.ZENVOVIA.NFe.Importacao.Model;
+using FendeVan.ZENVOVIA.NFe.Importacao.ViewModel;
 
 namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
 {
@@ -183,12 +184,12 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
             string maquina = isDownload ? "NRO.MARQUINA" : idComunicacao + "/" + ipHostInfo[ipHostInfo.Length - 1];
             string pathJar = Path.GetDirectoryName(GlobalParameters.ArquivoIni) + arquivoJar;
             // The arguments are positional and separated by spaces, so their order and count must
-            // match what the module expects. The user name, password and database values are not
-            // quoted and must not contain spaces.
-            var sb = config.Get("User_Name")
-                + " " + config.Get("Password")
-                + " " + config.Get("Database")
-                + " " + GlobalParameters.NumeroEmpresa
+            // match what the module expects. The user name, password and database values are
+            // quoted as they are.
+            var credenciais = ConsultaNFeDestinadasViewModel.QuoteArg(config.Get("User_Name"))
+                + " " + ConsultaNFeDestinadasViewModel.QuoteArg(config.Get("Password"))
+                + " " + ConsultaNFeDestinadasViewModel.QuoteArg(config.Get("Database"));
+            var sb = " " + GlobalParameters.NumeroEmpresa
                 + " " + maquina
                 + " " + pos
                 + " \"" + Path.GetTempPath() + "\""
@@ -201,9 +202,9 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                 + " \"" + cVersaoReleaseNFe + "\""
                 + " \"ZENVOVIA\""
                 + " \"NFE\"";
-            // Every backslash is turned into a forward slash, including those in the temp paths
-            // and the jar path, before the string is handed to the Java process.
-            return ("-Dfile.encoding=UTF-8 -jar " + pathJar + " " + sb).Replace("\\", "/");
+            // Every backslash of the jar path and the other arguments is turned into a forward
+            // slash before the string is handed to the Java process.
+            return ("-Dfile.encoding=UTF-8 -jar \"" + pathJar + "\" ").Replace("\\", "/") + credenciais + sb.Replace("\\", "/");
         }
     }
 }

@@ -279,7 +279,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
             return strParameters;
         }
 
-        private static string QuoteArg(string value)
+        internal static string QuoteArg(string value)
         {
             var sb = new System.Text.StringBuilder("\"");
             int barras = 0;
