@@ -275,10 +275,15 @@ namespace ZENVOVIA.NFe.Importacao.Tests
         public void Manifestacao_relida_depois_do_modulo_Java_traz_a_situacao_que_ele_gravou()
         {
             Conectar();
+            // The ERP installed in a folder whose name has a space.
+            var ini = Path.Combine(TestDatabases.Folder, "ZENVOVIA ERP", Path.GetFileName(GlobalParameters.ArquivoIni));
+            Directory.CreateDirectory(Path.GetDirectoryName(ini));
+            File.Copy(GlobalParameters.ArquivoIni, ini, true);
+            GlobalParameters.ArquivoIni = ini;
             var java = Path.Combine(Path.GetDirectoryName(GlobalParameters.ArquivoIni), "Runtimes", "jre7", "bin", "javaw.exe");
             Directory.CreateDirectory(Path.GetDirectoryName(java));
             File.Copy(Arquivo("modulo-nfe.sh"), java, true);
-            Process.Start("chmod", "+x " + java).WaitForExit();
+            Process.Start("chmod", "+x \"" + java + "\"").WaitForExit();
             // The module's work: option 18 records the manifestation "<id>-<option>-*" of the record (arguments 9 and 12).
             var pasta = Path.GetDirectoryName(java);
             // The folder of the test databases stays between runs: an earlier run's request and answer are removed.
