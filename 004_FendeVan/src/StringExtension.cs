@@ -104,7 +104,7 @@ using FendeVan.Lib.Commons.Utility;
         {
             value = value.Trim();
             return Decimal.Parse(value.Substring(0, value.Length - decimals) +
-                CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator + value.Substring(value.Length - decimals));
+                CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + value.Substring(value.Length - decimals));
         }
         /// <summary>
         /// Método que verifica se uma string é nula ou vazia, caso essa condição seja verdadeira
