@@ -5,7 +5,7 @@ public static class DecimalExtension
 {
     public static string FormatWithoutDecimals(this decimal value, int decimals)
     {
-        return FormatAndChangeDecimalSeparator(value, "#0." + "0".PadLeft(decimals, '0'), "");
+        return FormatAndChangeDecimalSeparator(value, "#0." + "".PadLeft(decimals, '0'), "");
     }
 
     public static string FormatWithoutDecimals(this decimal value)
@@ -51,7 +51,7 @@ public static class DecimalExtension
     public static string FormatDecimalsSeparator(this decimal value, int decimals, string decimalSeparator)
     {
         var format = "##0.".PadRight(4 + decimals, '0');
-        var str = value.ToString(format).Replace(",", decimalSeparator);
+        var str = value.ToString(format, CultureInfo.InvariantCulture).Replace(".", decimalSeparator);
         return str;
     }
 
