@@ -38,7 +38,7 @@ namespace FendeVan.Lib.Commons.Utility
 
         public static string FormatDateUTC(DateTime data, DateTime hora)
         {
-            var dataTime = data.Date.Add(hora.TimeOfDay);
+            var dataTime = DateTime.SpecifyKind(data.Date.Add(hora.TimeOfDay), data.Kind == DateTimeKind.Utc ? DateTimeKind.Utc : DateTimeKind.Local);
             var formatedDate = dataTime.ToLocalTime().ToString("yyyy'-'MM'-'dd'T'HH':'mm':'sszzz");
             return formatedDate;
         }
