@@ -197,7 +197,7 @@ public static class StringExtension
     public static string CenterLengthChar(this string str, int length, char caracter)
     {
         var paddinLength = (length - str.Length)/2;
-        return str.PadLeft(paddinLength + str.Length, caracter).PadRight(paddinLength + paddinLength + str.Length, caracter);
+        return str.PadLeft(paddinLength + str.Length, caracter).PadRight(length, caracter);
     }
 
     public static string Encrypt(this string str, string chave)
@@ -223,7 +223,8 @@ public static class StringExtension
     public static string FormatTel(this string str)
     {
         if (ExtractNumbers(str).IsEmpty()) return string.Empty;
-        return string.Format("{0:(##) ####-####}", Convert.ToInt64(ExtractNumbers(str)));
+        var numeros = ExtractNumbers(str);
+        return string.Format(numeros.Length == 11 ? "{0:(00) 00000-0000}" : numeros.Length == 10 ? "{0:(00) 0000-0000}" : "{0:(##) ####-####}", Convert.ToInt64(numeros));
     }
 
     public static string FormatCnpjCpf(this string str, bool texto)
