@@ -57,7 +57,7 @@ namespace FendeVan.ZENVOVIA.Model.Entity
                 map.Column("ID");
                 // Ids come from the shared G_SEQ_IDS sequence, so they are unique across every
                 // table using it, not only within this one.
-                map.Generator(Generators.Sequence, g => g.Params(new { sequence_name = "G_SEQ_IDS" }));
+                map.Generator(Generators.Sequence, g => g.Params(new { sequence = "G_SEQ_IDS" }));
             });
 
             this.ManyToOne(x => x.Empresa, map => map.Column("NEMPRESA"));
