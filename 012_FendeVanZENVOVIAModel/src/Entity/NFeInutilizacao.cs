@@ -40,7 +40,7 @@ namespace FendeVan.ZENVOVIA.Model.Entity
             // exactly as written.
             this.Table("NFEINUTILIZACAO ");
             // Ids come from G_NFEINUTILIZACAO; Id stays null until the entity is saved.
-            this.Id(x => x.Id, map => { map.Column("ID"); map.Generator(Generators.Sequence, g => g.Params(new { sequence_name = "G_NFEINUTILIZACAO" })); });
+            this.Id(x => x.Id, map => { map.Column("ID"); map.Generator(Generators.Sequence, g => g.Params(new { sequence = "G_NFEINUTILIZACAO" })); });
             this.Property(x => x.Ambiente, map => { map.Column("AMBIENTE"); });
             this.Property(x => x.Uf, map => { map.Column("UF"); });
             this.Property(x => x.Ano, map => { map.Column("ANO"); });
