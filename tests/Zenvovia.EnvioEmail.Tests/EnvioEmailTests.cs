@@ -75,6 +75,8 @@ namespace Zenvovia.EnvioEmail.Tests
         {
             var anexo = Path.Combine(TestDatabases.Folder, "boletos-7.pdf");
             File.WriteAllText(anexo, "%PDF-1.4 boleto do cliente sete");
+            // The attachment still open for reading, as a viewer keeps it.
+            using (new FileStream(anexo, FileMode.Open, FileAccess.Read, FileShare.Read))
             using (var servidor = new ServidorSmtp())
             {
                 TestDatabases.Execute(banco.Value, "DELETE FROM CONFIGEMAIL WHERE NEMPRESA = '1'");
@@ -117,7 +119,8 @@ namespace Zenvovia.EnvioEmail.Tests
                 TestDatabases.Execute(banco.Value, "DELETE FROM CONFIGEMAIL WHERE NEMPRESA = '2'");
                 TestDatabases.ExecuteWith(banco.Value, "INSERT INTO CONFIGEMAIL (NEMPRESA, SMTP, PORTA_ORCAMENTO, LOGIN, DOMINIO, SENHA, CERTIFICADOINVALIDO) VALUES ('2', '127.0.0.1', @p0, 'loja', '@dois.com', 's', 'T')",
                     servidor.Porta.ToString());
-                Iniciar("2", "8", "Aviso de entrega");
+                // An ini with blank lines, as ini files often end.
+                File.AppendAllLines(Iniciar("2", "8", "Aviso de entrega"), new[] { "", "" });
 
                 var viewModel = Abrir();
                 Assert.True((bool)Chamar(viewModel, "EnviarEmail", "s"));
