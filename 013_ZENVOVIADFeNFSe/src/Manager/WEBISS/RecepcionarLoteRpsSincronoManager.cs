@@ -163,14 +163,12 @@ namespace ZENVOVIA.DFe.NFSe.Manager.WEBISS
 
         private tcIdentificacaoPrestador GetPrestador()
         {
-            // The prestador is always sent as a CNPJ, even though the lot header applies the
-            // CPF/CNPJ length rule to the same number.
             return new tcIdentificacaoPrestador
             {
                 CpfCnpj = new tcCpfCnpj
                 {
                     Item = venda.Empresa.CNPJ,
-                    ItemElementName = ItemChoiceType.Cnpj
+                    ItemElementName = venda.Empresa.CNPJ.Length == 11 ? ItemChoiceType.Cpf : ItemChoiceType.Cnpj
                 },
                 InscricaoMunicipal = venda.Empresa.InscricaoMunicipal
             };
