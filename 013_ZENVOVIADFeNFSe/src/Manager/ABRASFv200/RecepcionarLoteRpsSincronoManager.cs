@@ -322,7 +322,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv200
                 }
             }
 
-            if (nfse != null)
+            if (nfse != null && nfse.CompNfse != null)
             {
                 var item = GetInstenceRecibo();
                 var itemRetorno = nfse.CompNfse;
