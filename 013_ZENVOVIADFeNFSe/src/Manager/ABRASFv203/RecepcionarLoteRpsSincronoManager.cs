@@ -380,11 +380,10 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv203
             }
 
             // Caso NFS-e autorizada
-            if (retornoNFSe != null)
+            if (retornoNFSe != null && retornoNFSe.CompNfse.Any())
             {
                 recibo = GetInstenceRecibo();
-                // Only the first invoice in the reply is used. If the list is empty, comp is null
-                // and reading it further down throws.
+                // Only the first invoice in the reply is used.
                 var comp = retornoNFSe.CompNfse.FirstOrDefault();
 
                 recibo.Motivo = "NFS-e gerada";
