@@ -474,7 +474,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.WEBISS
 
             #region RespostaNfseProcessada
 
-            if (consultarNfseRespostaProcessada != null)
+            if (consultarNfseRespostaProcessada != null && consultarNfseRespostaProcessada.CompNfse != null)
             {
                 #region venda
 
