@@ -155,6 +155,9 @@ namespace ZENVOVIA.DFe.Tests
 
             Assert.EndsWith("Situação Atual: 101 - Cancelamento de MDF-e homologado", atualizacao.Element("retorno").Value);
             Assert.Equal(5, execucao.Valor("SELECT SITUACAO FROM MDFE WHERE ID = 100"));
+            // The events the service answers are the two sent: the refreshes add neither event nor reply.
+            Assert.Equal(2, Convert.ToInt32(execucao.Valor("SELECT COUNT(*) FROM MDFE_EVENTO_ENVIO WHERE ID_MDFE = 100")));
+            Assert.Equal(2, Convert.ToInt32(execucao.Valor("SELECT COUNT(*) FROM MDFE_EVENTO_RETORNO WHERE ID_MDFE = 100")));
         }
 
         public void Dispose() => execucao.Dispose();
