@@ -137,9 +137,9 @@ namespace ZENVOVIA.DFe.NFSe.Tests
         }
 
         /// <summary>The request the manager wrote (signed when it signs), as kept in the Envio\Temp folder.</summary>
-        private XElement Requisicao(string final)
+        private XElement Requisicao(string final, string documento = CNPJ)
         {
-            var arquivo = Directory.GetFiles(Path.Combine(pasta, CNPJ), "*" + final, SearchOption.AllDirectories).Single(a => a.Contains("Temp"));
+            var arquivo = Directory.GetFiles(Path.Combine(pasta, documento), "*" + final, SearchOption.AllDirectories).Single(a => a.Contains("Temp"));
             return XElement.Load(arquivo);
         }
 
@@ -261,21 +261,34 @@ namespace ZENVOVIA.DFe.NFSe.Tests
             Assert.Equal(DBNull.Value, Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda));
         }
 
-        /// <summary>The synchronous batch (process 1) of the ABRASF 2.0x layouts: its answer carries the NFS-e, saved at once.</summary>
+        /// <summary>
+        /// The synchronous batch (process 1) of the ABRASF 2.0x layouts: its answer carries the NFS-e, saved at once. The
+        /// provider, a company (CNPJ) or an individual (CPF, 11 digits), is named in the RPS as in the batch's header.
+        /// </summary>
         [Theory]
-        [InlineData(3)]
-        [InlineData(5)]
-        [InlineData(6)]
-        [InlineData(7)]
-        public void LoteSincronoGravaNFSe(int padrao)
+        [InlineData(3, CNPJ)]
+        [InlineData(5, CNPJ)]
+        [InlineData(6, CNPJ)]
+        [InlineData(7, CNPJ)]
+        [InlineData(3, "12345678909")]
+        [InlineData(5, "12345678909")]
+        [InlineData(6, "12345678909")]
+        [InlineData(7, "12345678909")]
+        public void LoteSincronoGravaNFSe(int padrao, string documento)
         {
             if (padrao == 7)
                 File.WriteAllText(Path.Combine(aplicacao, "UniNFeMunic.xml"), "<nfes_municipios><Registro cMun=\"3550308\" Padrao=\"webiss\" /></nfes_municipios>");
+            TestDatabases.ExecuteWith(banco, "UPDATE EMPRESAS SET F_CNPJ = @p0 WHERE NEMPRESA = '001'", documento);
 
             var envio = Executar(padrao, 1);
             var passo = envio.Elements("processo").Single(p => ((string)p.Attribute("titulo")).Contains("Rps Nº 123"));
             Assert.True(passo.Element("erros").Value == "", envio.ToString());
-            Assert.Equal("EnviarLoteRpsSincronoEnvio", Requisicao("-env-loterps.xml").Name.LocalName);
+            var lote = Requisicao("-env-loterps.xml", documento);
+            Assert.Equal("EnviarLoteRpsSincronoEnvio", lote.Name.LocalName);
+            string esperado = (documento.Length == 11 ? "Cpf " : "Cnpj ") + documento;
+            var documentos = lote.Descendants().Where(d => d.Name.LocalName == "LoteRps" || d.Name.LocalName == "Prestador")
+                .Select(d => d.Element(lote.Name.Namespace + "CpfCnpj").Elements().Single());
+            Assert.Equal(new[] { esperado, esperado }, documentos.Select(d => d.Name.LocalName + " " + d.Value));
             Assert.Equal(0, Convert.ToInt32(Valor("SELECT SITUACAONOTA FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda)));
             Assert.Equal("000000123", Valor("SELECT NF FROM NFSAIDAS WHERE NSEQVENDAS = @p0", idVenda));
         }
