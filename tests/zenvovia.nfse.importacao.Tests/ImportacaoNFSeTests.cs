@@ -45,7 +45,8 @@ namespace zenvovia.nfse.importacao.Tests
                     "insert into NBS (ID, CODIGO, DESCRICAO) values (7, '115021000', 'SERVICOS DE SUPORTE EM TECNOLOGIA DA INFORMACAO')",
                     "insert into ESPECIES (NSEQESPECIES, ESPECIE, DESCRICAO, CODESPECIE) values (99, 'NFSE', 'NOTA FISCAL DE SERVICO ELETRONICA', '99')");
                 var ini = Path.Combine(TestDatabases.Folder, Path.GetFileNameWithoutExtension(Caminho) + ".ini");
-                File.WriteAllLines(ini, new[] { "Database=localhost/3050:" + Caminho, "User_Name=" + TestDatabases.FirebirdUser, "Password=" + TestDatabases.FirebirdPassword });
+                // The ERP's ini, with blank lines between its keys.
+                File.WriteAllLines(ini, new[] { "Database=localhost/3050:" + Caminho, "", "User_Name=" + TestDatabases.FirebirdUser, "", "Password=" + TestDatabases.FirebirdPassword });
 
                 GlobalParameters.ArquivoIni = ini;
                 GlobalParameters.NumeroEmpresa = "001";
