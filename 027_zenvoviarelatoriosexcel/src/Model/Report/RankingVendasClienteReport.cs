@@ -130,10 +130,10 @@ namespace zenvovia.relatorios.excel.Model.Report
             // Holds only the totals of customers that pass the limit. It is reset here because the
             // totalizer step reads it afterwards.
             TotalLimite = 0;
-            // Rows are written in customer-code order, not by total, so the running share follows
-            // code order. Every customer costs one more query for its last purchase, including the
-            // ones skipped by the limit.
-            Faturamentos.OrderBy(f => f.CodigoCliente).ToList().ForEach(f =>
+            // Rows are written by total, highest first, so the running share follows the ranking.
+            // Every customer costs one more query for its last purchase, including the ones
+            // skipped by the limit.
+            Faturamentos.OrderByDescending(f => f.TotalPeriodo).ToList().ForEach(f =>
             {
                 var ultimaCompra = FaturamentoProcess.GetInstance().BuscarUltimaCompraCliente((CurvasAbcFilter)ReportFilter, f.CodigoCliente);
                 // Share of the overall period total, as a percentage: a 2,500.00 customer against
