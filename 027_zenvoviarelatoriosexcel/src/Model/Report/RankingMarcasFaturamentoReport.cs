@@ -207,7 +207,7 @@ namespace zenvovia.relatorios.excel.Model.Report
             range.Style.Border.Bottom.Style = ExcelBorderStyle.Double;
 
             this.QtdeLinhas++;
-            range.Style.Font.Bold = true;
+            this.Worksheet.Cells[this.QtdeLinhas, 1, this.QtdeLinhas, this.QtdeColunas].Style.Font.Bold = true;
             Worksheet.Cells[this.QtdeLinhas, 1].Value = "Total limite";
             Worksheet.Cells[this.QtdeLinhas, 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Left;
 
@@ -223,7 +223,7 @@ namespace zenvovia.relatorios.excel.Model.Report
             Worksheet.Cells[this.QtdeLinhas, 5].Style.Numberformat.Format = "#,##0.00";
 
             this.QtdeLinhas++;
-            range.Style.Font.Bold = true;
+            this.Worksheet.Cells[this.QtdeLinhas, 1, this.QtdeLinhas, this.QtdeColunas].Style.Font.Bold = true;
             Worksheet.Cells[this.QtdeLinhas, 1].Value = "Total geral";
             Worksheet.Cells[this.QtdeLinhas, 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Left;
 
