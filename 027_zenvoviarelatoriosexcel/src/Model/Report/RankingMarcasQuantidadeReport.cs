@@ -213,7 +213,7 @@ namespace zenvovia.relatorios.excel.Model.Report
             #endregion
 
             #region Linha 2
-            celulaTitulo.Style.Font.Bold = true;
+            Worksheet.Cells[QtdeLinhas, 1, QtdeLinhas, QtdeColunas].Style.Font.Bold = true;
             Worksheet.Cells[QtdeLinhas, 1].Value = "Total limite";
             Worksheet.Cells[QtdeLinhas, 1].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Left;
             // The label is merged from column A up to the column before the last one. That keeps
@@ -231,7 +231,7 @@ namespace zenvovia.relatorios.excel.Model.Report
 
             #region Linha 3
             QtdeLinhas++;
-            celulaTitulo.Style.Font.Bold = true;
+            Worksheet.Cells[QtdeLinhas, 1, QtdeLinhas, QtdeColunas].Style.Font.Bold = true;
             Worksheet.Cells[QtdeLinhas, 1].Value = "Total geral";
             Worksheet.Cells[QtdeLinhas, 1].Style.HorizontalAlignment = OfficeOpenXml.Style.ExcelHorizontalAlignment.Left;
             letraUltimaCelula = ExcelReportUtils.NumeroParaAlfabeto(QtdeColunas - 1) + QtdeLinhas;
