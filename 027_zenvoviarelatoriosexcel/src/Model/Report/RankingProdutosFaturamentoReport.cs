@@ -187,7 +187,7 @@ namespace zenvovia.relatorios.excel.Model.Report
             rangeSheetFinal.Style.Border.Bottom.Style = ExcelBorderStyle.Thick;
 
             QtdeLinhas += 1;
-            rangeSheetFinal.Style.Font.Bold = true;
+            Worksheet.Cells[QtdeLinhas, 1, QtdeLinhas, QtdeColunas].Style.Font.Bold = true;
             Worksheet.Cells[QtdeLinhas, 1].Value = "Total limite";
             Worksheet.Cells[QtdeLinhas, 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Left;
             // The label is merged across every column except the last, which holds the value.
@@ -201,7 +201,7 @@ namespace zenvovia.relatorios.excel.Model.Report
             Worksheet.Cells[QtdeLinhas, 5].Style.Numberformat.Format = "#,##0.00";
 
             QtdeLinhas += 1;
-            rangeSheetFinal.Style.Font.Bold = true;
+            Worksheet.Cells[QtdeLinhas, 1, QtdeLinhas, QtdeColunas].Style.Font.Bold = true;
             Worksheet.Cells[QtdeLinhas, 1].Value = "Total geral";
             Worksheet.Cells[QtdeLinhas, 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Left;
             lastColumn3 = ExcelReportUtils.NumeroParaAlfabeto(QtdeColunas - 1) + QtdeLinhas;
