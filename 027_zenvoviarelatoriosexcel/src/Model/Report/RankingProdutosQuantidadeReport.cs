@@ -181,9 +181,7 @@ namespace zenvovia.relatorios.excel.Model.Report
             rg.Style.Border.Bottom.Style = ExcelBorderStyle.Medium;
 
             this.QtdeLinhas += 1;
-            // These bold settings apply to the merged "Totais" range again, not to the label rows
-            // below it.
-            rg.Style.Font.Bold = true;
+            this.Worksheet.Cells[this.QtdeLinhas, 1, this.QtdeLinhas, this.QtdeColunas].Style.Font.Bold = true;
             this.Worksheet.Cells[this.QtdeLinhas, 1].Value = "Total limite";
             this.Worksheet.Cells[this.QtdeLinhas, 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Left;
             // Label cells are merged up to the column before the last, so the value in column 6
@@ -197,7 +195,7 @@ namespace zenvovia.relatorios.excel.Model.Report
             this.Worksheet.Cells[this.QtdeLinhas, 6].Style.Numberformat.Format = "#,##0.00";
 
             this.QtdeLinhas += 1;
-            rg.Style.Font.Bold = true;
+            this.Worksheet.Cells[this.QtdeLinhas, 1, this.QtdeLinhas, this.QtdeColunas].Style.Font.Bold = true;
             this.Worksheet.Cells[this.QtdeLinhas, 1].Value = "Total geral";
             this.Worksheet.Cells[this.QtdeLinhas, 1].Style.HorizontalAlignment = ExcelHorizontalAlignment.Left;
             stringPrimeiraColuna = ExcelReportUtils.NumeroParaAlfabeto(this.QtdeColunas - 1) + this.QtdeLinhas;
