@@ -93,9 +93,9 @@ namespace zenvovia.relatorios.excel.Model.Report
             }
             catch (Exception ex)
             {
-                // Failures are reported in a dialog and swallowed, so the report continues with
-                // whatever rows were written before the error.
+                // Failures are reported in a dialog and passed on, so no partial sheet is saved.
                 MessageBox.Show("Não foi possível processar os dados do relatório.\n\nErro: " + ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
         }
 
