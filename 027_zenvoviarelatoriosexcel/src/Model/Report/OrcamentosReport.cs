@@ -137,10 +137,11 @@ namespace zenvovia.relatorios.excel.Model.Report
             }
             catch (Exception ex)
             {
-                // Errors are shown and swallowed, so a partial sheet can still be saved.
+                // Errors are shown and passed on, so no partial sheet is saved.
                 MessageBox.Show(
                     "Não foi possível processar os dados do relatório.\n\nErro: " +
                     ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
         }
 
