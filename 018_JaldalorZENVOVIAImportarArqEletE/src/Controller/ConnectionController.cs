@@ -289,6 +289,9 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller
                 configPisCofins = GetConfiguracaoPisCofins(reader.GetInt16(0));
             }
 
+            reader.Close();
+            command.Dispose();
+
             return configPisCofins;
         }
 
@@ -332,6 +335,9 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller
 
             if (reader.GetValue(8) != DBNull.Value)
                 config.COFINS_ST = reader.GetString(8) == "T";
+
+            reader.Close();
+            command.Dispose();
 
             return config;
         }
@@ -977,6 +983,9 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller
                 TotalPis = (reader.GetValue(10) == DBNull.Value) ? valor : reader.GetDecimal(10),
                 TotalCofins = (reader.GetValue(11) == DBNull.Value) ? valor : reader.GetDecimal(11),
             };
+
+            reader.Close();
+            command.Dispose();
 
             return totais;
         }
