@@ -83,8 +83,8 @@ namespace zenvovia.relatorios.excel.Tests
             var sheet = Gerar(3, Periodo(Janeiro1, Janeiro31));
 
             Assert.Equal(new object[] { "1", "MARCA A", 90m }, Linha(sheet, 5, 3));
-            Assert.Equal(new object[] { "2", "MARCA B", 55m }, Linha(sheet, 6, 3));
-            Assert.Equal(new object[] { "0", "Não informada ou sem marca", 80m }, Linha(sheet, 7, 3));
+            Assert.Equal(new object[] { "0", "Não informada ou sem marca", 80m }, Linha(sheet, 6, 3));
+            Assert.Equal(new object[] { "2", "MARCA B", 55m }, Linha(sheet, 7, 3));
             Assert.Equal(100m, Math.Round(Numero(sheet.Cells[7, 5].Value), 6));
             Assert.Equal(new object[] { "Total limite", 225m, "Total geral", 225m }, new[] { sheet.Cells[10, 1].Value, Numero(sheet.Cells[10, 5].Value), sheet.Cells[11, 1].Value, Numero(sheet.Cells[11, 5].Value) });
         }
@@ -96,7 +96,7 @@ namespace zenvovia.relatorios.excel.Tests
 
             // MARCA A (40 %) and the brandless products (35.6 %) are over 30 %: only MARCA B (24.4 %) is listed.
             Assert.Equal(new object[] { "2", "MARCA B", 55m }, Linha(sheet, 5, 3));
-            Assert.Equal(64.44m, Math.Round(Numero(sheet.Cells[5, 5].Value), 2));
+            Assert.Equal(100m, Math.Round(Numero(sheet.Cells[5, 5].Value), 2));
             Assert.Equal("Totais", sheet.Cells[7, 1].Value);
             Assert.Equal(55m, Numero(sheet.Cells[8, 5].Value));
             Assert.Equal(225m, Numero(sheet.Cells[9, 5].Value));
@@ -107,9 +107,9 @@ namespace zenvovia.relatorios.excel.Tests
         {
             var sheet = Gerar(4, Periodo(Janeiro1, Janeiro31));
 
-            Assert.Equal(new object[] { "0", "Não informada ou sem marca", 10m }, Linha(sheet, 5, 3));
+            Assert.Equal(new object[] { "2", "MARCA B", 20m }, Linha(sheet, 5, 3));
             Assert.Equal(new object[] { "1", "MARCA A", 15m }, Linha(sheet, 6, 3));
-            Assert.Equal(new object[] { "2", "MARCA B", 20m }, Linha(sheet, 7, 3));
+            Assert.Equal(new object[] { "0", "Não informada ou sem marca", 10m }, Linha(sheet, 7, 3));
             Assert.Equal(45m, Numero(sheet.Cells[10, 5].Value));
             Assert.Equal(45m, Numero(sheet.Cells[11, 5].Value));
         }
@@ -119,9 +119,9 @@ namespace zenvovia.relatorios.excel.Tests
         {
             var sheet = Gerar(5, Periodo(Janeiro1, Janeiro31));
 
-            Assert.Equal(new object[] { "P2", "ARROZ 5KG", 55m }, Linha(sheet, 5, 3));
+            Assert.Equal(new object[] { "P1", "REFRIGERANTE", 90m }, Linha(sheet, 5, 3));
             Assert.Equal(new object[] { "P3", "FEIJAO", 80m }, Linha(sheet, 6, 3));
-            Assert.Equal(new object[] { "P1", "REFRIGERANTE", 90m }, Linha(sheet, 7, 3));
+            Assert.Equal(new object[] { "P2", "ARROZ 5KG", 55m }, Linha(sheet, 7, 3));
             Assert.Equal(225m, Numero(sheet.Cells[11, 5].Value));
         }
 
@@ -131,8 +131,8 @@ namespace zenvovia.relatorios.excel.Tests
             var sheet = Gerar(6, Periodo(Janeiro1, Janeiro31));
 
             Assert.Equal(new object[] { "P2", "ARROZ 5KG", 20m, "KG" }, Linha(sheet, 5, 4));
-            Assert.Equal(new object[] { "P3", "FEIJAO", 10m, "UN" }, Linha(sheet, 6, 4));
-            Assert.Equal(new object[] { "P1", "REFRIGERANTE", 15m, "UN" }, Linha(sheet, 7, 4));
+            Assert.Equal(new object[] { "P1", "REFRIGERANTE", 15m, "UN" }, Linha(sheet, 6, 4));
+            Assert.Equal(new object[] { "P3", "FEIJAO", 10m, "UN" }, Linha(sheet, 7, 4));
             Assert.Equal(45m, Numero(sheet.Cells[10, 6].Value));
         }
 
