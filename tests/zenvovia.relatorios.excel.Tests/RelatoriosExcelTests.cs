@@ -192,10 +192,12 @@ namespace zenvovia.relatorios.excel.Tests
             Assert.Equal(new[] { 500m, 500m, 500m }, new[] { 24, 25, 26 }.Select(l => Numero(sheet.Cells[l, 6].Value)));
         }
 
-        [Fact]
-        public void Fluxo_de_contas_do_cliente_lista_os_movimentos_da_conta_escolhida()
+        [Theory]
+        [InlineData(2)]
+        [InlineData(1)] // the period starts on a day without movement
+        public void Fluxo_de_contas_do_cliente_lista_os_movimentos_da_conta_escolhida(int diaInicial)
         {
-            var sheet = Gerar(11, f => { Periodo(new DateTime(2024, 1, 2), new DateTime(2024, 1, 3))(f); Campo<ComboBox>(f, "cmbConta").SelectedIndex = 1; });
+            var sheet = Gerar(11, f => { Periodo(new DateTime(2024, 1, diaInicial), new DateTime(2024, 1, 3))(f); Campo<ComboBox>(f, "cmbConta").SelectedIndex = 1; });
 
             Assert.Equal(new object[] { Data(2024, 1, 2), 150m, "", "", "", "Recebimento: CLIENTE ALFA Doc: 000101" }, Linha(sheet, 4, 6));
             Assert.Equal(new object[] { Data(2024, 1, 2), 40m, "", "", "", "Pagamento: FORNECEDOR GAMA Doc: NF-77" }, Linha(sheet, 5, 6));
