@@ -124,6 +124,16 @@ namespace ImportarArqEletECF.Tests
         }
 
         [Fact]
+        public void Empresa_sem_configuracao_de_PIS_e_COFINS_grava_os_itens_sem_ST()
+        {
+            var banco = CriarBanco("update EMPRESAS set ID_PISCOFINS = null");
+
+            Assert.Null(Importar(banco));
+
+            Assert.Equal(new[] { new object[] { "F", "F" } }, Linhas(banco, "select distinct PISST, COFINSST from VENDASPRODUTOS where CODPRODUTO <> '1002'"));
+        }
+
+        [Fact]
         public void Reimportar_o_arquivo_regrava_os_cupons_sem_duplicar()
         {
             var banco = CriarBanco();
