@@ -26,11 +26,10 @@ namespace zenvovia.boletos.Processamento
         {
             if (!File.Exists(GlobalParameters.ArquivoIni)) { throw new Exception("Arquivo de configuração do ZENVOVIA não encontrado"); }
             var zenvoviaIni = LearArquivoINI(GlobalParameters.ArquivoIni);
-            // Splitting on '/' requires at least five parts or the index at databaseArray[4]
-            // throws.
+            // Every part after the first '/' belongs to the database path.
             string[] databaseArray = zenvoviaIni["Database"].Split('/');
             string[] databaseArray1 = zenvoviaIni["Database"].Split(':');
-            string caminhoBase = databaseArray[1] + "/" + databaseArray[2] + "/" + databaseArray[3] + "/" + databaseArray[4];
+            string caminhoBase = String.Join("/", databaseArray.Skip(1).ToArray());
             // Removes the "port:" prefix from the path, keeping only the database part.
             caminhoBase = caminhoBase.Replace(databaseArray1[0].Replace(databaseArray[0] + "/", "") + ":", "");
             string connectionString = @"server={0};port={1};database={2};user={3};password={4}";
@@ -41,8 +40,7 @@ namespace zenvovia.boletos.Processamento
         }
 
         /// <summary>
-        /// Every line is split on '=' and only the first two parts are kept, so any '=' inside a
-        /// value truncates it.
+        /// Every line is split at its first '=', so a value may itself contain '='.
         /// </summary>
         private static Dictionary<string, string> LearArquivoINI(string zenvoviaIni)
         {
@@ -50,7 +48,7 @@ namespace zenvovia.boletos.Processamento
             var lines = File.ReadAllLines(zenvoviaIni, Encoding.Default);
             foreach (var line in lines)
             {
-                var partes = line.Split('=');
+                var partes = line.Split(new[] { '=' }, 2);
 
                 // Split always returns at least one part, so this branch is never taken.
                 if (partes.Count() == 0) { continue; }
