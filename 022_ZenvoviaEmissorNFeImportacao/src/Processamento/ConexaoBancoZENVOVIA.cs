@@ -75,12 +75,11 @@ namespace Zenvovia.EmissorNFe.Importacao.Processamento
                     string[] data = param.Split(new[] { '=' }, 2);
                     if (data.Any())
                     {
-                        // Add throws on a repeated key, including repeated blank lines, and that
-                        // aborts the whole read.
+                        // A repeated key, blank lines included, keeps the last value.
                         if (data.Count() == 1)
-                            conn.Add(data[0], null);
+                            conn[data[0]] = null;
                         else
-                            conn.Add(data[0], data[1]);
+                            conn[data[0]] = data[1];
                     }
                 }
                 return conn;
