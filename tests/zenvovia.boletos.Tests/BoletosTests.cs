@@ -25,12 +25,14 @@ namespace zenvovia.boletos.Tests
         [InlineData("001", "1234", "18/019", "123456", "0", "00012", "00013")]
         [InlineData("104", "1234", "RG", "123456", "0", "000000000000123", "124")]
         [InlineData("756", "3069", "1", "12345", "6", "0000X45", "0000046")]
-        public void Gera_codigo_de_barras_linha_digitavel_e_digito_do_nosso_numero(string banco, string agencia, string carteira, string codCedente, string dvCodCedente, string nossoNumero1, string nossoNumero2)
+        // A machine whose decimal separator is '.' reads the same values.
+        [InlineData("001", "1234", "18/019", "123456", "0", "00012", "00013", "en_GB.UTF-8")]
+        public void Gera_codigo_de_barras_linha_digitavel_e_digito_do_nosso_numero(string banco, string agencia, string carteira, string codCedente, string dvCodCedente, string nossoNumero1, string nossoNumero2, string idioma = "pt_BR.UTF-8")
         {
             var nossosNumeros = new[] { nossoNumero1, nossoNumero2 };
             var pasta = Pasta(banco, agencia, carteira, codCedente, dvCodCedente, nossosNumeros);
 
-            var processo = Process.Start(Mono(pasta));
+            var processo = Process.Start(Mono(pasta, idioma));
             var erros = processo.StandardError.ReadToEnd();
             Assert.True(processo.WaitForExit(60000));
             Assert.True(processo.ExitCode == 0, erros);
@@ -87,6 +89,19 @@ namespace zenvovia.boletos.Tests
             }
 
             Assert.Equal(new[] { "Erro: C# - Emissão de Boleto nao configurado para este banco [237]" }, mensagens);
+            Assert.Equal("", File.ReadAllText(pasta + "sinfutil.response"));
+        }
+
+        [Fact]
+        public void Requisicao_incompleta_para_a_execucao_e_deixa_a_resposta_vazia()
+        {
+            var pasta = Pasta("001", "1234", "18/019", "123456", "0", new[] { "00012", "00013" });
+            File.WriteAllLines(pasta + "sinfutil.request", File.ReadAllLines(pasta + "sinfutil.request").Take(5));
+
+            var processo = Process.Start(Mono(pasta, "pt_BR.UTF-8"));
+            var erros = processo.StandardError.ReadToEnd();
+            Assert.True(processo.WaitForExit(60000));
+            Assert.Contains("IndexOutOfRangeException", erros);
             Assert.Equal("", File.ReadAllText(pasta + "sinfutil.response"));
         }
 
@@ -168,11 +183,11 @@ namespace zenvovia.boletos.Tests
             return pasta;
         }
 
-        private static ProcessStartInfo Mono(string pasta)
+        private static ProcessStartInfo Mono(string pasta, string idioma)
         {
             var inicio = new ProcessStartInfo("mono", "\"" + Exe + "\" 001 \"" + pasta + "\"") { UseShellExecute = false, RedirectStandardError = true };
             // The ERP runs under pt-BR: 019 reads "150.75" as "150,75" and the dates as dd/MM/yyyy.
-            inicio.EnvironmentVariables["LANG"] = "pt_BR.UTF-8";
+            inicio.EnvironmentVariables["LANG"] = idioma;
             inicio.EnvironmentVariables["MONO_IOMAP"] = "all";
             // Without a display an error's message box fails at once instead of waiting for a click.
             inicio.EnvironmentVariables.Remove("DISPLAY");
