@@ -101,6 +101,9 @@ namespace ZENVOVIA.Contagem.Estoque.Tests
             Assert.Null(System.Windows.MessageBox.UltimaMensagem);
             Assert.Equal("0", Linha("select count(*) from CONTESTOQUE where ID = @p0", contagem.ID));
             Assert.Equal("0", Linha("select count(*) from CONTESTOQUEITEM where ID_CONTESTOQUE = @p0", contagem.ID));
+            // Another company's open count in the same database is not resumed here.
+            TestDatabases.Execute(banco.Caminho, "insert into EMPRESAS (NEMPRESA, F_RSOCIAL, F_CNPJ) values ('002', 'OUTRA LOJA', '44555666000177')",
+                "insert into CONTESTOQUE (DATAINICIO, NEMPRESA, FECHADO) values ('2026-03-02', '002', 0)");
             Assert.Null(process.VerificarAbertos());
         }
 
