@@ -152,13 +152,12 @@ namespace FendeVan.SATIS.PAF_ECF.View
 
         private bool ErroFiltroData()
         {
-            // All three checks run even after one fails, so one pass can report several messages.
+            // Both dates are checked even after one fails, so one pass can report both; their
+            // order is checked only when both parse.
             bool erro = false;
 
             DateTime DataInicial = DateTime.MinValue, DataFinal = DateTime.MinValue;
 
-            // If the conversion throws, the variable keeps DateTime.MinValue, and that value still
-            // takes part in the range check below.
             try { DataInicial = tbCooDataInicial.Text.ToDateTime("dd/MM/yyyy"); }
             catch
             {
@@ -174,7 +173,7 @@ namespace FendeVan.SATIS.PAF_ECF.View
             }
 
             // Equal dates pass; only a final date earlier than the initial one is rejected.
-            if (DataFinal < DataInicial)
+            if (!erro && DataFinal < DataInicial)
             {
                 tratarExcecao("Data Final não pode ser menor que a Data Inicial.");
                 erro = true;
