@@ -132,7 +132,7 @@ namespace FendeVan.SATIS.PAF_ECF.View
                 erro = true;
             }
 
-            if (dataFinal < dataInicial)
+            if (!erro && dataFinal < dataInicial)
             {
                 tratarExcessao("Data Final não pode ser menor que a Data Inicial.");
                 erro = true;
