@@ -115,7 +115,7 @@ namespace FendeVan.SATIS.PAF_ECF.View
                 erro = true;
             }
 
-            if (dataFinal < dataInicial)
+            if (!erro && dataFinal < dataInicial)
             {
                 controller.TratamentoExcecao.Tratar("Data Final não pode ser menor que a Data Inicial.");
                 erro = true;
