@@ -67,8 +67,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.View
 				DateTime? dataFinal = DateTime.MinValue;
 
 				// Every check runs even after an earlier one fails, so the user sees all problems
-				// at once; a date that fails to parse keeps DateTime.MinValue for the order
-				// comparison below.
+				// at once; the order is compared only when both dates parse.
 				try
 				{
 					dataInicial = tbDataInicial.Text.ToDateTime("dd/MM/yyyy");
@@ -89,7 +88,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.View
 					dataInvalida = true;
 				}
 
-				if (dataFinal < dataInicial)
+				if (!dataInvalida && dataFinal < dataInicial)
 				{
 					this.controller.TratamentoExcecao.Tratar("Data Final não pode ser menor que a Data Inicial.");
 					dataInvalida = true;
