@@ -71,9 +71,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.View
 					dataInvalida = true;
 				}
 
-				// A final date one day before the initial date is rejected here; an unreadable
-				// initial date is left at MinValue, so on its own it never trips this check.
-				if (dataFinal < dataInicial)
+				// A final date one day before the initial date is rejected here, when both dates
+				// parse.
+				if (!dataInvalida && dataFinal < dataInicial)
 				{
 					this.controller.TratamentoExcecao.Tratar("Data Final não pode ser menor que a Data Inicial.");
 					dataInvalida = true;
