@@ -135,7 +135,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.View
 				retorno = true;
 			}
 
-			if (dataFinal < dataInicial)
+			if (!retorno && dataFinal < dataInicial)
 			{
 				this.controller.TratamentoExcecao.Tratar("Data Final não pode ser menor que a Data Inicial.");
 				retorno = true;
