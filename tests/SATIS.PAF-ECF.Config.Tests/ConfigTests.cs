@@ -194,6 +194,27 @@ namespace SATIS.PAF_ECF.Config.Tests
             }
         }
 
+        [Fact]
+        public void ConfigView_GrandeTotalSemNumeroFicaVazioAoSair()
+        {
+            TestDisplay.Garantir();
+            using (var view = new ConfigView())
+            {
+                var grandeTotal = (TextBox)view.Controls.Find("tbGrandeTotal", true).Single();
+                var separador = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+                var sair = typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic);
+
+                grandeTotal.Text = "1234" + separador + "5";
+                sair.Invoke(grandeTotal, new object[] { EventArgs.Empty });
+                Assert.Equal("1234" + separador + "50", grandeTotal.Text);
+
+                // Only the separator typed: the box is emptied instead of the parse failing in the event.
+                grandeTotal.Text = separador;
+                sair.Invoke(grandeTotal, new object[] { EventArgs.Empty });
+                Assert.Equal("", grandeTotal.Text);
+            }
+        }
+
         private static object Chamar(object alvo, string metodo)
         {
             return alvo.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(alvo, null);
