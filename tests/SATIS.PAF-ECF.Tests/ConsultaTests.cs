@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Manager;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service;
+using FendeVan.ZENVOVIA.PAF_ECF.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Entity;
 using FendeVan.ZENVOVIA.PAF_ECF.Model.Repository;
 using Xunit;
@@ -90,7 +91,8 @@ namespace SATIS.PAF_ECF.Tests
                 var clientes = banco.Get<ClienteRepository>();
                 clientes.InTransaction(() =>
                 {
-                    clientes.Save(new Cliente { Empresa = empresa, Codigo = 1, RazaoSocial = "Ana Souza", RazaoSocialPesquisa = "ANA SOUZA", CnpjCpf = "11122233344" });
+                    clientes.Save(new Cliente { Empresa = empresa, Codigo = 1, RazaoSocial = "Ana Souza", RazaoSocialPesquisa = "ANA SOUZA", CnpjCpf = "11122233344",
+                        Endereco = "Av. Paulista, 1000", Bairro = "Bela Vista", Cidade = "São Paulo", UF = "SP", Cep = "01310100" });
                     clientes.Save(new Cliente { Empresa = empresa, Codigo = 2, RazaoSocial = "Loja Exemplo Ltda", RazaoSocialPesquisa = "LOJA EXEMPLO LTDA", CnpjCpf = empresa.CNPJ });
                 });
 
@@ -99,6 +101,9 @@ namespace SATIS.PAF_ECF.Tests
                 banco.Entidades.ImpressoraFiscal = new Virtual();
                 consulta.Consultar("", null);
                 Assert.Equal(new[] { "Ana Souza" }, consulta.ListaConsulta.Cast<Cliente>().Select(c => c.RazaoSocial));
+                // The screen lists each client through ClienteFormatter.
+                Assert.Equal("Av. Paulista, 1000, Bela Vista, São Paulo/SP. CEP: 01310-100",
+                    new ClienteFormatter((Cliente)consulta.ListaConsulta[0]).EnderecoCompleto);
 
                 // With a DAV being issued the company itself may be the client.
                 banco.Entidades.ImpressoraFiscal = new DAVImpVirtual();
