@@ -36,7 +36,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Command.ImpressoraFiscal
         private void RemoveEAD(string pathArquivo)
         {
             string[] lines = System.IO.File.ReadAllLines(pathArquivo, System.Text.Encoding.Default);
-            string[] eads = lines.Where(w => !w.Contains("EAD")).ToArray();
+            string[] eads = lines.Where(w => !w.StartsWith("EAD")).ToArray();
             System.IO.File.WriteAllLines(pathArquivo, eads, System.Text.Encoding.Default);
         }
 
