@@ -628,7 +628,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
             {
                 return new AliquotasTributos {
                     FonteCalcTributos = ncmAliquotas.FonteCalcTributos, AliquotaEstadual = ncmAliquotas.AliquotaEstadual,
-                AliquotaMunicipal = ncmAliquotas.AliquotaNacional, AliquotaNacional = ncmAliquotas.AliquotaNacional,
+                AliquotaMunicipal = ncmAliquotas.AliquotaMunicipal, AliquotaNacional = ncmAliquotas.AliquotaNacional,
                 AliquotaImportados = ncmAliquotas.AliquotaImportados};
             }
             else
