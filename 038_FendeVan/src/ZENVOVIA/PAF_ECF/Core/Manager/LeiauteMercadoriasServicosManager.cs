@@ -110,7 +110,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
             produtoLeiaute.SubstituicaoTributaria = produtoZENVOVIA.SubstitutoTributarioICMS;
             produtoLeiaute.AliquotaICMS = produtoZENVOVIA.AliquotaICMS;
             produtoLeiaute.AliquotaISS = produtoZENVOVIA.AliquotaISS;
-            produtoLeiaute.ArredondamentoProgramando = this.Entidades.Configuracao.IAT == IndicadorArredondamento.T;
+            produtoLeiaute.ArredondamentoProgramando = this.Entidades.Configuracao.IAT == IndicadorArredondamento.A;
             produtoLeiaute.ProducaoPropria = produtoZENVOVIA.IndicadorProducao == "P";
             produtoLeiaute.PrecoVenda = produtoZENVOVIA.PrecoVenda.Value;
             return produtoLeiaute;
