@@ -102,6 +102,8 @@ namespace SATIS.PAF_ECF.Core.Tests
                 var informacoes = (List<FendeVan.SATIS.PAF_ECF.Core.Model.InformacaoECF>)a.Get<InformacoesImpressoraCommand>().Executar();
                 Assert.Equal(Ambiente.NumeroSerieBematech, informacoes.Single(i => i.Chave == "Número de Série").Valor.Trim());
                 Assert.Contains("12345678000199", informacoes.Single(i => i.Chave == "CNPJ Proprietário").Valor);
+                // The start programs the printer with the configured IAT (T).
+                Assert.Equal(IF.Enumerated.TratamentoValor.Truncamento, a.Entidades.ImpressoraFiscal.TratamentoValorProgramado());
             }
         }
 
