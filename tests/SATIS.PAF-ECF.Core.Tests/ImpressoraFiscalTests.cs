@@ -120,6 +120,12 @@ namespace SATIS.PAF_ECF.Core.Tests
                 var item = a.Entidades.CupomFiscalAberto.Itens.Single();
                 Assert.Equal(1.250m, item.Quantidade);
                 Assert.Equal(37.50m, item.ValorTotal);
+                // The NCM's own rates: municipal 0, national 7.85.
+                Assert.Equal(0m, item.AliquotaTributosMunicipal);
+
+                // 1.255 x 2.50 = 3.1375, truncated as the printer does under IAT T.
+                Assert.Empty(CupomFiscalTests.Vender(a, "1,255*7891234567895"));
+                Assert.Equal(3.13m, a.Entidades.CupomFiscalAberto.Itens.Single(i => i.Produto.Codigo == "123").ValorTotal);
             }
         }
             [Fact]
