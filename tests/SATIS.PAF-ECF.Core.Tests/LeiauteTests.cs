@@ -32,6 +32,8 @@ namespace SATIS.PAF_ECF.Core.Tests
                 periodo.PathArquivo = leiautes + @"\Mercadorias e Servicos\Mercadorias_Servicos.txt";
                 var mercadorias = Gerar(a.Get<LeiauteMercadoriasServicosManager>().Executar, periodo, periodo.PathArquivo);
                 Assert.Equal(4, mercadorias.Count(l => l.StartsWith("P2")));
+                // The IAT of each P2 record (after code and description): the configured T.
+                Assert.All(mercadorias.Where(l => l.StartsWith("P2")), l => Assert.Equal('T', l[86]));
 
                 periodo.PathArquivo = leiautes + @"\Dav Emitidos\Dav_Emitidos.txt";
                 Gerar(a.Get<LeiauteDavEmitidosManager>().Executar, periodo, periodo.PathArquivo);
