@@ -126,6 +126,12 @@ namespace SATIS.PAF_ECF.Core.Tests
                 // 1.255 x 2.50 = 3.1375, truncated as the printer does under IAT T.
                 Assert.Empty(CupomFiscalTests.Vender(a, "1,255*7891234567895"));
                 Assert.Equal(3.13m, a.Entidades.CupomFiscalAberto.Itens.Single(i => i.Produto.Codigo == "123").ValorTotal);
+
+                // Two prices, no choice asked: the default ATACADO (10% off) is sold, 4.00 - 0.40.
+                a.Erp("UPDATE VW_PRODUTOS_ECF SET SELTIPOPRECOLANCPDV = 'F', NSEQPRODUTOSPRECOSTIPOS = 2 WHERE CODPRODUTO = '789'");
+                a.Get<FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveDataManager>().Sincronizar(a.Get<FendeVan.SATIS.PAF_ECF.Core.Controller.RegistroEquipamentoFiscalCtrl>().Find().NumeroSerie);
+                Assert.Empty(CupomFiscalTests.Vender(a, "7890000000017"));
+                Assert.Equal(3.60m, a.Entidades.CupomFiscalAberto.Itens.Single(i => i.Produto.Codigo == "789").ValorTotal);
             }
         }
             [Fact]
