@@ -59,8 +59,9 @@ namespace PrireFen.UniNFe.Manager
                 {
                     // An error file makes ProcessarLeituraErros throw, so the exception leaves the
                     // loop and Executar at once.
-                    if (this.ProcessarLeituraErros() == null && this.ProcessarLeituraRetorno() != null)
-                        return this.ProcessarLeituraRetorno();
+                    Object retorno;
+                    if (this.ProcessarLeituraErros() == null && (retorno = this.ProcessarLeituraRetorno()) != null)
+                        return retorno;
 
                     Thread.Sleep(1000);
                 }
