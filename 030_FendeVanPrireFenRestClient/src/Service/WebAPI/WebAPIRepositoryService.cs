@@ -82,9 +82,7 @@ namespace FendeVan.PrireFen.RestClient.Service.WebAPI
 
             thread.RunWorkerCompleted += (sender, e) => {
                                              if(callback != null) {
-                                                 callback(e.Error != null
-                                                     ? new RepositoryServiceCallback<TEntity>(default(TEntity), e.Error)
-                                                     : e.Result as RepositoryServiceCallback<TEntity>);
+                                                 callback(CreateCallback<TEntity>(e));
                                              }
                                          };
             thread.RunWorkerAsync();
@@ -107,9 +105,7 @@ namespace FendeVan.PrireFen.RestClient.Service.WebAPI
 
             thread.RunWorkerCompleted += (sender, e) => {
                                              if(callback != null) {
-                                                 callback(e.Error != null
-                                                     ? new RepositoryServiceCallback<TEntity>(default(TEntity), e.Error)
-                                                     : e.Result as RepositoryServiceCallback<TEntity>);
+                                                 callback(CreateCallback<TEntity>(e));
                                              }
                                          };
             thread.RunWorkerAsync();
@@ -126,9 +122,7 @@ namespace FendeVan.PrireFen.RestClient.Service.WebAPI
 
             thread.RunWorkerCompleted += (sender, e) => {
                                              if(callback != null) {
-                                                 callback(e.Error != null
-                                                     ? new RepositoryServiceCallback<List<TEntity>>(default(List<TEntity>), e.Error)
-                                                     : e.Result as RepositoryServiceCallback<List<TEntity>>);
+                                                 callback(CreateCallback<List<TEntity>>(e));
                                              }
                                          };
             thread.RunWorkerAsync();
@@ -148,9 +142,7 @@ namespace FendeVan.PrireFen.RestClient.Service.WebAPI
 
             thread.RunWorkerCompleted += (sender, e) => {
                                              if(callback != null) {
-                                                 callback(e.Error != null
-                                                     ? new RepositoryServiceCallback<TEntity>(default(TEntity), e.Error)
-                                                     : e.Result as RepositoryServiceCallback<TEntity>);
+                                                 callback(CreateCallback<TEntity>(e));
                                              }
                                          };
             thread.RunWorkerAsync();
@@ -170,9 +162,7 @@ namespace FendeVan.PrireFen.RestClient.Service.WebAPI
 
             thread.RunWorkerCompleted += (sender, e) => {
                                              if(callback != null) {
-                                                 callback(e.Error != null
-                                                     ? new RepositoryServiceCallback<long>(default(long), e.Error)
-                                                     : e.Result as RepositoryServiceCallback<long>);
+                                                 callback(CreateCallback<long>(e));
                                              }
                                          };
             thread.RunWorkerAsync();
@@ -204,6 +194,13 @@ namespace FendeVan.PrireFen.RestClient.Service.WebAPI
             }
 
             return null;
+        }
+
+        /// <summary>
+        /// The work step's result, or, when the step threw, a callback that carries that exception.
+        /// </summary>
+        private static RepositoryServiceCallback<T> CreateCallback<T>(RunWorkerCompletedEventArgs e) where T : new() {
+            return e.Error != null ? new RepositoryServiceCallback<T>(default(T), e.Error) : e.Result as RepositoryServiceCallback<T>;
         }
     }
 }
