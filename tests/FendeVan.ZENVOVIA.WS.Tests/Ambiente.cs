@@ -67,6 +67,8 @@ namespace FendeVan.ZENVOVIA.WS.Tests
             {
                 UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
             };
+            // Mono keeps the registry (the answer, WSResp) under HOME: each run gets its own, apart from the runs of other tests.
+            info.EnvironmentVariables["HOME"] = Pasta;
             using (var processo = Process.Start(info))
             {
                 string saida = processo.StandardOutput.ReadToEnd();
