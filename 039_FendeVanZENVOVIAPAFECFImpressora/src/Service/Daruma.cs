@@ -739,7 +739,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
                 this.ValidarRetornoImpressora(DarumaLib.iCFEfetuarPagamento_ECF_Daruma(forma.FormaPagamento.Descricao, valor, ""));
             }
             
-            DarumaLib.iCFEncerrar_ECF_Daruma("0", mensagemRodape);
+            this.ValidarRetornoImpressora(DarumaLib.iCFEncerrar_ECF_Daruma("0", mensagemRodape));
         }
 
         /// <summary>
@@ -1435,7 +1435,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
                 if (aliquotaImpressora == null)
                 {
-                    aliquotaImpressora = this.Aliquotas().Where(w => w.Valor == indiceAliquotasImpressora)
+                    aliquotaImpressora = this.Aliquotas().Where(w => w.Valor == aliquota)
                                                          .FirstOrDefault();
 
                 }
@@ -1654,7 +1654,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
             if (geracaoArquivo.ConverteTXT)
             {
-                DarumaLib.rGerarRelatorio_ECF_Daruma("MF+", "DATAM", dataInicial, dataFinal);
+                this.ValidarRetornoImpressora(DarumaLib.rGerarRelatorio_ECF_Daruma("MF+", "DATAM", dataInicial, dataFinal));
                 File.Copy(caminhoArquivoTXT, caminhoArquivoTXTDestino, true);
             }
 
