@@ -728,7 +728,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
                 ValidarRetornoImpressora(ElginLib.Elgin_EfetuaFormaPagamentoDescricaoForma(tsFormaPagamento, tsValorPagamento, ""));
             }
 
-            ElginLib.Elgin_TerminaFechamentoCupom(tsMensagem);
+            ValidarRetornoImpressora(ElginLib.Elgin_TerminaFechamentoCupom(tsMensagem));
         }
 
         /// <summary>
@@ -970,7 +970,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
             try {
                 validarSt1(ifSt1);
                 validarSt2(ifSt2);
-                if (ifSt1 == 2) return true;
+                if ((ifSt1 & 2) == 2) return true;
                 else
                     return false;
             } catch (ImpressoraFiscalException ex) {
@@ -1251,7 +1251,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
                     continue;
 
                 IList<Aliquota> aliquotas = Aliquotas();
-                Aliquota _aliquota = aliquotas.Where(w => w.Indice == i).FirstOrDefault();
+                Aliquota _aliquota = aliquotas.Where(w => w.Indice == i + 1).FirstOrDefault();
                 if (_aliquota == null) _aliquota = aliquotas.Where(w => w.Valor == aliquota).FirstOrDefault();
                 if (_aliquota == null) continue;
 
