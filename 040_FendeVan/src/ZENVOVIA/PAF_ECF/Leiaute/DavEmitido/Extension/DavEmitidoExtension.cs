@@ -87,9 +87,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido.Extension
         /// <returns>string</returns>
         public static string Format(this DateTime? value)
         {
-            // A missing date gives an empty string rather than eight characters.
+            // A missing date gives eight zeros, keeping the field width.
             if (value == null)
-                return "";
+                return String.Empty.PadLeft(8, '0');
 
             // Formato EAD
             return value.Value.ToString("yyyyMMdd");
