@@ -77,7 +77,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido.Model.Registro
             content.Append(DavEmitido.NumeroSequencial.Format(3));
             content.Append(DavEmitido.NomeAdquirente.Format(40));
             // A null buyer number becomes "0", which is written as fourteen zeros.
-            content.Append(Convert.ToDecimal(DavEmitido.CpfCnpjAdquirente == null ? "0" : DavEmitido.CpfCnpjAdquirente.ExtractNumbers()).Format(14, 0));
+            string cpfCnpjAdquirente = DavEmitido.CpfCnpjAdquirente == null ? "" : DavEmitido.CpfCnpjAdquirente.ExtractNumbers();
+            content.Append(Convert.ToDecimal(string.IsNullOrEmpty(cpfCnpjAdquirente) ? "0" : cpfCnpjAdquirente).Format(14, 0));
 
             return content.ToString();
         } // ToString
