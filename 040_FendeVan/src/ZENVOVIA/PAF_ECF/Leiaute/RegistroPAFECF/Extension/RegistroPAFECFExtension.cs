@@ -103,11 +103,10 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.RegistroPAFECF.Extension
         /// <returns></returns>
         public static string FormatDate(this DateTime? value)
         {
-            // A missing date returns an empty string instead of eight characters, so the line it
-            // is appended to comes out shorter by that amount; the nullable FormatTime below does
-            // the same with six.
+            // A missing date is written as eight zeros, so the line keeps its width; the nullable
+            // FormatTime below does the same with six.
             if (!value.HasValue)
-                return "";
+                return "".PadLeft(8, '0');
 
             return value.Value.ToString("yyyyMMdd");
         }
@@ -131,7 +130,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.RegistroPAFECF.Extension
         public static string FormatTime(this DateTime? value)
         {
             if (!value.HasValue)
-                return "";
+                return "".PadLeft(6, '0');
 
             return value.Value.ToString("HHmmss");
         }
