@@ -30,7 +30,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.RegistroPAFECF.Model.Registro
 
         public override string ToString()
         {
-            // Three fields handle empty input. A null user CNPJ becomes 14 spaces. An empty state
+            // Three fields handle empty input. A null user CNPJ, or one with no digits, becomes 14 spaces. An empty state
             // registration for the user or the developer becomes "ISENTO" padded to 14. A
             // municipal registration with no digits becomes 0, giving 14 zeros, so
             // Convert.ToDecimal never receives an empty string for that field.
@@ -67,7 +67,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.RegistroPAFECF.Model.Registro
             sb.Append(MaquinaRegistradora.NumeroSequencialECF.Format(3));
 
             //TAM.: 14 POS.:  99 – 112 PREENCHIMENTO: Inscrição CNPJ do Usuário
-            sb.Append(MaquinaRegistradora.CnpjUsuario == null ? "".PadLeft(14, ' ') : Convert.ToDecimal(MaquinaRegistradora.CnpjUsuario.ExtractNumbers()).Format(14, 0));
+            sb.Append(MaquinaRegistradora.CnpjUsuario == null || MaquinaRegistradora.CnpjUsuario.ExtractNumbers().IsEmpty() ? "".PadLeft(14, ' ') : Convert.ToDecimal(MaquinaRegistradora.CnpjUsuario.ExtractNumbers()).Format(14, 0));
             
             //TAM.: 14 POS.: 113 – 126 PREENCHIMENTO: Inscrição Estadual do Usuário
             sb.Append(MaquinaRegistradora.InscricaoEstadualUsuario.IsEmpty() ? "ISENTO".Format(14) : MaquinaRegistradora.InscricaoEstadualUsuario.Format(14));
