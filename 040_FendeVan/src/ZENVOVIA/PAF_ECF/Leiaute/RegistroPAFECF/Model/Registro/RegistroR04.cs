@@ -88,11 +88,11 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.RegistroPAFECF.Model.Registro
             sb.Append(CupomFiscal.NomeAdquirente.Format(40));
 
             //TAM.: 14 POS.: 178 - 191 PREENCHIMENTO: CNPJ/CPF do adquirente (quando existir referência deste campo no CF/CCF/CNF).
-            sb.Append((CupomFiscal.CpfCnpjAdquirente == null ? 0 : Convert.ToDecimal(CupomFiscal.CpfCnpjAdquirente.ExtractNumbers())).Format(14, 0));
+            sb.Append((string.IsNullOrWhiteSpace(CupomFiscal.CpfCnpjAdquirente) ? 0 : Convert.ToDecimal(CupomFiscal.CpfCnpjAdquirente.ExtractNumbers())).Format(14, 0));
 
             // The buyer document is parsed as a decimal and zero-padded to 14, so an 11-digit CPF
-            // such as 12345678901 becomes "00012345678901". Only a null document is turned into 14
-            // zeros. The buyer name is space-padded to 40, and Cancelado writes S when true and N
+            // such as 12345678901 becomes "00012345678901". Only a null or blank document is turned
+            // into 14 zeros. The buyer name is space-padded to 40, and Cancelado writes S when true and N
             // otherwise.
             return sb.ToString();
         }
