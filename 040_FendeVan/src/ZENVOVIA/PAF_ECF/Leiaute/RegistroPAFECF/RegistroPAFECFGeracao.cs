@@ -62,6 +62,12 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.RegistroPAFECF
                 RaisePopularRegistroPAFECF();
 
                 GerarRegistroR01();
+                GerarRegistroR02();
+                GerarRegistroR03();
+                GerarRegistroR04();
+                GerarRegistroR05();
+                GerarRegistroR06();
+                GerarRegistroR07();
 
                 // The caller receives the list itself typed as Object, so it must cast it back to
                 // List<string> to read the lines.
