@@ -53,7 +53,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated
                 throw new Exception(string.Format("Dicionário do enumerado \"{0}\" incompleto", e.GetType()));
         }
 
-        public static int Value(this LeituraMemoriaFiscalTipoLeitura e)
+        public static int Value(this MeioRecebimento e)
         {
             return (int)e;
         }
