@@ -23,7 +23,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Enumerated
                 throw new Exception(string.Format("Dicionário do enumerado \"{0}\" incompleto", e.GetType()));
         }
 
-        public static int Value(this ModoImpressao e)
+        public static int Value(this Permissao2Perfil e)
         {
             return (int)e;
         }
