@@ -113,7 +113,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Repository
 
             totalRegistros = produtos.Count();
 
-            return produtos.Take(take).Skip(skip).ToList();
+            return produtos.Skip(skip).Take(take).ToList();
         }
 
         public IList<Produto> FindConsulta(Empresa empresa, string pesquisa, int take, int skip, out int totalRegistros)
@@ -131,7 +131,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Repository
 
             totalRegistros = produtos.Count();
 
-            return produtos.Take(take).Skip(skip).ToList();
+            return produtos.Skip(skip).Take(take).ToList();
         }
 
         public IList<Produto> FindTabelaIndiceTecnicoProducao(Empresa empresa)
