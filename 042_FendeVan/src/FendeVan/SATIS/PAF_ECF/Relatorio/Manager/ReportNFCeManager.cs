@@ -145,9 +145,10 @@ namespace FendeVan.SATIS.PAF_ECF.Relatorio.Manager
                 if (File.Exists(nomeArquivoLocal))
                   File.Delete(nomeArquivoLocal);
 
-                var fs = new FileStream(nomeArquivoLocal, FileMode.Create);
-                fs.Write(result.DocumentBytes, 0, result.DocumentBytes.Length);
-                fs.Close();
+                using (var fs = new FileStream(nomeArquivoLocal, FileMode.Create))
+                {
+                    fs.Write(result.DocumentBytes, 0, result.DocumentBytes.Length);
+                }
 
                 if (File.Exists(nomeArquivoLocal))
                     return nomeArquivoLocal;
