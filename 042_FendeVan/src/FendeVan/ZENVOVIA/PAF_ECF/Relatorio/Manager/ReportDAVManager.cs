@@ -140,6 +140,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Relatorio.Manager
                 {
                     deviceInfo = "<DeviceInfo><SimplePageHeaders>True</SimplePageHeaders></DeviceInfo>";
                     formatoExportacao = "PDF";
+                    copias = 1;
                 }
                 else 
                 {
@@ -203,6 +204,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Relatorio.Manager
 
                 // Draw the report content
                 ev.Graphics.DrawImage(pageImage, adjustedRect);
+                pageImage.Dispose();
                               
 
                 // Prepare for the next page. Make sure we haven't hit the end.
@@ -233,7 +235,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Relatorio.Manager
                 if (pageSegundoImage != null)
                 {
                     ev.Graphics.DrawImage(pageSegundoImage, new Rectangle(0, y, adjustedRect.Width, adjustedRect.Height / 2));
+                    pageSegundoImage.Dispose();
                 }
+                pageImage.Dispose();
                                
                 m_currentPageIndex += 2;
                 ev.HasMorePages = (m_currentPageIndex <= m_streams.Count -1);
