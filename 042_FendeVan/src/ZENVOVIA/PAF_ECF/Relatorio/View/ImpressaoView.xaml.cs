@@ -204,7 +204,8 @@ namespace ZENVOVIA.PAF_ECF.Relatorio.View
             }
             else
             {
-                if (Convert.ToInt16(tbCopias.Text) < 1)
+                short copias;
+                if (!short.TryParse(tbCopias.Text, out copias) || copias < 1)
                     tbCopias.Text = "1";
             }
         }
