@@ -607,7 +607,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 				ValidarRetornoImpressora(BematechLib.Bematech_FI_EfetuaFormaPagamentoDescricaoForma(nomePagamento, vlrPagamento, ""));
 			}
 
-			BematechLib.Bematech_FI_TerminaFechamentoCupom(msgAdicional);
+			ValidarRetornoImpressora(BematechLib.Bematech_FI_TerminaFechamentoCupom(msgAdicional));
 		}
 
 		public void EmitirLeituraMemoriaFiscalData(ILeituraMemoriaFiscalData leitura)
@@ -1113,7 +1113,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 			    decimal totalAliquota = tAliquotas[i].ToDecimal(2);
 				if (aliquota == 0 && totalAliquota == 0) continue;
 
-                var equivalencia = Aliquotas().Where(a => a.Indice == i + 1).FirstOrDefault() ?? Aliquotas().Where(a => a.Valor == i).FirstOrDefault();
+                var equivalencia = Aliquotas().Where(a => a.Indice == i + 1).FirstOrDefault() ?? Aliquotas().Where(a => a.Valor == aliquota).FirstOrDefault();
 				if (equivalencia == null) continue;
 				reducaoZInfo.Aliquotas.Add(new ReducaoZInfoAliquota { Aliquota = aliquota, ValorAcumulado = totalAliquota, Indice = equivalencia.Indice.Value, TipoAliquota = equivalencia.Tipo });
             }			
