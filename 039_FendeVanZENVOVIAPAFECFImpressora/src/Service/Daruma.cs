@@ -1722,7 +1722,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
             string caminhoArquivoTXT = pathInfo.Log + "\\ATO_" + Enum.GetName(typeof(Model.Enumerated.TipoArquivoMFD), geracaoArquivo.Tipo) + "_DATA.txt";
             string caminhoArquivoTXTDestino = geracaoArquivo.PathDestino + "\\" + geracaoArquivo.NomeArquivoTXT + ".txt";
 
-            DarumaLib.rGerarRelatorio_ECF_Daruma(Enum.GetName(typeof(Model.Enumerated.TipoArquivoMFD), geracaoArquivo.Tipo) + "+", "DATAM", dataInicial, dataFinal);
+            this.ValidarRetornoImpressora(DarumaLib.rGerarRelatorio_ECF_Daruma(Enum.GetName(typeof(Model.Enumerated.TipoArquivoMFD), geracaoArquivo.Tipo) + "+", "DATAM", dataInicial, dataFinal));
             File.Copy(caminhoArquivoTXT, caminhoArquivoTXTDestino, true);
 
             if (!File.Exists(caminhoArquivoTXTDestino))
