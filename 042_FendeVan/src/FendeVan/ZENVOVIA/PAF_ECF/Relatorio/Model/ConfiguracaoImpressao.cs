@@ -25,6 +25,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Relatorio.Model
             {
                 listaConfiguracoes = System.IO.File.ReadAllLines(arquivoConfiguracao, System.Text.Encoding.Default);
                 
+                if (listaConfiguracoes.Length == 0)
+                    Array.Resize(ref listaConfiguracoes, 1);
+
                 if (listaConfiguracoes.Length == 1)
                 {
                     Array.Resize(ref listaConfiguracoes, listaConfiguracoes.Length + 1);
