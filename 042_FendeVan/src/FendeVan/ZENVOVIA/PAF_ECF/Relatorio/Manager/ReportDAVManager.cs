@@ -115,7 +115,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Relatorio.Manager
             }
             private void VisualizarPDF()
             {
-                FileStream pdfFile = new FileStream(FileNameReport, FileMode.Create);
+                using (FileStream pdfFile = new FileStream(FileNameReport, FileMode.Create))
                 foreach (Stream stream in m_streams)
                 {
                     byte[] buffer = new byte[32768];
@@ -128,7 +128,6 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Relatorio.Manager
                         pdfFile.Write(buffer, 0, readbytes);
                     }
                 }
-                pdfFile.Close();
                 System.Diagnostics.Process.Start(FileNameReport);
             }
             private void RenderizarReport(LocalReport report, PAF_ECF.Model.Enumerated.ModoImpressao modo, System.Drawing.Printing.PaperSize papel, int copias)
