@@ -2,6 +2,7 @@
 
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using FendeVan.ZENVOVIA.PAF_ECF.Commons.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Model;
 using FendeVan.ZENVOVIA.PAF_ECF.Core.Manager.Adapter;
@@ -106,6 +107,11 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
                 FendeVan.ZENVOVIA.Model.Entity.Empresa empresaZenvovia = EmpresaRepository.FindByNumero(Entidades.Empresa.Numero.ToString().PadLeft(3, '0'));
                 FendeVan.ZENVOVIA.Model.Entity.MaquinaRegistradora maquinaZenvovia = MaquinaRegistradoraRepository.FindByEmpresaNroSerie(empresaZenvovia, parametrosGeracao.EquipamentoFiscal.NumeroSerie);
                 args.MaquinaRegistradoraECF = GetMaquinaRegistradora(maquinaZenvovia);
+                args.ReducoesZ = GetReducoesZLeiaute(ReducaoZRepository.FindByEmpresaPeriodo(empresaZenvovia, maquinaZenvovia, parametrosGeracao.DataInicial, parametrosGeracao.DataFinal).ToList());
+                args.CuponsFiscais = GetCuponsLeiaute(VendaRepository.FindVendasByEmpresaPeriodo(empresaZenvovia, maquinaZenvovia, parametrosGeracao.DataInicial, parametrosGeracao.DataFinal).ToList());
+                var operacoes = ECFOperacaoRepository.FindOperacoesByEmpresaPeriodo(empresaZenvovia, maquinaZenvovia, parametrosGeracao.DataInicial, parametrosGeracao.DataFinal).ToList();
+                args.EcfOperacoes = GetOperacoesLeiaute(operacoes);
+                args.EcfOperacoesMeioPagamento = GetOperacoesMeiosPagamentosLeiaute(operacoes, empresaZenvovia, maquinaZenvovia);
             }
             catch (Exception erro)
             {
