@@ -132,6 +132,15 @@ namespace Devices.Tests
         }
 
         [Fact]
+        public void FechamentoComPagamentoAbaixoDoTotalFalhaEOCupomSegueAberto()
+        {
+            impressora.AbrirCupom(null);
+            impressora.VenderItem(Icms(3.00M, 18.00M));
+            Assert.Throws<ImpressoraFiscalException>(() => impressora.FecharCupom(new Fechamento { FormasPagamento = { Pago("Dinheiro", 1.00M) } }));
+            Assert.True(impressora.CupomAberto());
+        }
+
+        [Fact]
         public void LeituraXAvancaCOOEGNFERecusadaComCupomAberto()
         {
             impressora.EmitirLeituraX();
