@@ -180,6 +180,24 @@ namespace PAF.Base.Tests
         }
 
         [Fact]
+        public void DavSemDocumentoDoAdquirenteESemDataDoItemMantemAsLarguras()
+        {
+            var gerador = new DavEmitidoGeracao();
+            gerador.PopularIndentificacaoArquivo += (s, a) => { a.IdentificacaoEmpresa = Ecf(); a.NomeArquivo = "dav.txt"; a.ChavePrivadaModulo = Modulo; a.ChavePrivadaExpoente = Expoente; };
+            var item = new CupomFiscalItem { NumeroDAV = "15", NumeroItem = 1, CodigoProduto = "1", DescricaoProduto = "ITEM", Quantidade = 1, Unidade = "UN", ValorUnitario = 2, ValorTotal = 2 };
+            gerador.PopularDavEmitidos += (s, a) => a.DavEmitidos = new List<CupomFiscal>
+            {
+                new CupomFiscal { CnpjEmpresa = "11.222.333/0001-81", NumeroDAV = "15", Data = new DateTime(2024, 3, 4), TituloDAV = "Orçamento", ValorTotalBruto = 2, NomeAdquirente = "Consumidor", CpfCnpjAdquirente = "", Itens = new List<CupomFiscalItem> { item } }
+            };
+
+            var linhas = (List<string>)gerador.Executar();
+
+            // A consumer stored without document writes 14 zeros; an item without date writes 8 zeros.
+            Assert.EndsWith("Consumidor".PadRight(40) + new string('0', 14), linhas[0]);
+            Assert.StartsWith("D30000000000015" + "00000000" + "001", linhas[1]);
+        }
+
+        [Fact]
         public void RegistroPAFECFEscreveAIdentificacaoDoECF()
         {
             var gerador = new RegistroPAFECFGeracao();
