@@ -213,6 +213,30 @@ namespace PAF.Base.Tests
         }
 
         [Fact]
+        public void RegistroPAFECFEscreveOsCuponsEMantemAsLargurasSemDadosOpcionais()
+        {
+            var ecf = Ecf();
+            ecf.DataInstalacaoSB = null; ecf.HorarioInstalacaoSB = null; ecf.CnpjUsuario = "";
+            var gerador = new RegistroPAFECFGeracao();
+            gerador.PopularIndentificacaoArquivo += (s, a) => { a.IdentificacaoEmpresa = Ecf(); a.NomeArquivo = "registro.txt"; a.ChavePrivadaModulo = Modulo; a.ChavePrivadaExpoente = Expoente; };
+            gerador.PopularRegistroPAFECF += (s, a) =>
+            {
+                a.MaquinaRegistradoraECF = ecf;
+                a.CuponsFiscais = new List<CupomFiscal>
+                {
+                    new CupomFiscal { COO = 7, Data = new DateTime(2024, 3, 4), ValorTotalBruto = 2, NomeAdquirente = "Consumidor", CpfCnpjAdquirente = "", Itens = new List<CupomFiscalItem> { new CupomFiscalItem { COO = 7, NumeroItem = 1, CodigoProduto = "1", Quantidade = 1, ValorUnitario = 2 } } }
+                };
+            };
+
+            var linhas = (List<string>)gerador.Executar();
+
+            Assert.Equal(new[] { "R01", "R04", "R05" }, linhas.Select(l => l.Substring(0, 3)).ToArray());
+            // Missing installation date and time are zero-filled; a user CNPJ without digits is blank.
+            Assert.Contains("00000000" + "000000" + "001" + new string(' ', 14) + "123456789", linhas[0]);
+            Assert.EndsWith("Consumidor".PadRight(40) + new string('0', 14), linhas[1]);
+        }
+
+        [Fact]
         public void EstoqueEscreveMercadoriasComSinalEAIdentificacaoDoECF()
         {
             var gerador = new EstoqueGeracao();
