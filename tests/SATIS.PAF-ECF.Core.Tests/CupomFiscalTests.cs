@@ -67,6 +67,12 @@ namespace SATIS.PAF_ECF.Core.Tests
                 configuracao.Copias = 1;
                 a.Get<ImpressaoDAVManager>().Executar(configuracao);
                 Assert.Contains("AGUA MINERAL 500ML", File.ReadAllText(pdf));
+
+                // Shown on screen with the copies of the last print: still one PDF document, not one per copy.
+                configuracao.Copias = 2;
+                a.Get<ImpressaoDAVManager>().Executar(configuracao);
+                var texto = File.ReadAllText(pdf);
+                Assert.Equal(texto.IndexOf("%PDF"), texto.LastIndexOf("%PDF"));
             }
         }
             [Fact]
