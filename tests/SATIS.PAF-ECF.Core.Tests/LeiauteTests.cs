@@ -41,12 +41,17 @@ namespace SATIS.PAF_ECF.Core.Tests
                 periodo.PathArquivo = leiautes + @"\Tabela Indice Tecnico Producao\Tab_Indice_Tecnico_Producao.txt";
                 Gerar(a.Get<LeiauteTabIndiceTecnicoProducaoManager>().Executar, periodo, periodo.PathArquivo);
 
+                // A Redução Z of the day that the ERP holds for this printer (NROMAQ 1, its model as the send sync leaves it).
+                var totais = "TOTALIZADORGERAL TOTALISENTOICMS TOTALNAOINCIDENCIAICMS TOTALSTICMS TOTALISENTOISSQN TOTALNAOINCIDENCIAISSQN TOTALSTISSQN TOTALDESCONTOSICMS TOTALACRESCIMOSICMS TOTALCANCELAMENTOSICMS TOTALDESCONTOSISSQN TOTALACRESCIMOSISSQN TOTALCANCELAMENTOSISSQN TOTALSANGRIA TOTALSUPRIMENTO TOTALCANCELAMENTOSNAOFISCAIS TOTALDESCONTOSNAOFISCAIS TOTALACRESCIMOSNAOFISCAIS TOTALIZADORGERALINICIAL TOTALIZADORGERALFINAL".Split(' ');
+                a.Erp("UPDATE MAQREG SET MODELO = 'MP-4000 TH FI' WHERE NROMAQ = 1", "INSERT INTO PDV_OPERACAO_REDUCAOZ (ID, DATAMOVIMENTO, NEMPRESA, NROMAQ, CRZ, COO, MD5CAMPOSALTERADOS, " + string.Join(", ", totais) + ") VALUES (1, CURRENT_DATE, '001', 1, '0001', '000010', '-'" + string.Concat(totais.Select(t => ", 0")) + ")");
                 var registro = a.Get<LeiauteRegistroPAFECFGeralManager>();
                 Assert.Throws<FormatException>(() => registro.Executar(periodo));
                 var registroPAF = File.ReadAllLines(periodo.PathArquivo);
                 // U1: the owner's CNPJ, IE and IM as the printer gives them.
                 Assert.StartsWith("U112345678000199" + "250000001".PadRight(14) + "99887".PadRight(14), registroPAF[0]);
                 Assert.Contains(registroPAF, l => l.StartsWith("R01") && l.Contains(Ambiente.NumeroSerieBematech));
+                // R02: the Redução Z that the ERP holds for this printer.
+                Assert.Contains(registroPAF, l => l.StartsWith("R02"));
 
                 a.Erp("INSERT INTO ESTOQUE_ECF (ID, NROMAQ, ID_PRODUTO, DATA, HORA, QUANTIDADE) VALUES (1, 1, 1, CURRENT_DATE, CURRENT_TIME, 24)");
                 var estoque = a.Get<LeiauteEstoqueManager>();
