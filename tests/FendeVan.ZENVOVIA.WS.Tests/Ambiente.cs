@@ -11,6 +11,9 @@ using FendeVan.ZENVOVIA.WS.Model.Entities;
 using Xunit;
 using Zenvovia.Tests.Shared;
 
+// Under load, Mono 6.8 now and then crashes the test host (SIGSEGV in the runtime) when test classes start side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace FendeVan.ZENVOVIA.WS.Tests
 {
     /// <summary>

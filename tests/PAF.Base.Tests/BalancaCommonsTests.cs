@@ -3,6 +3,9 @@ using FendeVan.SATIS.PAF_ECF.Balanca.Model;
 using FendeVan.SATIS.PAF_ECF.Balanca.Service;
 using Xunit;
 
+// Under load, Mono 6.8 now and then crashes the test host (SIGSEGV in the runtime) when test classes start side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace PAF.Base.Tests
 {
     public class BalancaCommonsTests
