@@ -257,7 +257,7 @@ namespace ZENVOVIA.NFe.Importacao.Tests
             Assert.Equal(new[] { "Conversão do imposto sem campo de destino do ICMS, ICMS ST, IPI, PIS ou COFINS" }, validador.ValidarParametroImportacaoNFe(parametro));
 
             // "Outras" chosen in the ICMS destination box of ConversaoImpostoView: what its binding sets.
-            var caixa = XDocument.Load(Path.Combine(TestDatabases.RootFolder, "006_FendeVanZENVOVIANFeImportacao", "src", "View", "ConversaoImpostoView.xaml"))
+            var caixa = XDocument.Load(Path.Combine(TestDatabases.RootFolder, "ZENVOVIA.NFe.Importacao", "src", "View", "ConversaoImpostoView.xaml"))
                 .Descendants().Single(e => e.Name.LocalName == "ComboBox" && (string)e.Attribute("ItemsSource") == "{Binding DestinosIcms}");
             var caminho = Regex.Match((string)caixa.Attribute("SelectedIndex"), @"^\{Binding ([\w.]+)").Groups[1].Value.Split('.');
             object alvo = conversao;
