@@ -1,6 +1,6 @@
 namespace Zenvovia.Model
 {
-    // The enhancer's state manager hand-over of FORCLI, which FORCLI.13.cs calls and none of its files declares.
+    // The enhancer's state manager hand-over of FORCLI, which FORCLI.ObjectId.cs calls and none of its files declares.
     public partial class FORCLI
     {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
