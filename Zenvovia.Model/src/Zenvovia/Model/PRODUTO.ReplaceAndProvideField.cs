@@ -1,6 +1,6 @@
 namespace Zenvovia.Model
 {
-    // The single-slot transfers of PRODUTO that PRODUTO.18.cs calls and none of its files declares:
+    // The single-slot transfers of PRODUTO that PRODUTO.StateTransfer.cs calls and none of its files declares:
     // the slot numbers are those that PRODUTO registers in PersistentClassesRegistry.
     public partial class PRODUTO
     {
