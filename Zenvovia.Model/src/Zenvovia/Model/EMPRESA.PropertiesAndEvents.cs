@@ -347,14 +347,14 @@ namespace Zenvovia.Model {
         public event System.ComponentModel.PropertyChangingEventHandler PropertyChanging {
             add {
                 System.ComponentModel.PropertyChangingEventHandler __local3;
-                System.ComponentModel.PropertyChangingEventHandler __local2 = this.i;
+                System.ComponentModel.PropertyChangingEventHandler __local2 = this.propertyChanging;
                 // Each pass builds a new combined delegate from the snapshot in __local3. The loop
                 // ends only when CompareExchange reports that the stored list still equalled that
                 // snapshot when the swap was made.
                 do {
                     __local3 = __local2;
                     System.ComponentModel.PropertyChangingEventHandler __local4 = ((System.ComponentModel.PropertyChangingEventHandler)(System.Delegate.Combine(__local3, value)));
-                    __local2 = System.Threading.Interlocked.CompareExchange(ref this.i, __local4, __local3);
+                    __local2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanging, __local4, __local3);
                 }
                 while ((object)__local2 != (object)__local3);
             }
@@ -363,11 +363,11 @@ namespace Zenvovia.Model {
             // error.
             remove {
                 System.ComponentModel.PropertyChangingEventHandler __local3;
-                System.ComponentModel.PropertyChangingEventHandler __local2 = this.i;
+                System.ComponentModel.PropertyChangingEventHandler __local2 = this.propertyChanging;
                 do {
                     __local3 = __local2;
                     System.ComponentModel.PropertyChangingEventHandler __local4 = ((System.ComponentModel.PropertyChangingEventHandler)(System.Delegate.Remove(__local3, value)));
-                    __local2 = System.Threading.Interlocked.CompareExchange(ref this.i, __local4, __local3);
+                    __local2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanging, __local4, __local3);
                 }
                 while ((object)__local2 != (object)__local3);
             }
@@ -381,8 +381,8 @@ namespace Zenvovia.Model {
             // With no subscribers nothing is raised. The field is read once for the test and once
             // more for the call, so an unsubscribe on another thread in between could leave it
             // null at the call.
-            if ((this.i != null)) {
-                this.i(this, new System.ComponentModel.PropertyChangingEventArgs(propertyName));
+            if ((this.propertyChanging != null)) {
+                this.propertyChanging(this, new System.ComponentModel.PropertyChangingEventArgs(propertyName));
             }
         }
 
@@ -393,21 +393,21 @@ namespace Zenvovia.Model {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
                 System.ComponentModel.PropertyChangedEventHandler __local3;
-                System.ComponentModel.PropertyChangedEventHandler __local2 = this.j;
+                System.ComponentModel.PropertyChangedEventHandler __local2 = this.propertyChanged;
                 do {
                     __local3 = __local2;
                     System.ComponentModel.PropertyChangedEventHandler __local4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(__local3, value)));
-                    __local2 = System.Threading.Interlocked.CompareExchange(ref this.j, __local4, __local3);
+                    __local2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, __local4, __local3);
                 }
                 while ((object)__local2 != (object)__local3);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler __local3;
-                System.ComponentModel.PropertyChangedEventHandler __local2 = this.j;
+                System.ComponentModel.PropertyChangedEventHandler __local2 = this.propertyChanged;
                 do {
                     __local3 = __local2;
                     System.ComponentModel.PropertyChangedEventHandler __local4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(__local3, value)));
-                    __local2 = System.Threading.Interlocked.CompareExchange(ref this.j, __local4, __local3);
+                    __local2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, __local4, __local3);
                 }
                 while ((object)__local2 != (object)__local3);
             }
@@ -419,8 +419,8 @@ namespace Zenvovia.Model {
         protected virtual void OnPropertyChanged(string propertyName) {
             // The check-then-invoke here has the same two reads as OnPropertyChanging, with the
             // same exposure to a concurrent unsubscribe.
-            if ((this.j != null)) {
-                this.j(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            if ((this.propertyChanged != null)) {
+                this.propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }

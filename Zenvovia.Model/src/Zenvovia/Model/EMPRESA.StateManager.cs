@@ -17,11 +17,6 @@ namespace Zenvovia.Model
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private static readonly int OpenAccessEnhancedSlotCount;
 
-        // Handlers of PropertyChanging and PropertyChanged (EMPRESA.PropertiesAndEvents.cs).
-        private System.ComponentModel.PropertyChangingEventHandler i;
-
-        private System.ComponentModel.PropertyChangedEventHandler j;
-
         partial void OnCreated();
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
