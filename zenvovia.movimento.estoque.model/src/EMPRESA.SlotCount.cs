@@ -1,6 +1,6 @@
 namespace zenvovia.movimento.estoque.model
 {
-    // The slot count of EMPRESA that its static constructor (EMPRESA.11.cs) sets and none of its files declares.
+    // The slot count of EMPRESA that its static constructor (EMPRESA.Registry.cs) sets and none of its files declares.
     public partial class EMPRESA
     {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

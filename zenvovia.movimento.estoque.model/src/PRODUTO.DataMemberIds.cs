@@ -1,7 +1,7 @@
 namespace zenvovia.movimento.estoque.model
 {
-    // The enhancer's state members of PRODUTO and the slot numbers that PRODUTO.Properties.cs names (as PRODUTO.11.cs
-    // and PRODUTO.12.cs number them), which its other files use and none declares.
+    // The enhancer's state members of PRODUTO and the slot numbers that PRODUTO.Properties.cs names (as
+    // PRODUTO.ProvideField.cs and PRODUTO.Registry.cs number them), which its other files use and none declares.
     public partial class PRODUTO
     {
         [field: System.NonSerialized()]
