@@ -1,6 +1,6 @@
 namespace zenvovia.movimento.estoque.model
 {
-    // The enhancer's state members of PRODUTO and the slot numbers that PRODUTO.Properties.cs names (as
+    // The enhancer's state members of PRODUTO and the slot numbers that PRODUTO.ReplaceField.cs names (as
     // PRODUTO.ProvideField.cs and PRODUTO.Registry.cs number them), which its other files use and none declares.
     public partial class PRODUTO
     {
