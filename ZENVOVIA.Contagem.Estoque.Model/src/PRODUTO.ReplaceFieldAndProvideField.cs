@@ -1,7 +1,8 @@
 namespace ZENVOVIA.Contagem.Estoque.Model
 {
-    // The enhancer's state members of PRODUTO and the per-field methods that Produto.4.cs calls, which its other files
-    // use and none declares. The fields are those that PRODUTO.3.cs and _Model.Generated.cs number.
+    // The enhancer's state members of PRODUTO and the per-field methods that PRODUTO.Serialization.cs calls, which its
+    // other files use and none declares. The fields are those that PRODUTO.Accessors.S-V.cs and _Model.Generated.cs
+    // number.
     public partial class PRODUTO
     {
         [field: System.NonSerialized()]

@@ -60,7 +60,7 @@ namespace ZENVOVIA.Contagem.Estoque.Model
 			set { this._f_DTESTINICIAL = value; }
 		}
 
-		// The field of the VRPRECOCUSTO accessors (PRODUTO.3.cs).
+		// The field of the VRPRECOCUSTO accessors (PRODUTO.Accessors.S-V.cs).
 		private decimal _vRPRECOCUSTO;
 	}
 }

@@ -1,7 +1,7 @@
 namespace ZENVOVIA.Contagem.Estoque.Model
 {
-    // The enhancer's state members of PARAMETRO and the methods that PARAMETRO.11.cs and PARAMETRO.12.cs call, which
-    // its other files use and none declares.
+    // The enhancer's state members of PARAMETRO and the methods that PARAMETRO.Registry.cs and PARAMETRO.ObjectId.cs
+    // call, which its other files use and none declares.
     public partial class PARAMETRO
     {
         [field: System.NonSerialized()]

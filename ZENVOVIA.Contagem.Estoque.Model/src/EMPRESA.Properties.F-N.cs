@@ -3,7 +3,7 @@ using Telerik.OpenAccess;
 namespace ZENVOVIA.Contagem.Estoque.Model
 {
 	// The key and name columns of EMPRESAS (as the table has them in the other models) and the enhancer members that
-	// EMPRESA.2.cs uses, which none of the other files of EMPRESA declares.
+	// EMPRESA.Registry.cs uses, which none of the other files of EMPRESA declares.
 	public partial class EMPRESA
 	{
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
