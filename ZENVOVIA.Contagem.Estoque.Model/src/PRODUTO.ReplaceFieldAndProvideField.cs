@@ -1,7 +1,7 @@
 namespace ZENVOVIA.Contagem.Estoque.Model
 {
     // The enhancer's state members of PRODUTO and the per-field methods that PRODUTO.Serialization.cs calls, which its
-    // other files use and none declares. The fields are those that PRODUTO.Accessors.S-V.cs and _Model.Generated.cs
+    // other files use and none declares. The fields are those that PRODUTO.Accessors.S-V.cs and PRODUTO.Lifecycle.cs
     // number.
     public partial class PRODUTO
     {
