@@ -1,8 +1,0 @@
-using Telerik.OpenAccess;
-
-namespace ZENVOVIA.Contagem.Estoque.Model
-{
-    public partial class PARAMETRO
-    {
-    }
-}
