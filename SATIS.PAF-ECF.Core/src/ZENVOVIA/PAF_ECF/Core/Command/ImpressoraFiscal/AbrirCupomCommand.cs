@@ -15,18 +15,18 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal
 
 	public class AbrirCupomCommand : ImpressoraFiscalCommand<CupomFiscal>
 	{
-		private CupomFiscalRepository db;
-		private CupomFiscalItemRepository dc;
-		private FecharRelatorioGerencialCommand dd;
-		private FecharComprovanteDebitoCreditoCommand de;
+		private CupomFiscalRepository cupomFiscalRepository;
+		private CupomFiscalItemRepository cupomFiscalItemRepository;
+		private FecharRelatorioGerencialCommand fecharRelatorioGerencialCommand;
+		private FecharComprovanteDebitoCreditoCommand fecharComprovanteDebitoCreditoCommand;
 		[Ninject.InjectAttribute]
-		public CupomFiscalRepository CupomFiscalRepository { get => db; set => db = value; }
+		public CupomFiscalRepository CupomFiscalRepository { get => cupomFiscalRepository; set => cupomFiscalRepository = value; }
 		[Ninject.InjectAttribute]
-		public CupomFiscalItemRepository CupomFiscalItemRepository { get => dc; set => dc = value; }
+		public CupomFiscalItemRepository CupomFiscalItemRepository { get => cupomFiscalItemRepository; set => cupomFiscalItemRepository = value; }
 		[Ninject.InjectAttribute]
-		public FecharRelatorioGerencialCommand FecharRelatorioGerencialCommand { get => dd; set => dd = value; }
+		public FecharRelatorioGerencialCommand FecharRelatorioGerencialCommand { get => fecharRelatorioGerencialCommand; set => fecharRelatorioGerencialCommand = value; }
 		[Ninject.InjectAttribute]
-		public FecharComprovanteDebitoCreditoCommand FecharComprovanteDebitoCreditoCommand { get => de; set => de = value; }
+		public FecharComprovanteDebitoCreditoCommand FecharComprovanteDebitoCreditoCommand { get => fecharComprovanteDebitoCreditoCommand; set => fecharComprovanteDebitoCreditoCommand = value; }
 
 
 

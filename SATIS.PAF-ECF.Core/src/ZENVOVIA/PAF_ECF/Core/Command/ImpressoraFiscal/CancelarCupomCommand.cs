@@ -6,9 +6,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal
 {
 	public class CancelarCupomCommand : ImpressoraFiscalCommand<CupomFiscal>
 	{
-		private CupomFiscalRepository df;
+		private CupomFiscalRepository cupomFiscalRepository;
 		[Ninject.InjectAttribute]
-		public CupomFiscalRepository CupomFiscalRepository { get => df; set => df = value; }
+		public CupomFiscalRepository CupomFiscalRepository { get => cupomFiscalRepository; set => cupomFiscalRepository = value; }
 		protected override CupomFiscal Processar(object dataObject)
 		{
 			CupomFiscal cupomCancelar;

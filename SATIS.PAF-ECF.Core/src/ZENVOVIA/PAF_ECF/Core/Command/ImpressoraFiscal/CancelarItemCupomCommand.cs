@@ -7,9 +7,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal
 {
 	public class CancelarItemCupomCommand : ImpressoraFiscalCommand<CupomFiscalItem>
 	{
-		private CupomFiscalItemRepository dg;
+		private CupomFiscalItemRepository cupomFiscalItemRepository;
 		[Ninject.InjectAttribute]
-		public CupomFiscalItemRepository CupomFiscalItemRepository { get => dg; set => dg = value; }
+		public CupomFiscalItemRepository CupomFiscalItemRepository { get => cupomFiscalItemRepository; set => cupomFiscalItemRepository = value; }
 		protected override CupomFiscalItem Processar(object dataObject)
 		{
 			var itemCupom = (CupomFiscalItem)dataObject;

@@ -12,15 +12,15 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal
 {
 	public class FecharCupomCommand : ImpressoraFiscalCommand<CupomFiscal>
 	{
-		private CupomFiscalRepository dh;
-		private RelacaoArquivos di;
-		private AcionarGavetaCommand dj;
+		private CupomFiscalRepository cupomFiscalRepository;
+		private RelacaoArquivos relacaoArquivos;
+		private AcionarGavetaCommand acionarGavetaCommand;
 		[Ninject.InjectAttribute]
-		public CupomFiscalRepository CupomFiscalRepository { get => dh; set => dh = value; }
+		public CupomFiscalRepository CupomFiscalRepository { get => cupomFiscalRepository; set => cupomFiscalRepository = value; }
 		[Ninject.InjectAttribute]
-		public RelacaoArquivos RelacaoArquivos { get => di; set => di = value; }
+		public RelacaoArquivos RelacaoArquivos { get => relacaoArquivos; set => relacaoArquivos = value; }
 		[Ninject.InjectAttribute]
-		public AcionarGavetaCommand AcionarGavetaCommand { get => dj; set => dj = value; }
+		public AcionarGavetaCommand AcionarGavetaCommand { get => acionarGavetaCommand; set => acionarGavetaCommand = value; }
 		protected override CupomFiscal Processar(object dataObject)
 		{
             var tt = (dataObject as object[]);

@@ -7,9 +7,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal
 {
     public class FecharRelatorioGerencialCommand : ImpressoraFiscalCommand<object>
     {
-        private RelatorioGerencialRepository dm;
+        private RelatorioGerencialRepository relatorioGerencialRepository;
         [Ninject.InjectAttribute]
-        public RelatorioGerencialRepository RelatorioGerencialRepository { get => dm; set => dm = value; }
+        public RelatorioGerencialRepository RelatorioGerencialRepository { get => relatorioGerencialRepository; set => relatorioGerencialRepository = value; }
         protected override object Processar(object dataObject)
         {
             if (Entidades.ImpressoraFiscal is Virtual)
