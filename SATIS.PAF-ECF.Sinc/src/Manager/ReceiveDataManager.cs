@@ -19,17 +19,17 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager
         public Configuracao ConfiguracaoSincronizada { get; private set; }
         public EquipamentoFiscal EquipamentoFiscalSincronizado { get; private set; }
 
-        private IReceiveData di;
+        private IReceiveData receiveData;
         [Inject]
         public IReceiveData ReceiveData
         {
             get
             {
-                return di;
+                return receiveData;
             }
             set
             {
-                di = value;
+                receiveData = value;
             }
         }
 

@@ -10,17 +10,17 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager
     public class SendDataManager
     {
 
-        private ISendData di;
+        private ISendData sendData;
         [Inject]
         public ISendData SendData
         {
             get
             {
-                return di;
+                return sendData;
             }
             set
             {
-                di = value;
+                sendData = value;
             }
         }
 

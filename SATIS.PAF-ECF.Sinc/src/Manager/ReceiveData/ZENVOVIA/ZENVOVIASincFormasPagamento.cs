@@ -12,31 +12,31 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
 {
     public class ZENVOVIASincFormasPagamento
     {
-        private CondicaoRecebimentoPadraoRepository di;
+        private CondicaoRecebimentoPadraoRepository condicaoRecebimentoPadraoRepository;
         [Inject]
         public CondicaoRecebimentoPadraoRepository CondicaoRecebimentoPadraoRepository
         {
             get
             {
-                return di;
+                return condicaoRecebimentoPadraoRepository;
             }
             set
             {
-                di = value;
+                condicaoRecebimentoPadraoRepository = value;
             }
         }
 
-        private FendeVan.ZENVOVIA.PAF_ECF.Model.Repository.FormaPagamentoRepository di2;
+        private FendeVan.ZENVOVIA.PAF_ECF.Model.Repository.FormaPagamentoRepository formaPagamentoRepositoryLocal;
         [Inject]
         public FendeVan.ZENVOVIA.PAF_ECF.Model.Repository.FormaPagamentoRepository FormaPagamentoRepositoryLocal
         {
             get
             {
-                return di2;
+                return formaPagamentoRepositoryLocal;
             }
             set
             {
-                di2 = value;
+                formaPagamentoRepositoryLocal = value;
             }
         }
 
