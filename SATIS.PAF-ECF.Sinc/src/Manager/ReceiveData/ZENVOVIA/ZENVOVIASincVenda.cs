@@ -183,7 +183,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
                 int total;
                 var vendas = ControleMesaRepository.FindConsultaImportacao(empresaServidor, tipo, pesquisa, take, skip, out total);
 
-                vendas.ForEach(it => { var a = it.Produtos; var teste = a.Count(); });
+                vendas.ForEach(it => { var produtos = it.Produtos; var quantidadeProdutos = produtos.Count(); });
 
                 return new object[] { vendas, total };
             });
@@ -214,7 +214,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
                 var controleMesa2 = ControleMesaRepository.FindConsultaNumero(empresaServidor, tipo, numero);
                 if (controleMesa2 != null)
                 {
-                    var a = controleMesa2.Produtos.Count();
+                    var quantidadeProdutos = controleMesa2.Produtos.Count();
                 }
                 
                 return controleMesa2;

@@ -476,7 +476,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.SendData.ZENVOVIA
             var valorICMS = 0M;
             var valorIsentoICMS = 0M;
             var valorNaoTribICMS = 0M;
-            var valorOutChar = 0M;
+            var valorOutrasICMS = 0M;
             var valorBaseISS = 0M;
             var valorISS = 0M;
             var valorIsentoISS = 0M;
@@ -516,7 +516,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.SendData.ZENVOVIA
                     valorICMS += item.ValorImposto.Value;
                     valorIsentoICMS += item.ValorIsencao.Value;
                     valorNaoTribICMS += item.ValorNaoTributado.Value;
-                    valorOutChar += item.ValorOutrosImposto.Value;
+                    valorOutrasICMS += item.ValorOutrosImposto.Value;
                     valorProdutos += isNFCePagamentoDiferente ? item.SubTotal.Value : item.ValorTotal.Value;
                 }
                 else
@@ -612,7 +612,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.SendData.ZENVOVIA
                               ValorISSServicos = valorISS,
                               ValorNaoTributadoICMS = valorNaoTribICMS,
                               ValorNaoTributadoISS = valorNaoTribISS,
-                              ValorOutrasICMS = valorOutChar,
+                              ValorOutrasICMS = valorOutrasICMS,
                               ValorOutrasISS = valorOutrasISS,
                               ValorTotal = valorTotal,
                               ValorTotalProdutos = valorProdutos,
@@ -846,7 +846,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.SendData.ZENVOVIA
         private string GetObservacaoTributosAproximados(CupomFiscal cupomFiscal)
         {
             //Calcular Valor Total
-            var valorTributos = cupomFiscal.Itens
+            var valorTotalItens = cupomFiscal.Itens
                 .Where(w => w.Situacao == Situacao.Ativo)
                 .Sum(s => s.ValorTotal.Value);
 
@@ -858,8 +858,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.SendData.ZENVOVIA
                 valorFederal = 0;
 
             var valorFedPerc = 0M;
-            if(valorTributos != 0)
-                valorFedPerc = (valorFederal.Value / valorTributos) * 100;
+            if(valorTotalItens != 0)
+                valorFedPerc = (valorFederal.Value / valorTotalItens) * 100;
 
             var valorEstadual = cupomFiscal.Itens
                 .Where(w => w.Situacao == Situacao.Ativo && w.ValorTributosEstadual.HasValue)
@@ -870,8 +870,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.SendData.ZENVOVIA
 
             var valorEstPerc = 0M;
 
-            if (valorTributos != 0)
-                valorEstPerc = (valorEstadual.Value / valorTributos) * 100;
+            if (valorTotalItens != 0)
+                valorEstPerc = (valorEstadual.Value / valorTotalItens) * 100;
 
             var valorMunicipal = cupomFiscal.Itens
                 .Where(w => w.Situacao == Situacao.Ativo && w.ValorTributosMunicipal.HasValue)
@@ -881,8 +881,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.SendData.ZENVOVIA
                 valorMunicipal = 0;
 
             var valorMunPerc = 0M;
-            if (valorTributos != 0)
-                valorMunPerc = (valorMunicipal.Value / valorTributos) * 100;
+            if (valorTotalItens != 0)
+                valorMunPerc = (valorMunicipal.Value / valorTotalItens) * 100;
 
             string fonte = "IBPT/FECOMERCIO RS";
             if (cupomFiscal.Itens.FirstOrDefault(w => w.FonteCalcTributos == SATIS.PAF_ECF.Model.Enumerated.FonteCalcTributos.APacanaPublicus || w.FonteCalcTributos == SATIS.PAF_ECF.Model.Enumerated.FonteCalcTributos.Outros) != null)
