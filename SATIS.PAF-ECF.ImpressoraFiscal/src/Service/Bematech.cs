@@ -13,7 +13,6 @@ using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Interface;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Library;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service.Event;
 using FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service.Interface;
-using StringMgs = System.String;
 
 namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 {
@@ -496,7 +495,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 		public void EmitirLeituraX() { ValidarRetornoImpressora(BematechLib.Bematech_FI_LeituraX()); }
 
 		public decimal GrandeTotal() {
-			StringMgs gt = new String(' ', 18);
+			String gt = new String(' ', 18);
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_GrandeTotal(ref gt));
 			return gt.ToDecimal(2);
 		}
@@ -504,25 +503,25 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 		public void CancelarCupom() { ValidarRetornoImpressora(BematechLib.Bematech_FI_CancelaCupom()); }
 
 		public string NumeroSerie() {
-			StringMgs serie = new String(' ', 20);
+			String serie = new String(' ', 20);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_NumeroSerieMFD(ref serie));
 			return serie.ClearCharNull().Trim();
 		}
 
 		public string COOUltimoCupom() {
-			StringMgs ccf = new String(' ', 6);
+			String ccf = new String(' ', 6);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_NumeroCupom(ref ccf));
 			return ccf;
 		}
 
 		public DateTime DataHoraUltimoCupom() {
-			StringMgs dataHora = new String(' ', 12);
+			String dataHora = new String(' ', 12);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_DataHoraUltimoDocumentoMFD(ref dataHora));
 			return dataHora.ToDateTime("ddMMyyhhmmss").AddYears(2000);
 		}
 
 		public string GNFUltimoCupom() {
-			StringMgs gnf = new String(' ', 6);
+			String gnf = new String(' ', 6);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_NumeroOperacoesNaoFiscais(ref gnf));
 			return gnf;
 		}
@@ -530,20 +529,20 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 		public void ConfigurarImpressora() { ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_HabilitaDesabilitaRetornoEstendidoMFD("1")); }
 
 		public DateTime DataHoraImpressora() {
-			StringMgs data = new String(' ', 6);
-			StringMgs hora = new String(' ', 6);
+			String data = new String(' ', 6);
+			String hora = new String(' ', 6);
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_DataHoraImpressora(ref data, ref hora));
 			return (data + hora).ToDateTime("ddMMyyhhmmss").AddYears(2000);
 		}
 
 		public string CCFUltimoCupom() {
-			StringMgs ccf = new String(' ', 6);
+			String ccf = new String(' ', 6);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_ContadorCupomFiscalMFD(ref ccf));
 			return ccf;
 		}
 
 		public int NumeroUltimoItemVendido() {
-			StringMgs numItem = new String(' ', 4);
+			String numItem = new String(' ', 4);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_UltimoItemVendido(ref numItem));
 			if (numItem.IsEmpty()) return 0;
 			return Convert.ToInt32(numItem);
@@ -551,9 +550,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
 		public void AbrirCupom(ICliente cliente)
 		{
-			StringMgs cnpj = cliente != null && !cliente.CnpjCpf.IsEmpty() ? cliente.CnpjCpf.Limit(20) : "";
-			StringMgs nome = cliente != null && !cliente.Nome.IsEmpty() ? cliente.Nome.Limit(30) : "";
-			StringMgs endereco = cliente != null && !cliente.Endereco.IsEmpty() ? cliente.Endereco.Limit(79) : "";
+			String cnpj = cliente != null && !cliente.CnpjCpf.IsEmpty() ? cliente.CnpjCpf.Limit(20) : "";
+			String nome = cliente != null && !cliente.Nome.IsEmpty() ? cliente.Nome.Limit(30) : "";
+			String endereco = cliente != null && !cliente.Endereco.IsEmpty() ? cliente.Endereco.Limit(79) : "";
 			if (cliente != null) cnpj.CheckNotNullEmpty("CPF ou CNPJ do cliente não informado");
 			if (!endereco.IsEmpty()) nome.CheckNotNullEmpty("Nome do cliente não informado");
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_AbreCupomMFD(cnpj, nome, endereco));
@@ -561,24 +560,24 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
 		public void VenderItem(IItemCupom item)
 		{
-			StringMgs codigo = item.Codigo.CheckNotNullEmpty("Código do item não informado").CheckMaxLength(14, "Tamanho código do item inválido");
-			StringMgs descricao = item.Descricao.CheckNotNullEmpty("Descrição do item não informada");
+			String codigo = item.Codigo.CheckNotNullEmpty("Código do item não informado").CheckMaxLength(14, "Tamanho código do item inválido");
+			String descricao = item.Descricao.CheckNotNullEmpty("Descrição do item não informada");
 			if(descricao.Length > 200) descricao = descricao.Substring(0, 200);
-			StringMgs tributacao = ""; 
+			String tributacao = ""; 
 			if (item.Tipo.CheckNotNull("Tipo do item não informado").Value == TipoItem.Produto) tributacao = TributacaoProduto(item); else tributacao = TributacaoServico(item);
-			StringMgs vlUnitario = FormatarDecimalSeparatorToIF(item.ValorUnitario.CheckNotNull("Valor unitário do item não informado").CheckGreaterThan(0M, "Valor unitário deve ser maior que R$ 0,00 (zero)"), 3);
-			StringMgs quantidade = FormatarDecimalSeparatorToIF(item.Quantidade.CheckNotNull("Quantidade do item não informada").CheckGreaterThan(0M, "Quantidade deve ser maior que 0,000 (zero)"), 3);
-			StringMgs vlDesconto = item.TipoVariacaoValor == VariacaoValor.Desconto && item.ValorVariacao > 0 ? FormatarDecimalSeparatorToIF(item.ValorVariacao, 2) : "0000";
-			StringMgs vlAcrescimo = item.TipoVariacaoValor == VariacaoValor.Acrescimo && item.ValorVariacao > 0 ? FormatarDecimalSeparatorToIF(item.ValorVariacao, 2) : "0000";
-			StringMgs unMedida = item.UnidadeMedida.CheckNotNullEmpty("Unidade de medida do item não informada").Limit(2).PadRight(2, ' ');
-            StringMgs aliquotaIss = "01"; 
+			String vlUnitario = FormatarDecimalSeparatorToIF(item.ValorUnitario.CheckNotNull("Valor unitário do item não informado").CheckGreaterThan(0M, "Valor unitário deve ser maior que R$ 0,00 (zero)"), 3);
+			String quantidade = FormatarDecimalSeparatorToIF(item.Quantidade.CheckNotNull("Quantidade do item não informada").CheckGreaterThan(0M, "Quantidade deve ser maior que 0,000 (zero)"), 3);
+			String vlDesconto = item.TipoVariacaoValor == VariacaoValor.Desconto && item.ValorVariacao > 0 ? FormatarDecimalSeparatorToIF(item.ValorVariacao, 2) : "0000";
+			String vlAcrescimo = item.TipoVariacaoValor == VariacaoValor.Acrescimo && item.ValorVariacao > 0 ? FormatarDecimalSeparatorToIF(item.ValorVariacao, 2) : "0000";
+			String unMedida = item.UnidadeMedida.CheckNotNullEmpty("Unidade de medida do item não informada").Limit(2).PadRight(2, ' ');
+            String aliquotaIss = "01"; 
 
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_VendeItemDepartamento(codigo, descricao, tributacao, vlUnitario, quantidade, vlAcrescimo, vlDesconto, aliquotaIss, unMedida));
 		}
 
 		public void CancelarItem(int numero)
 		{
-			StringMgs sequencia = numero.ToString().PadLeft(3, '0');
+			String sequencia = numero.ToString().PadLeft(3, '0');
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_CancelaItemGenerico(sequencia));
 		}
 
@@ -591,19 +590,19 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 				pag.FormaPagamento.CheckNotNull("Forma de pagamento não informada").Descricao.CheckNotNullEmpty("Descrição da forma de pagamento não informada");
 			}
 
-			StringMgs tipoVariacao = fechamento.TipoVariacaoValor == VariacaoValor.Acrescimo ? "A" : "D";
-			StringMgs tipoVariacaoConvertido = "$";
-			StringMgs vlrVariacao = fechamento.ValorVariacao > 0 ? FormatarDecimalSeparatorToIF(fechamento.ValorVariacao, 2) : "0000";
-			StringMgs mensagemMarketing = fechamento.MensagemMarketing.EmptyIfNull();
+			String tipoVariacao = fechamento.TipoVariacaoValor == VariacaoValor.Acrescimo ? "A" : "D";
+			String tipoVariacaoConvertido = "$";
+			String vlrVariacao = fechamento.ValorVariacao > 0 ? FormatarDecimalSeparatorToIF(fechamento.ValorVariacao, 2) : "0000";
+			String mensagemMarketing = fechamento.MensagemMarketing.EmptyIfNull();
 			if (mensagemMarketing != "") mensagemMarketing = "\r\n" + mensagemMarketing;
-			StringMgs msgAdicional = fechamento.Mensagem.EmptyIfNull().Limit(384 - mensagemMarketing.Length) + mensagemMarketing;
+			String msgAdicional = fechamento.Mensagem.EmptyIfNull().Limit(384 - mensagemMarketing.Length) + mensagemMarketing;
 
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_IniciaFechamentoCupom(tipoVariacao, tipoVariacaoConvertido, vlrVariacao));
 			
 			foreach (var pag in fechamento.FormasPagamento)
 			{
-				StringMgs vlrPagamento = FormatarDecimalSeparatorToIF(pag.Valor, 2);
-				StringMgs nomePagamento = pag.FormaPagamento.Descricao.Trim().Length > 16 ? pag.FormaPagamento.Descricao.Substring(0,16).Trim() : pag.FormaPagamento.Descricao.Trim();
+				String vlrPagamento = FormatarDecimalSeparatorToIF(pag.Valor, 2);
+				String nomePagamento = pag.FormaPagamento.Descricao.Trim().Length > 16 ? pag.FormaPagamento.Descricao.Substring(0,16).Trim() : pag.FormaPagamento.Descricao.Trim();
 				ValidarRetornoImpressora(BematechLib.Bematech_FI_EfetuaFormaPagamentoDescricaoForma(nomePagamento, vlrPagamento, ""));
 			}
 
@@ -613,29 +612,29 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 		public void EmitirLeituraMemoriaFiscalData(ILeituraMemoriaFiscalData leitura)
 		{
 			ValidarLeituraMemoriaFiscal(leitura);
-			StringMgs modoData = "ddMMyy";
-			StringMgs tipoLeitura = leitura.Tipo == TipoLeituraMemoriaFiscal.Completa ? "c" : "s";
+			String modoData = "ddMMyy";
+			String tipoLeitura = leitura.Tipo == TipoLeituraMemoriaFiscal.Completa ? "c" : "s";
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_LeituraMemoriaFiscalDataMFD(leitura.DataInicial.ToString(modoData), leitura.DataFinal.ToString(modoData), tipoLeitura));
 		}
 
 		public void EmitirLeituraMemoriaFiscalReducao(ILeituraMemoriaFiscalReducao leitura)
 		{
 			ValidarLeituraMemoriaFiscal(leitura);
-			StringMgs reducaoInicial = leitura.ReducaoInicial.Trim().PadLeft(4, '0').Limit(4);
-			StringMgs reducaoFinal = leitura.ReducaoFinal.Trim().PadLeft(4, '0').Limit(4);
-			StringMgs tipoLeitura = leitura.Tipo == TipoLeituraMemoriaFiscal.Completa ? "c" : "s";
+			String reducaoInicial = leitura.ReducaoInicial.Trim().PadLeft(4, '0').Limit(4);
+			String reducaoFinal = leitura.ReducaoFinal.Trim().PadLeft(4, '0').Limit(4);
+			String tipoLeitura = leitura.Tipo == TipoLeituraMemoriaFiscal.Completa ? "c" : "s";
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_LeituraMemoriaFiscalReducaoMFD(reducaoInicial, reducaoFinal, tipoLeitura));
 		}
 
 		public string EmitirLeituraMemoriaFiscalArquivoData(ILeituraMemoriaFiscalData leitura)
 		{
 			ValidarLeituraMemoriaFiscal(leitura);
-			StringMgs modoData = "ddMMyyyy";
-			StringMgs dataInicial = leitura.DataInicial.ToString(modoData);
-			StringMgs dataFinal = leitura.DataFinal.ToString(modoData);
-			StringMgs tipoLeitura = leitura.Tipo == TipoLeituraMemoriaFiscal.Completa ? "c" : "s";
-			StringMgs pathRetorno = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\retorno.txt";
-			StringMgs arquivo = NomearArquivoLeituraMemoriaFiscal(leitura.Tipo, leitura.NomeArquivo);
+			String modoData = "ddMMyyyy";
+			String dataInicial = leitura.DataInicial.ToString(modoData);
+			String dataFinal = leitura.DataFinal.ToString(modoData);
+			String tipoLeitura = leitura.Tipo == TipoLeituraMemoriaFiscal.Completa ? "c" : "s";
+			String pathRetorno = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\retorno.txt";
+			String arquivo = NomearArquivoLeituraMemoriaFiscal(leitura.Tipo, leitura.NomeArquivo);
 
 			if (File.Exists(pathRetorno)) File.Delete(pathRetorno);
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_LeituraMemoriaFiscalSerialDataMFD(dataInicial, dataFinal, tipoLeitura));
@@ -647,11 +646,11 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 		public string EmitirLeituraMemoriaFiscalArquivoReducao(ILeituraMemoriaFiscalReducao leitura)
 		{
 			ValidarLeituraMemoriaFiscal(leitura);
-			StringMgs reducaoInicial = leitura.ReducaoInicial.Trim().PadLeft(4, '0').Limit(4);
-			StringMgs reducaoFinal = leitura.ReducaoFinal.Trim().PadLeft(4, '0').Limit(4);
-			StringMgs tipoLeitura = leitura.Tipo == TipoLeituraMemoriaFiscal.Completa ? "c" : "s";
-			StringMgs pathRetorno = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\retorno.txt";
-			StringMgs nomeArquivo = NomearArquivoLeituraMemoriaFiscal(leitura.Tipo, leitura.NomeArquivo);
+			String reducaoInicial = leitura.ReducaoInicial.Trim().PadLeft(4, '0').Limit(4);
+			String reducaoFinal = leitura.ReducaoFinal.Trim().PadLeft(4, '0').Limit(4);
+			String tipoLeitura = leitura.Tipo == TipoLeituraMemoriaFiscal.Completa ? "c" : "s";
+			String pathRetorno = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\retorno.txt";
+			String nomeArquivo = NomearArquivoLeituraMemoriaFiscal(leitura.Tipo, leitura.NomeArquivo);
 
 			if (File.Exists(pathRetorno)) File.Delete(pathRetorno);
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_LeituraMemoriaFiscalSerialReducaoMFD(reducaoInicial, reducaoFinal, tipoLeitura));
@@ -670,8 +669,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
 		public IList<Aliquota> Aliquotas()
 		{
-			StringMgs aliquotaStr = new String(' ', 79);
-			StringMgs issStr = new String(' ', 48);
+			String aliquotaStr = new String(' ', 79);
+			String issStr = new String(' ', 48);
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_RetornoAliquotas(ref aliquotaStr));
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_VerificaIndiceAliquotasIss(ref issStr));
 
@@ -692,36 +691,36 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
 		public Identificacao Identificacao()
 		{
-			StringMgs dataSoftBasico = new String(' ', 20);
-			StringMgs softBasico = new String(' ', 20);
-			StringMgs mfAdicional = new String(' ', 2);
+			String dataSoftBasico = new String(' ', 20);
+			String softBasico = new String(' ', 20);
+			String mfAdicional = new String(' ', 2);
 
 			try { BematechLib.Bematech_FI_DataHoraGravacaoUsuarioSWBasicoMFAdicional(ref dataSoftBasico, ref softBasico, ref mfAdicional); } catch (Exception) {}
 
-			StringMgs marca = new String(' ', 15);
-			StringMgs modelo = new String(' ', 20);
-			StringMgs tipo = new String(' ', 7);
+			String marca = new String(' ', 15);
+			String modelo = new String(' ', 20);
+			String tipo = new String(' ', 7);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_MarcaModeloTipoImpressoraMFD(ref marca, ref modelo, ref tipo));
 
-			StringMgs numOrdemProprietario = new String(' ', 4);
+			String numOrdemProprietario = new String(' ', 4);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_NumeroSubstituicoesProprietario(ref numOrdemProprietario));
 
-			StringMgs versaoSoftBasico = new String(' ', 6);
+			String versaoSoftBasico = new String(' ', 6);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_VersaoFirmwareMFD(ref versaoSoftBasico));
 
-			StringMgs codLoja = new String(' ', 4);
+			String codLoja = new String(' ', 4);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_NumeroLoja(ref codLoja));
 
-			StringMgs numcaixa = new String(' ', 4);
+			String numcaixa = new String(' ', 4);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_NumeroCaixa(ref numcaixa));
 
-			StringMgs simboloMoeda = new String(' ', 2);
+			String simboloMoeda = new String(' ', 2);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_SimboloMoeda(ref simboloMoeda));
 
 			int tipoImpressora = 0;
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_VerificaTipoImpressora(ref tipoImpressora));
 
-			StringMgs tipoImpr;
+			String tipoImpr;
 			switch (tipoImpressora)
 			{
 				case 1: tipoImpr = "Impressora fiscal, gaveta, autenticação."; break;
@@ -760,8 +759,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 		
 		public DateTime DataHoraReducaoZ()
 		{
-			StringMgs dataMovimento = new String(' ', 6);
-			StringMgs hora = new String(' ', 6);
+			String dataMovimento = new String(' ', 6);
+			String hora = new String(' ', 6);
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_DataHoraReducao(ref dataMovimento, ref hora));
 			return (dataMovimento + hora).ToDateTime("ddMMyyhhmmss").AddYears(2000);
 		}
@@ -769,14 +768,14 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 		public void ProgramarAliquota(IProgramacaoAliquota programacao)
 		{
 			programacao.CheckNotNull("Dados da programação da alíquota não informada").Aliquota.CheckGreaterThan(0M, "Valor da alíquota para programação deve ser maior que 0 (zero)");
-			StringMgs modoAliquota = programacao.Aliquota.ToString("#0.00", CultureInfo.InvariantCulture).Replace(".", "").PadLeft(4, '0');
+			String modoAliquota = programacao.Aliquota.ToString("#0.00", CultureInfo.InvariantCulture).Replace(".", "").PadLeft(4, '0');
 			int tipoAliquota = programacao.Tipo == TipoAliquota.ICMS ? 0 : 1;
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_ProgramaAliquota(modoAliquota, tipoAliquota));
 		}
 
 		public IList<FormaPagamento> FormasPagamento()
 		{
-			StringMgs formasPagamentoStr = new String(' ', 3016);
+			String formasPagamentoStr = new String(' ', 3016);
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_VerificaFormasPagamento(ref formasPagamentoStr));
 
 			var formas = formasPagamentoStr.Split(',');
@@ -784,7 +783,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 			List<FormaPagamento> listFormaPagemento = new List<FormaPagamento>();
 			for (int i = 0; i < formas.Length-2; i++)
 			{
-				StringMgs descricao = formas[i].Substring(0, 16).Trim();
+				String descricao = formas[i].Substring(0, 16).Trim();
 				if (descricao.IsEmpty()) continue;
 				listFormaPagemento.Add(new FormaPagamento { Indice = i + 1, Descricao = descricao });
 			}
@@ -811,13 +810,13 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
 		public void ProgramarFormaPagamento(string formaPagamento)
 		{
-            StringMgs descricao = formaPagamento.CheckNotNullEmpty("Forma de pagamento não informada para programação").Trim().PadRight(15, ' ').CheckMaxLength(15, "Tamanho Forma de Pagamento Inválido.");
+            String descricao = formaPagamento.CheckNotNullEmpty("Forma de pagamento não informada para programação").Trim().PadRight(15, ' ').CheckMaxLength(15, "Tamanho Forma de Pagamento Inválido.");
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_ProgramaFormaPagamentoMFD(descricao, "1"));
 		}
 
 		public string GRGUltimoCupom()
 		{
-			StringMgs ccf = new String(' ', 6);
+			String ccf = new String(' ', 6);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_ContadorRelatoriosGerenciaisMFD(ref ccf));
 			return ccf;
 		}
@@ -833,14 +832,14 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
 		public string CDCUltimoCupom()
 		{
-			StringMgs recibo = new String(' ', 4);
+			String recibo = new String(' ', 4);
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_ContadorComprovantesCreditoMFD(ref recibo));
 			return recibo.Trim();
 		}
 
 		public TratamentoValor TratamentoValorProgramado()
 		{
-			StringMgs modoPgt = new String(' ', 1);
+			String modoPgt = new String(' ', 1);
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_VerificaTruncamento(ref modoPgt));
 			if (modoPgt.Trim() == "1") return TratamentoValor.Truncamento;
 			return TratamentoValor.Arredondamento;
@@ -863,9 +862,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
 		public Proprietario Proprietario()
 		{
-			StringMgs cnpj = new String(' ', 20);
-			StringMgs iE = new String(' ', 20);
-			StringMgs iM = new String(' ', 20);
+			String cnpj = new String(' ', 20);
+			String iE = new String(' ', 20);
+			String iM = new String(' ', 20);
 
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_CNPJMFD(ref cnpj));
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_InscricaoEstadualMFD(ref iE));
@@ -886,20 +885,20 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 		{
 			ValidarGeracaoArquivoMFD(geracaoArquivo);
 
-			StringMgs dataInicial = geracaoArquivo.DataInicial.ToString("dd/MM/yyyy");
-			StringMgs dataFinal = geracaoArquivo.DataFinal.ToString("dd/MM/yyyy");
-			StringMgs pathRetorno = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivoTXT + ".mfd";
-			StringMgs pathNomeArquivoMFD = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivo + ".mfd";
+			String dataInicial = geracaoArquivo.DataInicial.ToString("dd/MM/yyyy");
+			String dataFinal = geracaoArquivo.DataFinal.ToString("dd/MM/yyyy");
+			String pathRetorno = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivoTXT + ".mfd";
+			String pathNomeArquivoMFD = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivo + ".mfd";
 			if (!Directory.Exists(geracaoArquivo.PathDestino)) Directory.CreateDirectory(geracaoArquivo.PathDestino);
 
-			StringMgs arqLog = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
-			StringMgs pathNomeArquivoTxt = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
+			String arqLog = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
+			String pathNomeArquivoTxt = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
 			File.Delete(pathRetorno);
 			File.Delete(arqLog);
 
-			StringMgs numOrdemProprietario = new String(' ', 4);
+			String numOrdemProprietario = new String(' ', 4);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_NumeroSubstituicoesProprietario(ref numOrdemProprietario));
-			StringMgs ordem = Convert.ToInt32(numOrdemProprietario).ToString();
+			String ordem = Convert.ToInt32(numOrdemProprietario).ToString();
 			ordem.CheckMaxLength(1, "Número do usuário inválido");
 
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_DownloadMFD(pathRetorno, "0", "", "", ordem));
@@ -907,32 +906,32 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
 			if (geracaoArquivo.ConverteTXT)
 			{
-				StringMgs chave1 = new String(' ', 256);
-	            StringMgs chave2 = new String(' ', 256);
+				String chave1 = new String(' ', 256);
+	            String chave2 = new String(' ', 256);
 	            ValidarRetornoImpressoraBasico(BematechLib.genkkey(ref chave1, ref chave2));
 
 				ValidarRetornoImpressora(BematechLib.Bematech_FI_ArquivoMFD(pathRetorno, dataInicial, dataFinal, "D", ordem, (int)geracaoArquivo.Tipo, chave1, chave2, 1));
 				File.Copy(arqLog, pathNomeArquivoTxt, true);
 			}
-			return new StringMgs[] { pathNomeArquivoMFD, geracaoArquivo.ConverteTXT ? pathNomeArquivoTxt : null };
+			return new String[] { pathNomeArquivoMFD, geracaoArquivo.ConverteTXT ? pathNomeArquivoTxt : null };
 		}
 
 		public virtual string[] GerarArquivoMFDCoo(IGeracaoArquivoMFDCoo geracaoArquivo)
 		{
 			ValidarGeracaoArquivoMFD(geracaoArquivo);
 
-			StringMgs cooInicial = geracaoArquivo.CooInicial;
-			StringMgs cooFinal = geracaoArquivo.CooFinal;
-			StringMgs pathRetorno = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivoTXT + ".mfd";
-			StringMgs pathNomeArquivoMFD = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivo + ".mfd";
+			String cooInicial = geracaoArquivo.CooInicial;
+			String cooFinal = geracaoArquivo.CooFinal;
+			String pathRetorno = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivoTXT + ".mfd";
+			String pathNomeArquivoMFD = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivo + ".mfd";
 			if (!Directory.Exists(geracaoArquivo.PathDestino)) Directory.CreateDirectory(geracaoArquivo.PathDestino);
 
-			StringMgs arqLog = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
-			StringMgs pathNomeArquivoTxt = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";			
+			String arqLog = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
+			String pathNomeArquivoTxt = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";			
 
-			StringMgs numOrdemProprietario = new String(' ', 4);
+			String numOrdemProprietario = new String(' ', 4);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_NumeroSubstituicoesProprietario(ref numOrdemProprietario));
-			StringMgs ordem = Convert.ToInt32(numOrdemProprietario).ToString();
+			String ordem = Convert.ToInt32(numOrdemProprietario).ToString();
 			ordem.CheckMaxLength(1, "Número do usuário inválido");
 
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_DownloadMFD(pathRetorno, "0", "", "", ordem));
@@ -940,14 +939,14 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
 			if (geracaoArquivo.ConverteTXT)
 			{
-				StringMgs chave1 = new String(' ', 256);
-	            StringMgs chave2 = new String(' ', 256);
+				String chave1 = new String(' ', 256);
+	            String chave2 = new String(' ', 256);
 				ValidarRetornoImpressoraBasico(BematechLib.genkkey(ref chave1, ref chave2));
 
 				ValidarRetornoImpressora(BematechLib.Bematech_FI_ArquivoMFD(pathRetorno, cooInicial, cooFinal, "C", ordem, (int)geracaoArquivo.Tipo, chave1, chave2, 1));
 				File.Copy(arqLog, pathNomeArquivoTxt, true);
 			}
-			return new StringMgs[] { pathNomeArquivoMFD, geracaoArquivo.ConverteTXT ? pathNomeArquivoTxt : null };
+			return new String[] { pathNomeArquivoMFD, geracaoArquivo.ConverteTXT ? pathNomeArquivoTxt : null };
 		}
 
 		protected void ValidarGeracaoArquivoMFD(IGeracaoArquivoMFDData geracaoArquivo)
@@ -972,15 +971,15 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 		{
 			ValidarGeracaoArquivoMFD(geracaoArquivo);
 
-			StringMgs dataInicial = geracaoArquivo.DataInicial.ToString("ddMMyyyy");
-			StringMgs dataFinal = geracaoArquivo.DataFinal.ToString("ddMMyyyy");
-			StringMgs pathRetorno = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivo + ".mfd";
+			String dataInicial = geracaoArquivo.DataInicial.ToString("ddMMyyyy");
+			String dataFinal = geracaoArquivo.DataFinal.ToString("ddMMyyyy");
+			String pathRetorno = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivo + ".mfd";
 			if (!Directory.Exists(geracaoArquivo.PathDestino)) Directory.CreateDirectory(geracaoArquivo.PathDestino);
-			StringMgs pathNomeArquivoTxt = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivo + ".txt";
+			String pathNomeArquivoTxt = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivo + ".txt";
 
-			StringMgs numOrdemProprietario = new String(' ', 4);
+			String numOrdemProprietario = new String(' ', 4);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_NumeroSubstituicoesProprietario(ref numOrdemProprietario));
-			StringMgs ordAplicativo = Convert.ToInt32(numOrdemProprietario).ToString();
+			String ordAplicativo = Convert.ToInt32(numOrdemProprietario).ToString();
 			ordAplicativo.CheckMaxLength(1, "Número do usuário inválido");
 
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_DownloadMFD(pathRetorno, "1", dataInicial, dataFinal, ordAplicativo));
@@ -997,16 +996,16 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 		{
 			ValidarGeracaoArquivoMFD(geracaoArquivo);
 
-			StringMgs cooInicial = geracaoArquivo.CooInicial;
-			StringMgs cooFinal = geracaoArquivo.CooFinal;
-            StringMgs pathRetorno = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) +
+			String cooInicial = geracaoArquivo.CooInicial;
+			String cooFinal = geracaoArquivo.CooFinal;
+            String pathRetorno = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) +
                                     @"\" + geracaoArquivo.NomeArquivo + ".mfd";
 			if (!Directory.Exists(geracaoArquivo.PathDestino)) Directory.CreateDirectory(geracaoArquivo.PathDestino);
-			StringMgs pathNomeArquivoTxt = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivo + ".txt";
+			String pathNomeArquivoTxt = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivo + ".txt";
 
-			StringMgs numOrdemProprietario = new String(' ', 4);
+			String numOrdemProprietario = new String(' ', 4);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_NumeroSubstituicoesProprietario(ref numOrdemProprietario));
-			StringMgs ordAplicativo = Convert.ToInt32(numOrdemProprietario).ToString();
+			String ordAplicativo = Convert.ToInt32(numOrdemProprietario).ToString();
 			ordAplicativo.CheckMaxLength(1, "Número do usuário inválido");
 
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_DownloadMFD(pathRetorno, "2", cooInicial, cooFinal, ordAplicativo));
@@ -1021,15 +1020,15 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
 		public ReducaoZInfo GetDadosUltimaReducaoZ()
 		{
-			StringMgs cooInicial = new String(' ', 6);
-            StringMgs cooFinal = new String(' ', 6);
-            StringMgs totalizadorGeralInicio = new String(' ', 18);
-            StringMgs totalizadorGeralFim = new String(' ', 18);
+			String cooInicial = new String(' ', 6);
+            String cooFinal = new String(' ', 6);
+            String totalizadorGeralInicio = new String(' ', 18);
+            String totalizadorGeralFim = new String(' ', 18);
 
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_InicioFimCOOsMFD(ref cooInicial, ref cooFinal));
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_InicioFimGTsMFD(ref totalizadorGeralInicio, ref totalizadorGeralFim));
 
-            StringMgs dadosReducaoZ = new String(' ', 1278);
+            String dadosReducaoZ = new String(' ', 1278);
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_DadosUltimaReducaoMFD(ref dadosReducaoZ));
 
 			string[] palavras = dadosReducaoZ.Split(',');
@@ -1157,28 +1156,28 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
 		public string NumeroCuponsCancelados()
 		{
-			StringMgs numero = new String(' ', 5);
+			String numero = new String(' ', 5);
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_NumeroCuponsCancelados(ref numero));
 			return numero.ClearCharNull();
 		}
 
 		public string NumeroReducoesZ()
 		{
-			StringMgs numero = new String(' ', 5);
+			String numero = new String(' ', 5);
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_NumeroReducoes(ref numero));
 			return numero.ClearCharNull();
 		}
 
 		public string NumeroIntervencoes()
 		{
-			StringMgs numero = new String(' ', 5);
+			String numero = new String(' ', 5);
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_NumeroIntervencoes(ref numero));
 			return numero.ClearCharNull();
 		}
 
 		public string NumeroOrdemSequencialECF()
 		{
-			StringMgs numero = new String(' ', 4);
+			String numero = new String(' ', 4);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_NumeroCaixa(ref numero));
 			return numero.Substring(1).ClearCharNull();
 		}
@@ -1187,23 +1186,23 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 		{
 			ValidarGeracaoArquivoMFD(geracaoArquivo);
 
-			StringMgs dataInicial = geracaoArquivo.DataInicial.ToString("dd/MM/yyyy");
-			StringMgs dataFinal = geracaoArquivo.DataFinal.ToString("dd/MM/yyyy");
-			StringMgs pathRetorno = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivo + ".mf";
-			StringMgs pathNomeArquivoMFD = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivo + ".mf";
+			String dataInicial = geracaoArquivo.DataInicial.ToString("dd/MM/yyyy");
+			String dataFinal = geracaoArquivo.DataFinal.ToString("dd/MM/yyyy");
+			String pathRetorno = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivo + ".mf";
+			String pathNomeArquivoMFD = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivo + ".mf";
 			if (!Directory.Exists(geracaoArquivo.PathDestino))
 				Directory.CreateDirectory(geracaoArquivo.PathDestino);
 
-			StringMgs arqLog = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
-			StringMgs pathNomeArquivoTxt = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
+			String arqLog = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
+			String pathNomeArquivoTxt = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
 
-			StringMgs numOrdemProprietario = new String(' ', 4);
+			String numOrdemProprietario = new String(' ', 4);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_NumeroSubstituicoesProprietario(ref numOrdemProprietario));
-			StringMgs ordem = Convert.ToInt32(numOrdemProprietario).ToString().PadLeft(2, '0');
+			String ordem = Convert.ToInt32(numOrdemProprietario).ToString().PadLeft(2, '0');
 			ordem.CheckMaxLength(2, "Número do usuário inválido");
 
-            StringMgs chave1 = new String(' ', 256);
-            StringMgs chave2 = new String(' ', 256);
+            String chave1 = new String(' ', 256);
+            String chave2 = new String(' ', 256);
 			ValidarRetornoImpressoraBasico(BematechLib.genkkey(ref chave1, ref chave2));
 
             ValidarRetornoImpressora(BematechLib.Bematech_FI_DownloadMF(pathRetorno));
@@ -1217,25 +1216,25 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
 			if (!File.Exists(pathRetorno) || (geracaoArquivo.ConverteTXT && !File.Exists(pathNomeArquivoTxt))) throw new FileLoadException("Falha na geração do arquivo MF");
 
-			return new StringMgs[] { pathNomeArquivoMFD, geracaoArquivo.ConverteTXT ? pathNomeArquivoTxt : null };
+			return new String[] { pathNomeArquivoMFD, geracaoArquivo.ConverteTXT ? pathNomeArquivoTxt : null };
 		}
 
 		public string[] GerarArquivoMFCoo(IGeracaoArquivoMFDCoo geracaoArquivo)
 		{
 			ValidarGeracaoArquivoMFD(geracaoArquivo);
 
-			StringMgs cooInicial = geracaoArquivo.CooInicial;
-			StringMgs cooFinal = geracaoArquivo.CooFinal;
-			StringMgs pathRetorno = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivo + ".mf";
-			StringMgs pathNomeArquivoMFD = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivo + ".mf";
+			String cooInicial = geracaoArquivo.CooInicial;
+			String cooFinal = geracaoArquivo.CooFinal;
+			String pathRetorno = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivo + ".mf";
+			String pathNomeArquivoMFD = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivo + ".mf";
 			if (!Directory.Exists(geracaoArquivo.PathDestino)) Directory.CreateDirectory(geracaoArquivo.PathDestino);
 
-			StringMgs arqLog = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
-			StringMgs pathNomeArquivoTxt = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
+			String arqLog = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
+			String pathNomeArquivoTxt = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
 			
-			StringMgs numOrdemProprietario = new String(' ', 2);
+			String numOrdemProprietario = new String(' ', 2);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_NumeroSubstituicoesProprietario(ref numOrdemProprietario));
-			StringMgs ordem = Convert.ToInt32(numOrdemProprietario).ToString().PadLeft(2, '0');
+			String ordem = Convert.ToInt32(numOrdemProprietario).ToString().PadLeft(2, '0');
 			ordem.CheckMaxLength(2, "Número do usuário inválido");
 
 			ValidarRetornoImpressora(BematechLib.Bematech_FI_DownloadMF(pathRetorno));
@@ -1243,8 +1242,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
 			if (geracaoArquivo.ConverteTXT)
 			{
-				StringMgs chave1 = new String(' ', 256);
-				StringMgs chave2 = new String(' ', 256);
+				String chave1 = new String(' ', 256);
+				String chave2 = new String(' ', 256);
 				ValidarRetornoImpressoraBasico(BematechLib.genkkey(ref chave1, ref chave2));
 
 				ValidarRetornoImpressora(BematechLib.Bematech_FI_ArquivoMFD(pathRetorno, cooInicial, cooFinal, "C", ordem, (int)geracaoArquivo.Tipo, chave1, chave2, 1));
@@ -1252,26 +1251,26 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 			}
 
 			if (!File.Exists(pathRetorno) || (geracaoArquivo.ConverteTXT && !File.Exists(pathNomeArquivoTxt))) throw new FileLoadException("Falha na geração do arquivo MF");
-			return new StringMgs[] { pathNomeArquivoMFD, geracaoArquivo.ConverteTXT ? pathNomeArquivoTxt : null };
+			return new String[] { pathNomeArquivoMFD, geracaoArquivo.ConverteTXT ? pathNomeArquivoTxt : null };
 		}
 
 		public string GerarArquivoAtoCotepeData(IGeracaoArquivoMFDData geracaoArquivo)
 		{
 			ValidarGeracaoArquivoMFD(geracaoArquivo);
 
-			StringMgs dataInicial = geracaoArquivo.DataInicial.ToString("dd/MM/yyyy");
-			StringMgs dataFinal = geracaoArquivo.DataFinal.ToString("dd/MM/yyyy");
+			String dataInicial = geracaoArquivo.DataInicial.ToString("dd/MM/yyyy");
+			String dataFinal = geracaoArquivo.DataFinal.ToString("dd/MM/yyyy");
 			if (!Directory.Exists(geracaoArquivo.PathDestino)) Directory.CreateDirectory(geracaoArquivo.PathDestino);
-			StringMgs pathLogTxt = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
-			StringMgs pathNomeArquivoTxt = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivoTXT + @"_" + Enum.GetName(typeof(TipoArquivoMFD), geracaoArquivo.Tipo) + ".txt";
+			String pathLogTxt = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
+			String pathNomeArquivoTxt = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivoTXT + @"_" + Enum.GetName(typeof(TipoArquivoMFD), geracaoArquivo.Tipo) + ".txt";
 
-			StringMgs numOrdemProprietario = new String(' ', 4);
+			String numOrdemProprietario = new String(' ', 4);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_NumeroSubstituicoesProprietario(ref numOrdemProprietario));
-			StringMgs ordem = Convert.ToInt32(numOrdemProprietario).ToString();
+			String ordem = Convert.ToInt32(numOrdemProprietario).ToString();
 			ordem.CheckMaxLength(1, "Número do usuário inválido");
 
-			StringMgs chave1 = new String(' ', 256);
-			StringMgs chave2 = new String(' ', 256);
+			String chave1 = new String(' ', 256);
+			String chave2 = new String(' ', 256);
 			ValidarRetornoImpressoraBasico(BematechLib.genkkey(ref chave1, ref chave2));
 
             ValidarRetornoImpressora(BematechLib.Bematech_FI_ArquivoMFD(String.Empty, dataInicial, dataFinal, "D", ordem, (int)geracaoArquivo.Tipo, chave1, chave2, 1));
@@ -1285,23 +1284,23 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 		{
 			ValidarGeracaoArquivoMFD(geracaoArquivo);
 
-			StringMgs pathLogTxt = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
-			StringMgs cooInicial = geracaoArquivo.CooInicial;
-			StringMgs cooFinal = geracaoArquivo.CooFinal;
+			String pathLogTxt = (pathInfo.Log.Length > 70 ? @"C:\Bematech\Log" : pathInfo.Log) + @"\" + geracaoArquivo.NomeArquivoTXT + ".txt";
+			String cooInicial = geracaoArquivo.CooInicial;
+			String cooFinal = geracaoArquivo.CooFinal;
 			if (!Directory.Exists(geracaoArquivo.PathDestino)) Directory.CreateDirectory(geracaoArquivo.PathDestino);
 			
-			StringMgs pathNomeArquivoTxt = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivoTXT + @"_" + Enum.GetName(typeof(TipoArquivoMFD), geracaoArquivo.Tipo) + ".txt";
+			String pathNomeArquivoTxt = geracaoArquivo.PathDestino + @"\" + geracaoArquivo.NomeArquivoTXT + @"_" + Enum.GetName(typeof(TipoArquivoMFD), geracaoArquivo.Tipo) + ".txt";
 
-			StringMgs numOrdemProprietario = new String(' ', 4);
+			String numOrdemProprietario = new String(' ', 4);
 			ValidarRetornoImpressoraBasico(BematechLib.Bematech_FI_NumeroSubstituicoesProprietario(ref numOrdemProprietario));
-			StringMgs ordem = Convert.ToInt32(numOrdemProprietario).ToString();
+			String ordem = Convert.ToInt32(numOrdemProprietario).ToString();
 			ordem.CheckMaxLength(1, "Número do usuário inválido");
 
-			StringMgs chave1 = new String(' ', 256);
-			StringMgs chave2 = new String(' ', 256);
+			String chave1 = new String(' ', 256);
+			String chave2 = new String(' ', 256);
 			ValidarRetornoImpressoraBasico(BematechLib.genkkey(ref chave1, ref chave2));
 
-			ValidarRetornoImpressora(BematechLib.Bematech_FI_ArquivoMFD(StringMgs.Empty, cooInicial, cooFinal, "C", ordem, (int)geracaoArquivo.Tipo, chave1, chave2, 1));
+			ValidarRetornoImpressora(BematechLib.Bematech_FI_ArquivoMFD(String.Empty, cooInicial, cooFinal, "C", ordem, (int)geracaoArquivo.Tipo, chave1, chave2, 1));
 
 			File.Copy(pathLogTxt, pathNomeArquivoTxt, true);
 
