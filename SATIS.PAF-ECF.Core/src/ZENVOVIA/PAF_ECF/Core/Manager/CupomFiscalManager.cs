@@ -579,26 +579,26 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
         private AliquotasTributos EfetuarValidacoesGeraisItemRetornandoAliquotasTributos(Produto produto)
         {
             //Cst/Scosn de Icms
-            String[] cstValidosNfc2 = new String[] { "000", "020", "040", "041", "060" };
-            String[] csosnValidosNfc2 = new String[] { "102", "103", "300", "400", "500", "900" };
+            String[] cstValidosNfce = new String[] { "000", "020", "040", "041", "060" };
+            String[] csosnValidosNfce = new String[] { "102", "103", "300", "400", "500", "900" };
             
-            String[] cfopValidosNfc2 = new String[] { "5101", "5102", "5103", "5104", "5115", "5405", "5656", "5667", "5933" };
+            String[] cfopValidosNfce = new String[] { "5101", "5102", "5103", "5104", "5115", "5405", "5656", "5667", "5933" };
 
             if (!Entidades.Empresa.SimplesNacional && String.IsNullOrEmpty(produto.CST))
                 throw new Exception(String.Format("Empresa não optante pelo Simples e Produto \"{0}\" sem configuração de CST de ICMS, ajuste no ZENVOVIA e refaça a sincronização", produto.Codigo));
 
             if (!Entidades.Empresa.SimplesNacional && !String.IsNullOrEmpty(produto.CST) &&
-                !cstValidosNfc2.Contains(produto.CST))
+                !cstValidosNfce.Contains(produto.CST))
                 throw new Exception(String.Format("Produto \"{0}\" com CST \"{1}\" não permitido para NFC-e, códigos permitidos: \"{2}\"", 
-                    produto.Codigo, produto.CST, String.Join(",", cstValidosNfc2)));
+                    produto.Codigo, produto.CST, String.Join(",", cstValidosNfce)));
 
             if (Entidades.Empresa.SimplesNacional && String.IsNullOrEmpty(produto.CSOSN))
                 throw new Exception(String.Format("Empresa optante pelo Simples e Produto \"{0}\" sem configuração de CSOSN de ICMS, ajuste no ZENVOVIA e refaça a sincronização", produto.Codigo));
 
             if (Entidades.Empresa.SimplesNacional && !String.IsNullOrEmpty(produto.CSOSN) &&
-                !csosnValidosNfc2.Contains(produto.CSOSN))
+                !csosnValidosNfce.Contains(produto.CSOSN))
                 throw new Exception(String.Format("Produto \"{0}\" com CSOSN \"{1}\" não permitido para NFC-e, códigos permitidos: \"{2}\"", 
-                    produto.Codigo, produto.CSOSN, String.Join(",", csosnValidosNfc2)));
+                    produto.Codigo, produto.CSOSN, String.Join(",", csosnValidosNfce)));
 
             bool cstOuCsosnComSubstTrib = (produto.CST == "60" || produto.CST == "060" || produto.CSOSN == "500");
             if (!cstOuCsosnComSubstTrib && String.IsNullOrEmpty(Entidades.Configuracao.Cfop))
@@ -608,8 +608,8 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
             if (cstOuCsosnComSubstTrib && Entidades.Configuracao.CfopSt != "5405")
                 throw new Exception("Produto com CSOSN/CST de Sibstituição Tributária deve ser informado CFOP 5405 nas configurações do PDV. Ajuste em Configurações - Configurações para PDV no ZENVOVIA e refaça a sincronização.");
 
-            if (!cstOuCsosnComSubstTrib && !cfopValidosNfc2.Contains(Entidades.Configuracao.Cfop))
-                throw new Exception(String.Format("Produto \"{0}\" com CFOP configurado \"{1}\" não permitido para NFC-e, códigos permitidos: \"{2}\". Ajuste em Configurações - Configurações para PDV no ZENVOVIA e refaça a sincronização.", produto.Codigo, Entidades.Configuracao.Cfop, String.Join(",", cfopValidosNfc2)));
+            if (!cstOuCsosnComSubstTrib && !cfopValidosNfce.Contains(Entidades.Configuracao.Cfop))
+                throw new Exception(String.Format("Produto \"{0}\" com CFOP configurado \"{1}\" não permitido para NFC-e, códigos permitidos: \"{2}\". Ajuste em Configurações - Configurações para PDV no ZENVOVIA e refaça a sincronização.", produto.Codigo, Entidades.Configuracao.Cfop, String.Join(",", cfopValidosNfce)));
 
             if (cstOuCsosnComSubstTrib && String.IsNullOrEmpty(produto.CEST))
                 throw new Exception(String.Format("Produto \"{0}\" com CSOSN/CST de Sibstituição Tributária sem código CEST informado, ajuste o código CEST do produto ZENVOVIA e refaça a sincronização.", produto.Codigo));
@@ -705,11 +705,11 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Manager
                         return retorno;
 
                     decimal percAcr = 0, percDesc = 0;
-                    decimal vendaCuponsTributadoIssue = ultimInfoCli.TipoDescontoNF == "3" ? 
+                    decimal valorTotalLiquido = ultimInfoCli.TipoDescontoNF == "3" ? 
                         ultimInfoCli.ValorTotal : //Valor total NFe já vem com o valor líquido (com desre acrscimo)
                         (ultimInfoCli.ValorTotal - ultimInfoCli.ValorDesconto + ultimInfoCli.ValorAcrescimo);
 
-                    decimal valorUnitario = Math.Round(vendaCuponsTributadoIssue / ultimInfoCli.Quantidade, 2, MidpointRounding.ToEven);
+                    decimal valorUnitario = Math.Round(valorTotalLiquido / ultimInfoCli.Quantidade, 2, MidpointRounding.ToEven);
                     if (valorUnitario > produto.PrecoVenda)
                         percAcr = Math.Round(((valorUnitario - produto.PrecoVenda.Value) / produto.PrecoVenda.Value) * 100, 2, MidpointRounding.ToEven);
                     if (valorUnitario < produto.PrecoVenda)

@@ -195,20 +195,20 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal
         /// </summary>
         public CupomFiscal TratarFalhaNroCupom000000(string cooAnterior, CupomFiscal cupom)
         {            
-			var copp = cupom.COO;
-			if (copp != "000000")
+			var coo = cupom.COO;
+			if (coo != "000000")
 				return cupom;
 
 			System.Threading.Thread.Sleep(2000);
-			ImpressorasUtil.GerarNumeroDocumento(out copp, out string numeroDav, out string numeroPreVenda);
-			if (copp == "000000")
+			ImpressorasUtil.GerarNumeroDocumento(out coo, out string numeroDav, out string numeroPreVenda);
+			if (coo == "000000")
 			{
 				for (int i = 1; i <= 10; i++)
 					System.Threading.Thread.Sleep(1000);
 
-				ImpressorasUtil.GerarNumeroDocumento(out copp, out numeroDav, out numeroPreVenda);
+				ImpressorasUtil.GerarNumeroDocumento(out coo, out numeroDav, out numeroPreVenda);
 			}
-			if (copp == "000000")
+			if (coo == "000000")
 			{
 				if (!cooAnterior.IsEmpty() && cooAnterior != "000000")
 				{
@@ -223,15 +223,15 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal
 					if (nroCooAnteriorInt > 0)
 					{
 						nroCooAnteriorInt++;
-						copp = nroCooAnteriorInt.ToString().PadLeft(6, '0');
+						coo = nroCooAnteriorInt.ToString().PadLeft(6, '0');
 					}
 				}
 			}
 
-			if (copp == "000000")
+			if (coo == "000000")
 				throw new CupomFiscalZeradoException(cupom);
 
-			cupom.COO = copp;
+			cupom.COO = coo;
 			return CupomFiscalRepository.InTransaction(m => CupomFiscalRepository.Save(cupom));
 		}
         #endregion

@@ -23,10 +23,10 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal
 		public AcionarGavetaCommand AcionarGavetaCommand { get => acionarGavetaCommand; set => acionarGavetaCommand = value; }
 		protected override CupomFiscal Processar(object dataObject)
 		{
-            var tt = (dataObject as object[]);
+            var parametros = (dataObject as object[]);
 			
-            var cupomFiscal = (CupomFiscal)tt[0];
-            var pagamentos = tt[1] as IList<PagamentoCupom>;
+            var cupomFiscal = (CupomFiscal)parametros[0];
+            var pagamentos = parametros[1] as IList<PagamentoCupom>;
 
             var proprietario = Entidades.ImpressoraFiscal.Proprietario();
 
@@ -65,8 +65,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Core.Command.ImpressoraFiscal
                 });
             }
 
-            var rr = CupomFiscalRepository.InTransaction(m => CupomFiscalRepository.Save(cupomFiscal));
-            return rr;
+            return CupomFiscalRepository.InTransaction(m => CupomFiscalRepository.Save(cupomFiscal));
 		}
 
 		public override bool ValidaNumeroSerie
