@@ -46,7 +46,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
 			Venda venda = this.VendaRepository.FindVendaByCodigoVenda(codigoVenda.Value);
 
 		    // Verificamos se a emissão é em contingência.
-            bool isContingenciaOffline = (venda.TipoEmissaoNFe == 9);
+            bool isContingenciaOffline = (venda.TipoEmissaoNFe == (int)FendeVan.ZENVOVIA.Model.Enumerated.TipoEmissaoNFe.ContingenciaOffLine);
 
 		    // 3 - Encontra o protocolo retornado pela Sefaz
 			var vendaProtocolo = venda.VendasNFeProtocolos.FirstOrDefault(p => p.Confirmado && !p.NumeroProcoloco.IsEmpty())

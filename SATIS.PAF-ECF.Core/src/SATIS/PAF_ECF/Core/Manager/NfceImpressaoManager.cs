@@ -47,7 +47,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
             VendaRepository.Clear();
             var venda = VendaRepository.FindVendaByCodigoVenda(codigoVenda.Value);
 
-            bool isContingencia = venda.TipoEmissaoNFe.HasValue && venda.TipoEmissaoNFe.Value == 9;
+            bool isContingencia = venda.TipoEmissaoNFe.HasValue && venda.TipoEmissaoNFe.Value == (int)FendeVan.ZENVOVIA.Model.Enumerated.TipoEmissaoNFe.ContingenciaOffLine;
             var vendaProtocolo = venda.VendasNFeProtocolos.FirstOrDefault(p => p.Confirmado && !p.NumeroProcoloco.IsEmpty())
                 ?? venda.VendasNFeProtocolos.FirstOrDefault(p => !p.Confirmado);
             var pdvConfiguracao = PDVConfiguracaoRepository.FindByEmpresa(venda.Empresa);
