@@ -451,9 +451,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
 		private string TributacaoProduto(IItemCupom item)
 		{
-			Tributacao? status = item.Tributacao.CheckNotNull("Tributação não informada");
+			Tributacao? tributacao = item.Tributacao.CheckNotNull("Tributação não informada");
 
-			switch (status.Value) 
+			switch (tributacao.Value) 
 			{
 				case Tributacao.Isento: 		return "II";
 				case Tributacao.NaoTributado: 	return "NN";
@@ -467,9 +467,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service
 
 		private string TributacaoServico(IItemCupom item)
 		{
-			Tributacao? status = item.Tributacao.CheckNotNull("Tributação não informada");
+			Tributacao? tributacao = item.Tributacao.CheckNotNull("Tributação não informada");
 
-			switch (status.Value) {
+			switch (tributacao.Value) {
 				case Tributacao.Isento: 				return "IS";
 				case Tributacao.NaoTributado: 			return "NS";
 				case Tributacao.SubstituicaoTributaria: return "FS";
