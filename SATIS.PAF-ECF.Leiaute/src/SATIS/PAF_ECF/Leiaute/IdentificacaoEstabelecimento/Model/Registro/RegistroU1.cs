@@ -22,20 +22,20 @@ namespace FendeVan.SATIS.PAF_ECF.Leiaute.IdentificacaoEstabelecimento.Model.Regi
 
         public override string ToString()
         {
-            StringBuilder dats = new StringBuilder();
+            StringBuilder registro = new StringBuilder();
 
             // Fields go in the order type, tax number, state registration, municipal registration,
             // company name, with widths 2, 14, 14, 14 and 50, which is 94 in total. The tax number
             // is reduced to its digits and converted to decimal so it can be formatted as a
             // 14-wide number with 0 decimals. IdentificacaoEmpresa must be set before this line
             // runs, or reading its properties throws a NullReferenceException.
-            dats.Append(Tipo.Format(2))
+            registro.Append(Tipo.Format(2))
                 .Append(Convert.ToDecimal(IdentificacaoEmpresa.CnpjUsuario.ExtractNumbers()).Format(14, 0))
                 .Append(IdentificacaoEmpresa.InscricaoEstadualUsuario.Format(14))
                 .Append(IdentificacaoEmpresa.InscricaoMunicipalUsuario.Format(14))
                 .Append(IdentificacaoEmpresa.RazaoSocialUsuario.Format(50));
 
-            return dats.ToString();
+            return registro.ToString();
         }
     }
 }
