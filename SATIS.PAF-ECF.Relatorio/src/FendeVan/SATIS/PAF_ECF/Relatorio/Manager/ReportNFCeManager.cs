@@ -55,7 +55,7 @@ namespace FendeVan.SATIS.PAF_ECF.Relatorio.Manager
 
         private ReportSource GetReportSourceA4(object dataObject)
         {
-            var curvaABCReport1 = new DANFENFCe
+            var danfe = new DANFENFCe
             {
 
                 objectDataSource1 =
@@ -76,12 +76,12 @@ namespace FendeVan.SATIS.PAF_ECF.Relatorio.Manager
 
             };
 
-            return curvaABCReport1;
+            return danfe;
         }
 
         private ReportSource GetReportSource58mm(object dataObject)
         {
-            var curvaABCReport1 = new DANFENFCe58mm
+            var danfe = new DANFENFCe58mm
             {
 
                 objectDataSource1 =
@@ -102,12 +102,12 @@ namespace FendeVan.SATIS.PAF_ECF.Relatorio.Manager
 
             };
 
-            return curvaABCReport1;
+            return danfe;
         }
 
         private ReportSource GetReportSource80mm(object dataObject)
         {
-            var curvaABCReport1 = new DANFENFCe80mm
+            var danfe = new DANFENFCe80mm
             {
                 objectDataSource1 =
                             {
@@ -126,7 +126,7 @@ namespace FendeVan.SATIS.PAF_ECF.Relatorio.Manager
                             }
             };
 
-            return curvaABCReport1;
+            return danfe;
         }
 
         public string GerarDANFENFCePDF(object dataObject) 
@@ -164,7 +164,7 @@ namespace FendeVan.SATIS.PAF_ECF.Relatorio.Manager
 
         private ReportSource GetReportSource80mmCompacto(object dataObject)
         {
-            var curvaABCReport1 = new DANFENFCe80mmCompacto
+            var danfe = new DANFENFCe80mmCompacto
             {
                 objectDataSource1 =
                             {
@@ -183,7 +183,7 @@ namespace FendeVan.SATIS.PAF_ECF.Relatorio.Manager
                             }
             };
 
-            return curvaABCReport1;
+            return danfe;
         }
     }    
 }
