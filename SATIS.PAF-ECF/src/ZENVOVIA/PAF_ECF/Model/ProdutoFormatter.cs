@@ -58,15 +58,15 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model
                     return "";
 
                 var stb = new StringBuilder();
-                // Despite its name, this flag stays false until the first code is written, so
+                // This flag stays false until the first code is written, so
                 // separators go only between codes: codes 10 and 20 give "10; 20".
-                var first = false;
+                var jaEscreveuCodigo = false;
                 foreach (var cod in Produto.CodigosAuxiliares)
                 {
-                    if (first)
+                    if (jaEscreveuCodigo)
                         stb.Append("; ");
                     else
-                        first = true;
+                        jaEscreveuCodigo = true;
 
                     stb.Append(cod.Codigo);
                 }

@@ -49,23 +49,23 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.View
             this.tbValorUnitario.Text = produto.PrecoVenda.Value.ToString("#,##0.00");
 
             // Options are ordered by DescricaoTipoPreco, then Desconto, then Acrescimo.
-            var aranhaco = listaPrecos.Select (s => new ProdutoPrecoFormatter (s)).OrderBy(o => o.DescricaoTipoPreco).ThenBy(o => o.Desconto).ThenBy(o => o.Acrescimo).ToList();
+            var precosFormatados = listaPrecos.Select (s => new ProdutoPrecoFormatter (s)).OrderBy(o => o.DescricaoTipoPreco).ThenBy(o => o.Desconto).ThenBy(o => o.Acrescimo).ToList();
 
             if (produtoPreco != null)
             {
                 // Matched on the inner ProdutoPreco.Id; SingleOrDefault throws if two options
                 // share that Id and gives null when none match, leaving the order as it is.
-                var desvio = aranhaco.Where (w => w.ProdutoPreco.ProdutoPreco.Id == produtoPreco.ProdutoPreco.Id).SingleOrDefault();
-                if (desvio != null)
+                var precoAtual = precosFormatados.Where (w => w.ProdutoPreco.ProdutoPreco.Id == produtoPreco.ProdutoPreco.Id).SingleOrDefault();
+                if (precoAtual != null)
                 {
                     // Remove and then Insert move the match to the front, e.g. [A, B, C] with C
                     // current becomes [C, A, B].
-                    aranhaco.Remove(desvio);
-                    aranhaco.Insert(0, desvio);
+                    precosFormatados.Remove(precoAtual);
+                    precosFormatados.Insert(0, precoAtual);
                 }
             }
 
-            this.lvConsulta.DataContext = aranhaco;
+            this.lvConsulta.DataContext = precosFormatados;
             // Row 0 is the current option whenever a match was found, so Enter keeps it.
             this.lvConsulta.SelectedIndex = 0;
         }
