@@ -159,7 +159,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
             object[] ret = NFeInutilizacaoRepository.InTransaction<object[]>(() =>
             {
                 int total;
-                var vendas = NFeInutilizacaoRepository.FindInutilizadaByModelo(empresaServidor, (TipoAmbienteDFE)(configNFe == null ? TipoAmbienteDFE.Producao : configNFe.Ambiente), "65", dataInicial, dataFinal, pesquisa, take, skip, out total);
+                var vendas = NFeInutilizacaoRepository.FindInutilizadaByModelo(empresaServidor, configNFe == null ? TipoAmbienteDFE.Producao : configNFe.Ambiente, "65", dataInicial, dataFinal, pesquisa, take, skip, out total);
                 return new object[] { vendas, total };
             });
             totalRegistros = (int)ret[1];
@@ -484,7 +484,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Sinc.Manager.ReceiveData.ZENVOVIA
                 {
                     CodigoCliente = (int)cliente.Codigo,
                     CodigoProduto = produto.Codigo,
-                    NumeroEmpresa = (int)empresa.Numero,
+                    NumeroEmpresa = empresa.Numero,
                     Quantidade = vendaprodutoTemp.Quantidade,
                     TipoDescontoNF = vendaprodutoTemp.Venda.TipoDescontoNFProd,
                     ValorAcrescimo = vendaprodutoTemp.ValorAcrescimo,
