@@ -1283,7 +1283,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Controller
                 totalPago += valorPagar;
 
                 // ADICIONA O PAGTO A LISTA
-                pagamentos.Add(new PagamentoCupom() { FormaPagamento = (FormaPagamento)tela.FormaPagamento, Troco = Convert.ToDecimal(tela.tbTroco.Text), ValorPagar = valorPagar });
+                pagamentos.Add(new PagamentoCupom() { FormaPagamento = tela.FormaPagamento, Troco = Convert.ToDecimal(tela.tbTroco.Text), ValorPagar = valorPagar });
             }
             else
             {

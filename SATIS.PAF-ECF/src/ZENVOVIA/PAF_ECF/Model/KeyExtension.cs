@@ -10,9 +10,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model
         public static string ToText(this Key key)
         {
             if (key >= Key.D0 && key <= Key.D9)
-                return ((int)(key - Key.D0)).ToString();
+                return (key - Key.D0).ToString();
             if (key >= Key.NumPad0 && key <= Key.NumPad9)
-                return ((int)(key - Key.NumPad0)).ToString();
+                return (key - Key.NumPad0).ToString();
             return key.ToString();
         }
 
