@@ -162,7 +162,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido
 
             foreach (CupomFiscalItem davItem in davItens)
             {
-                bool icmsSomado = davItem.ValorBaseISS > 0;
+                bool hasBaseIss = davItem.ValorBaseISS > 0;
                 // Branches are tried in order and the first match wins, so an item with any ICMS
                 // or ISS value gets a rate code even if it is also flagged as substitution or
                 // exempt.
@@ -171,7 +171,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido
                     // The rate goes through the decimal Format with two implied decimals:
                     // AliquotaICMS 18 gives "18.00", then "1800", so the code is "T1800";
                     // AliquotaISS 5 gives "500", padded to "0500", so "S0500".
-                    davItem.CodigoTotalizadorParcial = (icmsSomado ? "S" + davItem.AliquotaISS.Format(4, 2) : "T" + davItem.AliquotaICMS.Format(4, 2));
+                    davItem.CodigoTotalizadorParcial = (hasBaseIss ? "S" + davItem.AliquotaISS.Format(4, 2) : "T" + davItem.AliquotaICMS.Format(4, 2));
                     // The code is stored on the caller's item before the record is built, because
                     // RegistroD3.ToString reads CodigoTotalizadorParcial from the item.
                     this.GravarRegistroD3(davItem);
@@ -180,12 +180,12 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido
                 {
                     // Substitution items get "F0000", or "FS" when ValorBaseISS is positive;
                     // RegistroD3 pads "FS" to five characters.
-                    davItem.CodigoTotalizadorParcial = (icmsSomado ? "FS" : "F0000");
+                    davItem.CodigoTotalizadorParcial = (hasBaseIss ? "FS" : "F0000");
                     this.GravarRegistroD3(davItem);
                 }
                 else if (davItem.IsentoICMS)
                 {
-                    davItem.CodigoTotalizadorParcial = (icmsSomado ? "IS" : "I0000");
+                    davItem.CodigoTotalizadorParcial = (hasBaseIss ? "IS" : "I0000");
                     this.GravarRegistroD3(davItem);
                 }
                 else if (!davItem.IsentoICMS && davItem.ValorICMS == 0)
@@ -193,7 +193,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido
                     // An item that reaches here and fits none of the branches, such as one with a
                     // negative ValorICMS that is neither substitution nor exempt, gets no D3 line
                     // and is not counted.
-                    davItem.CodigoTotalizadorParcial = (icmsSomado ? "NS" : "N0000");
+                    davItem.CodigoTotalizadorParcial = (hasBaseIss ? "NS" : "N0000");
                     this.GravarRegistroD3(davItem);
                 }
             } 
