@@ -1,2 +1,0 @@
-namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Service {
-}
