@@ -139,7 +139,7 @@ namespace zenvovia.relatorios.excel.Model.Report
 
             listTabelaMargemLucro.ForEach(f =>
             {
-                double VrCusto = 0, VrTotal = 0, VrLiquido = 0, VrPercDesconto = 0, VrPercLucro = 0, VrVenda = 0,VrDesconto = 0;
+                double VrCusto = 0, VrTotal = 0, VrLiquido = 0, VrPercDesconto = 0, VrPercLucro = 0, VrVenda = 0,VrLucro = 0;
                 // The discount is added to its total before any other value for the row is
                 // calculated.
                 this.TotalMediaValorDesconto +=(double) f.VrDesconto;
@@ -161,15 +161,15 @@ namespace zenvovia.relatorios.excel.Model.Report
                 VrPercDesconto = f.VrDesconto == 0 ? 0 : (double)f.VrDesconto * 100 / VrTotal;
  
                 this.TotalMediaValorDescontoPercentual += VrPercDesconto;
-                // Despite its name, this variable holds net sales minus unit cost times quantity,
-                // the profit value written to column 8 and added to TotalMediaValorLucro.
-                VrDesconto = VrLiquido - VrVenda;
-                this.TotalMediaValorLucro += VrDesconto;
+                // The profit: net sales minus unit cost times quantity, the value written to column 8
+                // and added to TotalMediaValorLucro.
+                VrLucro = VrLiquido - VrVenda;
+                this.TotalMediaValorLucro += VrLucro;
                 // Profit percentage is taken over net sales, not cost, and is forced to 0 when the
                 // unit cost, the profit or the net sales are zero. For example, cost 4, quantity 10, unit price 6
                 // and discount 5 give total 60, net 55, cost of goods 40, profit 15 and 15 / 55 *
                 // 100 = 27.27.
-                VrPercLucro = VrCusto == 0 || VrDesconto == 0 || VrLiquido == 0 ? 0 : (VrLiquido - VrVenda) / VrLiquido * 100;
+                VrPercLucro = VrCusto == 0 || VrLucro == 0 || VrLiquido == 0 ? 0 : (VrLiquido - VrVenda) / VrLiquido * 100;
                 this.TotalMediaValorLucroPercentual += VrPercLucro;
                 this.Worksheet.Cells[this.QtdeLinhas, 1].Value = f.CodProduto;
                 this.Worksheet.Cells[this.QtdeLinhas, 2].Value = f.Descricao;
@@ -183,7 +183,7 @@ namespace zenvovia.relatorios.excel.Model.Report
                 this.Worksheet.Cells[this.QtdeLinhas, 6].Style.Numberformat.Format = "#,##0.00";
                 this.Worksheet.Cells[this.QtdeLinhas, 7].Value = VrPercDesconto;
                 this.Worksheet.Cells[this.QtdeLinhas, 7].Style.Numberformat.Format = "#,##0.00";
-                this.Worksheet.Cells[this.QtdeLinhas, 8].Value = VrDesconto;
+                this.Worksheet.Cells[this.QtdeLinhas, 8].Value = VrLucro;
                 this.Worksheet.Cells[this.QtdeLinhas, 8].Style.Numberformat.Format = "#,##0.00";
                 this.Worksheet.Cells[this.QtdeLinhas, 9].Value = VrPercLucro;
                 this.Worksheet.Cells[this.QtdeLinhas, 9].Style.Numberformat.Format = "#,##0.00";

@@ -71,8 +71,8 @@ namespace zenvovia.relatorios.excel.Model.Report
             // from column D to the last column.
             lastColumn2 = ExcelReportUtils.NumeroParaAlfabeto(QtdeColunas) + "2";
             firstColumn2 = ExcelReportUtils.NumeroParaAlfabeto(4) + "2";
-            CurvasAbcFilter fair = (CurvasAbcFilter)ReportFilter;
-            Worksheet.Cells[2, 4].Value = string.Format("Período: {0} à {1}", fair.DtInicial.ToString("dd/MM/yyyy"), fair.DtFinal.ToString("dd/MM/yyyy"));
+            CurvasAbcFilter filtro = (CurvasAbcFilter)ReportFilter;
+            Worksheet.Cells[2, 4].Value = string.Format("Período: {0} à {1}", filtro.DtInicial.ToString("dd/MM/yyyy"), filtro.DtFinal.ToString("dd/MM/yyyy"));
             range = Worksheet.Cells[firstColumn2 + ":" + lastColumn2];
             range.Merge = true;
             range.Style.HorizontalAlignment = ExcelHorizontalAlignment.Right;
@@ -135,12 +135,12 @@ namespace zenvovia.relatorios.excel.Model.Report
                 if (totalAcumulado > 100)
                     totalAcumulado = Math.Floor(totalAcumulado);
 
-                CurvasAbcFilter fair = (CurvasAbcFilter)ReportFilter;
+                CurvasAbcFilter filtro = (CurvasAbcFilter)ReportFilter;
                 double totalRepresentativo = 100 * (double)f.TotalPeriodo / (double)this.TotalGeral.TotalPeriodoGeral;
                 // Rows over the share limit are skipped after the running share has already been
                 // updated, so the Acumulado column still counts the revenue of products that are
                 // not listed.
-                if (totalRepresentativo > fair.Limite)
+                if (totalRepresentativo > filtro.Limite)
                     return;
 
                 // TotalLimite sums only the listed rows; it feeds the "Total limite" line in the
