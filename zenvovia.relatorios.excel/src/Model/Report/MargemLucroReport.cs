@@ -146,7 +146,7 @@ namespace zenvovia.relatorios.excel.Model.Report
 
                 // The cost is fetched separately for each product with the same filter, so there
                 // is one lookup per row.
-                VrCusto = (double)MargemLucroProcess.GetInstance().BuscarValorCusto((MargemLucroFilter)this.ReportFilter, f.CodProduto);
+                VrCusto = MargemLucroProcess.GetInstance().BuscarValorCusto((MargemLucroFilter)this.ReportFilter, f.CodProduto);
                 this.TotalMediaValorCusto += VrCusto;
                 //Calculo de Margem de Lucro
                 VrTotal = (double)((f.VrUnitario * (decimal)f.Quantidade));
@@ -154,7 +154,7 @@ namespace zenvovia.relatorios.excel.Model.Report
                 VrLiquido = VrTotal - (double)f.VrDesconto;
                 this.TotalMediaValorLiquido += VrLiquido;
                 // Unit cost times quantity, compared against net sales to get the profit.
-                VrVenda = (double)(VrCusto * f.Quantidade);
+                VrVenda = VrCusto * f.Quantidade;
                 // Discount percentage is taken over gross sales, so with the numbers above 5 * 100
                 // / 60 = 8.33. Only a zero discount is guarded: a nonzero discount on a zero gross
                 // total gives an infinite double.

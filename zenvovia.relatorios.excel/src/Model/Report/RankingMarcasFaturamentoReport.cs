@@ -156,7 +156,7 @@ namespace zenvovia.relatorios.excel.Model.Report
                     return;
 
                 // Summed only over brands that got a row, so it matches the listed rows.
-                TotalLimite += (decimal)f.TotalPeriodo;
+                TotalLimite += f.TotalPeriodo;
 
                 var worksheet = this.Worksheet;
                 var linha = this.QtdeLinhas;
