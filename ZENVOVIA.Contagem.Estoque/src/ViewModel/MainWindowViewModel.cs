@@ -357,7 +357,7 @@ namespace ZENVOVIA.Contagem.Estoque.ViewModel
 
                 if (value != null)
                 {
-                    value.Title = value.Title + " - v" + (1.00M).ToString("#0.00", CultureInfo.InvariantCulture);
+                    value.Title = value.Title + " - v" + GlobalParameters.Versao.ToString("#0.00", CultureInfo.InvariantCulture);
                 }
             }
         }
