@@ -92,7 +92,7 @@ namespace Zenvovia.EnvioEmail.ViewModel
 
                 if (value != null)
                 {
-                    value.Title = value.Title + " - v" + 1.10M.ToString("#0.00", System.Globalization.CultureInfo.InvariantCulture);
+                    value.Title = value.Title + " - v" + GlobalParameters.Versao.ToString("#0.00", System.Globalization.CultureInfo.InvariantCulture);
                 }
 			}
 		}
