@@ -215,7 +215,7 @@ namespace zenvovia.movimento.estoque.ViewModel
                 // The version suffix is added each time a window is assigned, so assigning the
                 // same window twice adds it twice.
                 if (value != null)
-                    value.Title += " - v" + (1.00M).ToString("#0.00", CultureInfo.InvariantCulture);
+                    value.Title += " - v" + GlobalParameters.Versao.ToString("#0.00", CultureInfo.InvariantCulture);
             }
         } 
         #endregion
