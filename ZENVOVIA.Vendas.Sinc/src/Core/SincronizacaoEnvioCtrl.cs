@@ -30,7 +30,7 @@ namespace ZENVOVIA.Vendas.Sinc.Core
                     Exception erro = null;
                     List<Versao> versoes = null;
 
-                    new VersaoService(ServiceConfigFactory.Create("api/versaos/")).FindAll(
+                    new VersaoService(ServiceConfigFactory.Create(ServicesParameters.VERSOES_URL)).FindAll(
                         new Action<RestServiceCallback<List<Versao>>>(callback =>
                         {
                             erro = callback.Error;
@@ -140,7 +140,7 @@ namespace ZENVOVIA.Vendas.Sinc.Core
                     // The credentials go to the server alongside the list. The company lookup is
                     // read inside the same context as the data, so both come from the same query
                     // session.
-                    new TransmissaoProdutosService(ServiceConfigFactory.Create("api/transmissaoprodutos/")).PostProdutos(identificacaoServidor, produtos,
+                    new TransmissaoProdutosService(ServiceConfigFactory.Create(ServicesParameters.TRANSMISSAO_PRODUTOS_URL)).PostProdutos(identificacaoServidor, produtos,
                         new Action<RestServiceCallback<object>>(callback =>
                         {
                             erro = callback.Error;
@@ -194,7 +194,7 @@ namespace ZENVOVIA.Vendas.Sinc.Core
                                     }).SingleOrDefault();
                     }
 
-                    new TransmissaoCondicaoRecebimentoService(ServiceConfigFactory.Create("api/transmissaocondicoesrecebimentos/")).PostCondicoesRecebimento(identificacaoServidor, condicoesRecebimento,
+                    new TransmissaoCondicaoRecebimentoService(ServiceConfigFactory.Create(ServicesParameters.TRANSMISSAO_CONDICOES_RECEBIMENTOS_URL)).PostCondicoesRecebimento(identificacaoServidor, condicoesRecebimento,
                         new Action<RestServiceCallback<object>>(callback =>
                         {
                             erro = callback.Error;
@@ -251,7 +251,7 @@ namespace ZENVOVIA.Vendas.Sinc.Core
                                     }).SingleOrDefault();
                     }
 
-                    new TransmissaoClientesService(ServiceConfigFactory.Create("api/transmissaoclientes/")).PostClientes(identificacaoServidor, clientes,
+                    new TransmissaoClientesService(ServiceConfigFactory.Create(ServicesParameters.TRANSMISSAO_CLIENTES_URL)).PostClientes(identificacaoServidor, clientes,
                         new Action<RestServiceCallback<object>>(callback =>
                         {
                             erro = callback.Error;
@@ -308,7 +308,7 @@ namespace ZENVOVIA.Vendas.Sinc.Core
                                     }).SingleOrDefault();
                     }
 
-                    new TransmissaoVendedoresService(ServiceConfigFactory.Create("api/transmissaovendedores/")).PostVendedores(identificacaoServidor, vendedores,
+                    new TransmissaoVendedoresService(ServiceConfigFactory.Create(ServicesParameters.TRANSMISSAO_VENDEDORES_URL)).PostVendedores(identificacaoServidor, vendedores,
                         new Action<RestServiceCallback<object>>(callback =>
                         {
                             erro = callback.Error;
@@ -365,7 +365,7 @@ namespace ZENVOVIA.Vendas.Sinc.Core
 
                     // identificacaoServidor is null when the company row is missing, and this line
                     // would then throw a NullReferenceException before any request is made.
-                    new PedidoService(ServiceConfigFactory.Create("api/pedidos/")).FindByIdMinimo(identificacaoServidor.IdentificacaoEstabelecimento, identificacaoServidor.SenhaEstabelecimento, ultimoIDRecebido + 1,
+                    new PedidoService(ServiceConfigFactory.Create(ServicesParameters.PEDIDOS_URL)).FindByIdMinimo(identificacaoServidor.IdentificacaoEstabelecimento, identificacaoServidor.SenhaEstabelecimento, ultimoIDRecebido + 1,
                         new Action<RestServiceCallback<List<PedidoAdapter>>>(callback =>
                         {
                             erro = callback.Error;
