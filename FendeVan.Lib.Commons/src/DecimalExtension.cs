@@ -71,14 +71,12 @@ using System.Globalization;
         public static string FormatDecimals(this decimal value, int decimals)
         {
             string format = "##,##0.".PadRight(7 + decimals, '0');
-            string aux = value.ToString(format);
-            return aux;
+            return value.ToString(format);
         }
         public static string FormatDecimalsSeparator(this decimal value, int decimals,string decimalSeparator)
         {
             string format = "##0.".PadRight(4 + decimals, '0');
-            string aux = value.ToString(format, CultureInfo.InvariantCulture).Replace(".", decimalSeparator);
-            return aux;
+            return value.ToString(format, CultureInfo.InvariantCulture).Replace(".", decimalSeparator);
         }
         public static string Format(this decimal value, int width, int decimals)
         {

@@ -42,11 +42,8 @@ namespace FendeVan.Lib.Commons.Utility
         /// <param name="hora"> Hora no formato hh:mm</param>
         public static String FormatDateXML(DateTime data, DateTime hora)
         {
-            String aux = String.Format("{0}T{1}", data.ToString("yyyy-MM-dd"),
+            return String.Format("{0}T{1}", data.ToString("yyyy-MM-dd"),
                 hora.ToString("HH:mm:ss"));
-
-
-            return aux;
         }
 
         /// <summary>
