@@ -35,8 +35,7 @@ namespace FendeVan.ZENVOVIA.Vendas.Services.Communication
 
                     _serializer.Serialize(jsonTextWriter, obj);
 
-                    var result = stringWriter.ToString();
-                    return result;
+                    return stringWriter.ToString();
                 }
             }
         }
