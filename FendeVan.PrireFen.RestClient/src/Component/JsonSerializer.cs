@@ -46,8 +46,7 @@ namespace FendeVan.PrireFen.RestClient.Component
 
                     // Read after Serialize returns, while the writer is still open inside the
                     // using block.
-                    string result = stringWriter.ToString();
-                    return result;
+                    return stringWriter.ToString();
                 }
             }
         }
