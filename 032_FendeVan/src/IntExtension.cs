@@ -1,7 +1,0 @@
-public static class IntExtension
-{
-    public static T ToEnum<T>(this int enumInt)
-    {
-        return enumInt.ToString().ToEnum<T>();
-    }
-}
