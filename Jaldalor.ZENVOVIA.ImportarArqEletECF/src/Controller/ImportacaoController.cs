@@ -46,7 +46,7 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller {
 
         public void Importar() {
             // Set before the dialog so CancelarProcesso and Processando see a run in progress;
-            // DoFinzalido clears it on every exit path.
+            // DoFinalizado clears it on every exit path.
             processando = true;
 
             DoLog("Iniciando o processo...");
@@ -54,7 +54,7 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller {
             if (!SelecionarArquivo()) {
                 DoLog();
                 DoLog("Processo cancelado pelo usuário.");
-                DoFinzalido();
+                DoFinalizado();
                 return;
             }
 
@@ -96,7 +96,7 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller {
             // re-enabled and the connection closed in all cases.
             worker.RunWorkerCompleted += (s, args) => {
                 if (args.Error != null) DoErro(args.Error);
-                DoFinzalido();
+                DoFinalizado();
             };
             worker.RunWorkerAsync();
         }
@@ -138,7 +138,7 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller {
                 DoLogWorker();
                 DoLogWorker("Conectando ao banco de dados...");
 
-                // Kept only once open, so DoFinzalido doesn't switch triggers on a connection that failed.
+                // Kept only once open, so DoFinalizado doesn't switch triggers on a connection that failed.
                 var conexao = new ConnectionController();
                 conexao.AbrirConexao();
                 connectionController = conexao;
@@ -182,7 +182,7 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller {
             AbrirArquivo();
             if (CancelamentoSolicitado()) { return; }
 
-            // Triggers stay disabled until DoFinzalido re-enables them, including when a receipt
+            // Triggers stay disabled until DoFinalizado re-enables them, including when a receipt
             // throws midway.
             connectionController.HabilitarTrigger(false);
 
@@ -280,7 +280,7 @@ namespace Jaldalor.ZENVOVIA.ImportarArqEletECF.Controller {
             if (ErroHandler != null) { ErroHandler(ex); }
         }
 
-        private void DoFinzalido() {
+        private void DoFinalizado() {
             // Called from both the cancelled-dialog path and the worker completion, so the
             // connection is only closed if one was opened.
             processando = false;
