@@ -99,8 +99,8 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv200
             }
 
             // The Simples Nacional flag is coded 1 for yes and 2 for no, never 0.
-            tcDeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.OptanteSimplesNacional = (sbyte)(venda.Empresa.SimplesNacional ? 1 : 2);
-			tcDeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.Status		= 1;
+            tcDeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.OptanteSimplesNacional = (sbyte)(venda.Empresa.SimplesNacional ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
+			tcDeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.Status		= (int)StatusRps.Normal;
 			// The RPS number is the sale code, the same value used for the batch number and stored
 			// as NumeroRPS in the receipts.
 			tcDeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero	= venda.CodigoVenda.ToString();
@@ -201,7 +201,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv200
             dadosServico.CodigoTributacaoMunicipio = vendaServico.TributacaoServico.Codigo.ExtractNumbers();
             dadosServico.CodigoMunicipio = Convert.ToInt32(vendaServico.CodigoIBGECidadeServPrestado);
             // ISS withheld uses the same 1 for yes and 2 for no coding.
-            dadosServico.IssRetido = (sbyte)(venda.VendaNF.ISSRetidoServicos ? 1 : 2);
+            dadosServico.IssRetido = (sbyte)(venda.VendaNF.ISSRetidoServicos ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
             // Value throws when NaturezaServico is null, so the service nature must be set before
             // sending.
             dadosServico.ExigibilidadeISS = Convert.ToSByte(venda.VendaNF.NaturezaServico.Value);

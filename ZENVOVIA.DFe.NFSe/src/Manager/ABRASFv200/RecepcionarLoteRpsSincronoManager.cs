@@ -79,7 +79,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv200
                 declaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.RegimeEspecialTributacao = (sbyte)venda.VendaNF.RegimeEspecialTributacao;
                 declaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.RegimeEspecialTributacaoSpecified = true;
             }
-            declaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.OptanteSimplesNacional = (sbyte)(venda.Empresa.SimplesNacional ? 1 : 2);
+            declaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.OptanteSimplesNacional = (sbyte)(venda.Empresa.SimplesNacional ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
             declaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.Status = (sbyte)StatusRps.Normal;
             declaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero = venda.CodigoVenda.ToString();
             declaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Serie = venda.VendaNF.Serie.Sigla;
@@ -91,7 +91,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv200
             // Replaces the null assigned above; GetConstrucaoCivil still returns null when there
             // is no CEI number.
             declaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.ConstrucaoCivil = GetConstrucaoCivil();
-            declaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.IncentivoFiscal = (sbyte)(venda.Empresa.InventivadorCultural ? 1 : 2);
+            declaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.IncentivoFiscal = (sbyte)(venda.Empresa.InventivadorCultural ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
 
             listaRps.Rps = declaracaoPrestacaoServico;
 
@@ -183,16 +183,16 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv200
             dadosServico.CodigoMunicipio = System.Convert.ToInt32(itemVendaServico.CodigoIBGECidadeServPrestado);
             // These flags use 1 for yes and 2 for no, as do OptanteSimplesNacional and
             // IncentivoFiscal.
-            dadosServico.IssRetido = (sbyte)(venda.VendaNF.ISSRetidoServicos ? 1 : 2);
+            dadosServico.IssRetido = (sbyte)(venda.VendaNF.ISSRetidoServicos ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
             // NaturezaServico must have a value; .Value throws otherwise, and Convert.ToSByte
             // throws outside -128..127.
             dadosServico.ExigibilidadeISS = Convert.ToSByte(venda.VendaNF.NaturezaServico.Value);
             dadosServico.MunicipioIncidencia = System.Convert.ToInt32(itemVendaServico.CodigoIBGECidadeServPrestado);
             dadosServico.MunicipioIncidenciaSpecified = true;
-            dadosServico.ResponsavelRetencao = 1;
+            dadosServico.ResponsavelRetencao = (sbyte)tcResponsavelRetencao.Tomador;
             // ResponsavelRetencao is always 1, but it is only emitted when ISS is retained
             // (IssRetido == 1).
-            if (dadosServico.IssRetido == 1)
+            if (dadosServico.IssRetido == (sbyte)tcEnumSimNao.Sim)
             {
                 dadosServico.ResponsavelRetencaoSpecified = true;
             }

@@ -85,7 +85,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv203
             {
                 // A cancellation counts either when a cancellation number is present or when the
                 // provisional receipt carries status 2.
-                var nfseCanceladas = listaNfse.CompNfse.Where(w => w.NfseCancelamento.Confirmacao.Pedido.InfPedidoCancelamento.IdentificacaoNfse.Numero != null || w.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.Status == 2);
+                var nfseCanceladas = listaNfse.CompNfse.Where(w => w.NfseCancelamento.Confirmacao.Pedido.InfPedidoCancelamento.IdentificacaoNfse.Numero != null || w.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.Status == (int)StatusRps.Cancelado);
 
                 var nfseGeradas = listaNfse.CompNfse.Where(w => w.Nfse.InfNfse.Numero != null);
 
@@ -144,7 +144,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv203
                         listaVendaNFSeRecibo.Add(GetReciboNfeGerada(compNfse.Nfse));
                     }
                     if (compNfse.NfseCancelamento.Confirmacao.Pedido.InfPedidoCancelamento.IdentificacaoNfse.Numero != null ||
-                            compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.Status == 2)
+                            compNfse.Nfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Rps.Status == (int)StatusRps.Cancelado)
                     {
                         listaVendaNFSeRecibo.Add(GetReciboNfeCancelada(compNfse.Nfse));
                     }

@@ -82,9 +82,9 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv203
                 rps.InfDeclaracaoPrestacaoServico.RegimeEspecialTributacaoSpecified = true;
             }
 
-            rps.InfDeclaracaoPrestacaoServico.OptanteSimplesNacional = (sbyte)(venda.Empresa.SimplesNacional ? 1 : 2);
+            rps.InfDeclaracaoPrestacaoServico.OptanteSimplesNacional = (sbyte)(venda.Empresa.SimplesNacional ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
 
-            rps.InfDeclaracaoPrestacaoServico.Rps.Status = 1;
+            rps.InfDeclaracaoPrestacaoServico.Rps.Status = (int)StatusRps.Normal;
             rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero = venda.CodigoVenda.ToString();
             rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Serie = venda.VendaNF.Serie.Sigla;
             rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Tipo = (sbyte)venda.VendaNF.TipoNotaServico.Value;
@@ -96,7 +96,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv203
             // Replaces the null assigned above; GetConstrucaoCivil itself returns null when there
             // is no CEI number, so the element is then omitted.
             rps.InfDeclaracaoPrestacaoServico.ConstrucaoCivil = GetConstrucaoCivil();
-            rps.InfDeclaracaoPrestacaoServico.IncentivoFiscal = (sbyte)(venda.Empresa.InventivadorCultural ? 1 : 2);
+            rps.InfDeclaracaoPrestacaoServico.IncentivoFiscal = (sbyte)(venda.Empresa.InventivadorCultural ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
 
             lista.Add(rps);
 
@@ -195,16 +195,16 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv203
             servico.CodigoMunicipio = Convert.ToInt32(vendaServico.CodigoIBGECidadeServPrestado);
             // Yes/no flags in this layout are 1 for yes and 2 for no; the same convention is used
             // for OptanteSimplesNacional and IncentivoFiscal.
-            servico.IssRetido = (sbyte)(venda.VendaNF.ISSRetidoServicos ? 1 : 2);
+            servico.IssRetido = (sbyte)(venda.VendaNF.ISSRetidoServicos ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
             servico.ExigibilidadeISS = Convert.ToSByte(venda.VendaNF.NaturezaServico.Value);
             servico.MunicipioIncidencia = Convert.ToInt32(vendaServico.CodigoIBGECidadeServPrestado);
             servico.MunicipioIncidenciaSpecified = true;
 
             // ResponsavelRetencao is always 1, but the element is emitted only when ISS is
             // withheld (IssRetido == 1).
-            servico.ResponsavelRetencao = 1;
+            servico.ResponsavelRetencao = (sbyte)tcResponsavelRetencao.Tomador;
 
-            if (servico.IssRetido == 1)
+            if (servico.IssRetido == (sbyte)tcEnumSimNao.Sim)
             {
                 servico.ResponsavelRetencaoSpecified = true;
             }

@@ -104,9 +104,9 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv203
             }
             // Yes/no flags here use 1 for yes and 2 for no, for example Simples Nacional true
             // gives 1. IncentivoFiscal and IssRetido follow the same rule.
-            dps.InfDeclaracaoPrestacaoServico.OptanteSimplesNacional = (sbyte)(venda.Empresa.SimplesNacional ? 1 : 2);
+            dps.InfDeclaracaoPrestacaoServico.OptanteSimplesNacional = (sbyte)(venda.Empresa.SimplesNacional ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
 
-            dps.InfDeclaracaoPrestacaoServico.Rps.Status = 1;
+            dps.InfDeclaracaoPrestacaoServico.Rps.Status = (int)StatusRps.Normal;
             // The RPS number is the sale's CodigoVenda. The same value is stored as NumeroRPS on
             // every receipt.
             dps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero = venda.CodigoVenda.ToString();
@@ -120,7 +120,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv203
             // This replaces the null set earlier and ends up null again when no construction
             // number is filled in.
             dps.InfDeclaracaoPrestacaoServico.ConstrucaoCivil = GetConstrucaoCivil();
-            dps.InfDeclaracaoPrestacaoServico.IncentivoFiscal = (sbyte)(venda.Empresa.InventivadorCultural ? 1 : 2);
+            dps.InfDeclaracaoPrestacaoServico.IncentivoFiscal = (sbyte)(venda.Empresa.InventivadorCultural ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
 
             listaRps.Add(dps);
 
@@ -220,17 +220,17 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASFv203
             service.ItemListaServico = vendaServico.TributacaoServico.CodigoListaServico;
             service.CodigoTributacaoMunicipio = vendaServico.TributacaoServico.Codigo;
             service.CodigoMunicipio = Convert.ToInt32(vendaServico.CodigoIBGECidadeServPrestado);
-            service.IssRetido = (sbyte)(venda.VendaNF.ISSRetidoServicos ? 1 : 2);
+            service.IssRetido = (sbyte)(venda.VendaNF.ISSRetidoServicos ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
             // The nature of the service is cast to its int value and then to sbyte, so it must fit
             // in the range -128 to 127.
             service.ExigibilidadeISS = Convert.ToSByte((int)venda.VendaNF.NaturezaServico.Value);
             service.MunicipioIncidencia = Convert.ToInt32(vendaServico.CodigoIBGECidadeServPrestado);
             service.MunicipioIncidenciaSpecified = true;
             // The withholding party is always 1, but it is only serialized when ISS is withheld.
-            service.ResponsavelRetencao = 1;
+            service.ResponsavelRetencao = (sbyte)tcResponsavelRetencao.Tomador;
 
             // Caso ISS Retido, informa Resp. retenção
-            if (service.IssRetido == 1)
+            if (service.IssRetido == (sbyte)tcEnumSimNao.Sim)
             {
                 service.ResponsavelRetencaoSpecified = true;
             }

@@ -95,8 +95,8 @@ namespace ZENVOVIA.DFe.NFSe.Manager.FINTEL
                 rps.InfDeclaracaoPrestacaoServico.RegimeEspecialTributacao = (sbyte)venda.VendaNF.RegimeEspecialTributacao.Value;
                 rps.InfDeclaracaoPrestacaoServico.RegimeEspecialTributacaoSpecified = true;
             }
-            rps.InfDeclaracaoPrestacaoServico.OptanteSimplesNacional = (sbyte)(venda.Empresa.SimplesNacional ? 1 : 2);
-            rps.InfDeclaracaoPrestacaoServico.Rps.Status = 1;
+            rps.InfDeclaracaoPrestacaoServico.OptanteSimplesNacional = (sbyte)(venda.Empresa.SimplesNacional ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
+            rps.InfDeclaracaoPrestacaoServico.Rps.Status = (int)StatusRps.Normal;
             rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero = venda.CodigoVenda.ToString();
             rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Serie = venda.VendaNF.Serie.Sigla;
             rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Tipo = (sbyte)venda.VendaNF.TipoNotaServico; ;
@@ -107,7 +107,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.FINTEL
             // This replaces the null assigned above. It is null again when there is no CEI/works
             // number.
             rps.InfDeclaracaoPrestacaoServico.ConstrucaoCivil = GetConstrucaoCivil();
-            rps.InfDeclaracaoPrestacaoServico.IncentivoFiscal = (sbyte)(venda.Empresa.InventivadorCultural ? 1 : 2);
+            rps.InfDeclaracaoPrestacaoServico.IncentivoFiscal = (sbyte)(venda.Empresa.InventivadorCultural ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
 
             response.Rps = rps;
             return response;
@@ -213,14 +213,14 @@ namespace ZENVOVIA.DFe.NFSe.Manager.FINTEL
             response.CodigoTributacaoMunicipio = vendaServico.TributacaoServico.Codigo;
             response.CodigoMunicipio = Convert.ToInt32(vendaServico.CodigoIBGECidadeServPrestado);
             // Flags in this layout are 1 for yes and 2 for no.
-            response.IssRetido = (sbyte)(venda.VendaNF.ISSRetidoServicos ? 1 : 2);
+            response.IssRetido = (sbyte)(venda.VendaNF.ISSRetidoServicos ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
             response.ExigibilidadeISS = Convert.ToSByte(venda.VendaNF.NaturezaServico.Value);
             response.MunicipioIncidencia = Convert.ToInt32(vendaServico.CodigoIBGECidadeServPrestado);
             response.MunicipioIncidenciaSpecified = true;
             // ResponsavelRetencao is always set to 1, but it is emitted only when ISS is withheld
             // (IssRetido == 1).
-            response.ResponsavelRetencao = 1;
-            if (response.IssRetido == 1)
+            response.ResponsavelRetencao = (sbyte)tcResponsavelRetencao.Tomador;
+            if (response.IssRetido == (sbyte)tcEnumSimNao.Sim)
                 response.ResponsavelRetencaoSpecified = true;
 
             return response;

@@ -77,8 +77,8 @@ namespace ZENVOVIA.DFe.NFSe.Manager.WEBISS
                 dpsTEMP.InfDeclaracaoPrestacaoServico.RegimeEspecialTributacaoSpecified = true;
             }
             // These flags are encoded as 1 for yes and 2 for no, not 0 and 1.
-            dpsTEMP.InfDeclaracaoPrestacaoServico.OptanteSimplesNacional = (sbyte)(venda.Empresa.SimplesNacional ? 1 : 2);
-            dpsTEMP.InfDeclaracaoPrestacaoServico.Rps.Status = 1;
+            dpsTEMP.InfDeclaracaoPrestacaoServico.OptanteSimplesNacional = (sbyte)(venda.Empresa.SimplesNacional ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
+            dpsTEMP.InfDeclaracaoPrestacaoServico.Rps.Status = (int)StatusRps.Normal;
             dpsTEMP.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero = venda.CodigoVenda.ToString();
             dpsTEMP.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Serie = venda.VendaNF.Serie.Sigla;
             dpsTEMP.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Tipo = (sbyte)venda.VendaNF.TipoNotaServico.Value;
@@ -89,7 +89,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.WEBISS
             // This overwrites the null set above. GetConstrucaoCivil returns null when there is no
             // CEI number, so the element is left out in that case.
             dpsTEMP.InfDeclaracaoPrestacaoServico.ConstrucaoCivil = GetConstrucaoCivil();
-            dpsTEMP.InfDeclaracaoPrestacaoServico.IncentivoFiscal = (sbyte)(venda.Empresa.InventivadorCultural ? 1 : 2);
+            dpsTEMP.InfDeclaracaoPrestacaoServico.IncentivoFiscal = (sbyte)(venda.Empresa.InventivadorCultural ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
 
             listaRPS.Rps = dpsTEMP;
             return listaRPS;
@@ -184,14 +184,14 @@ namespace ZENVOVIA.DFe.NFSe.Manager.WEBISS
             dadosServico.ItemListaServico = vendaServico.TributacaoServico.CodigoListaServico;
             dadosServico.CodigoTributacaoMunicipio = vendaServico.TributacaoServico.Codigo;
             dadosServico.CodigoMunicipio = Convert.ToInt32(vendaServico.CodigoIBGECidadeServPrestado);
-            dadosServico.IssRetido = (sbyte)(venda.VendaNF.ISSRetidoServicos ? 1 : 2);
+            dadosServico.IssRetido = (sbyte)(venda.VendaNF.ISSRetidoServicos ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
             dadosServico.ExigibilidadeISS = Convert.ToSByte(venda.VendaNF.NaturezaServico.Value);
             dadosServico.MunicipioIncidencia = Convert.ToInt32(vendaServico.CodigoIBGECidadeServPrestado);
             dadosServico.MunicipioIncidenciaSpecified = true;
             // ResponsavelRetencao is always set to 1, but it is serialized only when ISS is
             // withheld (IssRetido 1); otherwise the element is omitted.
-            dadosServico.ResponsavelRetencao = 1;
-            if (dadosServico.IssRetido == 1)
+            dadosServico.ResponsavelRetencao = (sbyte)tcResponsavelRetencao.Tomador;
+            if (dadosServico.IssRetido == (sbyte)tcEnumSimNao.Sim)
                 dadosServico.ResponsavelRetencaoSpecified = true;
 
             dadosServico.CodigoPais = "1058";

@@ -130,9 +130,9 @@ namespace ZENVOVIA.DFe.NFSe.Manager.WEBISS
             }
 
             rps.InfDeclaracaoPrestacaoServico.OptanteSimplesNacional =
-                                                  (sbyte)((venda.Empresa.SimplesNacional) ? 1 : 2);
+                                                  (sbyte)((venda.Empresa.SimplesNacional) ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
 
-            rps.InfDeclaracaoPrestacaoServico.Rps.Status = 1;
+            rps.InfDeclaracaoPrestacaoServico.Rps.Status = (int)StatusRps.Normal;
 
             rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Numero = venda.CodigoVenda.ToString();
             rps.InfDeclaracaoPrestacaoServico.Rps.IdentificacaoRps.Serie = venda.VendaNF.Serie.Sigla;
@@ -154,7 +154,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.WEBISS
 
             //Incentivo Fiscal
             rps.InfDeclaracaoPrestacaoServico.IncentivoFiscal =
-                (sbyte)((venda.Empresa.InventivadorCultural) ? 1 : 2);
+                (sbyte)((venda.Empresa.InventivadorCultural) ? tcEnumSimNao.Sim : tcEnumSimNao.Nao);
 
             retorno.Rps = rps;
             return retorno;
@@ -306,8 +306,8 @@ namespace ZENVOVIA.DFe.NFSe.Manager.WEBISS
 
             // ResponsavelRetencao is always 1, but it is written only when the ISS is withheld
             // (IssRetido == 1).
-            retorno.ResponsavelRetencao = 1;
-            retorno.ResponsavelRetencaoSpecified = retorno.IssRetido == 1;
+            retorno.ResponsavelRetencao = (sbyte)tcResponsavelRetencao.Tomador;
+            retorno.ResponsavelRetencaoSpecified = retorno.IssRetido == (sbyte)tcEnumSimNao.Sim;
 
             return retorno;
         }
