@@ -607,7 +607,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
                 // This is built once and cached.
                 if (tiposItem == null)
                     tiposItem = ((TipoItemSpedFiscal[])Enum.GetValues(typeof(TipoItemSpedFiscal))).ToList()
-                    .Select(s => ((TipoItemSpedFiscal)s).Description()).ToList();
+                    .Select(s => s.Description()).ToList();
 
                 return tiposItem;
             }
@@ -619,7 +619,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
             {
                 if (possesMercadoria == null)
                     possesMercadoria = ((PosseMercadoria[])Enum.GetValues(typeof(PosseMercadoria))).ToList()
-                    .Select(s => ((PosseMercadoria)s).Description()).ToList();
+                    .Select(s => s.Description()).ToList();
 
                 return possesMercadoria;
             }
