@@ -52,8 +52,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
         {
             // The runtime path is built from the folder of the configuration file, so moving that
             // file also moves the Java runtime that gets started.
-            string javaZENVOVIA = Path.GetDirectoryName(GlobalParameters.ArquivoIni) + "\\Runtimes\\jre7\\bin\\javaw.exe";
-            return javaZENVOVIA;
+            return Path.GetDirectoryName(GlobalParameters.ArquivoIni) + "\\Runtimes\\jre7\\bin\\javaw.exe";
         }
 
         /// <summary>
