@@ -275,26 +275,22 @@ namespace Zenvovia.EmissorNFe.Importacao.Processamento
 
         private NCM BuscarNCM(string ncm)
         {
-            var eNCM = ConexaoBancoZenvovia.ZenvoviaModel.NCMs.FirstOrDefault(f => f.CODNCM == ncm.Trim());
-            return eNCM;
+            return ConexaoBancoZenvovia.ZenvoviaModel.NCMs.FirstOrDefault(f => f.CODNCM == ncm.Trim());
         }
 
         private CEST_CODIGO BuscarCEST(string cest)
         {
-            var eCEST = ConexaoBancoZenvovia.ZenvoviaModel.CEST_CODIGOs.FirstOrDefault(f => f.CODIGO == cest.Trim());
-            return eCEST;
+            return ConexaoBancoZenvovia.ZenvoviaModel.CEST_CODIGOs.FirstOrDefault(f => f.CODIGO == cest.Trim());
         }
 
         private CSTTRIBICM BuscarImpostoICMS(IList<string> imposto)
         {
-            var eCSTICMS = ConexaoBancoZenvovia.ZenvoviaModel.CSTTRIBICMs.FirstOrDefault(f => f.CODTRIBICMS == imposto[1].Trim());
-            return eCSTICMS;
+            return ConexaoBancoZenvovia.ZenvoviaModel.CSTTRIBICMs.FirstOrDefault(f => f.CODTRIBICMS == imposto[1].Trim());
         }
 
         private CSOSN BuscarImpostoCSOSN(IList<string> imposto)
         {
-            var eCSOSN = ConexaoBancoZenvovia.ZenvoviaModel.CSOSNs.FirstOrDefault(f => f.CODCSOSN == imposto[1].Trim());
-            return eCSOSN;
+            return ConexaoBancoZenvovia.ZenvoviaModel.CSOSNs.FirstOrDefault(f => f.CODCSOSN == imposto[1].Trim());
         }
 
         /// <summary>
