@@ -394,10 +394,10 @@ namespace Zenvovia.EmissorNFe.Importacao.Processamento
         private string ConvertCodToEAN13(string codigo)
         {
             long s = 0;
-            var aux = codigo.Length;
+            var posicaoDaDireita = codigo.Length;
             for (int i = 0; i < codigo.Length; i++)
             {
-                if ((aux % 2) == 0)
+                if ((posicaoDaDireita % 2) == 0)
                 {
                     s = s + Convert.ToInt64(codigo[i].ToString());
                 }
@@ -405,7 +405,7 @@ namespace Zenvovia.EmissorNFe.Importacao.Processamento
                 {
                     s = s + Convert.ToInt64(codigo[i].ToString()) * 3;
                 }
-                aux--;
+                posicaoDaDireita--;
             }
             if (s % 10 == 0)
             {
@@ -487,11 +487,11 @@ namespace Zenvovia.EmissorNFe.Importacao.Processamento
             var undMedida = ObterUnidadeMedida(linha[7]);
 
             // F_OBSERVACOES receives the source product code, later used as the auxiliary code.
-            var aux = new PRODUTO { NEMPRESA = GlobalParameters.NumeroEmpresa, CTRLESTOQUE = 'F', DESCRICAO = RemoverAcento(linha[2]).Trim(), DESCRICAOSAIDA = RemoverAcento(linha[2]).Trim(), F_CODBARRA = linha[3].Trim(), CODUNDMEDIDA = undMedida.CODUNDMEDIDA, F_DTESTINICIAL = d, HORAALTERACAO = dateTime, DTALTERACAO = d, PARTICIPA_CONVENIOS = 'T', ADCVRSTPCCUSTO = 'F', ADCVRICMSPCCUSTO = 'F', INCIPIENTPCUSTO = 'F', ADCVRFRETEPCCUSTO = 'F', SUBVRICMSPRCUSTO = 'F', SUBDESCPCUSTO = 'F', F_ISENTOIPI = 'T', SUSPENSAOICMS = 'F', DIFERIDOICMS = 'F', INDICADOR_PRODUCAO = '0', ADCFRETESEGODCALCREDICMS = 'F', INCIPINAAPURACAOVRFINALST = 'F', TRAVARVENDA = 'F', ADCUTRASIPIPCCUSTO = 'F', GTININFORMADO = 'T', TRAVAVENDAFRACIONADA = 'F', ADSEGODFRETEICMS = 'F', ADSEGODFRETEIPI = 'F', PISCOFINSDIF = 'F', COFINSST = 'F', PISST = 'F', ABATERVRDESCONTOST = 'F', ADCVRDIFALIQPCCUSTO = 'F', LIMITEDESC = 0, OBRIGLANCGRADE = 'F', SUBSTITUTOTRIBUTARIO = 'F', ATUPCCUSTOMEDIA = 'F', SELTIPOPRECOLANC = 'F', ALIQIPIENTRADA = 0, CTRLLOTE = 'F', QTDCAIXA = 0, QTDCOMPRA = 0, CTRLESTSAIDAAGREG = 'F', F_PESOBRUTO = 0, F_PESOLIQUIDO = 0, ALIQIPI = 0, F_QTDESTINICIAL = 0, F_ISENTOICMS = 'F', F_ESTOQUEMAX = 0, F_ESTOQUEMIN = 0, F_ESTOQUEMED = 0, CTRLESTENTRADAAGREG = 'F', LANCQTDEAGREG = 'F', AGREGCLI = 'F', VRPRECOVENDA = Convert.ToDecimal(string.IsNullOrEmpty(linha[11]) ? "0" : linha[11], CultureInfo.InvariantCulture), VRPRECOCUSTO = Convert.ToDecimal(string.IsNullOrEmpty(linha[8]) ? "0" : linha[8], CultureInfo.InvariantCulture), MARGEMLUCRO = 0, PRECOMAXCONSUMIDOR = 0, CODPOSSEMERCADORIA = 1, VRBASECALCST_SINTEGRA = 0, ALIQZEROPIS = 'F', ALIQZEROCOFINS = 'F', TRABIPIENTRADA = 'F', TRABIPISAIDA = 'F', ISENTOIPIENTRADA = 'T', ATUALIQIPIENTRADA = 'F', SELTIPOPRECOLANCPDV = 'T', LANCAGREGITENS = 'F', LER_PESO_BALANCA = 'F', ATUPCUSTOENTRADA = 'F', ATUPCVENDAALTPCCUSTO = 'F', ATUPRECOVENDAGREGADOS = 'F', CODSLF = 70, ICMSNTRIB = 'F', ADSEGODFRETEIPIENT = 'F', ADSEGODFRETEICMSENT = 'F', BAIXARAGREGADOSMOVINT = 'F', ABATERVRDESCONTOVALORST = 'F', LANC_VR_ULT_VND_CLI_PDV = 'F', F_OBSERVACOES = RemoverAcento(linha[1]).Trim() };
+            var produto = new PRODUTO { NEMPRESA = GlobalParameters.NumeroEmpresa, CTRLESTOQUE = 'F', DESCRICAO = RemoverAcento(linha[2]).Trim(), DESCRICAOSAIDA = RemoverAcento(linha[2]).Trim(), F_CODBARRA = linha[3].Trim(), CODUNDMEDIDA = undMedida.CODUNDMEDIDA, F_DTESTINICIAL = d, HORAALTERACAO = dateTime, DTALTERACAO = d, PARTICIPA_CONVENIOS = 'T', ADCVRSTPCCUSTO = 'F', ADCVRICMSPCCUSTO = 'F', INCIPIENTPCUSTO = 'F', ADCVRFRETEPCCUSTO = 'F', SUBVRICMSPRCUSTO = 'F', SUBDESCPCUSTO = 'F', F_ISENTOIPI = 'T', SUSPENSAOICMS = 'F', DIFERIDOICMS = 'F', INDICADOR_PRODUCAO = '0', ADCFRETESEGODCALCREDICMS = 'F', INCIPINAAPURACAOVRFINALST = 'F', TRAVARVENDA = 'F', ADCUTRASIPIPCCUSTO = 'F', GTININFORMADO = 'T', TRAVAVENDAFRACIONADA = 'F', ADSEGODFRETEICMS = 'F', ADSEGODFRETEIPI = 'F', PISCOFINSDIF = 'F', COFINSST = 'F', PISST = 'F', ABATERVRDESCONTOST = 'F', ADCVRDIFALIQPCCUSTO = 'F', LIMITEDESC = 0, OBRIGLANCGRADE = 'F', SUBSTITUTOTRIBUTARIO = 'F', ATUPCCUSTOMEDIA = 'F', SELTIPOPRECOLANC = 'F', ALIQIPIENTRADA = 0, CTRLLOTE = 'F', QTDCAIXA = 0, QTDCOMPRA = 0, CTRLESTSAIDAAGREG = 'F', F_PESOBRUTO = 0, F_PESOLIQUIDO = 0, ALIQIPI = 0, F_QTDESTINICIAL = 0, F_ISENTOICMS = 'F', F_ESTOQUEMAX = 0, F_ESTOQUEMIN = 0, F_ESTOQUEMED = 0, CTRLESTENTRADAAGREG = 'F', LANCQTDEAGREG = 'F', AGREGCLI = 'F', VRPRECOVENDA = Convert.ToDecimal(string.IsNullOrEmpty(linha[11]) ? "0" : linha[11], CultureInfo.InvariantCulture), VRPRECOCUSTO = Convert.ToDecimal(string.IsNullOrEmpty(linha[8]) ? "0" : linha[8], CultureInfo.InvariantCulture), MARGEMLUCRO = 0, PRECOMAXCONSUMIDOR = 0, CODPOSSEMERCADORIA = 1, VRBASECALCST_SINTEGRA = 0, ALIQZEROPIS = 'F', ALIQZEROCOFINS = 'F', TRABIPIENTRADA = 'F', TRABIPISAIDA = 'F', ISENTOIPIENTRADA = 'T', ATUALIQIPIENTRADA = 'F', SELTIPOPRECOLANCPDV = 'T', LANCAGREGITENS = 'F', LER_PESO_BALANCA = 'F', ATUPCUSTOENTRADA = 'F', ATUPCVENDAALTPCCUSTO = 'F', ATUPRECOVENDAGREGADOS = 'F', CODSLF = 70, ICMSNTRIB = 'F', ADSEGODFRETEIPIENT = 'F', ADSEGODFRETEICMSENT = 'F', BAIXARAGREGADOSMOVINT = 'F', ABATERVRDESCONTOVALORST = 'F', LANC_VR_ULT_VND_CLI_PDV = 'F', F_OBSERVACOES = RemoverAcento(linha[1]).Trim() };
             var eNCM = BuscarNCM(RemoverAcento(linha[4]).Trim());
             // CODNCM stays null when the NCM is not in the table.
-            aux.CODNCM = eNCM?.CODNCM;
-            return aux;
+            produto.CODNCM = eNCM?.CODNCM;
+            return produto;
         }
 
         /// <summary>
