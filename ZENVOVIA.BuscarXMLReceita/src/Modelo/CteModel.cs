@@ -52,8 +52,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 // fails.
                 cte.CTe.infCte.ide = getIde(html, cte);
 
-                string retorno = cte.Serialize();
-                 return retorno;
+                return cte.Serialize();
             }
             catch (Exception ex)
             {

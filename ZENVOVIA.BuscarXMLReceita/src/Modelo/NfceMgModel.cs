@@ -56,8 +56,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 nfe.NFe.infNFe.cobr = null;
                 nfe.NFe.infNFe.total = getTotal(html);
                 nfe.NFe.infNFe.det = getDets(html);
-                var xml = nfe.Serialize();
-                return xml;
+                return nfe.Serialize();
 
             }
             catch (Exception ex)

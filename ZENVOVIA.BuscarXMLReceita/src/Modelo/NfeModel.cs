@@ -65,9 +65,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 // what they read.
                 nfe.NFe.infNFe.det = getDets(html);
 
-                string xml = nfe.Serialize();
-
-                return xml;
+                return nfe.Serialize();
             }
             catch (Exception ex)
             {
