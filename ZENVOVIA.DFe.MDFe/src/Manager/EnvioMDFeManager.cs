@@ -340,8 +340,7 @@ namespace ZENVOVIA.DFe.MDFe.Manager
 
             // Returns the first "rodo" element of the separately serialized document, which is
             // then placed in infModal.
-            XmlElement rodoElement = (XmlElement)document.GetElementsByTagName("rodo")[0];
-            return rodoElement;
+            return (XmlElement)document.GetElementsByTagName("rodo")[0];
         }
 
         /// <summary>
