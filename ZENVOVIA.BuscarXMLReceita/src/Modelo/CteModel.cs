@@ -916,7 +916,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 string fimPrestacao = valor[1].Replace("<td colspan=\"2\">", "").Replace("\r", "").Replace("\n", "").Replace(@"\n", "").Trim();
                 
                 //Inicio Prestacao
-                string frsqTemp = inicioPrestacao.Trim().Split('-')[1].Trim();
+                string municipioInicio = inicioPrestacao.Trim().Split('-')[1].Trim();
                 string UFTemp = inicioPrestacao.Trim().Split('-')[0].Trim();
                 var strUFini = UFTemp;
                 var UFini = TUf.MG;
@@ -928,7 +928,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 }
 
                 //fim Prestacao
-                string frsqFim = fimPrestacao.Trim().Split('-')[1].Trim();
+                string municipioFim = fimPrestacao.Trim().Split('-')[1].Trim();
                 UFTemp = fimPrestacao.Trim().Split('-')[0].Trim();
                 var strUFFim = UFTemp;
                 var UFFim = TUf.MG;
@@ -958,13 +958,13 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     natOp = natOp,
                     cUF = TCodUfIBGE.Item35,
                     UFIni = UFini,
-                    xMunIni = frsqTemp,
+                    xMunIni = municipioInicio,
                     cMunIni = cte.CTe.infCte.rem.enderReme.cMun,
                     UFEnv = UFini,
-                    xMunEnv = frsqTemp,
+                    xMunEnv = municipioInicio,
                     cMunEnv = cte.CTe.infCte.emit.enderEmit.cMun == "" ? cte.CTe.infCte.rem.enderReme.cMun : cte.CTe.infCte.emit.enderEmit.cMun,
                     UFFim = UFFim,
-                    xMunFim = frsqFim,
+                    xMunFim = municipioFim,
                     cMunFim = cte.CTe.infCte.dest.enderDest.cMun,
                     cCT = cte.protCTe.infProt.chCTe.Substring(35, 8),//cCT
                     cDV = cte.protCTe.infProt.chCTe.Substring(43), //digito verificador

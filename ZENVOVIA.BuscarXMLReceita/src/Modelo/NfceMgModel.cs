@@ -125,49 +125,49 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     // discount, freight and insurance, indTot, commercial EAN, unit and quantity,
                     // taxable EAN, unit and quantity, then unit value, product value and total
                     // taxes.
-                    var strs2 = StringUtils.GetContentString(det, "<div id=\"collapseListMaster", "<div id=\"accordionInterno").Split(new string[] { "<table" }, StringSplitOptions.None);
-                    var strs3 = strs2[1].Split(new string[] { "<td" }, StringSplitOptions.None);
-                    var codProd = StringUtils.GetContentString(strs3[1], ">", "</td>").Trim();
-                    var ncm = StringUtils.GetContentString(strs3[2], ">", "</td>").Trim();
-                    strs3 = strs2[2].Split(new string[] { "<td" }, StringSplitOptions.None);
-                    var cest = StringUtils.GetContentString(strs3[1], ">", "</td>").Trim();
-                    strs3 = strs2[3].Split(new string[] { "<td" }, StringSplitOptions.None);
-                    var cfop = StringUtils.GetContentString(strs3[2], ">", "</td>").Trim();
-                    var outras = StringUtils.GetContentString(strs3[3], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
-                    strs3 = strs2[4].Split(new string[] { "<td" }, StringSplitOptions.None);
+                    var tabelas = StringUtils.GetContentString(det, "<div id=\"collapseListMaster", "<div id=\"accordionInterno").Split(new string[] { "<table" }, StringSplitOptions.None);
+                    var celulas = tabelas[1].Split(new string[] { "<td" }, StringSplitOptions.None);
+                    var codProd = StringUtils.GetContentString(celulas[1], ">", "</td>").Trim();
+                    var ncm = StringUtils.GetContentString(celulas[2], ">", "</td>").Trim();
+                    celulas = tabelas[2].Split(new string[] { "<td" }, StringSplitOptions.None);
+                    var cest = StringUtils.GetContentString(celulas[1], ">", "</td>").Trim();
+                    celulas = tabelas[3].Split(new string[] { "<td" }, StringSplitOptions.None);
+                    var cfop = StringUtils.GetContentString(celulas[2], ">", "</td>").Trim();
+                    var outras = StringUtils.GetContentString(celulas[3], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
+                    celulas = tabelas[4].Split(new string[] { "<td" }, StringSplitOptions.None);
                     // Discount, freight and insurance drop the thousands dots and swap the comma
                     // for a dot. "R$ 1.005,00" becomes "1005.00".
-                    var desconto = StringUtils.GetContentString(strs3[1], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
-                    var frete = StringUtils.GetContentString(strs3[2], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
-                    var seguro = StringUtils.GetContentString(strs3[3], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
-                    strs3 = strs2[5].Split(new string[] { "<td" }, StringSplitOptions.None);
-                    var unidade = StringUtils.GetContentString(strs3[1], "\">", "</div>").Trim();
-                    strs3 = strs2[6].Split(new string[] { "<td" }, StringSplitOptions.None);
-                    var ean = StringUtils.GetContentString(strs3[1], ">", "</td>").Trim();
-                    var un = StringUtils.GetContentString(strs3[2], ">", "</td>").Trim();
+                    var desconto = StringUtils.GetContentString(celulas[1], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
+                    var frete = StringUtils.GetContentString(celulas[2], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
+                    var seguro = StringUtils.GetContentString(celulas[3], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
+                    celulas = tabelas[5].Split(new string[] { "<td" }, StringSplitOptions.None);
+                    var indicadorTotal = StringUtils.GetContentString(celulas[1], "\">", "</div>").Trim();
+                    celulas = tabelas[6].Split(new string[] { "<td" }, StringSplitOptions.None);
+                    var ean = StringUtils.GetContentString(celulas[1], ">", "</td>").Trim();
+                    var un = StringUtils.GetContentString(celulas[2], ">", "</td>").Trim();
                     // Quantities only swap the comma. For example, "1,0000" becomes "1.0000".
-                    var qtde = StringUtils.GetContentString(strs3[3], ">", "</td>").Replace(",", ".").Trim();
-                    strs3 = strs2[7].Split(new string[] { "<td" }, StringSplitOptions.None);
-                    var eanTrib = StringUtils.GetContentString(strs3[1], ">", "</td>").Trim();
-                    var unTrib = StringUtils.GetContentString(strs3[2], ">", "</td>").Trim();
-                    var qtdeTrib = StringUtils.GetContentString(strs3[3], ">", "</td>").Replace(",", ".").Trim();
-                    strs3 = strs2[8].Split(new string[] { "<td" }, StringSplitOptions.None);
-                    var unitliristtrib = StringUtils.GetContentString(strs3[1], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
-                    var vProd = StringUtils.GetContentString(strs3[2], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
-                    var totalImpostos = StringUtils.GetContentString(strs3[3], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
+                    var qtde = StringUtils.GetContentString(celulas[3], ">", "</td>").Replace(",", ".").Trim();
+                    celulas = tabelas[7].Split(new string[] { "<td" }, StringSplitOptions.None);
+                    var eanTrib = StringUtils.GetContentString(celulas[1], ">", "</td>").Trim();
+                    var unTrib = StringUtils.GetContentString(celulas[2], ">", "</td>").Trim();
+                    var qtdeTrib = StringUtils.GetContentString(celulas[3], ">", "</td>").Replace(",", ".").Trim();
+                    celulas = tabelas[8].Split(new string[] { "<td" }, StringSplitOptions.None);
+                    var valorUnitario = StringUtils.GetContentString(celulas[1], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
+                    var vProd = StringUtils.GetContentString(celulas[2], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
+                    var totalImpostos = StringUtils.GetContentString(celulas[3], ">", "</td>").Replace("R$", "").Replace(".", "").Replace(",", ".").Trim();
                     var iFADcontent = "";
                     var indTot = TNFeInfNFeDetProdIndTot.Item1;
                     // The indTot cell looks like "code - description". Only a leading "0" gives
                     // Item0. Anything else, including text without a dash, keeps Item1.
-                    var partesUnidade = unidade.Split(new char[] { '-' });
-                    if (partesUnidade.Count() >= 2)
+                    var partesIndicadorTotal = indicadorTotal.Split(new char[] { '-' });
+                    if (partesIndicadorTotal.Count() >= 2)
                     {
-                        indTot = partesUnidade[0].Trim() == "0" ? TNFeInfNFeDetProdIndTot.Item0 : TNFeInfNFeDetProdIndTot.Item1;
+                        indTot = partesIndicadorTotal[0].Trim() == "0" ? TNFeInfNFeDetProdIndTot.Item0 : TNFeInfNFeDetProdIndTot.Item1;
                     }
                     // Empty numeric fields are written as "0.00" so the serialized element is
                     // present with a number. Text fields pass through as read, including empty
                     // strings.
-                    TNFeInfNFeDet dest = new TNFeInfNFeDet
+                    TNFeInfNFeDet item = new TNFeInfNFeDet
                     {
                         nItem = i.ToString(),
                         prod = new TNFeInfNFeDetProd
@@ -179,12 +179,12 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                             CFOP = cfop,
                             uCom = un,
                             qCom = qtde == "" ? "0.00" : qtde,
-                            vUnCom = unitliristtrib == "" ? "0.00" : unitliristtrib,
+                            vUnCom = valorUnitario == "" ? "0.00" : valorUnitario,
                             vProd = valortotalPRoduto == "" ? "0.00" :  valortotalPRoduto,
                             cEANTrib = eanTrib,
                             uTrib = unTrib,
                             qTrib = qtdeTrib == "" ? "0.00" :  qtdeTrib,
-                            vUnTrib = unitliristtrib == "" ? "0.00" : unitliristtrib,
+                            vUnTrib = valorUnitario == "" ? "0.00" : valorUnitario,
                             CEST = cest,
                             vOutro = outras == "" ? "0.00" : outras,
                             vDesc = desconto == "" ? "0.00" : desconto,
@@ -201,7 +201,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         },
                         infAdProd = iFADcontent
                     };
-                    dets.Add(dest);
+                    dets.Add(item);
                 }
                 return dets.ToArray();
             }
@@ -690,12 +690,12 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 var tds = partesicms[1].Split(new string[] { "<td" }, StringSplitOptions.None);
                 var div = StringUtils.GetContentString(tds[1], "\">", "</div>").Trim();
                 object retorno = null;
-                var divs2 = div.Split(new char[] { '-' });
+                var partesCst = div.Split(new char[] { '-' });
                 // A CST without a dash, or one not listed, leaves retorno null. The PIS element is
                 // then written with an empty Item, and no amounts are read.
-                if (divs2.Count() >= 2)
+                if (partesCst.Count() >= 2)
                 {
-                    switch (divs2[0].Trim())
+                    switch (partesCst[0].Trim())
                     {
                         case "01":
                             retorno = new TNFeInfNFeDetImpostoPISPISAliq
@@ -964,10 +964,10 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
  
                 
                 object retorno = null;
-                var divs2 = div.Split(new char[] { '-' });
-                if (divs2.Count() >= 2)
+                var partesCst = div.Split(new char[] { '-' });
+                if (partesCst.Count() >= 2)
                 {
-                    switch (divs2[0].Trim())
+                    switch (partesCst[0].Trim())
                     {
                         case "01":
                             retorno = new TNFeInfNFeDetImpostoCOFINSCOFINSAliq
@@ -1384,19 +1384,19 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     return null;
                 html = StringUtils.GetContentString(html, @"<div id=""formPrincipal:j_idt102:j_idt2637""", "</div>\n</div>");
                 html = StringUtils.GetContentString(html, "<tbody>", "</tbody>");
-                var str1 = StringUtils.GetContentString(html, "\">", "</div>").Trim();
+                var modalidadeFrete = StringUtils.GetContentString(html, "\">", "</div>").Trim();
                 TNFeInfNFeTranspModFrete modFrete = TNFeInfNFeTranspModFrete.Item0;
-                var parts1 = str1.Split(new char[] { '-' });
+                var partesModalidadeFrete = modalidadeFrete.Split(new char[] { '-' });
                 // Any unmatched code keeps Item0.
-                if (parts1.Count() >= 2)
+                if (partesModalidadeFrete.Count() >= 2)
                 {
-                    if (parts1[0].Trim() == "0.00")
+                    if (partesModalidadeFrete[0].Trim() == "0.00")
                         modFrete = TNFeInfNFeTranspModFrete.Item0;
-                    else if (parts1[0].Trim() == "1")
+                    else if (partesModalidadeFrete[0].Trim() == "1")
                         modFrete = TNFeInfNFeTranspModFrete.Item1;
-                    else if (parts1[0].Trim() == "2")
+                    else if (partesModalidadeFrete[0].Trim() == "2")
                         modFrete = TNFeInfNFeTranspModFrete.Item2;
-                    else if (parts1[0].Trim() == "9")
+                    else if (partesModalidadeFrete[0].Trim() == "9")
                         modFrete = TNFeInfNFeTranspModFrete.Item9;
                 }
                  
@@ -1454,11 +1454,11 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 // The city cell looks like "code - name". The code goes to cMun and the name to
                 // xMun. Without a dash, cMun stays empty and the whole text becomes xMun.
                 var partesCidade = cidade.Split(new char[] { '-' });
-                var violet = "";
+                var codigoMunicipio = "";
                 var nome = cidade.Trim();
                 if (partesCidade.Count() >= 2)
                 {
-                    violet = partesCidade[0].Trim();
+                    codigoMunicipio = partesCidade[0].Trim();
                     nome = partesCidade[1].Trim();
                 }
                 // Eleven digits is treated as an individual's CPF. Any other length is written as
@@ -1483,7 +1483,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     enderDest = new TEndereco
                     {
                         CEP = cep,
-                        cMun = violet,
+                        cMun = codigoMunicipio,
                         xMun = nome,
                         xLgr = endereco,
                         fone = tel,
@@ -1567,25 +1567,25 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 tds = trs[4].Split(new string[] { "<td" }, StringSplitOptions.None);
                 var telefone = StringUtils.GetContentString(tds[1], ">", "</td>").Replace("\n", "").Replace("\r", "").Replace("\u00A0 ", " ").Replace("-","").Trim();
                 var cep = StringUtils.GetContentString(tds[2], ">", "</td>").Replace("-", "").Replace("&nbsp;", "").Trim();
-                var divs = cidadedados.Split(new char[] { '-' });
-                var violet = "";
+                var partesCidade = cidadedados.Split(new char[] { '-' });
+                var codigoMunicipio = "";
                 var nome = cidadedados.Trim();
-                if (divs.Count() >= 2)
+                if (partesCidade.Count() >= 2)
                 {
-                    violet = divs[0].Trim();
-                    nome = divs[1].Trim();
+                    codigoMunicipio = partesCidade[0].Trim();
+                    nome = partesCidade[1].Trim();
                 }
                 // An 11-digit document is a CPF; any other length is a CNPJ.
                 ItemChoiceType2 itemchantype = cnpj.Length == 11 ? ItemChoiceType2.CPF : ItemChoiceType2.CNPJ;
                 TNFeInfNFeEmitCRT emit = TNFeInfNFeEmitCRT.Item3;
                  // The tax regime comes from the first "code - description" piece. Codes other
                  // than 1, 2 and 3 keep Item3.
-                 var divs2 = cRT.Split(new char[] { '-' });
-                if (divs2[0].Trim() == "3")
+                 var partesCrt = cRT.Split(new char[] { '-' });
+                if (partesCrt[0].Trim() == "3")
                     emit = TNFeInfNFeEmitCRT.Item3;
-                else if (divs2[0].Trim() == "1")
+                else if (partesCrt[0].Trim() == "1")
                     emit = TNFeInfNFeEmitCRT.Item1;
-                else if (divs2[0].Trim() == "2")
+                else if (partesCrt[0].Trim() == "2")
                     emit = TNFeInfNFeEmitCRT.Item2;
                 // MG is kept when the state text is empty. An unmatched name yields the enum's
                 // zero value.
@@ -1608,7 +1608,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     enderEmit = new TEnderEmi
                     {
                         CEP = cep,
-                        cMun = violet,
+                        cMun = codigoMunicipio,
                         xMun = nome,
                         xLgr = endereco,
                         fone = telefone,
@@ -1642,8 +1642,8 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 // The header is sliced up to the start of the issuer block, so getEmit's marker
                 // also bounds this section.
                 html = StringUtils.GetContentString(html, @"<div id=""formPrincipal:j_idt102:j_idt103""", @"<div id=""formPrincipal:j_idt102:j_idt394""");
-                var str1Aux = StringUtils.GetContentString(html, @"<h4>NFC-e", "</tbody>");
-                var tds = str1Aux.Split(new string[] { "<td" }, StringSplitOptions.None);
+                var tabelaNFCe = StringUtils.GetContentString(html, @"<h4>NFC-e", "</tbody>");
+                var tds = tabelaNFCe.Split(new string[] { "<td" }, StringSplitOptions.None);
 
 
                 var serie =  StringUtils.GetContentString(tds[2], ">", "</td>");
@@ -1653,66 +1653,66 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 // that DateTime.Parse accepts the text.
                 var dt = StringUtils.GetContentString(tds[4], ">", "</td>").Replace("às", " ").Replace("�s", " ").Replace("\n", "").Replace("\r","");
                 
-                var str2Aux = StringUtils.GetContentString(html, @"<h4>Emissão", "</table>\n</div>");
-                var trs = str2Aux.Split(new string[] { "<table" }, StringSplitOptions.None);
+                var tabelasEmissao = StringUtils.GetContentString(html, @"<h4>Emissão", "</table>\n</div>");
+                var trs = tabelasEmissao.Split(new string[] { "<table" }, StringSplitOptions.None);
                 tds = trs[1].Split(new string[] { "<td" }, StringSplitOptions.None);
                 var nat = StringUtils.GetContentString(tds[2], ">", "</td>").Replace("  ", " ").Trim();
-                var str1 = StringUtils.GetContentString(tds[3], "\">", "</div>").Replace("  ", " ").Trim();
-                var str2 = StringUtils.GetContentString(tds[4], "\">", "</div>").Replace("  ", " ").Trim();
+                var tipoEmissao = StringUtils.GetContentString(tds[3], "\">", "</div>").Replace("  ", " ").Trim();
+                var finalidadeEmissao = StringUtils.GetContentString(tds[4], "\">", "</div>").Replace("  ", " ").Trim();
                 tds = trs[2].Split(new string[] { "<td" }, StringSplitOptions.None);
                 var finalidade = StringUtils.GetContentString(tds[1], ">", "</td>").Replace("  ", " ").Trim();
-                var str3 = StringUtils.GetContentString(tds[2], "\">", "</div>").Replace("  ", " ").Trim();
+                var tipoOperacao = StringUtils.GetContentString(tds[2], "\">", "</div>").Replace("  ", " ").Trim();
  // The payment indicator has no cell on this page. This placeholder has no code before its dash,
  // so indPag keeps Item0.
- var str4 = "-";
+ var indicadorPagamento = "-";
                 TNFeInfNFeIdeTpEmis emi = TNFeInfNFeIdeTpEmis.Item1;
-                var divs = str1.Split(new char[] { '-' });
+                var partesTipoEmissao = tipoEmissao.Split(new char[] { '-' });
                 // The emission type comes from "code - description". Codes 1 to 5 are recognised.
                 // Anything else keeps Item1.
-                if (divs.Count() >= 2)
+                if (partesTipoEmissao.Count() >= 2)
                 {
-                    if (divs[0].Trim() == "1")
+                    if (partesTipoEmissao[0].Trim() == "1")
                         emi = TNFeInfNFeIdeTpEmis.Item1;
-                    else if (divs[0].Trim() == "2")
+                    else if (partesTipoEmissao[0].Trim() == "2")
                         emi = TNFeInfNFeIdeTpEmis.Item2;
-                    else if (divs[0].Trim() == "3")
+                    else if (partesTipoEmissao[0].Trim() == "3")
                         emi = TNFeInfNFeIdeTpEmis.Item3;
-                    else if (divs[0].Trim() == "4")
+                    else if (partesTipoEmissao[0].Trim() == "4")
                         emi = TNFeInfNFeIdeTpEmis.Item4;
-                    else if (divs[0].Trim() == "5")
+                    else if (partesTipoEmissao[0].Trim() == "5")
                         emi = TNFeInfNFeIdeTpEmis.Item5;
                 }
                 TNFeInfNFeIdeIndPag indPag = TNFeInfNFeIdeIndPag.Item0;
-                var divs2 = str4.Split(new char[] { '-' });
-                if (divs2.Count() >= 2)
+                var partesIndicadorPagamento = indicadorPagamento.Split(new char[] { '-' });
+                if (partesIndicadorPagamento.Count() >= 2)
                 {
-                    if (divs2[0].Trim() == "0.00")
+                    if (partesIndicadorPagamento[0].Trim() == "0.00")
                         indPag = TNFeInfNFeIdeIndPag.Item0;
-                    else if(divs2[0].Trim()=="1")
+                    else if(partesIndicadorPagamento[0].Trim()=="1")
                         indPag = TNFeInfNFeIdeIndPag.Item1;
-                    else if (divs2[0].Trim() == "2")
+                    else if (partesIndicadorPagamento[0].Trim() == "2")
                         indPag = TNFeInfNFeIdeIndPag.Item2;
                 }
                 TFinNFe fin = TFinNFe.Item1;
-                var divs3 = str2.Split(new char[] { '-' });
-                if (divs3.Count() >= 2)
+                var partesFinalidadeEmissao = finalidadeEmissao.Split(new char[] { '-' });
+                if (partesFinalidadeEmissao.Count() >= 2)
                 {
-                    if (divs3[0].Trim() == "1")
+                    if (partesFinalidadeEmissao[0].Trim() == "1")
                         fin = TFinNFe.Item1;
-                    else if (divs3[0].Trim() == "2")
+                    else if (partesFinalidadeEmissao[0].Trim() == "2")
                         fin = TFinNFe.Item2;
-                    else if (divs3[0].Trim() == "3")
+                    else if (partesFinalidadeEmissao[0].Trim() == "3")
                         fin = TFinNFe.Item3;
-                    else if (divs3[0].Trim() == "4")
+                    else if (partesFinalidadeEmissao[0].Trim() == "4")
                         fin = TFinNFe.Item4;
                 }
                 TNFeInfNFeIdeTpNF tpnf = TNFeInfNFeIdeTpNF.Item0;
-                var divs4 = str3.Split(new char[] { '-' });
-                if (divs4.Count() >= 2)
+                var partesTipoOperacao = tipoOperacao.Split(new char[] { '-' });
+                if (partesTipoOperacao.Count() >= 2)
                 {
-                    if (divs4[0].Trim() == "0.00")
+                    if (partesTipoOperacao[0].Trim() == "0.00")
                         tpnf = TNFeInfNFeIdeTpNF.Item0;
-                    else if (divs4[0].Trim() == "1")
+                    else if (partesTipoOperacao[0].Trim() == "1")
                         tpnf = TNFeInfNFeIdeTpNF.Item1;
                 }
                 // cUF is fixed at 31 and the model at 65, matching the single state this page
@@ -1762,19 +1762,19 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 var index = html.IndexOf("<th>Digest Value da NFC-e</th>", StringComparison.Ordinal);
                 if (index == -1)
                     return null;
-                var str1Aux = StringUtils.GetContentString(html, "<th>Digest Value da NFC-e</th>", "</tbody>");
-                var tds = str1Aux.Split(new string[] { "<td" }, StringSplitOptions.None);
+                var tabelaDigestValue = StringUtils.GetContentString(html, "<th>Digest Value da NFC-e</th>", "</tbody>");
+                var tds = tabelaDigestValue.Split(new string[] { "<td" }, StringSplitOptions.None);
                 // The digest is the fourth cell after the "Digest Value" header. It is shown as
                 // Base64 text and stored as the decoded bytes.
                 var digval = StringUtils.GetContentString(tds[3], ">", "</td>");
 
-                var str1Aux2 = StringUtils.GetContentString(html, "<th>Protocolo</th>", "</tbody>");
-                var tds2 = str1Aux2.Split(new string[] { "<td" }, StringSplitOptions.None);
+                var tabelaProtocolo = StringUtils.GetContentString(html, "<th>Protocolo</th>", "</tbody>");
+                var tdsProtocolo = tabelaProtocolo.Split(new string[] { "<td" }, StringSplitOptions.None);
 
                 // Cell 2 of the protocol table gives the protocol number, which is used both as
                 // nProt and, prefixed with "ID", as the Id.
-                var chave = StringUtils.GetContentString(tds2[2], ">", "</td>");
-                var dt = StringUtils.GetContentString(tds2[4], ">", "</td>").Replace("às", " ").Replace("�s", " ").Replace("\n", "").Replace("\r", "");
+                var protocolo = StringUtils.GetContentString(tdsProtocolo[2], ">", "</td>");
+                var dt = StringUtils.GetContentString(tdsProtocolo[4], ">", "</td>").Replace("às", " ").Replace("�s", " ").Replace("\n", "").Replace("\r", "");
 
                 
 
@@ -1789,8 +1789,8 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         cStat = "100",
                         dhRecbto = DateTime.Parse(dt, new CultureInfo("pt-BR")).ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture),
                         digVal = Convert.FromBase64String(digval.Trim()),
-                        Id = "ID" + chave,
-                        nProt = chave,
+                        Id = "ID" + protocolo,
+                        nProt = protocolo,
                         tpAmb = TAmb.Item1,
                         verAplic ="14_0_8",
                         xMotivo = "Autorizado o uso da NF-e",

@@ -378,14 +378,14 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         {
                             // For CST 00 the page cells are 2 for the base mode text, 3 for the
                             // base, 4 for the rate and 5 for the value.
-                            string vBC2 = StringUtils.GetContentString(icms[2], "<span>", "</span>").Trim();
+                            string modBCStr = StringUtils.GetContentString(icms[2], "<span>", "</span>").Trim();
                             string vBC = StringUtils.GetContentString(icms[3], "<span>", "</span>").Replace(".", "").Replace(",", ".").Trim();
                             string pIcms = StringUtils.GetContentString(icms[4], "<span>", "</span>").Replace(".", "").Replace(",", ".").Trim();
                             string vIcms = StringUtils.GetContentString(icms[5], "<span>", "</span>").Replace(".", "").Replace(",", ".").Trim();
 
                             // The base-calculation mode is read from the "code - description"
                             // text. It stays at 0 unless a code from 0 to 3 is found.
-                            string[] temp = vBC2.Split('-');
+                            string[] temp = modBCStr.Split('-');
 
                             var modBC = TNFeInfNFeDetImpostoICMSICMS00ModBC.Item0;
 
@@ -1718,7 +1718,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
 
                 tds = trs[3].Split(new[] {"</td>"}, StringSplitOptions.None);
                 // Row 3, cell 0 holds "code - municipality" and is split further down.
-                string cop = StringUtils.GetContentString(tds[0], "<span>", "</span>").Replace("\n", "").Replace("\r", "").Replace("\u00A0 ", " ").Trim();
+                string municipio = StringUtils.GetContentString(tds[0], "<span>", "</span>").Replace("\n", "").Replace("\r", "").Replace("\u00A0 ", " ").Trim();
                 string fone = StringUtils.GetContentString(tds[1], "<span>", "</span>").Replace("\n", "").Replace("\r", "").Replace("\u00A0 ", " ").Replace("-", "").Trim();
 
                 tds = trs[4].Split(new[] {"</td>"}, StringSplitOptions.None);
@@ -1735,9 +1735,9 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 string Cnae = StringUtils.GetContentString(tds[0], "<span>", "</span>").Replace("\n", "").Replace("\r", "").Replace("\u00A0 ", " ").Trim();
                 string crt = StringUtils.GetContentString(tds[1], "<span>", "</span>").Replace("\n", "").Replace("\r", "").Replace("\u00A0 ", " ").Trim();
      
-                string[] temp = cop.Split('-');
+                string[] temp = municipio.Split('-');
                 string cMun = "";
-                string xMun = cop.Trim();
+                string xMun = municipio.Trim();
 
                 if (temp.Count() >= 2)
                 {
