@@ -293,14 +293,14 @@ namespace zenvovia.nfse.importacao.Processamento
                 // FirstOrDefault returns null on an empty list, so the next line throws a
                 // NullReferenceException. Its message has no "XML", so the fallbacks rethrow it to
                 // the message box.
-                var item2 = item.CompNfse.FirstOrDefault();
-                var item3 = item2.Nfse;
-                var presJF = new NFSePrestadorJF_PortalFacil(item3.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador);
+                var compNfse = item.CompNfse.FirstOrDefault();
+                var notaNfse = compNfse.Nfse;
+                var presJF = new NFSePrestadorJF_PortalFacil(notaNfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador);
                 var prestador = FornecedorCtrl.RecuperarCriarFornecedor(presJF, GlobalParameters.Parametro.AtualizarPrestadorNFSe);
 
-                var nfseRecebida = new NFSeRecebidaJF_PortalFacil(item3.InfNfse)
+                var nfseRecebida = new NFSeRecebidaJF_PortalFacil(notaNfse.InfNfse)
                 {
-                    Servico = new NFSeServicoJF_PortalFacil(item3.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico, item3.InfNfse),
+                    Servico = new NFSeServicoJF_PortalFacil(notaNfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico, notaNfse.InfNfse),
                     Tomador = GlobalParameters.Empresa,
                     Prestador = prestador
                 };
@@ -320,13 +320,13 @@ namespace zenvovia.nfse.importacao.Processamento
         {
             if (nfse != null)
             {
-                var item3 = nfse.Nfse;
-                var presJF = new NFSePrestadorJF_PortalFacil(item3.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador);
+                var notaNfse = nfse.Nfse;
+                var presJF = new NFSePrestadorJF_PortalFacil(notaNfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Tomador);
                 var prestador = FornecedorCtrl.RecuperarCriarFornecedor(presJF, GlobalParameters.Parametro.AtualizarPrestadorNFSe);
 
-                var nfseRecebida = new NFSeRecebidaJF_PortalFacil(item3.InfNfse)
+                var nfseRecebida = new NFSeRecebidaJF_PortalFacil(notaNfse.InfNfse)
                 {
-                    Servico = new NFSeServicoJF_PortalFacil(item3.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico, item3.InfNfse),
+                    Servico = new NFSeServicoJF_PortalFacil(notaNfse.InfNfse.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico.Servico, notaNfse.InfNfse),
                     Tomador = GlobalParameters.Empresa,
                     Prestador = prestador
                 };
