@@ -121,17 +121,17 @@ namespace ZENVOVIA.DFe.NFSe.Manager.ABRASF
             {
                 var listaNfse = retorno.Item as ConsultarNfseRespostaListaNfse;
                 
-                foreach(var nfse1 in listaNfse.CompNfse)
+                foreach(var compNfse in listaNfse.CompNfse)
                 {
-                    if (nfse1.Nfse.InfNfse.Numero != null)
+                    if (compNfse.Nfse.InfNfse.Numero != null)
                     {
-                        lstRecibo.Add(GetReciboNfeGerada(nfse1.Nfse));
+                        lstRecibo.Add(GetReciboNfeGerada(compNfse.Nfse));
                     }
                     // An entry with both an issued number and a cancellation yields two receipts,
                     // and the cancelled status set last on the sale stands.
-                    if (nfse1.NfseCancelamento.Confirmacao.Pedido.InfPedidoCancelamento.IdentificacaoNfse.Numero != null)
+                    if (compNfse.NfseCancelamento.Confirmacao.Pedido.InfPedidoCancelamento.IdentificacaoNfse.Numero != null)
                     {
-                        lstRecibo.Add(GetReciboNfeCancelada(nfse1.NfseCancelamento));
+                        lstRecibo.Add(GetReciboNfeCancelada(compNfse.NfseCancelamento));
                     }
                 }
             }
