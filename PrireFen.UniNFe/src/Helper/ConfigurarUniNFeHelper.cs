@@ -292,21 +292,21 @@ namespace PrireFen.UniNFe.Helper
         public void GravarVersoesWSDLs(List<ArquivoItem> ListaAnterior)
         {
             string DirAtual = NFe.Components.Propriedade.PastaExecutavel;
-            string DirPadrao = DirAtual + @"\schemas\";
-            string UFPadrao = DirAtual + @"\WSDL\Producao\";
-            string NFePadrao = DirAtual + @"\WSDL\Homologacao\";
+            string DirSchemas = DirAtual + @"\schemas\";
+            string DirWsdlProducao = DirAtual + @"\WSDL\Producao\";
+            string DirWsdlHomologacao = DirAtual + @"\WSDL\Homologacao\";
 
             // GetFiles throws if any of these folders is missing, and that aborts the whole update
             // in the caller.
-            string[] Diretorios = System.IO.Directory.GetFiles(UFPadrao, "*.wsdl", System.IO.SearchOption.AllDirectories);
-            string[] Diretorios2 = System.IO.Directory.GetFiles(NFePadrao, "*.wsdl", System.IO.SearchOption.AllDirectories);
-            string[] Diretorios3 = System.IO.Directory.GetFiles(DirPadrao, "*.xsd", System.IO.SearchOption.AllDirectories);
+            string[] ArquivosWsdlProducao = System.IO.Directory.GetFiles(DirWsdlProducao, "*.wsdl", System.IO.SearchOption.AllDirectories);
+            string[] ArquivosWsdlHomologacao = System.IO.Directory.GetFiles(DirWsdlHomologacao, "*.wsdl", System.IO.SearchOption.AllDirectories);
+            string[] ArquivosSchemas = System.IO.Directory.GetFiles(DirSchemas, "*.xsd", System.IO.SearchOption.AllDirectories);
 
             List<ArquivoItem> ListArquivos = new List<ArquivoItem>();
 
-            PreparaDadosWSDLs(Diretorios, ListArquivos);
-            PreparaDadosWSDLs(Diretorios2, ListArquivos);
-            PreparaDadosWSDLs(Diretorios3, ListArquivos);
+            PreparaDadosWSDLs(ArquivosWsdlProducao, ListArquivos);
+            PreparaDadosWSDLs(ArquivosWsdlHomologacao, ListArquivos);
+            PreparaDadosWSDLs(ArquivosSchemas, ListArquivos);
 
             foreach (ArquivoItem item in ListArquivos)
             {
