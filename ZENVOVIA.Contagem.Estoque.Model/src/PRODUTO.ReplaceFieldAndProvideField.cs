@@ -1,7 +1,7 @@
 namespace ZENVOVIA.Contagem.Estoque.Model
 {
-    // The enhancer's state members of PRODUTO and the per-field methods that PRODUTO.Serialization.cs calls, which its
-    // other files use and none declares. The fields are those that PRODUTO.Accessors.S-V.cs and PRODUTO.Lifecycle.cs
+    // The enhancer's state members of PRODUTO and the per-field methods that PRODUTO.StateTransfer.cs calls, which its
+    // other files use and none declares. The fields are those that PRODUTO.Accessors.S-V.cs and PRODUTO.State.cs
     // number.
     public partial class PRODUTO
     {
