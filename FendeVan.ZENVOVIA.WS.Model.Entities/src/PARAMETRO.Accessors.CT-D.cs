@@ -650,12 +650,11 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities
 		}
 
 		/// <summary>
-		/// Getter for dataatuversaosintegra at slot 114. It is the only non-nullable field here, so
-		/// it uses GetField&lt;DateTime&gt;, and an unset value reads as default(DateTime) rather
-		/// than null.
+		/// Getter for the nullable DateTime dataatuversaosintegra at slot 114. A null result means
+		/// no date is held.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static System.DateTime OpenAccessEnhancedGetdataatuversaosintegra(PARAMETRO owner)
+		public static System.Nullable<System.DateTime> OpenAccessEnhancedGetdataatuversaosintegra(PARAMETRO owner)
 		{
 			if (owner.OpenAccessEnhancedFlags > 0)
 			{
@@ -665,7 +664,7 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities
 					int index = 114 + OpenAccessEnhancedInheritedFieldCount;
 					if (!stateManager.IsLoaded(owner, index))
 					{
-						return stateManager.GetField<System.DateTime>(owner, index, owner.dataatuversaosintegra);
+						return stateManager.GetNullableField<System.DateTime>(owner, index, owner.dataatuversaosintegra);
 					}
 				}
 			}
@@ -673,18 +672,17 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities
 		}
 		
 		/// <summary>
-		/// Setter for dataatuversaosintegra at slot 114. It cannot clear the date to null. The
-		/// closest empty value a caller can pass is default(DateTime).
+		/// Setter for dataatuversaosintegra at slot 114. Passing null clears the date.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSetdataatuversaosintegra(PARAMETRO owner, System.DateTime value)
+		public static void OpenAccessEnhancedSetdataatuversaosintegra(PARAMETRO owner, System.Nullable<System.DateTime> value)
 		{
 			if (owner.OpenAccessEnhancedFlags != 0)
 			{
 				Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = owner.OpenAccessEnhancedStateManager;
 				if (stateManager != null)
 				{
-					stateManager.SetField<System.DateTime>(owner, 114 + OpenAccessEnhancedInheritedFieldCount, owner.dataatuversaosintegra, value);
+					stateManager.SetNullableField<System.DateTime>(owner, 114 + OpenAccessEnhancedInheritedFieldCount, owner.dataatuversaosintegra, value);
 					return;
 				}
 			}

@@ -394,9 +394,7 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities
                     OpenAccessEnhancedStateManager.ProvidedNullableField<char>(this, fieldNumber, this.ctrlsenha);
                     return;
                 case 114:
-                    // Non-nullable DateTime, so this slot always supplies a date value; the two
-                    // date slots that follow are nullable and may supply null.
-                    OpenAccessEnhancedStateManager.ProvidedField<DateTime>(this, fieldNumber, this.dataatuversaosintegra);
+                    OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.dataatuversaosintegra);
                     return;
                 case 115:
                     OpenAccessEnhancedStateManager.ProvidedNullableField<DateTime>(this, fieldNumber, this.dataestoqueecf);

@@ -398,9 +398,7 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities
                     this.ctrlsenha = ((char?)(OpenAccessEnhancedStateManager.ReplacingNullableField<char>(this, fieldNumber)));
                     break;
                 case (114):
-                    // dataatuversaosintegra is a non-nullable DateTime. Unlike the nullable date
-                    // fields that follow, it cannot hold null after this assignment.
-                    this.dataatuversaosintegra = ((System.DateTime)(OpenAccessEnhancedStateManager.ReplacingField<System.DateTime>(this, fieldNumber)));
+                    this.dataatuversaosintegra = ((System.DateTime?)(OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber)));
                     break;
                 case (115):
                     // Nullable DateTime, so a NULL column leaves the field null and does not fall

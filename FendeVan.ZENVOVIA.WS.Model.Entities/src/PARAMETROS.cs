@@ -139,11 +139,7 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities
         private System.Nullable<short> conreducaoz;
         private System.Nullable<short> conexportacoes;
         private System.Nullable<short> conrequisicaocompra;
-        /// <summary>
-        /// This is the only date field declared as a plain DateTime rather than a nullable one,
-        /// although its column is marked nullable.
-        /// </summary>
-        private System.DateTime dataatuversaosintegra;
+        private System.Nullable<System.DateTime> dataatuversaosintegra;
         private System.Nullable<short> condivestoque;
         private System.Nullable<short> contranfestoque;
         private System.Nullable<short> concotacoes;
@@ -1065,7 +1061,7 @@ namespace FendeVan.ZENVOVIA.WS.Model.Entities
     
         [Storage("dataatuversaosintegra")]         
         [Column("DATAATUVERSAOSINTEGRA", IsNullable=true, SqlType="DATETIME", OpenAccessType=OpenAccessType.DateTime)]       
-        public virtual System.DateTime Dataatuversaosintegra{
+        public virtual System.Nullable<System.DateTime> Dataatuversaosintegra{
              get{return dataatuversaosintegra;}
              set{dataatuversaosintegra = value;}
         }

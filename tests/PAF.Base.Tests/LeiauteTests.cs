@@ -198,6 +198,23 @@ namespace PAF.Base.Tests
         }
 
         [Fact]
+        public void DavItensDeUnidadesDiferentesMantemAsPosicoes()
+        {
+            var gerador = new DavEmitidoGeracao();
+            gerador.PopularIndentificacaoArquivo += (s, a) => { a.IdentificacaoEmpresa = Ecf(); a.NomeArquivo = "dav.txt"; a.ChavePrivadaModulo = Modulo; a.ChavePrivadaExpoente = Expoente; };
+            Func<string, CupomFiscalItem> item = unidade => new CupomFiscalItem { NumeroDAV = "15", NumeroItem = 1, CodigoProduto = "1", DescricaoProduto = "ITEM", Quantidade = 1, Unidade = unidade, ValorUnitario = 2, ValorTotal = 2 };
+            gerador.PopularDavEmitidos += (s, a) => a.DavEmitidos = new List<CupomFiscal>
+            {
+                new CupomFiscal { CnpjEmpresa = "11.222.333/0001-81", NumeroDAV = "15", Data = new DateTime(2024, 3, 4), TituloDAV = "Orçamento", ValorTotalBruto = 6, NomeAdquirente = "Consumidor", CpfCnpjAdquirente = "", Itens = new List<CupomFiscalItem> { item("UN"), item("un  "), item("CAIXA") } }
+            };
+
+            var linhas = (List<string>)gerador.Executar();
+
+            Assert.Equal(new[] { "UN 00000200", "UN 00000200", "CAI00000200" }, linhas.Skip(1).Select(l => l.Substring(147, 11)).ToArray());
+            Assert.Single(linhas.Skip(1).Select(l => l.Length).Distinct());
+        }
+
+        [Fact]
         public void RegistroPAFECFEscreveAIdentificacaoDoECF()
         {
             var gerador = new RegistroPAFECFGeracao();

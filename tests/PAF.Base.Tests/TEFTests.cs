@@ -125,6 +125,22 @@ namespace PAF.Base.Tests
         }
 
         [Fact]
+        public void RespostaDanificadaCancelaPeloArquivoDeBackup()
+        {
+            var rede = PrepararRede();
+            File.WriteAllText(rede.ArquivoResposta, "000-000 = CRT\r\n001-000\r\n");
+            File.WriteAllText(rede.ArquivoBackup, "000-000 = CRT\r\n001-000 = 7\r\n010-000 = REDECARD\r\n012-000 = 123456\r\n999-999 = 0\r\n");
+            var tef = NovoTEF();
+
+            using (var gerenciador = new Gerenciador(rede, ""))
+            {
+                tef.ExecutarNCNArquivoBackup();
+                Assert.Contains(gerenciador.Requisicoes, r => r.StartsWith("000-000 = NCN") && r.Contains("012-000 = 123456\r\n"));
+            }
+            Assert.False(File.Exists(rede.ArquivoBackup));
+        }
+
+        [Fact]
         public void SemAsPastasDoGerenciadorOTEFNaoEstaInstalado()
         {
             var rede = PrepararRede();

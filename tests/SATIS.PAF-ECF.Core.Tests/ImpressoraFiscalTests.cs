@@ -108,6 +108,16 @@ namespace SATIS.PAF_ECF.Core.Tests
         }
 
         [Fact]
+        public void SangriaTomaSeuIdDaSequenciaGSeqIds()
+        {
+            using (var a = Bematech())
+            {
+                var sangria = a.Get<SangriaCommand>().Executar(new FendeVan.ZENVOVIA.PAF_ECF.Model.Entity.Sangria { Valor = 30m });
+                Assert.Equal(Convert.ToInt64(a.LocalScalar("SELECT last_value FROM g_seq_ids")), sangria.Id);
+            }
+        }
+
+        [Fact]
         public void ItemVendidoPeloPesoDaBalanca()
         {
             using (var a = Bematech())

@@ -92,7 +92,7 @@ namespace SATIS.PAF_ECF.Tests
                 clientes.InTransaction(() =>
                 {
                     clientes.Save(new Cliente { Empresa = empresa, Codigo = 1, RazaoSocial = "Ana Souza", RazaoSocialPesquisa = "ANA SOUZA", CnpjCpf = "11122233344",
-                        Endereco = "Av. Paulista, 1000", Bairro = "Bela Vista", Cidade = "São Paulo", UF = "SP", Cep = "01310100" });
+                        Endereco = "Av. Paulista, 1000", Bairro = "Bela Vista", Cidade = "São Paulo", UF = "SP", Cep = "01310100", Telefone = "11987654321" });
                     clientes.Save(new Cliente { Empresa = empresa, Codigo = 2, RazaoSocial = "Loja Exemplo Ltda", RazaoSocialPesquisa = "LOJA EXEMPLO LTDA", CnpjCpf = empresa.CNPJ });
                 });
 
@@ -104,6 +104,7 @@ namespace SATIS.PAF_ECF.Tests
                 // The screen lists each client through ClienteFormatter.
                 Assert.Equal("Av. Paulista, 1000, Bela Vista, São Paulo/SP. CEP: 01310-100",
                     new ClienteFormatter((Cliente)consulta.ListaConsulta[0]).EnderecoCompleto);
+                Assert.Equal("(11) 98765-4321", new ClienteFormatter((Cliente)consulta.ListaConsulta[0]).Telefone);
 
                 // With a DAV being issued the company itself may be the client.
                 banco.Entidades.ImpressoraFiscal = new DAVImpVirtual();

@@ -224,5 +224,21 @@ namespace ZENVOVIA.CTe.Importacao.Tests
             Assert.Contains("Existem Documentos Fiscais Para Serem Associados", aviso.Message);
             importacao.Validar(ctes, false);
         }
+
+        [Fact]
+        public void Nota_destacada_na_busca_nao_muda_a_ligacao_sem_Selecionar()
+        {
+            // As AssociaNotasReferenciadasViewModel.ConfigurarNFe opens the search for a referenced invoice already linked.
+            var nota = Carregar("cte-exemplo.xml")[0].InfoDoc.NotasAssociadas[0];
+            var ligada = nota.CompraNf;
+            var busca = kernel.Get<FendeVan.ZENVOVIA.NFe.Importacao.ViewModel.BuscaNfAssociadaViewModel>();
+            typeof(FendeVan.ZENVOVIA.NFe.Importacao.ViewModel.BuscaNfAssociadaViewModel).GetProperty("CTeInfoNf", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(busca, nota);
+
+            // The grid highlights another row, then the user cancels: the link stays.
+            busca.CompraSelecionada = new CompraNF();
+            busca.CompraSelecionada = null;
+
+            Assert.Same(ligada, nota.CompraNf);
+        }
     }
 }

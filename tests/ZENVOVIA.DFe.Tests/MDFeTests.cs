@@ -101,6 +101,24 @@ namespace ZENVOVIA.DFe.Tests
             Assert.Equal(execucao.Retorno(Execucao.ChaveMDFe + "_110111_01-eve.xml").Valor("nProt"), execucao.Valor("SELECT PROTOCOLO_EVENTO FROM MDFE_EVENTO_RETORNO WHERE ID_MDFE_EVENTO_ENVIO = 111"));
         }
 
+        [Fact]
+        public void RetornoGravadoNoEventoEnviadoQuandoEventoDeIdMenorVemDepois()
+        {
+            execucao.InserirMDFe(4);
+            execucao.InstalarTransmissor();
+            // The closure to send, then an earlier cancellation of the MDF-e stored after it: the reply belongs to the highest Id.
+            Zenvovia.Tests.Shared.TestDatabases.Execute(execucao.Banco,
+                "INSERT INTO MDFE_EVENTO_ENVIO (ID, ID_MDFE, TIPO_EVENTO, DESCRICAO_EVENTO, NSEQEVENTO, PROTOCOLO_MDFE, DATA_ENCERAMENTO, CODCIDADE_ENCERRAMENTO) " +
+                "VALUES (110, 100, 110112, 'Encerramento', 1, '931241210300001', '2024-12-11', '2')",
+                "INSERT INTO MDFE_EVENTO_ENVIO (ID, ID_MDFE, TIPO_EVENTO, DESCRICAO_EVENTO, NSEQEVENTO, PROTOCOLO_MDFE, JUTIFICATIVA_CANCELAMENTO) " +
+                "VALUES (105, 100, 110111, 'Cancelamento', 1, '931241210300001', 'Carga nao embarcada por quebra do veiculo')");
+
+            execucao.Executar(3, "100", 3);
+
+            Assert.Equal(6, execucao.Valor("SELECT SITUACAO FROM MDFE WHERE ID = 100"));
+            Assert.Equal("135", execucao.Valor("SELECT STATUS FROM MDFE_EVENTO_RETORNO WHERE ID_MDFE_EVENTO_ENVIO = 110"));
+        }
+
         public void Dispose() => execucao.Dispose();
     }
 

@@ -271,11 +271,12 @@ namespace ZENVOVIA.NFe.Importacao.Tests
             Assert.True(SpinWait.SpinUntil(() => Convert.ToInt32(Valor("select CAMPODESTINOICMS from PARAMETROSIMPORTANFE where ID = @p0", parametro.Id)) == (int)CampoDestinoICMS.Outras, 30000));
         }
 
-        [Fact]
-        public void Manifestacao_relida_depois_do_modulo_Java_traz_a_situacao_que_ele_gravou()
+        /// <summary>
+        /// The ERP installed in a folder whose name has a space, with the stand-in of the Java module as its javaw.exe;
+        /// gives the module's folder.
+        /// </summary>
+        private string ModuloJava()
         {
-            Conectar();
-            // The ERP installed in a folder whose name has a space.
             var ini = Path.Combine(TestDatabases.Folder, "ZENVOVIA ERP", Path.GetFileName(GlobalParameters.ArquivoIni));
             Directory.CreateDirectory(Path.GetDirectoryName(ini));
             File.Copy(GlobalParameters.ArquivoIni, ini, true);
@@ -284,11 +285,19 @@ namespace ZENVOVIA.NFe.Importacao.Tests
             Directory.CreateDirectory(Path.GetDirectoryName(java));
             File.Copy(Arquivo("modulo-nfe.sh"), java, true);
             Process.Start("chmod", "+x \"" + java + "\"").WaitForExit();
-            // The module's work: option 18 records the manifestation "<id>-<option>-*" of the record (arguments 9 and 12).
             var pasta = Path.GetDirectoryName(java);
             // The folder of the test databases stays between runs: an earlier run's request and answer are removed.
             File.Delete(Path.Combine(pasta, "pedido"));
             File.Delete(Path.Combine(pasta, "feito"));
+            return pasta;
+        }
+
+        [Fact]
+        public void Manifestacao_relida_depois_do_modulo_Java_traz_a_situacao_que_ele_gravou()
+        {
+            Conectar();
+            var pasta = ModuloJava();
+            // The module's work: option 18 records the manifestation "<id>-<option>-*" of the record (arguments 9 and 12).
             var modulo = System.Threading.Tasks.Task.Run(() =>
             {
                 Assert.True(SpinWait.SpinUntil(() => File.Exists(Path.Combine(pasta, "pedido")), 30000));
@@ -307,6 +316,40 @@ namespace ZENVOVIA.NFe.Importacao.Tests
             Assert.True(ctrl.ProcessarManifestacaoNFe(ref manifestacao, 1), System.Windows.MessageBox.UltimaMensagem);
             modulo.Wait();
             Assert.Equal(1, manifestacao.SituacaoManifestacao);
+        }
+
+        [Fact]
+        public void Download_da_NFe_manifestada_acha_o_arquivo_que_o_modulo_Java_gravou()
+        {
+            Conectar();
+            var pasta = ModuloJava();
+            // The download folder as MainWindowViewModel makes it, without an earlier run's files.
+            var destino = Path.Combine(Path.GetDirectoryName(GlobalParameters.ArquivoIni), "nfe", "nfe_importador");
+            if (Directory.Exists(destino))
+                Directory.Delete(destino, true);
+            Directory.CreateDirectory(destino);
+            // The module's work: option 19 writes the NF-e of the record into the folder "<id>-<folder>" (argument 12),
+            // its name stamped with the module's time, and it runs on for more than a second.
+            var arquivo = "";
+            var modulo = System.Threading.Tasks.Task.Run(() =>
+            {
+                Assert.True(SpinWait.SpinUntil(() => File.Exists(Path.Combine(pasta, "pedido")), 30000));
+                var argumentos = File.ReadAllLines(Path.Combine(pasta, "pedido"));
+                Assert.Equal("19", argumentos[8]);
+                arquivo = ChaveNova + "_" + DateTime.Now.ToString("HHmmss") + "_v2.00-procNFe.xml";
+                File.Copy(Arquivo("nfe-fornecedor-novo.xml"), Path.Combine(argumentos[11].Substring(argumentos[11].IndexOf('-') + 1), arquivo));
+                Thread.Sleep(1500);
+                File.WriteAllText(Path.Combine(pasta, "feito"), "");
+            });
+
+            // As BuscaChaveAcessoManifestoViewModel.ObterNFe with a record already manifested (situation 1).
+            var ctrl = kernel.Get<NfeManifestacaoDestCtrl>();
+            var manifestacao = new NfeManifestacaoDest { Chave = ChaveNova, Empresa = GlobalParameters.Empresa, Ambiente = 2, SituacaoManifestacao = 1, Programa = "ZENVOVIA" };
+            ctrl.NfeManifestacaoDestRepository.InTransaction(() => { manifestacao = ctrl.NfeManifestacaoDestRepository.Save(manifestacao); });
+
+            var caminho = ctrl.FazerDownloadNFe(manifestacao, 1);
+            modulo.Wait();
+            Assert.Equal(arquivo, Path.GetFileName(caminho));
         }
 
         [Fact]

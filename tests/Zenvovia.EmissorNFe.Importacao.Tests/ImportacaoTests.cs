@@ -121,6 +121,14 @@ namespace Zenvovia.EmissorNFe.Importacao.Tests
             Assert.Equal(new[] { "C00001|SAO JOSE|SC" }, Linhas("select CODCIDADE, CIDADE, UF from CIDADES where CODCIDADE starting with 'C'"));
         }
 
+        [Fact]
+        public void Parametros_sem_data_de_atualizacao_do_Sintegra_sao_lidos_sem_data()
+        {
+            TestDatabases.Execute(banco, "insert into PARAMETROS (NSEQPARAMETROS) values (1)");
+
+            Assert.Null(importacao.GlobalParameters.Parametro.DATAATUVERSAOSINTEGRA);
+        }
+
         private long UltimoId()
         {
             return Convert.ToInt64(Linhas("select gen_id(G_SEQ_IDS, 0) from rdb$database")[0]);

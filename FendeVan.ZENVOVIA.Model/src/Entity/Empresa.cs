@@ -1,8 +1,9 @@
+using FendeVan.Lib.NHibernate.RepositoryBase.Interface;
 using FendeVan.ZENVOVIA.Model.Utility;
 
 namespace FendeVan.ZENVOVIA.Model.Entity
 {
-    public class Empresa
+    public class Empresa : ITransactionsEvents, ITransactionsBatchEvents
     {
         public virtual string Numero { get; set; }
         public virtual string RazaoSocial { get; set; }
@@ -62,9 +63,8 @@ namespace FendeVan.ZENVOVIA.Model.Entity
         }
 
         /// <summary>
-        /// These hooks have the same names as the save events on ECFOperacao, but Empresa does not
-        /// declare ITransactionsEvents or ITransactionsBatchEvents, so the shown code gives no sign
-        /// that saves call them.
+        /// The hash is rebuilt before each merge and batch insert or update, so the stored value
+        /// follows the fields being written.
         /// </summary>
         public virtual void BeforeMerge()
         {

@@ -78,7 +78,7 @@ namespace FendeVan.ZENVOVIA.Model.Entity
                 map.Column("IMPORTAR_CODAUX_PRODUTO");
                 map.Type<FendeVan.Lib.NHibernate.Converter.BoolStrTFTypeConverter>();
             });
-            Property(x => x.ImportcarCodigoAuxiliar, map =>
+            Property(x => x.AtualizouMD5VendasRecebimento, map =>
             {
                 map.Column("ATUALIZOU_MD5_VENDAS_REC");
                 map.Type<FendeVan.Lib.NHibernate.Converter.BoolStrTFTypeConverter>();

@@ -268,14 +268,13 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.TEFs.Service
                 {
                     Dictionary<string, string> resposta = LerArquivoResposta(infoRede.ArquivoResposta);
                     ExecutarNCN(resposta);
+                    return;
                 }
                 catch
                 {
                     if (!File.Exists(infoRede.ArquivoBackup))
                         throw new Exception("Arquivo de resposta do TEF danificado");
                 }
-
-                return;
             }
 
             if (File.Exists(infoRede.ArquivoBackup))

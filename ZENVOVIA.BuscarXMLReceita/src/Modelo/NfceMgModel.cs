@@ -612,9 +612,9 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         vIPI = qunidTrib,
                         ItemsElementName = new ItemsChoiceType[]
                     {
+                        ItemsChoiceType.vBC,
                         ItemsChoiceType.qUnid,
                         ItemsChoiceType.vUnid,
-                        ItemsChoiceType.vBC,
                         ItemsChoiceType.pIPI
 
                     },

@@ -55,9 +55,8 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
                 return;
             }
 
-            // CompraSelecionada's setter already writes this on every selection change, so the
-            // link is set even when the dialog is closed another way; this line only ensures the
-            // final choice before closing.
+            // Only the user's choice links the purchase: a highlighted row is left when the dialog
+            // is cancelled or closed.
             CTeInfoNf.CompraNf = this.CompraSelecionada;
             view.Close();
         }
@@ -105,8 +104,7 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
         }
 
         /// <summary>
-        /// Shows the dialog modally. CTeInfoNf must be set before View is shown, because the
-        /// CompraSelecionada setter dereferences it on any selection.
+        /// Shows the dialog modally; Selecionar links the chosen purchase to CTeInfoNf.
         /// </summary>
         public void Executar(Window owner, CTeInfoNF CTeInfoNf)
         {
@@ -224,9 +222,6 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.ViewModel
                     return;
                 }
                 compraSelecionada = value;
-                // Writes straight through to the transport document, so any selection in the grid,
-                // including a change back to null, alters CompraNf without Selecionar.
-                CTeInfoNf.CompraNf = compraSelecionada;
                 OnPropertyChanged("CompraSelecionada");
             }
         }

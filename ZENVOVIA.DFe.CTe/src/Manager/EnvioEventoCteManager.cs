@@ -138,11 +138,13 @@ namespace ZENVOVIA.DFe.CTe.Manager
         {
             // A reply without infEvento stops here, before anything is saved.
             retorno.infEvento.CheckNotNull("Evento sem protocolo.");
+            // The reply belongs to the event that was sent, the one with the highest Id.
+            var eventoEnviado = cteProcessamento.EventosEnvio.OrderBy(e => e.Id).Last();
 
             CTeEventoRetorno eventoRetorno = new CTeEventoRetorno()
             {
                 CteEntrada = cteProcessamento,
-                CTeEventoEnvio = cteProcessamento.EventosEnvio.Last(),
+                CTeEventoEnvio = eventoEnviado,
                 Ambiente = retorno.infEvento.tpAmb == TAmb.Producao ? TipoAmbienteDFE.Producao : TipoAmbienteDFE.Homologacao,
                 ChaveMDFe = retorno.infEvento.chCTe,
                 Motivo = retorno.infEvento.xMotivo,
@@ -160,9 +162,9 @@ namespace ZENVOVIA.DFe.CTe.Manager
                 eventoRetorno.Hora = DateTimeUtil.Parse(retorno.infEvento.dhRegEvento, "yyyy-MM-ddTHH:mm:ss");
             }
 
-            cteProcessamento.EventosEnvio.Last().EventoRetorno = eventoRetorno;
+            eventoEnviado.EventoRetorno = eventoRetorno;
 
-            if (retorno.infEvento.cStat == "135" && cteProcessamento.EventosEnvio.Last().TipoEvento == TipoEventoCTe.ServicoEmDesacordo)
+            if (retorno.infEvento.cStat == "135" && eventoEnviado.TipoEvento == TipoEventoCTe.ServicoEmDesacordo)
             {
                 // Only an accepted disagreement event changes the document's situation.
                 cteProcessamento.SituacaoDocumento = "5";

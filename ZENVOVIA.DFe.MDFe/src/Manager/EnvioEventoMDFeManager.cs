@@ -69,10 +69,12 @@ namespace ZENVOVIA.DFe.MDFe.Manager
         private string PersistirRetorno(TRetEvento retorno)
         {
             retorno.infEvento.CheckNotNull("Evento sem protocolo.");
+            // The reply belongs to the event that was sent, the one with the highest Id.
+            MDFeEventoEnvio eventoEnviado = mDFeProcessamento.EventosEnvio.OrderBy(e => e.Id).Last();
             MDFeEventoRetorno mDFeEventoRetorno = new MDFeEventoRetorno()
             {
                 MDFe = mDFeProcessamento,
-                MDFeEventoEnvio = mDFeProcessamento.EventosEnvio.Last(),
+                MDFeEventoEnvio = eventoEnviado,
                 Ambiente = retorno.infEvento.tpAmb == TAmb.Item1 ? TipoAmbienteDFE.Producao : TipoAmbienteDFE.Homologacao,
                 ChaveMDFe = retorno.infEvento.chMDFe,
                 Motivo = retorno.infEvento.xMotivo,
@@ -93,15 +95,15 @@ namespace ZENVOVIA.DFe.MDFe.Manager
 
             // Links the reply to the latest sent event, which ties the two together for the save
             // below.
-            mDFeProcessamento.EventosEnvio.Last().EventoRetorno = mDFeEventoRetorno;
+            eventoEnviado.EventoRetorno = mDFeEventoRetorno;
 
             // Only an accepted event changes the manifest's situation, and only for cancellation
             // or closure.
             if (retorno.infEvento.cStat == "135")
             {
-                if (mDFeProcessamento.EventosEnvio.Last().TipoEvento == TipoEventoMDFe.Cancelamento)
+                if (eventoEnviado.TipoEvento == TipoEventoMDFe.Cancelamento)
                     mDFeProcessamento.Situacao = SituacaoMDFe.Cancelada;
-                else if (mDFeProcessamento.EventosEnvio.Last().TipoEvento == TipoEventoMDFe.Encerramento)
+                else if (eventoEnviado.TipoEvento == TipoEventoMDFe.Encerramento)
                     mDFeProcessamento.Situacao = SituacaoMDFe.Encerrada;
             }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Windows;
 using Ninject;
@@ -76,10 +77,9 @@ namespace FendeVan.ZENVOVIA.NFe.Importacao.Processamento
                 };
                 process.Start();
                 process.WaitForExit();
-                // The expected file name uses the current time as hhmmss after the process exits,
-                // so the file is only found if the module wrote it with the same second stamp. A
-                // 12-hour hh also makes morning and afternoon names alike.
-                var caminho = Path.GetDirectoryName(GlobalParameters.ArquivoIni) + "/nfe/nfe_importador//" + nfeManifestacao.Chave + "_" + string.Format("{0:hhmmss}", DateTime.Now) + "_v2.00-procNFe.xml";
+                // The module stamps the file name with its own time, which can't be rebuilt here, so
+                // the newest file of the key in the download folder is the one it wrote.
+                var caminho = Directory.GetFiles(Path.GetDirectoryName(GlobalParameters.ArquivoIni) + "/nfe/nfe_importador//", nfeManifestacao.Chave + "_*_v2.00-procNFe.xml").OrderBy(File.GetLastWriteTime).LastOrDefault();
 
                 // An empty string, not null, signals that no file was found; callers check for
                 // that value.

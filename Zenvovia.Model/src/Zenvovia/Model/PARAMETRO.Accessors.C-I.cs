@@ -185,7 +185,7 @@ public static void OpenAccessEnhancedSet_cTRLSENHA(PARAMETRO owner, global::Syst
 }
 
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public static global::System.DateTime OpenAccessEnhancedGet_dATAATUVERSAOSINTEGRA(PARAMETRO owner)
+public static global::System.Nullable<global::System.DateTime> OpenAccessEnhancedGet_dATAATUVERSAOSINTEGRA(PARAMETRO owner)
 {
     if (owner.OpenAccessEnhancedFlags > 0)
     {
@@ -195,21 +195,21 @@ public static global::System.DateTime OpenAccessEnhancedGet_dATAATUVERSAOSINTEGR
             int fieldNo = 111 + OpenAccessEnhancedInheritedFieldCount;
                     
             if (!sm.IsLoaded(owner, fieldNo))
-                return sm.GetField<global::System.DateTime>(owner, fieldNo, owner._dATAATUVERSAOSINTEGRA);
+                return sm.GetNullableField<global::System.DateTime>(owner, fieldNo, owner._dATAATUVERSAOSINTEGRA);
         }
     }
     return owner._dATAATUVERSAOSINTEGRA;
 }
 
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public static void OpenAccessEnhancedSet_dATAATUVERSAOSINTEGRA(PARAMETRO owner, global::System.DateTime value)
+public static void OpenAccessEnhancedSet_dATAATUVERSAOSINTEGRA(PARAMETRO owner, global::System.Nullable<global::System.DateTime> value)
 {
     if (owner.OpenAccessEnhancedFlags != 0)
     {
         global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
         if (sm != null)
         {
-            sm.SetField<global::System.DateTime>(owner, 111 + OpenAccessEnhancedInheritedFieldCount, owner._dATAATUVERSAOSINTEGRA, value);
+            sm.SetNullableField<global::System.DateTime>(owner, 111 + OpenAccessEnhancedInheritedFieldCount, owner._dATAATUVERSAOSINTEGRA, value);
             return;
         }
     }

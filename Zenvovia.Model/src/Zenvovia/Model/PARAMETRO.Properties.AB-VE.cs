@@ -37,15 +37,12 @@ namespace Zenvovia.Model
 		}
 
 		/// <summary>
-		/// The property is a non-nullable DateTime and the column is not nullable. A record that
-		/// never sets it holds DateTime.MinValue, which [Required] does not reject, because a value
-		/// type always has a value.
+		/// Nullable, so a database that never stored a value reads back as null.
 		/// </summary>
-		[Required]
 		[DataType(DataType.Date)]
 		[Storage("_dATAATUVERSAOSINTEGRA")]
-		[Column("DATAATUVERSAOSINTEGRA", OpenAccessType = OpenAccessType.Date, Length = 0, Scale = 0, SqlType = "DATE")]
-		public virtual System.DateTime DATAATUVERSAOSINTEGRA
+		[Column("DATAATUVERSAOSINTEGRA", OpenAccessType = OpenAccessType.Date, IsNullable = true, Length = 0, Scale = 0, SqlType = "DATE")]
+		public virtual System.Nullable<System.DateTime> DATAATUVERSAOSINTEGRA
 		{
 			get
 			{
@@ -286,7 +283,7 @@ namespace Zenvovia.Model
 		}
 
 		/// <summary>
-		/// Nullable, unlike DATAATUVERSAOSINTEGRA, so a database that never stored a value reads
+		/// Nullable, like DATAATUVERSAOSINTEGRA, so a database that never stored a value reads
 		/// back as null rather than DateTime.MinValue.
 		/// </summary>
 		[DataType(DataType.Date)]

@@ -218,9 +218,7 @@ namespace Zenvovia.Model
             this.CONREDUCAOZ = (Nullable<System.Int16>)info.GetValue("CONREDUCAOZ", typeof(Nullable<System.Int16>));
             this.CONEXPORTACOES = (Nullable<System.Int16>)info.GetValue("CONEXPORTACOES", typeof(Nullable<System.Int16>));
             this.CONREQUISICAOCOMPRA = (Nullable<System.Int16>)info.GetValue("CONREQUISICAOCOMPRA", typeof(Nullable<System.Int16>));
-            // This value is read as a non-nullable DateTime, unlike the other dates. The
-            // serialized data must therefore hold an actual date under this key and not null.
-            this.DATAATUVERSAOSINTEGRA = (System.DateTime)info.GetValue("DATAATUVERSAOSINTEGRA", typeof(System.DateTime));
+            this.DATAATUVERSAOSINTEGRA = (Nullable<System.DateTime>)info.GetValue("DATAATUVERSAOSINTEGRA", typeof(Nullable<System.DateTime>));
             this.CONDIVESTOQUE = (Nullable<System.Int16>)info.GetValue("CONDIVESTOQUE", typeof(Nullable<System.Int16>));
             this.CONTRANFESTOQUE = (Nullable<System.Int16>)info.GetValue("CONTRANFESTOQUE", typeof(Nullable<System.Int16>));
             this.CONCOTACOES = (Nullable<System.Int16>)info.GetValue("CONCOTACOES", typeof(Nullable<System.Int16>));

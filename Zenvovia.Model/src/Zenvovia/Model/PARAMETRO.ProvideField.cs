@@ -147,10 +147,7 @@ namespace Zenvovia.Model
 				// null rather than as 0.
 				case 109: OpenAccessEnhancedStateManager.ProvidedNullableField<int>((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _cTRLLOCKN); break; // cTRLLOCKN
 				case 110: OpenAccessEnhancedStateManager.ProvidedNullableField<char>((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _cTRLSENHA); break; // cTRLSENHA
-				// This is a non-nullable DateTime, unlike the nullable dates in slots 112, 113 and
-				// 165. It always hands a value, which is DateTime.MinValue when the field was
-				// never set.
-				case 111: OpenAccessEnhancedStateManager.ProvidedField<global::System.DateTime>((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _dATAATUVERSAOSINTEGRA); break; // dATAATUVERSAOSINTEGRA
+				case 111: OpenAccessEnhancedStateManager.ProvidedNullableField<global::System.DateTime>((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _dATAATUVERSAOSINTEGRA); break; // dATAATUVERSAOSINTEGRA
 				case 112: OpenAccessEnhancedStateManager.ProvidedNullableField<global::System.DateTime>((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _dATAULTIMOBKP); break; // dATAULTIMOBKP
 				case 113: OpenAccessEnhancedStateManager.ProvidedNullableField<global::System.DateTime>((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _dATA_ESTOQUE_ECF); break; // dATA_ESTOQUE_ECF
 				case 114: OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _dETALHEPROXY); break; // dETALHEPROXY
@@ -178,7 +175,7 @@ namespace Zenvovia.Model
 				case 134: OpenAccessEnhancedStateManager.ProvidedNullableField<char>((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _nAO_APRESENTAR_CEST); break; // nAO_APRESENTAR_CEST
 				case 135: OpenAccessEnhancedStateManager.ProvidedNullableField<char>((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _nAO_APRESENTAR_ICMS_INTE); break; // nAO_APRESENTAR_ICMS_INTE
 				case 136: OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _nARQBKP); break; // nARQBKP
-				// This is one of only three non-nullable slots, along with 64 and 111. A plain int
+				// This is one of only two non-nullable slots, along with 64. A plain int
 				// always carries a value, so it is handed as 0 when never assigned, never as null.
 				case 137: OpenAccessEnhancedStateManager.ProvidedField<int>((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _nSEQPARAMETROS); break; // nSEQPARAMETROS
 				case 138: OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, _pATHBKP); break; // pATHBKP

@@ -240,7 +240,7 @@ namespace Zenvovia.Model {
 						this._cONVENDASSIMP = OpenAccessEnhancedStateManager.ReplacingNullableField<short>(this, fieldNumber);
 						break;
 					case 64:
-						// This is one of only three non-nullable value slots (64, 111 and 137). It
+						// This is one of only two non-nullable value slots (64 and 137). It
 						// uses ReplacingField<char>, so the restored value is never null.
 						this._cSTPISCOFINSATUALIZADO = OpenAccessEnhancedStateManager.ReplacingField<char>(this, fieldNumber);
 						break;
@@ -388,9 +388,7 @@ namespace Zenvovia.Model {
 						this._cTRLSENHA = OpenAccessEnhancedStateManager.ReplacingNullableField<char>(this, fieldNumber);
 						break;
 					case 111:
-						// This uses non-nullable ReplacingField<DateTime>, unlike the nullable
-						// DateTime slots 112, 113 and 165 that sit near it.
-						this._dATAATUVERSAOSINTEGRA = OpenAccessEnhancedStateManager.ReplacingField<System.DateTime>(this, fieldNumber);
+						this._dATAATUVERSAOSINTEGRA = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);
 						break;
 					case 112:
 						this._dATAULTIMOBKP = OpenAccessEnhancedStateManager.ReplacingNullableField<System.DateTime>(this, fieldNumber);

@@ -245,9 +245,7 @@ namespace Zenvovia.Model
 
 				info.AddValue("CONREQUISICAOCOMPRA", this.CONREQUISICAOCOMPRA, typeof(System.Nullable<System.Int16>));
 
-				// DATAATUVERSAOSINTEGRA is declared as a plain DateTime, not a nullable one, so it
-				// always carries a value; it is never written as null.
-				info.AddValue("DATAATUVERSAOSINTEGRA", this.DATAATUVERSAOSINTEGRA, typeof(System.DateTime));
+				info.AddValue("DATAATUVERSAOSINTEGRA", this.DATAATUVERSAOSINTEGRA, typeof(System.Nullable<System.DateTime>));
 
 				info.AddValue("CONDIVESTOQUE", this.CONDIVESTOQUE, typeof(System.Nullable<System.Int16>));
 

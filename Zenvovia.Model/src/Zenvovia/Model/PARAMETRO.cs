@@ -76,10 +76,6 @@ namespace Zenvovia.Model
 		private string _cTRLCAMPOS_GERCHEQUESDET;
 		private string _cTRLCAMPOS_GERCHEQUESDET_C;
 		private System.Nullable<short> _cONCPAGARCHEQUES;
-		/// <summary>
-		/// This field is nullable, while _dATAATUVERSAOSINTEGRA further down is a plain DateTime.
-		/// That one can never hold "no date" and defaults to DateTime.MinValue.
-		/// </summary>
 		private System.Nullable<System.DateTime> _uLTDTGERCONTRATOS;
 		private string _cTRLCAMPOS_GERCONTRATOS;
 		private string _cTRLCAMPOS_GERCONTRATOS_C;
@@ -115,7 +111,7 @@ namespace Zenvovia.Model
 		private string _iNINFECOMP;
 		private string _iNINFECOMPADV;
 		private System.Nullable<short> _cONEXPORTACOES;
-		private System.DateTime _dATAATUVERSAOSINTEGRA;
+		private System.Nullable<System.DateTime> _dATAATUVERSAOSINTEGRA;
 		private System.Nullable<short> _cONDIVESTOQUE;
 		private System.Nullable<short> _cONTRANFESTOQUE;
 		private System.Nullable<short> _cONCOTACOES;

@@ -16,9 +16,9 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model
         public string RazaoSocial { get { return Cliente.RazaoSocial; } }
         /// <summary>
         /// The number fills the pattern from the right; 1134567890 gives "(11) 3456-7890" and
-        /// 11987654321 gives "(119) 8765-4321".
+        /// an eleven-digit number takes a five-digit prefix, so 11987654321 gives "(11) 98765-4321".
         /// </summary>
-        public string Telefone { get { return string.Format("{0:(###) ####-####}", Convert.ToInt64(Cliente.Telefone)); } }
+        public string Telefone { get { return string.Format(Convert.ToInt64(Cliente.Telefone) > 9999999999 ? "{0:(##) #####-####}" : "{0:(###) ####-####}", Convert.ToInt64(Cliente.Telefone)); } }
         public string Grupo { get { return Cliente.Grupo; } }
         public string CodigoAuxiliar { get { return Cliente.CodigoAuxiliar; } }
         public Brush Cor {

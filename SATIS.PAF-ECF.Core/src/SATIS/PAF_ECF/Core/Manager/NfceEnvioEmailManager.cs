@@ -242,7 +242,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
                                              venda.VendaNF.ChaveNFe,
                                              vendaProtocolo.Motivo,
                                              venda.CnpjCpfCliente != null ? venda.CnpjCpfCliente.FormatCnpjCpf(false) : venda.Cliente.CNPJ.FormatCnpjCpf(false),
-                                             this.NfceImpressaoManager.UrlSefazUF[this.Entidades.Empresa.UF], // Coloca o endereço de consulta de NF-e para a UF da empresa
+                                             this.NfceImpressaoManager.UrlSefazUF.ContainsKey(this.Entidades.Empresa.UF) ? this.NfceImpressaoManager.UrlSefazUF[this.Entidades.Empresa.UF] : null, // Coloca o endereço de consulta de NF-e para a UF da empresa
                                              this.Entidades.Empresa.RazaoSocial,
                                              this.Entidades.Empresa.Endereco + ", " + this.Entidades.Empresa.Cidade + "-" + this.Entidades.Empresa.UF,
                                              this.Entidades.Empresa.Telefone1.FormatTel()

@@ -183,7 +183,7 @@ namespace FendeVan.SATIS.PAF_ECF.Core.Manager
 
             nfce.ValorTotalTroco = nfce.Pagamentos.Sum(p => p.ValorTroco);
 
-            nfce.UrlConsultaSefaz = UrlSefazUF[Entidades.Empresa.UF];
+            nfce.UrlConsultaSefaz = UrlSefazUF.ContainsKey(Entidades.Empresa.UF) ? UrlSefazUF[Entidades.Empresa.UF] : null;
             nfce.CodigoQRCode = venda.QrCodeNfce;
             return nfce;
         }

@@ -15,7 +15,7 @@ namespace FendeVan.SATIS.PAF_ECF.Model.Entity
                 map.Column("id");
                 map.Generator(Generators.Sequence, g => g.Params(new
                 {
-                    sequence_name = "g_seq_ids"
+                    sequence = "g_seq_ids"
                 }));
             });
 

@@ -93,7 +93,7 @@ namespace FendeVan.SATIS.PAF_ECF.Model.Entity
             Id(x => x.Id, map =>
             {
                 map.Column("id");
-                map.Generator(NHibernate.Mapping.ByCode.Generators.Sequence, g => g.Params(new { sequence_name = "g_seq_ids" }));
+                map.Generator(NHibernate.Mapping.ByCode.Generators.Sequence, g => g.Params(new { sequence = "g_seq_ids" }));
             });
             
             Property(x => x.COO, map => map.Column("coo"));

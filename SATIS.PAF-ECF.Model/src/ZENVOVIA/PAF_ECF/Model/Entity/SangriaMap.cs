@@ -22,7 +22,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Model.Entity
 
 			Table(@"sangria");
                
-            Id(x => x.Id, map => { map.Column(@"id"); map.Generator(Generators.Sequence, g => g.Params(new { sequence_name = @"g_seq_ids" })); });              
+            Id(x => x.Id, map => { map.Column(@"id"); map.Generator(Generators.Sequence, g => g.Params(new { sequence = @"g_seq_ids" })); });              
                 
             Property(x => x.COO, map => map.Column(@"coo"));
             Property(x => x.DataHora, map => map.Column(@"data_hora"));

@@ -96,23 +96,15 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido.Extension
         } // Format
 
         /// <summary>
-        /// Método para formatar uma string (alfanumérica) de unidade com largura 3 ou 20
+        /// Método para formatar uma string (alfanumérica) de unidade com largura 3
         /// </summary>
         /// <param name="str">string</param>      
         /// <returns>string</returns>
         public static string FormatUnidade(this string str)
         {
-            // The width depends on the raw length before trimming: null or up to 3 characters
-            // gives 3, anything longer gives 20. So "kg" becomes "KG " while "un  " (4 characters)
-            // becomes "UN" followed by 18 spaces.
-            int width = str != null && str.Length > 3 ? 20 : 3;
-            string value = str;
-            if (value == null)
-                value = String.Empty;
-            else if (value.Length > width)
-                value = value.Substring(0, width);
-
-            return value.NormalizeFormD().ToUpper().Trim().PadRight(width, ' ');
+            // The layout's 3 characters for every unit, in capitals: "kg" becomes "KG ", "un  "
+            // becomes "UN " and a longer unit is cut, so "CAIXA" becomes "CAI".
+            return str.Format(3).ToUpper();
         } // FormatUnidade
     } // DavEmitidoExtension
 } // FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido.Extension

@@ -2,8 +2,7 @@
  * Formats one DAV item line: DAV number, inclusion date, item number, product code and
  * description, quantity, unit, prices, discount, surcharge, net value, totalizer code and cancel
  * flag, closed by two fixed characters. CodigoTotalizadorParcial must already be assigned, which
- * GerarRegistroD3 does just before creating the record. With a 3-character unit the line is 196
- * characters long, with a 20-character unit 213.
+ * GerarRegistroD3 does just before creating the record. The line is 196 characters long.
  */
 using System;
 using System.Linq;
@@ -65,8 +64,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.Leiaute.DavEmitido.Model.Registro
             content.Append(DavItem.DescricaoProduto.Format(100));
             // Three implied decimals: 2.5 becomes "2.500", then "2500", then "0002500".
             content.Append(DavItem.Quantidade.Format(7, 3));
-            // This field is 3 or 20 characters wide, so the positions of every later field depend
-            // on the unit's length.
+            // The unit is 3 characters wide, so every later field keeps its position.
             content.Append(DavItem.Unidade.FormatUnidade());
             content.Append(DavItem.ValorUnitario.Format(8, 2));
             content.Append(DavItem.Desconto.Format(8, 2));
