@@ -134,6 +134,19 @@ namespace ZENVOVIA.BuscarXMLReceita.Tests
         }
 
         [Fact]
+        public void NFeDeSaoPauloComPartilhaInterestadualA12()
+        {
+            var ufDestino = "<fieldset><legend>ICMS para a UF de destino</legend><table><tr>" +
+                            Td("1.000,00", "2,00", "18,00", "12,00", "80,00", "20,00", "48,00", "12,00") + "</tr></table></fieldset>";
+            var html = new Regex("<fieldset><legend>ICMS Normal e ST").Replace(Pagina("nfe").Replace("3116 0212", "3516 0212"), ufDestino + "$0", 1);
+
+            var xml = Montar(TipoXmlEnum.NFe, html);
+
+            Assert.Equal("35", xml.Descendants(Nfe + "cUF").Single().Value);
+            Assert.Equal("12.00", xml.Descendants(Nfe + "pICMSInter").Single().Value);
+        }
+
+        [Fact]
         public void CTeIsentoComTomadorSemNome()
         {
             var html = Pagina("cte")

@@ -437,9 +437,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
         {
             try
             {
-                // The search anchors on the "remetente" id, the same one getRem uses, so the
-                // recebedor is filled from the section that starts there.
-                var posicaoRecebedor = html.IndexOf("id=\"remetente\">", StringComparison.Ordinal);
+                var posicaoRecebedor = html.IndexOf("id=\"recebedor\">", StringComparison.Ordinal);
                 if (posicaoRecebedor == -1) return null;
                 html = html.Remove(0, posicaoRecebedor);
 
@@ -625,7 +623,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
 
                 html_DadosTomad = StringUtils.GetContentString(html, "<tr>", "</tr>", "<th>CNPJ</th>").Trim();
                 valor = html_DadosTomad.Split(new[] { "</td>" }, StringSplitOptions.None);
-                string cNPJ = valor[0].Replace("<td>", "").Trim();
+                string cNPJ = valor[0].Replace("<td>", "").Replace(".", "").Replace("-", "").Replace("/", "").Trim();
                 string IE = valor[1].Replace("<td>", "").Trim();
 
                 html_DadosTomad = StringUtils.GetContentString(html, "<tr>", "</tr>", "<th>Bairro / Distrito</th>").Trim();
@@ -710,9 +708,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
         {
             try
              {
-                // The search text lacks its leading "i", so it matches the "tomador" div id; the
-                // expedidor fields are read from the section that starts there.
-                var posicaoExpedidor = html.IndexOf("d=\"tomador\">", StringComparison.Ordinal);
+                var posicaoExpedidor = html.IndexOf("id=\"expedidor\">", StringComparison.Ordinal);
                 if (posicaoExpedidor == -1) return null;
                 html = html.Remove(0, posicaoExpedidor);
 
@@ -956,7 +952,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                 {
                     CFOP = CFOP,
                     natOp = natOp,
-                    cUF = TCodUfIBGE.Item35,
+                    cUF = (TCodUfIBGE)Enum.Parse(typeof(TCodUfIBGE), "Item" + cte.protCTe.infProt.chCTe.Substring(0, 2)),
                     UFIni = UFini,
                     xMunIni = municipioInicio,
                     cMunIni = cte.CTe.infCte.rem.enderReme.cMun,

@@ -138,9 +138,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                     string ncm = StringUtils.GetContentString(tds[6], "<span>", "</span>").Trim();
                     string cest = StringUtils.GetContentString(tds[7], "<span>", "</span>").Trim();
                     string cfop = StringUtils.GetContentString(tds[13], "<span>", "</span>").Trim();
-                    // vOutro is only trimmed, not converted from the comma decimal format like the
-                    // neighbouring money fields.
-                    string vOutro = StringUtils.GetContentString(tds[14], "<span>", "</span>").Trim();
+                    string vOutro = StringUtils.GetContentString(tds[14], "<span>", "</span>").Replace(".", "").Replace(",", ".").Trim();
                     string vDesc = StringUtils.GetContentString(tds[15], "<span>", "</span>").Replace(".", "").Replace(",", ".").Trim();
                     string vFrete = StringUtils.GetContentString(tds[16], "<span>", "</span>").Replace(".", "").Replace(",", ".").Trim();
                     string vSeg = StringUtils.GetContentString(tds[17], "<span>", "</span>").Replace(".", "").Replace(",", ".").Trim();
@@ -908,7 +906,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
                         vBCUFDest = vBCUFDest,
                         pFCPUFDest = pFCPUFDest,
                         pICMSUFDest = pICMSUFDest,
-                        pICMSInter = TNFeInfNFeDetImpostoICMSUFDestPICMSInter.Item400,
+                        pICMSInter = (TNFeInfNFeDetImpostoICMSUFDestPICMSInter)Enum.Parse(typeof(TNFeInfNFeDetImpostoICMSUFDestPICMSInter), "Item" + pICMSInter.Replace(".", "")),
                         pICMSInterPart = pICMSInterPart,
                         vFCPUFDest = vFCPUFDest,
                         vICMSUFDest = vICMSUFDest,
@@ -1892,7 +1890,7 @@ namespace ZENVOVIA.BuscarXMLReceita.Modelo
 
                 var ide = new TNFeInfNFeIde
                 {
-                    cUF = TCodUfIBGE.Item31,
+                    cUF = (TCodUfIBGE)Enum.Parse(typeof(TCodUfIBGE), "Item" + nfeProc.protNFe.infProt.chNFe.Substring(0, 2)),
                     cNF = nfeProc.protNFe.infProt.chNFe.Substring(35, 8),
                     natOp = natOp,
                     indPag = indPag,

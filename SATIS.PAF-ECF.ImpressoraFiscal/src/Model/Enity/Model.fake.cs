@@ -287,7 +287,7 @@ namespace FendeVan.ZENVOVIA.PAF_ECF.ImpressoraFiscal.Model.Enumerated
             { TipoItem.Servico, "Serviço" }
        };
         public static string Description(this TipoItem e) { if (values.ContainsKey(e)) { return values[e]; } else throw new System.Exception(string.Format("Dicionário do enumerado \"{0}\" incompleto", e.GetType().ToString())); }
-        public static int Value(this Tributacao e) { return (int)e; }
+        public static int Value(this TipoItem e) { return (int)e; }
     }
 }
 

@@ -189,9 +189,9 @@ namespace ZENVOVIA.DFe.NFSe.Manager.WEBISS
                 recibo.CodigoNFse = nfse.InfNfse.CodigoVerificacao;
                 recibo.DataRecebimento = nfse.InfNfse.DataEmissao;
                 recibo.HoraRecebimento = nfse.InfNfse.DataEmissao;
-                // Takes 9 characters after the first 6, which needs a number of at least 15
-                // characters. For example "202300000000015" gives "000000015".
-                venda.VendaNF.NumeroNota = nfse.InfNfse.Numero.Substring(6, 9);
+                // Takes 9 characters after the first 6 of the number padded to 15 characters.
+                // For example "202300000000015" and "15" give "000000015".
+                venda.VendaNF.NumeroNota = nfse.InfNfse.Numero.PadLeft(15, '0').Substring(6, 9);
                 venda.VendaNF.DataImpressao = nfse.InfNfse.DataEmissao;
             }
 

@@ -163,9 +163,9 @@ namespace ZENVOVIA.DFe.NFSe.Manager.WEBISS
                 recibo.DataRecebimento = nfse.InfNfse.DataEmissao;
                 recibo.HoraRecebimento = nfse.InfNfse.DataEmissao;
 
-                // Needs a number of at least 15 characters and keeps the nine starting at index 6.
-                // For example, "201900000000123" gives "000000123".
-                venda.VendaNF.NumeroNota = nfse.InfNfse.Numero.Substring(6, 9);
+                // The number, padded to 15 characters, keeps the nine starting at index 6.
+                // For example, "201900000000123" and "123" give "000000123".
+                venda.VendaNF.NumeroNota = nfse.InfNfse.Numero.PadLeft(15, '0').Substring(6, 9);
                 venda.VendaNF.DataImpressao = nfse.InfNfse.DataEmissao;
 
                 // The XML is written while the receipt is being built, so a write failure throws

@@ -501,7 +501,7 @@ namespace ZENVOVIA.DFe.NFSe.Manager.WEBISS
 
                 // Runs only after GravarXmlNFSe and the recibo fields above are set, so the sale
                 // takes the note number from the padded value held in the recibo.
-                venda.VendaNF.NumeroNota = recibo.NumeroNFSe.Substring(6, 9);
+                venda.VendaNF.NumeroNota = recibo.NumeroNFSe.PadLeft(15, '0').Substring(6, 9);
                 listaVendaNFSeRecibo.Add(recibo);
 
                 #endregion venda
